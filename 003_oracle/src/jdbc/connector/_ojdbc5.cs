@@ -1,0 +1,4 @@
+namespace oracle.jdbc.connector {
+    
+    
+}

@@ -1,0 +1,25 @@
+using dradetec.web;
+using System.Web;
+using System.Web.SessionState;
+using javax.servlet;
+
+namespace dradetec.net.bridge
+{
+    public class DRADETECGridExport : IHttpHandler, IRequiresSessionState 
+    {
+        public bool IsReusable
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        public void ProcessRequest(HttpContext context)
+        {
+            web.DRADETECGridExport dradetec = new web.DRADETECGridExport();
+            dradetec.init(new GalsabexServletConfig(context));
+            dradetec.service(new GalsabexRequest(context), new GalsabexResponse(context));
+        }
+    }
+}

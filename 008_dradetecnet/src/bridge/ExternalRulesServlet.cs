@@ -1,0 +1,22 @@
+using dradetec.web;
+using System.Web;
+using System.Web.SessionState;
+using javax.servlet;
+
+namespace dradetec.net.bridge
+{
+    public class ExternalRulesServlet : IHttpHandler, IRequiresSessionState
+    {
+        public bool IsReusable
+        {
+            get { return true; }
+        }
+
+        public void ProcessRequest(HttpContext context)
+        {
+            web.ExternalRulesServlet dradetec = new web.ExternalRulesServlet();
+            dradetec.init(new GalsabexServletConfig(context));
+            dradetec.service(new GalsabexRequest(context), new GalsabexResponse(context));
+        }
+    }
+}

@@ -1,0 +1,345 @@
+using System;
+using System.Runtime.CompilerServices;
+using ikvm.@internal;
+using IKVM.Attributes;
+using java.io;
+using java.lang;
+using java.util;
+using javax.xml.@namespace;
+using org.apache.xmlbeans;
+using org.apache.xmlbeans.impl.values;
+using org.apache.xmlbeans.xml.stream;
+using org.w3c.dom;
+using org.xml.sax;
+using org.xml.sax.ext;
+
+namespace org.sybevan.schemas.spreadsheetml.x2006.main.impl;
+
+/// <summary>
+/// Schema-bound value for the cell comments display setting. The value is held as one member of a
+/// fixed string enumeration, so only the listed tokens are accepted.
+/// </summary>
+[Implements(new[] { "org.sybevan.schemas.spreadsheetml.x2006.main.STCellComments" })]
+[SourceFile(null)]
+[Serializable]
+public class STCellCommentsImpl : JavaStringEnumerationHolderEx, STCellComments, XmlString, XmlAnySimpleType, XmlObject, XmlTokenSource
+{
+   // The false flag marks this as simple-type content with no child elements or attributes.
+   // NoInlining keeps this constructor as its own frame, as the generated model expects.
+   [MethodImpl(MethodImplOptions.NoInlining)]
+   public STCellCommentsImpl(SchemaType st)
+       : base(st, false)
+   {
+   }
+
+   // Returns the stored value as an enumeration constant rather than a raw string. Callers compare
+   // it against the STCellComments constants.
+   StringEnumAbstractBase STCellComments.enumValue()
+   {
+      return this.enumValue();
+   }
+
+   // Sets the value from an enumeration constant. The constant must belong to this type's
+   // enumeration for the base holder to accept it.
+   void STCellComments.set(StringEnumAbstractBase b)
+   {
+      this.set(b);
+   }
+
+   // The explicit interface members below each forward to the member inherited from the base
+   // holder. They exist only so every interface slot is filled, and they add no behaviour of their
+   // own.
+   string XmlAnySimpleType.stringValue()
+   {
+      return this.stringValue();
+   }
+
+   // A string outside the enumeration is refused by the base holder rather than stored as typed.
+   void XmlAnySimpleType.set(string b)
+   {
+      this.set(b);
+   }
+
+   string XmlAnySimpleType.getStringValue()
+   {
+      return this.getStringValue();
+   }
+
+   void XmlAnySimpleType.setStringValue(string b)
+   {
+      this.setStringValue(b);
+   }
+
+   SchemaType XmlObject.schemaType()
+   {
+      return this.schemaType();
+   }
+
+   // Validation checks the held value against the schema type passed to the constructor.
+   bool XmlObject.validate()
+   {
+      return this.validate();
+   }
+
+   bool XmlObject.validate(XmlOptions b)
+   {
+      return this.validate(b);
+   }
+
+   XmlObject[] XmlObject.selectPath(string b)
+   {
+      return this.selectPath(b);
+   }
+
+   XmlObject[] XmlObject.selectPath(string b, XmlOptions c)
+   {
+      return this.selectPath(b, c);
+   }
+
+   XmlObject[] XmlObject.execQuery(string b)
+   {
+      return this.execQuery(b);
+   }
+
+   XmlObject[] XmlObject.execQuery(string b, XmlOptions c)
+   {
+      return this.execQuery(b, c);
+   }
+
+   // changeType may return a different object, so callers must use the returned reference.
+   XmlObject XmlObject.changeType(SchemaType b)
+   {
+      return this.changeType(b);
+   }
+
+   XmlObject XmlObject.substitute(QName b, SchemaType c)
+   {
+      return this.substitute(b, c);
+   }
+
+   bool XmlObject.isNil()
+   {
+      return this.isNil();
+   }
+
+   void XmlObject.setNil()
+   {
+      this.setNil();
+   }
+
+   string XmlObject.toString()
+   {
+      return this.toString();
+   }
+
+   bool XmlObject.isImmutable()
+   {
+      return this.isImmutable();
+   }
+
+   XmlObject XmlObject.set(XmlObject b)
+   {
+      return this.set(b);
+   }
+
+   XmlObject XmlObject.copy()
+   {
+      return this.copy();
+   }
+
+   XmlObject XmlObject.copy(XmlOptions b)
+   {
+      return this.copy(b);
+   }
+
+   bool XmlObject.valueEquals(XmlObject b)
+   {
+      return this.valueEquals(b);
+   }
+
+   int XmlObject.valueHashCode()
+   {
+      return this.valueHashCode();
+   }
+
+   int XmlObject.compareTo(object b)
+   {
+      return this.compareTo(b);
+   }
+
+   int XmlObject.compareValue(XmlObject b)
+   {
+      return this.compareValue(b);
+   }
+
+   XmlObject[] XmlObject.selectChildren(QName b)
+   {
+      return this.selectChildren(b);
+   }
+
+   XmlObject[] XmlObject.selectChildren(string b, string c)
+   {
+      return this.selectChildren(b, c);
+   }
+
+   XmlObject[] XmlObject.selectChildren(QNameSet b)
+   {
+      return this.selectChildren(b);
+   }
+
+   XmlObject XmlObject.selectAttribute(QName b)
+   {
+      return this.selectAttribute(b);
+   }
+
+   XmlObject XmlObject.selectAttribute(string b, string c)
+   {
+      return this.selectAttribute(b, c);
+   }
+
+   XmlObject[] XmlObject.selectAttributes(QNameSet b)
+   {
+      return this.selectAttributes(b);
+   }
+
+   // The object returned by monitor is the one to lock on when several threads touch the same
+   // document.
+   object XmlTokenSource.monitor()
+   {
+      return this.monitor();
+   }
+
+   XmlDocumentProperties XmlTokenSource.documentProperties()
+   {
+      return this.documentProperties();
+   }
+
+   XmlCursor XmlTokenSource.newCursor()
+   {
+      return this.newCursor();
+   }
+
+   XMLInputStream XmlTokenSource.newXMLInputStream()
+   {
+      return this.newXMLInputStream();
+   }
+
+   javax.xml.stream.XMLStreamReader XmlTokenSource.newXMLStreamReader()
+   {
+      return this.newXMLStreamReader();
+   }
+
+   string XmlTokenSource.xmlText()
+   {
+      return this.xmlText();
+   }
+
+   InputStream XmlTokenSource.newInputStream()
+   {
+      return this.newInputStream();
+   }
+
+   Reader XmlTokenSource.newReader()
+   {
+      return this.newReader();
+   }
+
+   Node XmlTokenSource.newDomNode()
+   {
+      return this.newDomNode();
+   }
+
+   Node XmlTokenSource.getDomNode()
+   {
+      return this.getDomNode();
+   }
+
+   void XmlTokenSource.save(ContentHandler b, LexicalHandler c)
+   {
+      this.save(b, c);
+   }
+
+   void XmlTokenSource.save(File b)
+   {
+      this.save(b);
+   }
+
+   void XmlTokenSource.save(OutputStream b)
+   {
+      this.save(b);
+   }
+
+   void XmlTokenSource.save(Writer b)
+   {
+      this.save(b);
+   }
+
+   XMLInputStream XmlTokenSource.newXMLInputStream(
+    XmlOptions b)
+   {
+      return this.newXMLInputStream(b);
+   }
+
+   javax.xml.stream.XMLStreamReader XmlTokenSource.newXMLStreamReader(
+    XmlOptions b)
+   {
+      return this.newXMLStreamReader(b);
+   }
+
+   string XmlTokenSource.xmlText(XmlOptions b)
+   {
+      return this.xmlText(b);
+   }
+
+   InputStream XmlTokenSource.newInputStream(
+    XmlOptions b)
+   {
+      return this.newInputStream(b);
+   }
+
+   Reader XmlTokenSource.newReader(XmlOptions b)
+   {
+      return this.newReader(b);
+   }
+
+   Node XmlTokenSource.newDomNode(
+    XmlOptions b)
+   {
+      return this.newDomNode(b);
+   }
+
+   void XmlTokenSource.save(ContentHandler b, LexicalHandler c, XmlOptions d)
+   {
+      this.save(b, c, d);
+   }
+
+   void XmlTokenSource.save(File b, XmlOptions c)
+   {
+      this.save(b, c);
+   }
+
+   void XmlTokenSource.save(OutputStream b, XmlOptions c)
+   {
+      this.save(b, c);
+   }
+
+   void XmlTokenSource.save(Writer b, XmlOptions c)
+   {
+      this.save(b, c);
+   }
+
+   void XmlTokenSource.dump()
+   {
+      this.dump();
+   }
+
+   // Deserialization constructor used by .NET serialization. It is hidden from the Java side so
+   // that Java code only sees the schema constructor.
+   [HideFromJava]
+   protected STCellCommentsImpl(
+    global::System.Runtime.Serialization.SerializationInfo b, 
+    global::System.Runtime.Serialization.StreamingContext c)
+       : base(b, c)
+   {
+   }
+}

@@ -1,0 +1,408 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Threading;
+using IKVM.Attributes;
+using java.io;
+using javax.xml.@namespace;
+using org.apache.xmlbeans;
+using org.apache.xmlbeans.impl.values;
+using org.w3.x2000.x09.xmldsig;
+using org.w3c.dom;
+using org.xml.sax;
+
+
+namespace org.w3.x2000.x09.xmldsig.impl
+{
+	/// <summary>
+	/// Typed wrapper over a canonicalization method element; its only typed member is the Algorithm
+	/// attribute, held in the shared XML store and reached through the store's attribute lookups.
+	/// </summary>
+	[System.Serializable]
+	[SourceFile(null)]
+	[Implements(new string[] { "org.w3.x2000.x09.xmldsig.CanonicalizationMethodType" })]
+	public class CanonicalizationMethodTypeImpl : XmlComplexContentImpl, CanonicalizationMethodType, XmlObject, XmlTokenSource
+	{
+		// Set once by the static constructor to the unqualified name "Algorithm"; every accessor
+		// looks the attribute up by this name.
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static QName algorithmAttr;
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void staticInit()
+		{
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CanonicalizationMethodTypeImpl(SchemaType st) : base(st)
+		{
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual string getAlgorithm()
+		{
+			object obj;
+			// All accessors lock on the store's monitor rather than on this object, so threads
+			// holding different wrappers over the same document still serialize.
+			Monitor.Enter(obj = this.monitor());
+			try
+			{
+				// Runs under the lock so the object cannot be detached from its document between
+				// this check and the store access.
+				this.check_orphaned();
+				SimpleValue simpleValue = (SimpleValue) this.store.find_attribute_user(algorithmAttr);
+				if (simpleValue == null)
+				{
+					// An absent attribute reads as null, never as an empty string.
+					return null;
+				}
+				return simpleValue.getStringValue();
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual XmlAnyURI xgetAlgorithm()
+		{
+			object obj;
+			Monitor.Enter(obj = this.monitor());
+			// Captured inside the lock and returned after it is released; the returned object is
+			// the live attribute value, so later setters show through it.
+			XmlAnyURI result;
+			try
+			{
+				this.check_orphaned();
+				// Null when the attribute is absent; nothing is created on read.
+				XmlAnyURI xmlAnyURI = (XmlAnyURI) this.store.find_attribute_user(algorithmAttr);
+				result = xmlAnyURI;
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+			return result;
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void setAlgorithm(string str)
+		{
+			object obj;
+			Monitor.Enter(obj = this.monitor());
+			try
+			{
+				this.check_orphaned();
+				// Reuses an existing attribute so a repeated set overwrites it instead of adding a
+				// duplicate Algorithm attribute.
+				SimpleValue simpleValue = (SimpleValue) this.store.find_attribute_user(algorithmAttr);
+				if (simpleValue == null)
+				{
+					// Created only on first write, so a fresh element carries no Algorithm
+					// attribute until one is set.
+					simpleValue = (SimpleValue) this.store.add_attribute_user(algorithmAttr);
+				}
+				simpleValue.setStringValue(str);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void xsetAlgorithm(XmlAnyURI xauri)
+		{
+			object obj;
+			Monitor.Enter(obj = this.monitor());
+			try
+			{
+				this.check_orphaned();
+				// Same find-or-add order as setAlgorithm, so both setters write the one attribute.
+				XmlAnyURI xmlAnyURI = (XmlAnyURI) this.store.find_attribute_user(algorithmAttr);
+				if (xmlAnyURI == null)
+				{
+					xmlAnyURI = (XmlAnyURI) this.store.add_attribute_user(algorithmAttr);
+				}
+				// Copies the value of the argument into the stored attribute; the caller's object
+				// is not attached to the document.
+				xmlAnyURI.set(xauri);
+			}
+			finally
+			{
+				Monitor.Exit(obj);
+			}
+		}
+		
+		static CanonicalizationMethodTypeImpl()
+		{
+			// Runs the base class's static setup before the name is built; keep this order.
+			XmlComplexContentImpl.__n3f1040d18b54b1c2cd1e4b5e();
+			algorithmAttr = new QName("", "Algorithm");
+		}
+		
+		// The explicit interface members below forward to the inherited implementations.
+		SchemaType XmlObject.schemaType()
+		{
+			return schemaType();
+		}
+		
+		bool XmlObject.validate()
+		{
+			return validate();
+		}
+		
+		bool XmlObject.validate(XmlOptions b)
+		{
+			return validate(b);
+		}
+		
+		XmlObject[] XmlObject.selectPath(string b)
+		{
+			return selectPath(b);
+		}
+		
+		XmlObject[] XmlObject.selectPath(string b, XmlOptions c)
+		{
+			return selectPath(b, c);
+		}
+		
+		XmlObject[] XmlObject.execQuery(string b)
+		{
+			return execQuery(b);
+		}
+		
+		XmlObject[] XmlObject.execQuery(string b, XmlOptions c)
+		{
+			return execQuery(b, c);
+		}
+		
+		XmlObject XmlObject.changeType(SchemaType b)
+		{
+			return changeType(b);
+		}
+		
+		XmlObject XmlObject.substitute(QName b, SchemaType c)
+		{
+			return substitute(b, c);
+		}
+		
+		bool XmlObject.isNil()
+		{
+			return this.isNil();
+		}
+		
+		void XmlObject.setNil()
+		{
+			this.setNil();
+		}
+		
+		string XmlObject.toString()
+		{
+			return ToString();
+		}
+		
+		bool XmlObject.isImmutable()
+		{
+			return isImmutable();
+		}
+		
+		XmlObject XmlObject.set(XmlObject b)
+		{
+			return set(b);
+		}
+		
+		XmlObject XmlObject.copy()
+		{
+			return copy();
+		}
+		
+		XmlObject XmlObject.copy(XmlOptions b)
+		{
+			return copy(b);
+		}
+		
+		bool XmlObject.valueEquals(XmlObject b)
+		{
+			return valueEquals(b);
+		}
+		
+		int XmlObject.valueHashCode()
+		{
+			return valueHashCode();
+		}
+		
+		int XmlObject.compareTo(object b)
+		{
+			return compareTo(b);
+		}
+		
+		int XmlObject.compareValue(XmlObject b)
+		{
+			return compareValue(b);
+		}
+		
+		XmlObject[] XmlObject.selectChildren(QName b)
+		{
+			return selectChildren(b);
+		}
+		
+		XmlObject[] XmlObject.selectChildren(string b, string c)
+		{
+			return selectChildren(b, c);
+		}
+		
+		XmlObject[] XmlObject.selectChildren(QNameSet b)
+		{
+			return selectChildren(b);
+		}
+		
+		XmlObject XmlObject.selectAttribute(QName b)
+		{
+			return selectAttribute(b);
+		}
+		
+		XmlObject XmlObject.selectAttribute(string b, string c)
+		{
+			return selectAttribute(b, c);
+		}
+		
+		XmlObject[] XmlObject.selectAttributes(QNameSet b)
+		{
+			return selectAttributes(b);
+		}
+		
+		object XmlTokenSource.monitor()
+		{
+			return monitor();
+		}
+		
+		XmlDocumentProperties XmlTokenSource.documentProperties()
+		{
+			return documentProperties();
+		}
+		
+		XmlCursor XmlTokenSource.newCursor()
+		{
+			return newCursor();
+		}
+		
+		org.apache.xmlbeans.xml.stream.XMLInputStream XmlTokenSource.newXMLInputStream()
+		{
+			return newXMLInputStream();
+		}
+
+		javax.xml.stream.XMLStreamReader XmlTokenSource.newXMLStreamReader()
+		{
+			return newXMLStreamReader();
+		}
+		
+		string XmlTokenSource.xmlText()
+		{
+			return xmlText();
+		}
+		
+		InputStream XmlTokenSource.newInputStream()
+		{
+			return newInputStream();
+		}
+		
+		Reader XmlTokenSource.newReader()
+		{
+			return newReader();
+		}
+		
+		Node XmlTokenSource.newDomNode()
+		{
+			return newDomNode();
+		}
+		
+		Node XmlTokenSource.getDomNode()
+		{
+			return getDomNode();
+		}
+		
+		void XmlTokenSource.save(ContentHandler b, org.xml.sax.ext.LexicalHandler c)
+		{
+			save(b, c);
+		}
+
+		void XmlTokenSource.save(File b)
+		{
+			save(b);
+		}
+		
+		void XmlTokenSource.save(OutputStream b)
+		{
+			save(b);
+		}
+		
+		void XmlTokenSource.save(Writer b)
+		{
+			save(b);
+		}
+		
+		org.apache.xmlbeans.xml.stream.XMLInputStream XmlTokenSource.newXMLInputStream(XmlOptions b)
+		{
+			return newXMLInputStream(b);
+		}
+		
+		javax.xml.stream.XMLStreamReader XmlTokenSource.newXMLStreamReader(XmlOptions b)
+		{
+			return newXMLStreamReader(b);
+		}
+		
+		string XmlTokenSource.xmlText(XmlOptions b)
+		{
+			return xmlText(b);
+		}
+		
+		InputStream XmlTokenSource.newInputStream(XmlOptions b)
+		{
+			return newInputStream(b);
+		}
+		
+		Reader XmlTokenSource.newReader(XmlOptions b)
+		{
+			return newReader(b);
+		}
+		
+		Node XmlTokenSource.newDomNode(XmlOptions b)
+		{
+			return newDomNode(b);
+		}
+		
+		void XmlTokenSource.save(ContentHandler b, org.xml.sax.ext.LexicalHandler c, XmlOptions d)
+		{
+			save(b, c, d);
+		}
+		
+		void XmlTokenSource.save(File b, XmlOptions c)
+		{
+			save(b, c);
+		}
+		
+		void XmlTokenSource.save(OutputStream b, XmlOptions c)
+		{
+			save(b, c);
+		}
+		
+		void XmlTokenSource.save(Writer b, XmlOptions c)
+		{
+			save(b, c);
+		}
+		
+		void XmlTokenSource.dump()
+		{
+			dump();
+		}
+		
+		// Used by .NET serialization; all state is passed to the base constructor.
+		[HideFromJava]
+		protected CanonicalizationMethodTypeImpl(SerializationInfo b, StreamingContext c) : base(b, c)
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace com.elrevia.dx.text
+{
+	using global::java.lang;
+	using IKVM.Attributes;
+	using System.Runtime.CompilerServices;
+	
+	/// <summary>
+	/// Mask position that accepts any Unicode letter or digit.
+	/// </summary>
+	[SourceFile((string) null)]
+	internal class LetterOrDigitRegion : CharRegionBase
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool isValid(char c)
+		{
+			return Character.isLetterOrDigit(c);
+		}
+	}
+}

@@ -1,0 +1,20 @@
+namespace com.elrevia.dx.text {
+    [global::System.Serializable]
+    [global::IKVM.Attributes.SourceFile(null)]
+    internal class MaskMessageStub : MaskRegionBase {
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public static void InitializeStatics() {
+        }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        static MaskMessageStub() {
+            MaskRegionBase.InitializeBase();
+        }
+        
+        [global::IKVM.Attributes.HideFromJava]
+        protected MaskMessageStub(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace com.elrevia.dx.text
+{
+    [global::IKVM.Attributes.SourceFile(null)]
+    [global::System.Serializable]
+    internal class MaskRegionExtended : global::com.elrevia.dx.text.MaskRegionBase
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public static void InitializeExtended()
+        {
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        static MaskRegionExtended()
+        {
+            // Calling this empty method forces the static constructor of MaskRegionBase to run
+            // first, which in turn initialises ItemEditMaskRegion.
+            global::com.elrevia.dx.text.MaskRegionBase.InitializeBase();
+        }
+
+        /// <summary>
+        /// Deserialisation constructor; all state is restored by the base chain.
+        /// </summary>
+        [global::IKVM.Attributes.HideFromJava]
+        protected MaskRegionExtended(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

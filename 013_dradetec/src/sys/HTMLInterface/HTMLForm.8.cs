@@ -1,0 +1,6 @@
+namespace dradetec.sys.HTMLInterface
+{
+	public partial class HTMLForm : java.lang.Object, ResultSetModes
+	{
+	}
+}

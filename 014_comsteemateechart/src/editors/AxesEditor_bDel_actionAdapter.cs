@@ -1,0 +1,32 @@
+#pragma warning disable 109
+
+using System;
+
+
+namespace com.steema.teechart.editors
+{
+	
+	
+	/// <summary>
+	/// Forwards action events from the bDel control to AxesEditor.bDel_actionPerformed; the editor
+	/// does all the work on the passed event.
+	/// </summary>
+	[global::IKVM.Attributes.SourceFileAttribute("AxesEditor.java")]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"java.awt.event.ActionListener"})]
+	internal class AxesEditor_bDel_actionAdapter : global::java.lang.Object, global::java.awt.@event.ActionListener, global::java.util.EventListener
+	{
+		// The editor reference is set once here and never changed, so every event goes to the same
+		// editor.
+		internal AxesEditor_bDel_actionAdapter(AxesEditor a)
+        {
+			this.adaptee = a;
+		}
+		
+		public virtual void actionPerformed(global::java.awt.@event.ActionEvent a)
+		{
+			adaptee.bDel_actionPerformed(a);
+		}
+		
+		private AxesEditor adaptee;
+	}
+}

@@ -1,0 +1,33 @@
+namespace com.steema.teechart.editors
+{
+	// Referenced classes of package com.steema.teechart.editors:
+	//			PagingEditor
+
+	/* Implements a ActionListener class for checkBox ScaleLast associated to
+	   the Paging View
+	 */
+  [global::IKVM.Attributes.Implements(new global::System.String[] {
+      "java.awt.event.ActionListener"})]
+  [global::IKVM.Attributes.SourceFile("PagingEditor.java")]
+	internal sealed class PagingEditor_cbScaleLast_actionAdapter
+    : object, global::java.awt.@event.ActionListener
+	{
+
+		// The editor receives every checkbox action through this reference.
+		private PagingEditor adaptee;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [global::IKVM.Attributes.LineNumberTable(new byte[] { 120, 104, 103 })]
+		internal PagingEditor_cbScaleLast_actionAdapter(PagingEditor adaptee) {
+			this.adaptee = adaptee;
+		}
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    [global::IKVM.Attributes.LineNumberTable(new byte[] { 124, 110 })]
+		public void actionPerformed(global::java.awt.@event.ActionEvent a) {
+			// The editor reads the checkbox's selection itself, so the event argument carries
+			// nothing it needs.
+			adaptee.cbScaleLast_actionPerformed(a);
+		}
+	}
+}

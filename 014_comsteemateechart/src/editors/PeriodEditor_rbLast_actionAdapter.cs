@@ -1,0 +1,21 @@
+namespace com.steema.teechart.editors
+{
+	/// <summary>
+	/// This forwards clicks on the Last alignment button to the editor, which then sets the app
+	/// alignment.
+	/// </summary>
+	internal class PeriodEditor_rbLast_actionAdapter : global::java.lang.Object, global::java.awt.@event.ActionListener, global::java.util.EventListener
+	{
+		private global::com.steema.teechart.editors.PeriodEditor adaptee;
+
+		internal PeriodEditor_rbLast_actionAdapter(global::com.steema.teechart.editors.PeriodEditor editor)
+		{
+			adaptee = editor;
+		}
+
+		public virtual void actionPerformed(global::java.awt.@event.ActionEvent e)
+		{
+			adaptee.rbLast_actionPerformed(e);
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using IKVM.Attributes;
+using java.awt;
+using java.util;
+using java.io;
+using java.lang;
+using javax.swing;
+using com.steema.teechart;
+using com.steema.teechart.printer;
+using com.steema.teechart.languages;
+using java.awt.@event;
+using com.steema.teechart.editors;
+using javax.swing.border;
+using System.Runtime.CompilerServices;
+using com.steema.teechart.printer;
+using com.steema.teechart.editors;
+
+namespace com.steema.teechart.editors
+{
+    /// <summary>
+    /// Forwards action events from the Allow Resize checkbox to the editor. It keeps a strong
+    /// reference to the editor for as long as the checkbox holds this listener.
+    /// </summary>
+    [Implements(new string[]{ "java.awt.event.ActionListener" })]
+    [SourceFile("PreviewPanelEditor.java")]
+    internal class PreviewPanelEditor_cbAllowResize_actionAdapter : java.lang.Object, ActionListener, EventListener
+    {
+        private PreviewPanelEditor adaptee;
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[]
+        {
+            160, 241, 104, 103
+        })]
+        internal PreviewPanelEditor_cbAllowResize_actionAdapter(PreviewPanelEditor editor)
+          : base()
+        {
+          this.adaptee = editor;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [LineNumberTable(new byte[] { 160, 246, 110 })]
+        public virtual void actionPerformed(ActionEvent e)
+        {
+          // The editor handler dereferences its preview panel, so createPanel must have run before
+          // the click.
+          this.adaptee.cbAllowResize_actionPerformed(e);
+        }
+    }
+}

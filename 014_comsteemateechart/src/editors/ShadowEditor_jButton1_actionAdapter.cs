@@ -1,0 +1,24 @@
+using System;
+namespace com.steema.teechart.editors
+{
+	using Console = System.Console;
+	
+	using java.awt.@event;
+	using IKVM.Attributes;
+
+	[SourceFile("ShadowEditor.java")]
+	internal sealed class ShadowEditor_jButton1_actionAdapter:java.lang.Object, ActionListener
+	{
+		[LineNumberTable(new byte[]{84, 104, 103})]
+		internal ShadowEditor_jButton1_actionAdapter(ShadowEditor adaptee)
+		{
+			this.adaptee = adaptee;
+		}
+		[LineNumberTable(new byte[]{89, 110})]
+		public void  actionPerformed(ActionEvent e)
+		{
+			adaptee.jButton1_actionPerformed(e);
+		}
+		private ShadowEditor adaptee;
+	}
+}

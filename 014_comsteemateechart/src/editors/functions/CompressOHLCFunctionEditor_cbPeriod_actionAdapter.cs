@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.CompilerServices;
+using ikvm.runtime;
+using java.awt.@event;
+using IKVM.Attributes;
+
+namespace com.steema.teechart.editors.functions
+{
+	/// <summary>
+	/// Forwards combo selection events to the editor's handler.
+	/// </summary>
+	[SourceFile("CompressOHLCFunctionEditor.java")]
+	[Implements(new string[]
+		{
+			"java.awt.event.ActionListener"
+		})]
+	internal class CompressOHLCFunctionEditor_cbPeriod_actionAdapter : java.lang.Object, ActionListener
+	{
+		private CompressOHLCFunctionEditor adaptee;
+
+		[LineNumberTable(new byte[]
+		{
+			160, 72, 104, 103
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal CompressOHLCFunctionEditor_cbPeriod_actionAdapter(CompressOHLCFunctionEditor editor)
+		{
+			this.adaptee = editor;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			160, 77, 110
+		})]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual void actionPerformed(ActionEvent e)
+		{
+this.adaptee.cbPeriod_actionPerformed(e);
+		}
+	}
+
+}

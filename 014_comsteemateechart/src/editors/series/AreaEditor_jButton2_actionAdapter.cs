@@ -1,0 +1,20 @@
+namespace com.steema.teechart.editors.series
+{
+	/// <summary>
+	/// Forwards action events from jButton2 to the AreaEditor handler of the same name.
+	/// </summary>
+	internal sealed class AreaEditor_jButton2_actionAdapter : global::java.awt.@event.ActionListener
+	{
+		private AreaEditor adaptee;
+
+		internal AreaEditor_jButton2_actionAdapter(AreaEditor a)
+		{
+			adaptee = a;
+		}
+
+		public void actionPerformed(global::java.awt.@event.ActionEvent a)
+		{
+			adaptee.jButton2_actionPerformed(a);
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using IKVM.Attributes;
+using System.Runtime.CompilerServices;
+namespace com.steema.teechart.editors.tools
+{
+	/// <summary>
+	/// Forwards gradient button clicks to ColorBandEditor.bGradient_actionPerformed. It holds a
+	/// strong reference to the editor for as long as the button keeps this listener.
+	/// </summary>
+	[Implements(new string[] {
+"java.awt.event.ActionListener"
+})]
+	[SourceFile("ColorBandEditor.java")]
+internal class ColorBandEditor_bGradient_actionAdapter : java.lang.Object, java.awt.@event.ActionListener, global::java.util.EventListener
+	{
+		
+		
+		private global::com.steema.teechart.editors.tools.ColorBandEditor adaptee;
+		
+		internal ColorBandEditor_bGradient_actionAdapter(global::com.steema.teechart.editors.tools.ColorBandEditor adaptee)
+		{
+			this.adaptee = adaptee;
+		}
+		
+		public virtual void  actionPerformed(java.awt.@event.ActionEvent e)
+		{
+			this.adaptee.bGradient_actionPerformed(e);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System.Runtime.CompilerServices;
+#pragma warning disable 109
+
+
+namespace com.Indexing.sql
+{
+	internal class ColumnSource : ResultSetBase
+	{
+		protected internal com.telsavan.sql.common.ObjectIdentifier Source;
+
+		protected internal com.telsavan.@global.ObjectArrayList Columns;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal ColumnSource(com.telsavan.sql.common.ObjectIdentifier source, com.telsavan.@global.ObjectArrayList columns)
+		{
+			this.rowCount = 134;
+			this.Source = source;
+			this.Columns = columns;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+#pragma warning disable 109
+
+
+namespace com.Indexing.sql
+{
+	internal class ExpressionWrapper : ResultSetBase
+	{
+		protected internal com.telsavan.sql.common.ObjectIdentifier Expression;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal ExpressionWrapper(com.telsavan.sql.common.ObjectIdentifier expression)
+		{
+			this.rowCount = 173;
+			this.Expression = expression;
+		}
+	}
+}

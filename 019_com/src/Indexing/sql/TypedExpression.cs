@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+#pragma warning disable 109
+
+
+namespace com.Indexing.sql
+{
+	internal class TypedExpression : ResultSetBase
+	{
+		protected internal com.telsavan.sql.common.ObjectIdentifier Operand;
+
+		protected internal java.lang.Boolean IsNullable;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected internal TypedExpression(com.telsavan.sql.common.ObjectIdentifier operand, java.lang.Boolean isNullable)
+		{
+			this.rowCount = 8;
+			this.Operand = operand;
+			this.IsNullable = isNullable;
+		}
+	}
+}

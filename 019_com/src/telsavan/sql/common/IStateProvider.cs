@@ -1,0 +1,15 @@
+using IKVM.Attributes;
+
+namespace com.telsavan.sql.common
+{
+    /// <summary>
+    /// Exposes the pool state together with a numeric code.
+    /// </summary>
+    [SourceFile(null)]
+    public interface IStateProvider
+    {
+        ConnectionPool GetState();
+
+        int GetStateCode();
+    }
+}

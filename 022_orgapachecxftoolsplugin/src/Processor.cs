@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using ikvm.runtime;
+
+namespace org.apache.cxf.tools.plugin
+{
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(Name="Processor")]
+	public partial class Processor : global::System.Object
+	{
+		#region Fields
+		/// <summary>
+		/// Required name of the processor of a front end.
+		/// </summary>
+		[global::javax.xml.bind.annotation.XmlAttribute(Name="name", Required=true)]
+		protected internal global::System.String name;
+		
+		/// <summary>
+		/// Optional; absent in the file means null, and no default package is substituted here.
+		/// </summary>
+		[global::javax.xml.bind.annotation.XmlAttribute(Name="package")]
+		protected internal global::System.String _package;
+		#endregion
+		
+		#region Constructors
+		[LineNumberTable(37)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Processor()
+			 {
+		}
+		
+		#endregion
+		
+		#region Methods
+		public virtual global::System.String getName() {
+			return name;
+		}
+		
+		public virtual void setName(global::System.String value) {
+			name = value;
+		}
+		
+		public virtual global::System.String getPackage() {
+			return _package;
+		}
+		
+		public virtual void setPackage(global::System.String value) {
+			_package = value;
+		}
+		#endregion
+	}
+}
