@@ -56,7 +56,7 @@ namespace java.net
             return x;
         }
 
-        public void connect(InetSocketAddress endpoint, int timeout)
+        public virtual void connect(InetSocketAddress endpoint, int timeout)
         {
             if (endpoint == null) throw new java.lang.IllegalArgumentException("connect: The address can't be null");
             if (timeout < 0) throw new java.lang.IllegalArgumentException("connect: timeout can't be negative");
@@ -82,7 +82,7 @@ namespace java.net
             catch (Exception x) when (!(x is java.lang.Throwable)) { throw Map(x); }
         }
 
-        public void bind(InetSocketAddress bindpoint)
+        public virtual void bind(InetSocketAddress bindpoint)
         {
             CheckOpen();
             IPEndPoint ep = bindpoint?.EndPoint() ?? new IPEndPoint(IPAddress.Any, 0);
@@ -92,26 +92,26 @@ namespace java.net
 
         bool isConnected() => s != null && s.Connected;
 
-        public InetAddress getInetAddress() => s?.RemoteEndPoint is IPEndPoint ep ? new InetAddress(ep.Address, null) : null;
-        public InetAddress getLocalAddress() => s?.LocalEndPoint is IPEndPoint ep ? new InetAddress(ep.Address, null) : new InetAddress(IPAddress.Any, "0.0.0.0");
-        public int getPort() => s?.RemoteEndPoint is IPEndPoint ep ? ep.Port : 0;
-        public int getLocalPort() => s?.LocalEndPoint is IPEndPoint ep ? ep.Port : -1;
+        public virtual InetAddress getInetAddress() => s?.RemoteEndPoint is IPEndPoint ep ? new InetAddress(ep.Address, null) : null;
+        public virtual InetAddress getLocalAddress() => s?.LocalEndPoint is IPEndPoint ep ? new InetAddress(ep.Address, null) : new InetAddress(IPAddress.Any, "0.0.0.0");
+        public virtual int getPort() => s?.RemoteEndPoint is IPEndPoint ep ? ep.Port : 0;
+        public virtual int getLocalPort() => s?.LocalEndPoint is IPEndPoint ep ? ep.Port : -1;
 
-        public java.io.InputStream getInputStream()
+        public virtual java.io.InputStream getInputStream()
         {
             CheckOpen();
             if (!isConnected()) throw new SocketException("Socket is not connected");
             return input ??= new SocketInputStream(this);
         }
 
-        public java.io.OutputStream getOutputStream()
+        public virtual java.io.OutputStream getOutputStream()
         {
             CheckOpen();
             if (!isConnected()) throw new SocketException("Socket is not connected");
             return output ??= new SocketOutputStream(this);
         }
 
-        public void setSoTimeout(int timeout)
+        public virtual void setSoTimeout(int timeout)
         {
             CheckOpen();
             if (timeout < 0) throw new java.lang.IllegalArgumentException("timeout can't be negative");
@@ -119,20 +119,20 @@ namespace java.net
             if (s != null) s.ReceiveTimeout = timeout;
         }
 
-        public int getSoTimeout() { CheckOpen(); return soTimeout; }
+        public virtual int getSoTimeout() { CheckOpen(); return soTimeout; }
 
-        public void setTcpNoDelay(bool on) { CheckOpen(); tcpNoDelay = on; if (s != null) s.NoDelay = on; }
+        public virtual void setTcpNoDelay(bool on) { CheckOpen(); tcpNoDelay = on; if (s != null) s.NoDelay = on; }
 
-        public void setKeepAlive(bool on)
+        public virtual void setKeepAlive(bool on)
         {
             CheckOpen();
             keepAlive = on;
             s?.SetSocketOption(NS.SocketOptionLevel.Socket, NS.SocketOptionName.KeepAlive, on);
         }
 
-        public bool getKeepAlive() { CheckOpen(); return keepAlive; }
+        public virtual bool getKeepAlive() { CheckOpen(); return keepAlive; }
 
-        public void setSoLinger(bool on, int seconds)
+        public virtual void setSoLinger(bool on, int seconds)
         {
             CheckOpen();
             if (on && seconds < 0) throw new java.lang.IllegalArgumentException("invalid value for SO_LINGER");
@@ -140,14 +140,14 @@ namespace java.net
             if (s != null) s.LingerState = new NS.LingerOption(on, Math.Max(linger, 0));
         }
 
-        public bool getOOBInline()
+        public virtual bool getOOBInline()
         {
             CheckOpen();
             return s != null && (int)s.GetSocketOption(NS.SocketOptionLevel.Socket, NS.SocketOptionName.OutOfBandInline) != 0;
         }
 
         /// <summary>Sends one byte of urgent (out-of-band) data.</summary>
-        public void sendUrgentData(int data)
+        public virtual void sendUrgentData(int data)
         {
             CheckOpen();
             try { s.Send(new[] { (byte)data }, NS.SocketFlags.OutOfBand); }
@@ -244,7 +244,7 @@ namespace java.net
             catch (Exception x) when (!(x is java.lang.Throwable)) { s?.Close(); throw Socket.Map(x); }
         }
 
-        public Socket accept()
+        public virtual Socket accept()
         {
             if (closed) throw new SocketException("Socket is closed");
             try
@@ -256,14 +256,14 @@ namespace java.net
             catch (Exception x) when (!(x is java.lang.Throwable)) { throw Socket.Map(x); }
         }
 
-        public void setSoTimeout(int timeout)
+        public virtual void setSoTimeout(int timeout)
         {
             if (closed) throw new SocketException("Socket is closed");
             if (timeout < 0) throw new java.lang.IllegalArgumentException("timeout can't be negative");
             soTimeout = timeout;
         }
 
-        public int getLocalPort() => closed ? -1 : ((IPEndPoint)s.LocalEndPoint).Port;
+        public virtual int getLocalPort() => closed ? -1 : ((IPEndPoint)s.LocalEndPoint).Port;
 
         public virtual void close()
         {
