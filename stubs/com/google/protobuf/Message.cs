@@ -1,0 +1,11 @@
+// Stand-in for com.google.protobuf.Message: a message with descriptors.
+namespace com.google.protobuf
+{
+    public interface Message : MessageLite, MessageOrBuilder
+    {
+        /// <summary>Builder of a message with descriptors.</summary>
+        public new interface Builder : MessageLite.Builder, MessageOrBuilder
+        {
+        }
+    }
+}
