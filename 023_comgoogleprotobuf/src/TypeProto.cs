@@ -8,6 +8,15 @@ namespace com.google.protobuf
 {
 	public sealed partial class TypeProto : java.lang.Object
 	{
+		// Added: the shipped DescriptorAssigner calls aqf(root) to keep the built file descriptor, but the
+		// field and method were not shipped with this part.
+		private static com.google.protobuf.Descriptors.FileDescriptor descriptor;
+
+		internal static com.google.protobuf.Descriptors.FileDescriptor aqf(com.google.protobuf.Descriptors.FileDescriptor root)
+		{
+			return descriptor = root;
+		}
+
 		/// <summary>
 		/// Nested helper whose only job is to pass the loaded FileDescriptor back to TypeProto once
 		/// the schema file is built.

@@ -30,5 +30,10 @@ namespace com.google.protobuf.compiler
                 #endregion Implicit Implements
             }
         }
+    
+        // Added: the interface Version and Version.Builder implement was not shipped with this part.
+        public interface VersionOrBuilder : MessageOrBuilder
+        {
+        }
     }
 }

@@ -21,6 +21,10 @@ namespace com.google.protobuf
 
         public override Descriptors.Descriptor getDescriptorForType() => internalGetFieldAccessorTable().descriptor;
         public override UnknownFieldSet getUnknownFields() => unknownFields;
+
+        // Generated classes override these with their fields; the base writes what it holds itself, the unknown fields.
+        public override void writeTo(CodedOutputStream output) => unknownFields.writeTo(output);
+        public override int getSerializedSize() => unknownFields.getSerializedSize();
         public override java.util.Map getAllFields() => internalGetFieldAccessorTable().AllFields(this);
         public override bool hasField(Descriptors.FieldDescriptor field) => internalGetFieldAccessorTable().Has(this, field);
         public override object getField(Descriptors.FieldDescriptor field) => internalGetFieldAccessorTable().Get(this, field);
