@@ -37,37 +37,37 @@ namespace org.eclipse.jdt.@internal.compiler.lookup
         /// </summary>
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator thenComparing(global::java.util.Comparator a) {
-            return global::java.util.Comparator.__thenComparing(this, a);
+            return global::java.util.Comparator.__DefaultMethods.thenComparing(this, a);
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator reversed() {
-            return global::java.util.Comparator.__reversed(this);
+            return global::java.util.Comparator.__DefaultMethods.reversed(this);
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator thenComparing(global::java.util.function.Function a, global::java.util.Comparator b) {
-            return global::java.util.Comparator.__thenComparing(this, a, b);
+            return global::java.util.Comparator.__DefaultMethods.thenComparing(this, a, b);
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator thenComparing(global::java.util.function.Function a) {
-            return global::java.util.Comparator.__thenComparing(this, a);
+            return global::java.util.Comparator.__DefaultMethods.thenComparing(this, a);
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator thenComparingInt(global::java.util.function.ToIntFunction a) {
-            return global::java.util.Comparator.__thenComparingInt(this, a);
+            return global::java.util.Comparator.__DefaultMethods.thenComparingInt(this, a);
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator thenComparingLong(global::java.util.function.ToLongFunction a) {
-            return global::java.util.Comparator.__thenComparingLong(this, a);
+            return global::java.util.Comparator.__DefaultMethods.thenComparingLong(this, a);
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
         public virtual global::java.util.Comparator thenComparingDouble(global::java.util.function.ToDoubleFunction a) {
-            return global::java.util.Comparator.__thenComparingDouble(this, a);
+            return global::java.util.Comparator.__DefaultMethods.thenComparingDouble(this, a);
         }
         
         /// <summary>

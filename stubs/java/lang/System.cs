@@ -76,6 +76,8 @@ namespace java.lang
             catch (ArrayTypeMismatchException) { throw new ArrayStoreException(); }
             catch (InvalidCastException) { throw new ArrayStoreException(); }
         }
+        // IKVM's caller-sensitive overload; like loadLibrary(string) it loads no native code here.
+        public static void loadLibrary(string name, ikvm.@internal.CallerID callerId) => loadLibrary(name);
     }
 
     public class Runtime : Object
