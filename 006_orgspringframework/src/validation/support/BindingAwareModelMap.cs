@@ -35,9 +35,9 @@ namespace org.springframework.validation.support
             if (key is string)
             {
                 string name = (string)key;
-                if (!java.lang.String.instancehelper_startsWith(name, org.springframework.validation.BindingResult.MODEL_KEY_PREFIX))
+                if (!java.lang.String.instancehelper_startsWith(name, org.springframework.validation.BindingResult.__Fields.MODEL_KEY_PREFIX))
                 {
-                    string bindingResultKey = new java.lang.StringBuilder().append(org.springframework.validation.BindingResult.MODEL_KEY_PREFIX).append(
+                    string bindingResultKey = new java.lang.StringBuilder().append(org.springframework.validation.BindingResult.__Fields.MODEL_KEY_PREFIX).append(
                         name).toString();
                     org.springframework.validation.BindingResult bindingResult = (org.springframework.validation.BindingResult)this.get(
                             bindingResultKey);

@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+namespace org.apache.cxf.annotations
+{
+    /// <summary>
+    /// The annotation UseAsyncMethod: UseAsyncMethodAttribute carries it on .NET members and hands its values out
+    /// through these members.
+    /// </summary>
+    public interface UseAsyncMethod : global::java.lang.annotation.Annotation
+    {
+        bool always();
+    }
+}

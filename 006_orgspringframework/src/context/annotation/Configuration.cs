@@ -1,0 +1,16 @@
+using java.lang;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+namespace org.springframework.context.annotation
+{
+    /// <summary>
+    /// The annotation Configuration: ConfigurationAttribute carries it on .NET members and hands its values out
+    /// through these members.
+    /// </summary>
+    public interface Configuration : global::java.lang.annotation.Annotation
+    {
+        string value();
+    }
+}

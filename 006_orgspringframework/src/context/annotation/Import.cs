@@ -1,0 +1,15 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+namespace org.springframework.context.annotation
+{
+    /// <summary>
+    /// The annotation Import: ImportAttribute carries it on .NET members and hands its values out
+    /// through these members.
+    /// </summary>
+    public interface Import : global::java.lang.annotation.Annotation
+    {
+        java.lang.Class[] value();
+    }
+}

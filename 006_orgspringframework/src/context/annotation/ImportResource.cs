@@ -1,0 +1,17 @@
+using java.lang;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+namespace org.springframework.context.annotation
+{
+    /// <summary>
+    /// The annotation ImportResource: ImportResourceAttribute carries it on .NET members and hands its values out
+    /// through these members.
+    /// </summary>
+    public interface ImportResource : global::java.lang.annotation.Annotation
+    {
+        string[] value();
+        java.lang.Class reader();
+    }
+}

@@ -1,0 +1,17 @@
+using java.lang;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+namespace org.springframework.context.annotation
+{
+    /// <summary>
+    /// The annotation Scope: ScopeAttribute carries it on .NET members and hands its values out
+    /// through these members.
+    /// </summary>
+    public interface Scope : global::java.lang.annotation.Annotation
+    {
+        string value();
+        global::org.springframework.context.annotation.ScopedProxyMode proxyMode();
+    }
+}
