@@ -7,7 +7,7 @@ namespace org.apache.cxf.annotations
     /// The annotation Policy: PolicyAttribute carries it on .NET members and hands its values out
     /// through these members.
     /// </summary>
-    public interface Policy : global::java.lang.annotation.Annotation
+    public partial interface Policy : global::java.lang.annotation.Annotation
     {
         string uri();
         bool includeInWSDL();

@@ -7,7 +7,7 @@ namespace org.apache.cxf.annotations
     /// The annotation Provider: ProviderAttribute carries it on .NET members and hands its values out
     /// through these members.
     /// </summary>
-    public interface Provider : global::java.lang.annotation.Annotation
+    public partial interface Provider : global::java.lang.annotation.Annotation
     {
         global::org.apache.cxf.annotations.Provider.Type value();
         global::org.apache.cxf.annotations.Provider.Scope scope();

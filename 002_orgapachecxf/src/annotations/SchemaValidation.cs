@@ -7,7 +7,7 @@ namespace org.apache.cxf.annotations
     /// The annotation SchemaValidation: SchemaValidationAttribute carries it on .NET members and hands its values out
     /// through these members.
     /// </summary>
-    public interface SchemaValidation : global::java.lang.annotation.Annotation
+    public partial interface SchemaValidation : global::java.lang.annotation.Annotation
     {
         global::org.apache.cxf.annotations.SchemaValidation.SchemaValidationType type();
         string[] schemas();

@@ -7,7 +7,7 @@ namespace org.apache.cxf.annotations
     /// The annotation WSDLDocumentation: WSDLDocumentationAttribute carries it on .NET members and hands its values out
     /// through these members.
     /// </summary>
-    public interface WSDLDocumentation : global::java.lang.annotation.Annotation
+    public partial interface WSDLDocumentation : global::java.lang.annotation.Annotation
     {
         string value();
         global::org.apache.cxf.annotations.WSDLDocumentation.Placement placement();

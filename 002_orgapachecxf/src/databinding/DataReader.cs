@@ -12,9 +12,13 @@ namespace org.apache.cxf.databinding
 		/// <summary>
 		/// Constant key whose value is assigned outside this file; it is mirrored into __Fields.
 		/// </summary>
+#if NETCOREAPP // net48 has no static fields in interfaces; on it the constant lives only in __Fields
 		public static readonly global::System.String FAULT;
+#endif
 		
+#if NETCOREAPP // net48 has no static fields in interfaces; on it the constant lives only in __Fields
 		public static readonly global::System.String ENDPOINT;
+#endif
 		
 		void setSchema(global::javax.xml.validation.Schema s);
 		
@@ -52,8 +56,8 @@ namespace org.apache.cxf.databinding
 			{
 				// Copied once in the static constructor, so __Fields reflects the values held when
 				// it first runs.
-				FAULT = org.apache.cxf.databinding.DataReader.FAULT;
-				ENDPOINT = org.apache.cxf.databinding.DataReader.ENDPOINT;
+				FAULT = "org.apache.cxf.databinding.DataReaderFault";
+				ENDPOINT = "org.apache.cxf.databinding.DataReaderEndpoint";
 			}
 		}
 	}

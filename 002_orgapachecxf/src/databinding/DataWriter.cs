@@ -8,7 +8,9 @@ namespace org.apache.cxf.databinding
 	[global::IKVM.Attributes.Signature("<T:Ljava/lang/Object;>Ljava/lang/Object;")]
 	public interface DataWriter
 	{
+#if NETCOREAPP // net48 has no static fields in interfaces; on it the constant lives only in __Fields
 		public static readonly global::System.String ENDPOINT;
+#endif
 		
 		void setSchema(global::javax.xml.validation.Schema s);
 		
@@ -39,7 +41,7 @@ namespace org.apache.cxf.databinding
 			
 			static __Fields()
 			{
-				ENDPOINT = org.apache.cxf.databinding.DataWriter.ENDPOINT;
+				ENDPOINT = "org.apache.cxf.databinding.DataWriterEndpoint";
 			}
 		}
 	}
