@@ -379,7 +379,7 @@ namespace org.apache.xml.security.binding.xmldsig
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual JAXBElement createKeyName(String value)
 		{
-			return new JAXBElement(ObjectFactory._KeyName_QNAME, ClassLiteral<java.lang.String>.Value, null, value);
+			return new JAXBElement(ObjectFactory._KeyName_QNAME, ClassLiteral<string>.Value, null, value);
 		}
 
 		[LineNumberTable((ushort)385)]
@@ -388,7 +388,7 @@ namespace org.apache.xml.security.binding.xmldsig
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual JAXBElement createMgmtData(String value)
 		{
-			return new JAXBElement(ObjectFactory._MgmtData_QNAME, ClassLiteral<java.lang.String>.Value, null, value);
+			return new JAXBElement(ObjectFactory._MgmtData_QNAME, ClassLiteral<string>.Value, null, value);
 		}
 
 		[LineNumberTable((ushort)394)]
@@ -560,7 +560,7 @@ namespace org.apache.xml.security.binding.xmldsig
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual JAXBElement createX509DataTypeX509SubjectName(String value)
 		{
-			return new JAXBElement(ObjectFactory._X509DataTypeX509SubjectName_QNAME, ClassLiteral<java.lang.String>.Value, ClassLiteral<X509DataType>.Value, value);
+			return new JAXBElement(ObjectFactory._X509DataTypeX509SubjectName_QNAME, ClassLiteral<string>.Value, ClassLiteral<X509DataType>.Value, value);
 		}
 
 		[LineNumberTable((ushort)547)]
@@ -591,7 +591,7 @@ namespace org.apache.xml.security.binding.xmldsig
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual JAXBElement createTransformTypeXPath(String value)
 		{
-			return new JAXBElement(ObjectFactory._TransformTypeXPath_QNAME, ClassLiteral<java.lang.String>.Value, ClassLiteral<TransformType>.Value, value);
+			return new JAXBElement(ObjectFactory._TransformTypeXPath_QNAME, ClassLiteral<string>.Value, ClassLiteral<TransformType>.Value, value);
 		}
 
 		/// <summary>
