@@ -1,0 +1,13 @@
+// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+using System;
+
+namespace java.awt.@event
+{
+    public interface ComponentListener : java.util.EventListener
+    {
+        void componentResized(ComponentEvent e);
+        void componentMoved(ComponentEvent e);
+        void componentShown(ComponentEvent e);
+        void componentHidden(ComponentEvent e);
+    }
+}

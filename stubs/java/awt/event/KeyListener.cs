@@ -1,0 +1,12 @@
+// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+using System;
+
+namespace java.awt.@event
+{
+    public interface KeyListener : java.util.EventListener
+    {
+        void keyTyped(KeyEvent e);
+        void keyPressed(KeyEvent e);
+        void keyReleased(KeyEvent e);
+    }
+}
