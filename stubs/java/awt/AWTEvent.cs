@@ -5,6 +5,12 @@ namespace java.awt
 {
     public class AWTEvent : java.util.EventObject
     {
-
+        public const long COMPONENT_EVENT_MASK = 0x01;
+        public const long MOUSE_EVENT_MASK = 0x10;
+        public const long MOUSE_MOTION_EVENT_MASK = 0x20;
+        public const long MOUSE_WHEEL_EVENT_MASK = 0x20000;
+        protected internal int id;
+        public AWTEvent(object source, int id) : base(source) { this.id = id; }
+        public virtual int getID() => id;
     }
 }

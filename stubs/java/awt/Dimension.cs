@@ -3,8 +3,17 @@ using System;
 
 namespace java.awt
 {
+    [Serializable]
     public class Dimension : java.lang.Object, java.io.Serializable.__Interface, java.lang.Cloneable.__Interface
     {
-
+        public int width, height;
+        public Dimension() { }
+        public Dimension(int width, int height) { this.width = width; this.height = height; }
+        public Dimension(Dimension d) { width = d.width; height = d.height; }
+        public virtual double getWidth() => width;
+        public virtual double getHeight() => height;
+        public virtual void setSize(int width, int height) { this.width = width; this.height = height; }
+        public override bool equals(object o) => o is Dimension d && d.width == width && d.height == height;
+        public override int hashCode() => width * 31 + height;
     }
 }

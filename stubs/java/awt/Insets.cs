@@ -3,8 +3,10 @@ using System;
 
 namespace java.awt
 {
+    [Serializable]
     public class Insets : java.lang.Object, java.io.Serializable.__Interface, java.lang.Cloneable.__Interface
     {
-
+        public int top, left, bottom, right;
+        public Insets(int top, int left, int bottom, int right) { this.top = top; this.left = left; this.bottom = bottom; this.right = right; }
     }
 }

@@ -5,6 +5,11 @@ namespace java.beans
 {
     public class PropertyChangeEvent : java.util.EventObject
     {
+        public PropertyChangeEvent(object source, string propertyName, object oldValue, object newValue) : base(source) { this.propertyName = propertyName; this.oldValue = oldValue; this.newValue = newValue; }
+        string propertyName; object oldValue, newValue;
+        public virtual string getPropertyName() => propertyName;
+        public virtual object getOldValue() => oldValue;
+        public virtual object getNewValue() => newValue;
 
     }
 }

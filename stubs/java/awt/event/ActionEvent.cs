@@ -5,6 +5,9 @@ namespace java.awt.@event
 {
     public class ActionEvent : java.awt.AWTEvent
     {
-
+        public const int ACTION_PERFORMED = 1001;
+        string command;
+        public ActionEvent(object source, int id, string command) : base(source, id) { this.command = command; }
+        public virtual string getActionCommand() => command;
     }
 }

@@ -5,6 +5,7 @@ namespace java.awt.@event
 {
     public class ComponentEvent : java.awt.AWTEvent
     {
-
+        public ComponentEvent(java.awt.Component source, int id) : base(source, id) { }
+        public virtual java.awt.Component getComponent() => source as java.awt.Component;
     }
 }

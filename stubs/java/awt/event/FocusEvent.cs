@@ -5,6 +5,7 @@ namespace java.awt.@event
 {
     public class FocusEvent : ComponentEvent
     {
+        public FocusEvent(java.awt.Component source, int id) : base(source, id) { }
 
     }
 }

@@ -5,6 +5,7 @@ namespace java.awt.@event
 {
     public class InputMethodEvent : java.awt.AWTEvent
     {
+        public InputMethodEvent(java.awt.Component source, int id) : base(source, id) { }
 
     }
 }

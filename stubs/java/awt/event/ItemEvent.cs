@@ -5,6 +5,11 @@ namespace java.awt.@event
 {
     public class ItemEvent : java.awt.AWTEvent
     {
+        public const int SELECTED = 1, DESELECTED = 2;
+        object item; int stateChange;
+        public ItemEvent(java.awt.ItemSelectable source, int id, object item, int stateChange) : base(source, id) { this.item = item; this.stateChange = stateChange; }
+        public virtual object getItem() => item;
+        public virtual int getStateChange() => stateChange;
 
     }
 }

@@ -5,6 +5,8 @@ namespace java.awt.@event
 {
     public class MouseWheelEvent : MouseEvent
     {
-
+        int rotation;
+        public MouseWheelEvent(java.awt.Component source, int id, long when, int modifiers, int x, int y, int clickCount, bool popupTrigger, int scrollType, int scrollAmount, int wheelRotation) : base(source, id, when, modifiers, x, y, clickCount, popupTrigger) { rotation = wheelRotation; }
+        public virtual int getWheelRotation() => rotation;
     }
 }

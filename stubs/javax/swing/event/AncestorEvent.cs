@@ -5,6 +5,7 @@ namespace javax.swing.@event
 {
     public class AncestorEvent : java.awt.AWTEvent
     {
+        public AncestorEvent(javax.swing.JComponent source, int id) : base(source, id) { }
 
     }
 }

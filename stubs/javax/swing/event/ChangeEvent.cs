@@ -5,6 +5,7 @@ namespace javax.swing.@event
 {
     public class ChangeEvent : java.util.EventObject
     {
+        public ChangeEvent(object source) : base(source) { }
 
     }
 }

@@ -5,6 +5,7 @@ namespace javax.swing.@event
 {
     public class ListSelectionEvent : java.util.EventObject
     {
+        public ListSelectionEvent(object source) : base(source) { }
 
     }
 }

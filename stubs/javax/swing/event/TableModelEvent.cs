@@ -5,6 +5,7 @@ namespace javax.swing.@event
 {
     public class TableModelEvent : java.util.EventObject
     {
+        public TableModelEvent(object source) : base(source) { }
 
     }
 }

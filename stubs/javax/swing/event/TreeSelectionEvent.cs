@@ -5,6 +5,7 @@ namespace javax.swing.@event
 {
     public class TreeSelectionEvent : java.util.EventObject
     {
+        public TreeSelectionEvent(object source) : base(source) { }
 
     }
 }
