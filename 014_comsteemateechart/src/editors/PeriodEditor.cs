@@ -42,7 +42,7 @@ namespace com.steema.teechart.editors
 			function = f;
 			// Any style other than apr is shown as a range, so the radio group never ends up with
 			// nothing selected.
-			if (function.getPeriodStyle() == PeriodStyle.apr)
+			if (function.getPeriodStyle() == PeriodStyle.periodRange)
 			{
 				rbNum.setSelected(true);
 				cbAll.setSelected(f.getPeriod() == 0f);
@@ -54,11 +54,11 @@ namespace com.steema.teechart.editors
 
 			// Alignments other than apn or apo fall through to Last, the same button that sets
 			// app.
-			if (function.getPeriodAlign() == PeriodAlign.apn)
+			if (function.getPeriodAlign() == PeriodAlign.periodBefore)
 			{
 				rbFirst.setSelected(true);
 			}
-			else if (function.getPeriodAlign() == PeriodAlign.apo)
+			else if (function.getPeriodAlign() == PeriodAlign.periodMiddle)
 			{
 				rbCenter.setSelected(true);
 			}
@@ -213,17 +213,17 @@ namespace com.steema.teechart.editors
 
 		public virtual void rbFirst_actionPerformed(ActionEvent ae)
 		{
-			function.setPeriodAlign(PeriodAlign.apn);
+			function.setPeriodAlign(PeriodAlign.periodBefore);
 		}
 
 		public virtual void rbCenter_actionPerformed(ActionEvent ae)
 		{
-			function.setPeriodAlign(PeriodAlign.apo);
+			function.setPeriodAlign(PeriodAlign.periodMiddle);
 		}
 
 		public virtual void rbLast_actionPerformed(ActionEvent ae)
 		{
-			function.setPeriodAlign(PeriodAlign.app);
+			function.setPeriodAlign(PeriodAlign.periodRange);
 		}
 
 		public virtual void Apply()

@@ -144,6 +144,11 @@ namespace com.steema.teechart.misc
 		{
 			this.GetObjectData(p0, p1);
 		}
+
+		object System.Runtime.Serialization.IObjectReference.GetRealObject(StreamingContext context)
+		{
+			return readResolve();
+		}
 		
 		[HideFromJava]
 		protected Enum(SerializationInfo info, StreamingContext context)

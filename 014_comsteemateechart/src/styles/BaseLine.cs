@@ -83,8 +83,8 @@ namespace com.steema.teechart.styles
 		protected internal BaseLine(IBaseChart a):base(a)
 		{
 			BaseLine baseline = this;
-			// A new series starts with TreatNullsStyle.bjj and with NaN kept as a value.
-			treatnulls = TreatNullsStyle.bjj;
+			// A new series starts with TreatNullsStyle.DONOTPAINT and with NaN kept as a value.
+			treatnulls = TreatNullsStyle.DONOTPAINT;
 			treatNans = false;
 		}
 
@@ -112,7 +112,7 @@ namespace com.steema.teechart.styles
 
 		/// <summary>
 		/// When a is true this returns the minimum, otherwise the maximum. Null points are skipped
-		/// unless the style is TreatNullsStyle.bjl. Returns 0 when no point counts, for example an
+		/// unless the style is TreatNullsStyle.IGNORE. Returns 0 when no point counts, for example an
 		/// empty or all-null series. Values 3, null, 1, 5 give 1 for the minimum and 5 for the
 		/// maximum.
 		/// </summary>
@@ -124,7 +124,7 @@ namespace com.steema.teechart.styles
 			double d = 0;
 			for (int j = 0; j < getCount(); j++)
 			{
-				if (!isNull(j) || getTreatNulls() == TreatNullsStyle.bjl)
+				if (!isNull(j) || getTreatNulls() == TreatNullsStyle.IGNORE)
 				{
 					double d1 = getMandatory().value[j];
 					// The first point that counts seeds the result, so a starting value of 0 never
@@ -171,16 +171,16 @@ namespace com.steema.teechart.styles
 		[LineNumberTable(701)]
 		protected internal virtual bool IgnoreNull()
 		{
-            // True only when the style is TreatNullsStyle.bjl and NaN handling is off.
-            return treatnulls == TreatNullsStyle.bjl && treatNans == false;
+            // True only when the style is TreatNullsStyle.IGNORE and NaN handling is off.
+            return treatnulls == TreatNullsStyle.IGNORE && treatNans == false;
 		}
 
 		[LineNumberTable(706)]
 		protected internal virtual bool doNotPaintNull()
 		{
 			bool b = true;
-            // Equivalent to treatnulls == TreatNullsStyle.bjj || treatNans.
-            return !(treatnulls != TreatNullsStyle.bjj && treatNans != b);
+            // Equivalent to treatnulls == TreatNullsStyle.DONOTPAINT || treatNans.
+            return !(treatnulls != TreatNullsStyle.DONOTPAINT && treatNans != b);
 		}
 
 		public virtual bool getTreatNaNAsNull()
@@ -198,7 +198,7 @@ namespace com.steema.teechart.styles
 		}
 		static BaseLine()
 		{
-			Series.bfo();
+			Series.staticInit();
 		}
 		[HideFromJava]
 		protected BaseLine(SerializationInfo a, StreamingContext b):base(a, b)

@@ -39,7 +39,7 @@ namespace com.steema.teechart.styles
 			return base.size();
 		}
 
-		public override void removeRange(int i1, int i2)
+		protected internal override void removeRange(int i1, int i2)
 		{
 			// Second argument is read as a count and turned into an end index: i1=2, i2=3 passes 2
 			// and 4.

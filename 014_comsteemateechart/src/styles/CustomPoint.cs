@@ -305,7 +305,7 @@ public class CustomPoint : BaseLine
 	public override void drawValue(int i)
 	{
 		// Null points are still drawn when nulls are set to be ignored.
-		if (!isNull(i) || getTreatNulls() == TreatNullsStyle.Ignore)
+		if (!isNull(i) || getTreatNulls() == TreatNullsStyle.IGNORE)
 		{
 			drawPointer(calcXPos(i), calcYPos(i), getValueColor(i), i);
 		}

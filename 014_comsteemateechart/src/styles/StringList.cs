@@ -72,7 +72,7 @@ namespace com.steema.teechart.styles {
         159, 190, 110
         })]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void removeRange(int i1, int i2) {
+        protected internal override void removeRange(int i1, int i2) {
             // The second argument is a count and is turned into an end index before it reaches the
             // base list. For example, start 2 and count 3 pass 2 and 4.
             base.removeRange(i1, i1 + i2 - 1);

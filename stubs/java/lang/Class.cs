@@ -197,6 +197,28 @@ namespace java.lang
 
         public override int hashCode() => Type.GetHashCode();
         public override bool equals(object o) => o is Class c && c.Type == Type;
+
+        /// <summary>The class's own fields; a static property carrying IKVM's Modifiers attribute
+        /// (how the compiled code exposes a Java public static final field) counts as a field.</summary>
+        public java.lang.reflect.Field[] getDeclaredFields(ikvm.@internal.CallerID callerID)
+        {
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            var list = new List<java.lang.reflect.Field>();
+            foreach (FieldInfo f in Type.GetFields(all)) list.Add(new java.lang.reflect.Field(f));
+            foreach (PropertyInfo pi in Type.GetProperties(all))
+                if (pi.GetCustomAttribute<IKVM.Attributes.ModifiersAttribute>() != null) list.Add(new java.lang.reflect.Field(pi));
+            return list.ToArray();
+        }
+
+        public java.lang.reflect.Field getField(string name, ikvm.@internal.CallerID callerID)
+        {
+            for (global::System.Type t = Type; t != null; t = t.BaseType)
+                foreach (java.lang.reflect.Field f in FromType(t).getDeclaredFields(callerID))
+                    if (f.getName() == name && java.lang.reflect.Modifier.isPublic(f.getModifiers())) return f;
+            throw new NoSuchFieldException(name);
+        }
+
+        public object newInstance(ikvm.@internal.CallerID callerID) => newInstance();
     }
 
     [Serializable]

@@ -1,0 +1,333 @@
+using System;
+using System.Runtime.Serialization;
+using com.steema.teechart.functions;
+
+namespace com.steema.teechart.styles
+{
+    /// <summary>
+    /// Base of every series: the point data (an X list, a Y list and any extra lists a subclass
+    /// creates, all kept the same length), point labels and null flags, and the link to a
+    /// Function that refills the series from its data source series. Vertical series have Y as
+    /// the mandatory list (the values) and X as the not-mandatory one (the positions);
+    /// horizontal ones swap them.
+    /// </summary>
+    [Serializable]
+    public class Series : TeeBase, ISeries
+    {
+        protected internal ValueList vxValues;
+        protected internal ValueList vyValues;
+        protected internal ValueList mandatory;
+        protected internal ValueList notMandatory;
+        protected internal java.util.ArrayList valuesList;
+        protected internal StringList labels;
+        protected internal bool[] nulls;
+        protected internal bool yMandatory;
+        protected internal bool allowSinglePoint;
+        protected internal bool drawBetweenPoints;
+        protected internal bool calcVisiblePoints;
+        protected internal bool bActive;
+        protected internal int firstVisible;
+        protected internal int lastVisible;
+        [NonSerialized]
+        protected internal Function function;
+        [NonSerialized]
+        protected internal object dataSource;
+        protected internal string title;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.SpecialName]
+        protected internal static void staticInit()
+        {
+        }
+
+        public Series(IBaseChart ibc) : base(ibc)
+        {
+            valuesList = new java.util.ArrayList();
+            vxValues = new ValueList(this, "X");
+            vxValues.setOrder(ValueListOrder.ascending);
+            vyValues = new ValueList(this, "Y");
+            labels = new StringList(0);
+            nulls = new bool[0];
+            yMandatory = true;
+            mandatory = vyValues;
+            notMandatory = vxValues;
+            allowSinglePoint = true;
+            calcVisiblePoints = true;
+            bActive = true;
+            firstVisible = -1;
+            lastVisible = -1;
+            title = "";
+        }
+
+        public Series() : this((IBaseChart)null)
+        {
+        }
+
+        public virtual IBaseChart getChart()
+        {
+            return chart;
+        }
+
+        /// <summary>Called by a ValueList created with this series, so it takes part in every add.</summary>
+        public virtual void valuesListAdd(ValueList vl)
+        {
+            valuesList.add(vl);
+        }
+
+        public virtual ValueList getXValues()
+        {
+            return vxValues;
+        }
+
+        public virtual ValueList getYValues()
+        {
+            return vyValues;
+        }
+
+        public virtual ValueList getMandatory()
+        {
+            return mandatory;
+        }
+
+        public virtual ValueList getNotMandatory()
+        {
+            return notMandatory;
+        }
+
+        public virtual bool getYMandatory()
+        {
+            return yMandatory;
+        }
+
+        /// <summary>Makes X the list of values and Y the list of positions.</summary>
+        protected internal virtual void setHorizontal()
+        {
+            mandatory = vxValues;
+            notMandatory = vyValues;
+            yMandatory = false;
+        }
+
+        public virtual bool getAllowSinglePoint()
+        {
+            return allowSinglePoint;
+        }
+
+        /// <summary>The list whose name is s, or the mandatory list when no list has that name.</summary>
+        public virtual ValueList getValueList(string s)
+        {
+            for (int i = 0; i < valuesList.size(); i++)
+            {
+                ValueList vl = (ValueList)valuesList.get(i);
+                if (java.lang.String.instancehelper_equalsIgnoreCase(vl.getName(), s))
+                {
+                    return vl;
+                }
+            }
+            return mandatory;
+        }
+
+        public virtual StringList getLabels()
+        {
+            return labels;
+        }
+
+        public virtual int getCount()
+        {
+            return mandatory.count;
+        }
+
+        public virtual bool isNull(int i)
+        {
+            return i >= 0 && i < nulls.Length && nulls[i];
+        }
+
+        public virtual void setNull(int i)
+        {
+            nulls[i] = true;
+            invalidate();
+        }
+
+        /// <summary>Adds a value at the next position: 0 for the first point, then one past the last position.</summary>
+        public virtual int add(double d)
+        {
+            double position = notMandatory.count == 0 ? 0 : notMandatory.getLast() + 1;
+            return yMandatory ? add(position, d) : add(d, position);
+        }
+
+        public virtual int add(double x, double y)
+        {
+            return addXY(x, y, "", false);
+        }
+
+        public virtual int add(double x, double y, string text)
+        {
+            return addXY(x, y, text, false);
+        }
+
+        /// <summary>Adds the pairs of two arrays, as many as the shorter one holds.</summary>
+        public virtual void add(double[] x, double[] y)
+        {
+            int n = Math.Min(x.Length, y.Length);
+            for (int i = 0; i < n; i++)
+            {
+                addXY(x[i], y[i], "", false);
+            }
+        }
+
+        public virtual void add(double[] x, double[] y, bool b)
+        {
+            add(x, y);
+        }
+
+        /// <summary>
+        /// Inserts one point. The X list's order (ascending by default) picks the index; the other
+        /// lists take their tempValue at that same index. Returns the index of the new point.
+        /// </summary>
+        protected internal virtual int addXY(double x, double y, string text, bool isNull)
+        {
+            ValueList order = notMandatory.getOrder() != ValueListOrder.none ? notMandatory : mandatory;
+            int index = order.addIndex(order == vxValues ? x : y);
+            vxValues.insert(index, x);
+            vyValues.insert(index, y);
+            for (int i = 0; i < valuesList.size(); i++)
+            {
+                ValueList vl = (ValueList)valuesList.get(i);
+                if (vl != vxValues && vl != vyValues)
+                {
+                    vl.insert(index, vl.tempValue);
+                }
+            }
+            if ((text != null && text.Length != 0) || labels.getCount() > 0)
+            {
+                labels.insert(index, text == null ? "" : text);
+            }
+            bool[] n = new bool[vxValues.count];
+            Array.Copy(nulls, 0, n, 0, Math.Min(index, nulls.Length));
+            if (index < nulls.Length)
+            {
+                Array.Copy(nulls, index, n, index + 1, nulls.Length - index);
+            }
+            n[index] = isNull;
+            nulls = n;
+            invalidate();
+            return index;
+        }
+
+        public virtual void clear()
+        {
+            for (int i = 0; i < valuesList.size(); i++)
+            {
+                ((ValueList)valuesList.get(i)).clear();
+            }
+            labels.clear();
+            nulls = new bool[0];
+            invalidate();
+        }
+
+        public virtual bool getActive()
+        {
+            return bActive;
+        }
+
+        public virtual void setActive(bool b)
+        {
+            bActive = setBooleanProperty(bActive, b);
+        }
+
+        public virtual Function getFunction()
+        {
+            return function;
+        }
+
+        /// <summary>Links f to this series both ways and refills the series from its source.</summary>
+        public virtual void setFunction(Function f)
+        {
+            if (function != f)
+            {
+                Function old = function;
+                function = f;
+                if (old != null && old.getSeries() == this)
+                {
+                    old.setSeries(null);
+                }
+                if (f != null)
+                {
+                    f.setSeries(this);
+                    checkDataSource();
+                }
+            }
+        }
+
+        public virtual object getDataSource()
+        {
+            return dataSource;
+        }
+
+        /// <summary>Accepts a Series, an array of series or a java.util.ArrayList of series, then refills.</summary>
+        public virtual void setDataSource(object o)
+        {
+            dataSource = o;
+            checkDataSource();
+        }
+
+        public virtual bool hasDataSource(object o)
+        {
+            java.util.ArrayList al = dataSourceArray();
+            return al != null && al.contains(o);
+        }
+
+        /// <summary>The source series as a list, or null when the data source is not made of series.</summary>
+        public virtual java.util.ArrayList dataSourceArray()
+        {
+            if (dataSource is Series)
+            {
+                java.util.ArrayList al = new java.util.ArrayList();
+                al.add(dataSource);
+                return al;
+            }
+            if (dataSource is Series[] arr)
+            {
+                java.util.ArrayList al = new java.util.ArrayList();
+                foreach (Series s in arr)
+                {
+                    al.add(s);
+                }
+                return al;
+            }
+            return dataSource as java.util.ArrayList;
+        }
+
+        /// <summary>
+        /// With a function, empties the series and lets the function add its points from the
+        /// source series (or from none, for functions that need no source).
+        /// </summary>
+        public virtual void checkDataSource()
+        {
+            if (function != null)
+            {
+                java.util.ArrayList al = dataSourceArray();
+                if (al != null || function.noSourceRequired)
+                {
+                    clear();
+                    function.addPoints(al);
+                }
+            }
+        }
+
+        public virtual void repaint()
+        {
+            invalidate();
+        }
+
+        public virtual void assign(Series s)
+        {
+            bActive = s.bActive;
+            allowSinglePoint = s.allowSinglePoint;
+            title = s.title;
+        }
+
+        protected Series(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}
