@@ -2023,5 +2023,9 @@ namespace oracle.sql {
         [IKVM.Attributes.HideFromJavaAttribute]
         protected NUMBER(System.Runtime.Serialization.SerializationInfo a, System.Runtime.Serialization.StreamingContext b) : base(a, b) {
         }
+        /// <summary>Makes sure the number library is chosen before code that reads _slnxlib directly (toDouble).</summary>
+        internal static void baz() {
+            _getLnxLib();
+        }
     }
 }

@@ -1,0 +1,11 @@
+namespace oracle.jdbc.@internal
+{
+    /// <summary>The driver-internal view of a physical Oracle connection.</summary>
+    public interface OracleConnection : oracle.jdbc.OracleConnection
+    {
+        bool getTimestamptzInGmt();
+        bool getUse1900AsYearForTime();
+        oracle.sql.TIMEZONETAB getTIMEZONETAB();
+        string getDatabaseTimeZone();
+    }
+}
