@@ -57,7 +57,7 @@ namespace oracle.sql
 		{
 			
 			byte[] array = new byte[i2];
-			Array.Copy(barr, i1, array, 0, i2);
+			global::System.Array.Copy(barr, i1, array, 0, i2);
 			this.setValue(array, cs);
 		}
 
