@@ -110,7 +110,7 @@ namespace oracle.sql
 			{
 				// Every NaN is folded into the single bit pattern 0x7FC00000 so that all NaNs
 				// share one encoding.
-				num = BitConverter.Int32BitsToSingle(2143289344);
+				num = BitConverter.ToSingle(BitConverter.GetBytes(2143289344), 0);
 			}
 			int num2 = java.lang.Float.floatToIntBits(num);
 			byte[] array = new byte[4];

@@ -7,5 +7,6 @@ namespace oracle.jdbc.@internal
         bool getUse1900AsYearForTime();
         oracle.sql.TIMEZONETAB getTIMEZONETAB();
         string getDatabaseTimeZone();
+        string getDefaultSchemaNameForNamedTypes();
     }
 }
