@@ -235,7 +235,7 @@ namespace org.apache.jasper.compiler
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(561)]
-		public override global::org.apache.jasper.compiler.NamedAttribute getNamedAttributeNode(string str)
+		public override global::org.apache.jasper.compiler.AttributeNode getNamedAttributeNode(string str)
 		{
 			return base.getNamedAttributeNode(str);
 		}

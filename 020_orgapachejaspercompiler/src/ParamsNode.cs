@@ -49,7 +49,7 @@ namespace org.apache.jasper.compiler
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "org.apache.jasper.JasperException" })]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 141, 105 })]
-		internal override void accept(global::NodeVisitor v)
+		internal override void accept(global::org.apache.jasper.compiler.NodeVisitor v)
 		{
 			// Calls v without a null check, so a null visitor throws NullReferenceException.
 			v.visit(this);
@@ -74,7 +74,7 @@ namespace org.apache.jasper.compiler
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(1009)]
-		public override global::RootNode getRoot()
+		public override global::org.apache.jasper.compiler.RootNode getRoot()
 		{
 			return base.getRoot();
 		}
@@ -145,7 +145,7 @@ namespace org.apache.jasper.compiler
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(1009)]
-		public override void setBody(global::NodeList nn)
+		public override void setBody(global::org.apache.jasper.compiler.NodeList nn)
 		{
 			base.setBody(nn);
 		}
@@ -153,7 +153,7 @@ namespace org.apache.jasper.compiler
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(1009)]
-		public override global::NodeList getBody()
+		public override global::org.apache.jasper.compiler.NodeList getBody()
 		{
 			return base.getBody();
 		}
@@ -161,7 +161,7 @@ namespace org.apache.jasper.compiler
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(1009)]
-		public override global::NodeList getNamedAttributeNodes()
+		public override global::org.apache.jasper.compiler.NodeList getNamedAttributeNodes()
 		{
 			return base.getNamedAttributeNodes();
 		}
@@ -169,7 +169,7 @@ namespace org.apache.jasper.compiler
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(1009)]
-		public override global::AttributeNode getNamedAttributeNode(string str)
+		public override global::org.apache.jasper.compiler.AttributeNode getNamedAttributeNode(string str)
 		{
 			return base.getNamedAttributeNode(str);
 		}
@@ -305,7 +305,7 @@ namespace org.apache.jasper.compiler
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		protected internal global::NodeList body
+		protected internal global::org.apache.jasper.compiler.NodeList body
 		{
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			get
@@ -409,7 +409,7 @@ namespace org.apache.jasper.compiler
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute(global::IKVM.Attributes.HideFromJavaFlags.Reflection | global::IKVM.Attributes.HideFromJavaFlags.StackWalk | global::IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		protected internal global::NodeList namedAttributeNodes
+		protected internal global::org.apache.jasper.compiler.NodeList namedAttributeNodes
 		{
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			get

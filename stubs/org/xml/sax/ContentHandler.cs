@@ -7,5 +7,7 @@ namespace org.xml.sax
 
     public interface Attributes
     {
+        /// <summary>The value of the attribute with this qualified name, or null when there is none.</summary>
+        string getValue(string qName);
     }
 }
