@@ -185,7 +185,7 @@ namespace com.Indexing.sql
 			// that the plan is released and set to null.
 			if (this.cachedResult == null)
 			{
-				com.telsavan.sql.common.AbstractResultSet rows = StatementCompiler.ExecuteUpdate(false, this.plan, false, this.plan.parent.owner.@goto.jF, this.plan.parent.owner.@goto.bm().@try);
+				com.Indexing.sql.common.AbstractResultSet rows = StatementCompiler.ExecuteUpdate(false, this.plan, false, this.plan.parent.owner.@goto.jF, this.plan.parent.owner.@goto.bm().@try);
 				com.telsavan.@global.ObjectArrayList rowList = new com.telsavan.@global.ObjectArrayList();
 				int columnCount = GetColumnCount();
 				int sourceColumnCount = rows.@if();

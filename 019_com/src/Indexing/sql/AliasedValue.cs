@@ -7,7 +7,7 @@ namespace com.Indexing.sql
 {
 	internal class AliasedValue : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Expression;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Expression;
 
 		protected internal string Alias;
 
@@ -16,7 +16,7 @@ namespace com.Indexing.sql
 		protected internal java.lang.Boolean Distinct;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal AliasedValue(com.telsavan.sql.common.ObjectIdentifier expression, string alias, com.telsavan.@global.ObjectArrayList options, java.lang.Boolean distinct)
+		protected internal AliasedValue(com.Indexing.sql.common.ObjectIdentifier expression, string alias, com.telsavan.@global.ObjectArrayList options, java.lang.Boolean distinct)
 		{
 			this.rowCount = 4;
 			this.Expression = expression;

@@ -21,7 +21,7 @@ namespace com.Indexing.sql
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal BinaryCommand(TransactionalConnection connection, string name, global::com.telsavan.sql.common.ObjectIdentifier identifier, int mode, global::com.telsavan.concurrent.TempFileStore store) : base(connection, name, identifier, mode, store)
+		protected internal BinaryCommand(TransactionalConnection connection, string name, global::com.Indexing.sql.common.ObjectIdentifier identifier, int mode, global::com.telsavan.concurrent.TempFileStore store) : base(connection, name, identifier, mode, store)
 		{
 			GC.KeepAlive(this);
 		}

@@ -36,7 +36,7 @@ namespace com.Indexing.sql
 			// Passes true to load every row and false to count only the rows already buffered.
 			int flag = fetchAll ? 1 : 0;
 			ResultSet result = this.GetResultSet();
-			int count = ((com.telsavan.sql.common.AbstractResultSet)result).a(flag != 0);
+			int count = ((com.Indexing.sql.common.AbstractResultSet)result).a(flag != 0);
 			return count;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

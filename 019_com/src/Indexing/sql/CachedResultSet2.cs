@@ -5,7 +5,7 @@ using IKVM.Attributes;
 namespace com.Indexing.sql
 {
     [Serializable]
-    public sealed class CachedResultSet2 : com.telsavan.sql.common.AbstractResultSet {
+    public sealed class CachedResultSet2 : com.Indexing.sql.common.AbstractResultSet {
         private const long SerialVersionUid = (long) 2L;
         [NonSerialized]
         private int[] columnPositions;
@@ -74,7 +74,7 @@ namespace com.Indexing.sql
             this.savedCursorIndex = -1;
             SetColumns(columns);
             this.knownRowCount = bufferedRows.Size();
-            base.@long = com.telsavan.sql.common.AbstractResultSet.a();
+            base.@long = com.Indexing.sql.common.AbstractResultSet.a();
             System.GC.KeepAlive(this);
         }
 
@@ -184,7 +184,7 @@ namespace com.Indexing.sql
             result = new com.telsavan.sql.common.MemoryResultSet(columns, copied, this.bkv);
             result.SetStatement(this.bkt);
             if (base.c != null) {
-                ((com.telsavan.sql.common.AbstractResultSet) result).a(base.c);
+                ((com.Indexing.sql.common.AbstractResultSet) result).a(base.c);
             }
             return result;
         }

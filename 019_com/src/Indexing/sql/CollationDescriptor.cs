@@ -24,7 +24,7 @@ namespace com.Indexing.sql {
     }
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    internal CollationDescriptor(global::com.Indexing.sql.JoinResultSet source, global::com.telsavan.sql.common.ObjectIdentifier identifier, int position, global::com.Indexing.sql.ColumnExpression definition) : base((global::com.Indexing.sql.IValueReader) source, identifier, position, definition.GetName(), (global::com.telsavan.sql.common.ColumnBase) definition, definition.GetIdentity()) {
+    internal CollationDescriptor(global::com.Indexing.sql.JoinResultSet source, global::com.Indexing.sql.common.ObjectIdentifier identifier, int position, global::com.Indexing.sql.ColumnExpression definition) : base((global::com.Indexing.sql.IValueReader) source, identifier, position, definition.GetName(), (global::com.telsavan.sql.common.ColumnBase) definition, definition.GetIdentity()) {
       this.Definition = definition;
       // The display name is set only when it differs from the plain name. Otherwise the base keeps
       // its default.

@@ -13,11 +13,11 @@ namespace com.Indexing.sql
 	[Serializable]
 	public class CombinedResultSet : NonUpdatableResultSet
 	{
-		protected internal com.telsavan.sql.common.AbstractResultSet FirstSource;
+		protected internal com.Indexing.sql.common.AbstractResultSet FirstSource;
 
-		protected internal com.telsavan.sql.common.AbstractResultSet SecondSource;
+		protected internal com.Indexing.sql.common.AbstractResultSet SecondSource;
 
-		public CombinedResultSet(com.telsavan.sql.common.AbstractResultSet first, com.telsavan.sql.common.AbstractResultSet second)
+		public CombinedResultSet(com.Indexing.sql.common.AbstractResultSet first, com.Indexing.sql.common.AbstractResultSet second)
 		{
 			FirstSource = first;
 			SecondSource = second;
@@ -116,8 +116,8 @@ namespace com.Indexing.sql
 			{
 				columns[i] = (QualifiedColumn)stream.readObject();
 			}
-			FirstSource = (com.telsavan.sql.common.AbstractResultSet)stream.readObject();
-			SecondSource = (com.telsavan.sql.common.AbstractResultSet)stream.readObject();
+			FirstSource = (com.Indexing.sql.common.AbstractResultSet)stream.readObject();
+			SecondSource = (com.Indexing.sql.common.AbstractResultSet)stream.readObject();
 			fetchDirection = 1000;
 			rowPosition = -1;
 			columnIndex = QualifiedColumn.BuildIndex(columns);

@@ -34,7 +34,7 @@ namespace com.Indexing.sql
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal static int CreateSequence(com.Indexing.sql.LockOwner connection, bool ifNotExists, com.telsavan.sql.common.ObjectIdentifier name, com.telsavan.global.IntHashtable options)
+		protected internal static int CreateSequence(com.Indexing.sql.LockOwner connection, bool ifNotExists, com.Indexing.sql.common.ObjectIdentifier name, com.telsavan.global.IntHashtable options)
 		{
 			com.Indexing.sql.SequenceDefinition definition = com.Indexing.sql.SequenceDefinition.FromAttributes(options);
 			com.telsavan.concurrent.DbFile file = GetSequenceFile(connection, name);
@@ -86,7 +86,7 @@ namespace com.Indexing.sql
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal static int DropSequence(com.Indexing.sql.LockOwner connection, bool ifExists, com.telsavan.sql.common.ObjectIdentifier name)
+		protected internal static int DropSequence(com.Indexing.sql.LockOwner connection, bool ifExists, com.Indexing.sql.common.ObjectIdentifier name)
 		{
 			com.telsavan.concurrent.DbFile file = GetSequenceFile(connection, name);
 			if (!file.IsValid())
@@ -119,7 +119,7 @@ namespace com.Indexing.sql
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal static int AlterSequence(com.Indexing.sql.LockOwner connection, com.telsavan.sql.common.ObjectIdentifier name, com.telsavan.global.IntHashtable options)
+		protected internal static int AlterSequence(com.Indexing.sql.LockOwner connection, com.Indexing.sql.common.ObjectIdentifier name, com.telsavan.global.IntHashtable options)
 		{
 			com.telsavan.concurrent.DbFile file = GetSequenceFile(connection, name);
 			if (!file.IsPlainFile())
@@ -199,7 +199,7 @@ namespace com.Indexing.sql
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal static com.telsavan.concurrent.DbFile GetSequenceFile(com.Indexing.sql.LockOwner connection, com.telsavan.sql.common.ObjectIdentifier name)
+		protected internal static com.telsavan.concurrent.DbFile GetSequenceFile(com.Indexing.sql.LockOwner connection, com.Indexing.sql.common.ObjectIdentifier name)
 		{
 			com.telsavan.concurrent.DbFile folder = connection.GetFileStore().Owner;
 			// A connection bound to a single file resolves sequences in that file's parent

@@ -7,12 +7,12 @@ namespace com.Indexing.sql
 {
 	internal class ExpressionFlag : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Expression;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Expression;
 
 		protected internal java.lang.Boolean Enabled;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal ExpressionFlag(com.telsavan.sql.common.ObjectIdentifier expression, java.lang.Boolean enabled)
+		protected internal ExpressionFlag(com.Indexing.sql.common.ObjectIdentifier expression, java.lang.Boolean enabled)
 		{
 			this.rowCount = 68;
 			this.Expression = expression;

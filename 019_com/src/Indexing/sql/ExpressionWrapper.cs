@@ -6,10 +6,10 @@ namespace com.Indexing.sql
 {
 	internal class ExpressionWrapper : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Expression;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Expression;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal ExpressionWrapper(com.telsavan.sql.common.ObjectIdentifier expression)
+		protected internal ExpressionWrapper(com.Indexing.sql.common.ObjectIdentifier expression)
 		{
 			this.rowCount = 173;
 			this.Expression = expression;

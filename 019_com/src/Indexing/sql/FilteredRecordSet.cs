@@ -17,7 +17,7 @@ namespace com.Indexing.sql
 		{
 		}
 
-		public FilteredRecordSet(TransactionalConnection connection, string name, global::com.telsavan.sql.common.ObjectIdentifier identifier, int mode, TempFileStore store) : base(connection, name, identifier, mode, store)
+		public FilteredRecordSet(TransactionalConnection connection, string name, global::com.Indexing.sql.common.ObjectIdentifier identifier, int mode, TempFileStore store) : base(connection, name, identifier, mode, store)
 		{
 			GC.KeepAlive(this);
 		}

@@ -11,7 +11,7 @@ namespace com.Indexing.sql
 	/// </summary>
 	internal class FunctionCall : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Owner;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Owner;
 
 		protected internal string Name;
 
@@ -22,7 +22,7 @@ namespace com.Indexing.sql
 		protected internal ValueHolder[] Arguments;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal FunctionCall(com.telsavan.sql.common.ObjectIdentifier owner, string name, java.lang.Boolean flag, object value, ValueHolder[] arguments)
+		protected internal FunctionCall(com.Indexing.sql.common.ObjectIdentifier owner, string name, java.lang.Boolean flag, object value, ValueHolder[] arguments)
 		{
 			this.rowCount = 3;
 			this.Owner = owner;

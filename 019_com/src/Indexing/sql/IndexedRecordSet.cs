@@ -18,7 +18,7 @@ namespace com.Indexing.sql
 		{
 		}
 
-		internal IndexedRecordSet(TransactionalConnection connection, string name, global::com.telsavan.sql.common.ObjectIdentifier identifier, int mode, TempFileStore store) : base(connection, name, identifier, mode, store)
+		internal IndexedRecordSet(TransactionalConnection connection, string name, global::com.Indexing.sql.common.ObjectIdentifier identifier, int mode, TempFileStore store) : base(connection, name, identifier, mode, store)
 		{
 			pendingInserts = new ObjectArrayList();
 			pendingUpdates = new ObjectArrayList();

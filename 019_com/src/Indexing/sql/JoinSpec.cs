@@ -7,14 +7,14 @@ namespace com.Indexing.sql
 {
 	internal class JoinSpec : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Left;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Left;
 
 		protected internal java.lang.Boolean Natural;
 
 		protected internal com.telsavan.@global.IntHashtable Condition;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal JoinSpec(com.telsavan.sql.common.ObjectIdentifier left, java.lang.Boolean natural, com.telsavan.@global.IntHashtable condition)
+		protected internal JoinSpec(com.Indexing.sql.common.ObjectIdentifier left, java.lang.Boolean natural, com.telsavan.@global.IntHashtable condition)
 		{
 			this.rowCount = 7;
 			this.Left = left;

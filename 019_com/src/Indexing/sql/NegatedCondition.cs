@@ -7,12 +7,12 @@ namespace com.Indexing.sql
 {
 	internal class NegatedCondition : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Operand;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Operand;
 
 		protected internal java.lang.Boolean Negated;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal NegatedCondition(com.telsavan.sql.common.ObjectIdentifier operand, java.lang.Boolean negated)
+		protected internal NegatedCondition(com.Indexing.sql.common.ObjectIdentifier operand, java.lang.Boolean negated)
 		{
 			this.rowCount = 66;
 			this.Operand = operand;

@@ -314,7 +314,7 @@ namespace com.Indexing.sql
 			}
 		}
 
-		internal ResultCache(TransactionalConnection connection, string name, com.telsavan.sql.common.ObjectIdentifier identifier, int mode, com.telsavan.concurrent.TempFileStore store)
+		internal ResultCache(TransactionalConnection connection, string name, com.Indexing.sql.common.ObjectIdentifier identifier, int mode, com.telsavan.concurrent.TempFileStore store)
 			: base(connection, name, identifier, mode, store)
 		{
 			pendingInserts = new com.telsavan.@global.ObjectArrayList();

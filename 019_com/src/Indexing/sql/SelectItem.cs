@@ -6,10 +6,10 @@ namespace com.Indexing.sql
 {
 	internal class SelectItem : ResultSetBase
 	{
-		protected internal com.telsavan.sql.common.ObjectIdentifier Source;
+		protected internal com.Indexing.sql.common.ObjectIdentifier Source;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal SelectItem(com.telsavan.sql.common.ObjectIdentifier source)
+		protected internal SelectItem(com.Indexing.sql.common.ObjectIdentifier source)
 		{
 			this.rowCount = 174;
 			this.Source = source;

@@ -4077,7 +4077,7 @@ namespace com.Indexing.sql
             return false;
         }
 
-        private static ObjectArrayList ReadAllRows(com.telsavan.sql.common.AbstractResultSet resultSet)
+        private static ObjectArrayList ReadAllRows(com.Indexing.sql.common.AbstractResultSet resultSet)
         {
             ObjectArrayList rows = new ObjectArrayList();
             while (resultSet.next())
@@ -4096,9 +4096,9 @@ namespace com.Indexing.sql
         /// Runs a union. Pure UNION ALL branches without conditions are chained lazily; otherwise
         /// all rows are read into memory and combined.
         /// </summary>
-        private static com.telsavan.sql.common.AbstractResultSet ExecutePlan(bool b, BTreeNode plan, int mode, string charset)
+        private static com.Indexing.sql.common.AbstractResultSet ExecutePlan(bool b, BTreeNode plan, int mode, string charset)
         {
-            com.telsavan.sql.common.AbstractResultSet result = ExecuteQuery(b, plan.@byte[0], false, mode, charset);
+            com.Indexing.sql.common.AbstractResultSet result = ExecuteQuery(b, plan.@byte[0], false, mode, charset);
             int index;
             if (plan.@else == null)
             {
@@ -4118,7 +4118,7 @@ namespace com.Indexing.sql
                     {
                         for (index = 1; index < plan.@byte.Length; index++)
                         {
-                            com.telsavan.sql.common.AbstractResultSet next = ExecuteQuery(b, plan.@byte[index], false, mode, charset);
+                            com.Indexing.sql.common.AbstractResultSet next = ExecuteQuery(b, plan.@byte[index], false, mode, charset);
                             result = new CombinedResultSet(result, next);
                         }
                         return result;
@@ -4128,7 +4128,7 @@ namespace com.Indexing.sql
             ObjectArrayList rows = ReadAllRows(result);
             for (index = 1; index < plan.@byte.Length; index++)
             {
-                com.telsavan.sql.common.AbstractResultSet next = ExecuteQuery(b, plan.@byte[index], false, mode, charset);
+                com.Indexing.sql.common.AbstractResultSet next = ExecuteQuery(b, plan.@byte[index], false, mode, charset);
                 bool first;
                 switch (plan.Positions[index - 1])
                 {
@@ -4181,7 +4181,7 @@ namespace com.Indexing.sql
             merged.SetStatement(result.getStatement());
             if (result.getWarnings() != null)
             {
-                ((com.telsavan.sql.common.AbstractResultSet)merged).a(result.getWarnings());
+                ((com.Indexing.sql.common.AbstractResultSet)merged).a(result.getWarnings());
             }
             result.close();
             return merged;
@@ -4196,7 +4196,7 @@ namespace com.Indexing.sql
             {
                 for (int index = 0; index < records.indexList.Length; index++)
                 {
-                    com.telsavan.sql.common.AbstractResultSet result = ExecuteQuery(b, records.@new[index], records.indexList[index].IsDirect, mode, charset);
+                    com.Indexing.sql.common.AbstractResultSet result = ExecuteQuery(b, records.@new[index], records.indexList[index].IsDirect, mode, charset);
                     result.@int(1004);
                     records.indexList[index].SetResultSource(result);
                 }

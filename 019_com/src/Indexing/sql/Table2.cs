@@ -35,7 +35,7 @@ namespace com.Indexing.sql
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		public static StatementResultSet OpenTable(LockOwner owner, global::com.telsavan.sql.common.ObjectIdentifier identifier, StatementMetadata metadata)
+		public static StatementResultSet OpenTable(LockOwner owner, global::com.Indexing.sql.common.ObjectIdentifier identifier, StatementMetadata metadata)
 		{
 			// The cache key is the metadata's string form, so two opens with equal metadata text
 			// share one cached table.

@@ -25,7 +25,7 @@ namespace com.Indexing.sql
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal TextCommand(TransactionalConnection connection, string name, global::com.telsavan.sql.common.ObjectIdentifier identifier, int mode, global::com.telsavan.concurrent.TempFileStore store) : base(connection, name, identifier, mode, store)
+		protected internal TextCommand(TransactionalConnection connection, string name, global::com.Indexing.sql.common.ObjectIdentifier identifier, int mode, global::com.telsavan.concurrent.TempFileStore store) : base(connection, name, identifier, mode, store)
 		{
 			GC.KeepAlive(this);
 		}

@@ -381,7 +381,7 @@ namespace com.Indexing.sql {
 		public static void InitializeStatics() {
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ColumnDefinition(IValueReader reader, int columnIndex, com.telsavan.sql.common.ObjectIdentifier identifier, int kind, string label, com.telsavan.sql.common.ColumnBase column, string context) : base(reader, identifier, kind, label, column, context) {
+		public ColumnDefinition(IValueReader reader, int columnIndex, com.Indexing.sql.common.ObjectIdentifier identifier, int kind, string label, com.telsavan.sql.common.ColumnBase column, string context) : base(reader, identifier, kind, label, column, context) {
 			ColumnIndex = columnIndex;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -550,7 +550,7 @@ namespace com.Indexing.sql {
 			rowBuffer = buffer;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FilteredTable(TransactionalConnection connection, string name, com.telsavan.sql.common.ObjectIdentifier identifier, int mode, com.telsavan.concurrent.TempFileStore store) : base(connection, name, identifier, mode, store) {
+		public FilteredTable(TransactionalConnection connection, string name, com.Indexing.sql.common.ObjectIdentifier identifier, int mode, com.telsavan.concurrent.TempFileStore store) : base(connection, name, identifier, mode, store) {
 			System.GC.KeepAlive(this);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

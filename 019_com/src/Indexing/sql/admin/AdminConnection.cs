@@ -14,7 +14,7 @@ using java.util;
 
 namespace com.Indexing.sql.admin
 {
-	class AdminConnection : com.Indexing.sql.common.PooledConnectionBase
+	class AdminConnection : com.telsavan.sql.common.PooledConnectionBase
 	{
 		private bool closed;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -24,7 +24,7 @@ namespace com.Indexing.sql.admin
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public AdminConnection(int i, int threadId, com.telsavan.global.ConnectionSettings settings, com.Indexing.sql.common.IRequestHandler r): base(i, threadId, settings, r)
+		public AdminConnection(int i, int threadId, com.telsavan.global.ConnectionSettings settings, com.telsavan.sql.common.IRequestHandler r): base(i, threadId, settings, r)
 		{
 			this.closed = false;
 		}

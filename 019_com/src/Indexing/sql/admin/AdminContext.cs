@@ -11,9 +11,9 @@ namespace com.Indexing.sql.admin
 		[System.NonSerialized]
 		private static object syncLock;
 		internal static TransactionDispatcher Dispatcher;
-		internal static com.Indexing.sql.server.ConnectionManager Server;
+		internal static com.telsavan.sql.server.ConnectionManager Server;
 		internal static AdminRecordHandler Connection;
-		internal static com.Indexing.sql.server.ChannelListener AdminService;
+		internal static com.telsavan.sql.server.ChannelListener AdminService;
 		internal static RemoteAdminClient RemoteSession;
 		internal static byte[] EncodedName;
 		internal static string DefaultSetting;

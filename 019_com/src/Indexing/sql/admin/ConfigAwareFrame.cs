@@ -23,7 +23,7 @@ namespace com.Indexing.sql.admin
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual com.Indexing.sql.server.ConnectionManager GetServer()
+		public virtual com.telsavan.sql.server.ConnectionManager GetServer()
 		{
 			var server = AdminContext.Server;
 			return server;

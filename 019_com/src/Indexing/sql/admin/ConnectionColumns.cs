@@ -14,7 +14,7 @@ namespace com.Indexing.sql.admin
 	{
 		internal static java.lang.Class integerClass;
 		
-		protected internal com.Indexing.sql.common.PooledConnectionBase connection;
+		protected internal com.telsavan.sql.common.PooledConnectionBase connection;
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static java.lang.Class LoadClass(string className)
@@ -35,7 +35,7 @@ namespace com.Indexing.sql.admin
 		{
 		}
 
-		public virtual void Apply(com.Indexing.sql.common.PooledConnectionBase l)
+		public virtual void Apply(com.telsavan.sql.common.PooledConnectionBase l)
 		{
 			this.connection = l;
 		}

@@ -27,7 +27,7 @@ namespace com.Indexing.sql.admin
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual com.Indexing.sql.common.PooledConnectionBase GetColumn(int connectionID)
+		public virtual com.telsavan.sql.common.PooledConnectionBase GetColumn(int connectionID)
 		{
 			Vector v = this.GetColumns();
 			int i = 0;

@@ -17,16 +17,16 @@ using java.util;
 namespace com.Indexing.sql.admin
 {
 	[System.Serializable]
-	public class ManagedConnection : com.Indexing.sql.common.ObjectIdentifier, com.Indexing.sql.common.IConnectionSession, com.Indexing.sql.common.IStateProvider
+	public class ManagedConnection : com.Indexing.sql.common.ObjectIdentifier, com.telsavan.sql.common.IConnectionSession, com.telsavan.sql.common.IStateProvider
 	{
 		private int id;
 		
-		private com.Indexing.sql.common.PooledConnectionBase connection;
+		private com.telsavan.sql.common.PooledConnectionBase connection;
 		
 		private bool closed;
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public ManagedConnection(int i, string catalog, string schema, string name, string alias, com.Indexing.sql.common.PooledConnectionBase conn): base(name)
+		public ManagedConnection(int i, string catalog, string schema, string name, string alias, com.telsavan.sql.common.PooledConnectionBase conn): base(name)
 		{
 			this.closed = false;
 			this.id = i;
@@ -47,7 +47,7 @@ namespace com.Indexing.sql.admin
 			}
 		}
 
-		public virtual com.Indexing.sql.common.PooledConnectionBase GetSession()
+		public virtual com.telsavan.sql.common.PooledConnectionBase GetSession()
 		{
 			return this.connection;
 		}

@@ -14,7 +14,7 @@ using java.lang;
 
 namespace com.Indexing.sql.admin
 {
-	public class RemoteAdminClient : com.Indexing.sql.remote.RemoteObject, java.lang.Runnable
+	public class RemoteAdminClient : com.telsavan.sql.remote.RemoteObject, java.lang.Runnable
 	{
 		private bool stopped;
 

@@ -8,10 +8,10 @@ using IKVM.Attributes;
 
 namespace com.Indexing.sql.admin
 {
-	class RemoteOperationHandler : com.Indexing.sql.admin.AdminRecordHandler
+	class RemoteOperationHandler : com.telsavan.sql.admin.AdminRecordHandler
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected internal RemoteOperationHandler(com.Indexing.sql.server.ConnectionManager d): base(d, false)
+		protected internal RemoteOperationHandler(com.telsavan.sql.server.ConnectionManager d): base(d, false)
 		{
 		}
 
@@ -31,7 +31,7 @@ namespace com.Indexing.sql.admin
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal override object ReadValue(com.Indexing.sql.common.IConnectionInfo stat)
+		protected internal override object ReadValue(com.telsavan.sql.common.IConnectionInfo stat)
 		{
 			com.Indexing.sql.admin.AdminContext.RemoteSession.SelectDatabase(stat.GetUser());
 			return stat.GetUser();

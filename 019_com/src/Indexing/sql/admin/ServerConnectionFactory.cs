@@ -15,7 +15,7 @@ using java.sql;
 
 namespace com.Indexing.sql.admin
 {
-	class ServerConnectionFactory : com.Indexing.sql.server.ConnectionManager
+	class ServerConnectionFactory : com.telsavan.sql.server.ConnectionManager
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
@@ -24,7 +24,7 @@ namespace com.Indexing.sql.admin
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected internal ServerConnectionFactory(com.Indexing.sql.common.IRequestHandler r, string str, int i, string str2): base(r, str, i, str2)
+		protected internal ServerConnectionFactory(com.telsavan.sql.common.IRequestHandler r, string str, int i, string str2): base(r, str, i, str2)
 		{
 			System.GC.KeepAlive(this);
 		}

@@ -152,7 +152,7 @@ namespace com.Indexing.sql.admin {
         /// <summary>
         /// Any table update event rebuilds the list; the event code and source are not used.
         /// </summary>
-        protected internal override void HandleUpdate(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleUpdate(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             this.ReloadTableList();
         }
         private void ReloadTableList() {
@@ -228,7 +228,7 @@ namespace com.Indexing.sql.admin {
         /// <summary>
         /// Refresh events are handled exactly like update events.
         /// </summary>
-        protected internal override void HandleRefresh(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleRefresh(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             this.HandleUpdate(eventCode, source);
         }
         public override void OnLoad() {
@@ -377,7 +377,7 @@ namespace com.Indexing.sql.admin {
                 }
             }
         }
-        protected internal override void HandleStatusChange(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleStatusChange(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             // The connection count is always shown. When a source is given, it is prefixed with
             // the connection URL, the current time and the event description.
             string text = new global::java.lang.StringBuffer().append(@" There is ").append(this.ConnectionInfo.GetConnections().size()).append(@" connection at the server.").toString();
@@ -392,7 +392,7 @@ namespace com.Indexing.sql.admin {
             ((global::javax.swing.JComponent)this.connectionsLabel).setToolTipText(text);
             this.connectionsLabel.setIcon((global::javax.swing.Icon)ServerNavigator.ConnectionIcon);
         }
-        protected internal override void HandleConnectionChange(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleConnectionChange(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             // The leading character is an ideographic space, used as indentation in this fallback
             // text.
             string text = "\u3000now cannot get this sql ";
@@ -405,7 +405,7 @@ namespace com.Indexing.sql.admin {
             this.sqlLabel.setText(text);
             this.sqlLabel.setIcon((global::javax.swing.Icon)ServerNavigator.RunningOverlayIcon);
         }
-        protected internal override void HandleRefresh(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleRefresh(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             string text = @" now cannot know which logical table is accessed";
             if (source != null) {
                 // For refresh events the source must be an IConnectionSession. The line's number
@@ -418,7 +418,7 @@ namespace com.Indexing.sql.admin {
             ((global::javax.swing.JComponent)this.tableAccessLabel).setToolTipText(text);
             this.tableAccessLabel.setIcon((global::javax.swing.Icon)ServerNavigator.AccessIcon);
         }
-        protected internal override void HandleUpdate(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleUpdate(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             string text = @" now cannot know which physical table is accessed";
             if (source != null) {
                 // For update events the source must be an IRowSource.
@@ -435,7 +435,7 @@ namespace com.Indexing.sql.admin {
         /// <summary>
         /// Any other event only refreshes the start/stop toggle.
         /// </summary>
-        protected internal override void HandleDefault(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        protected internal override void HandleDefault(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             this.UpdateToggle();
         }
         static ServerTogglePanel() {
@@ -449,7 +449,7 @@ namespace com.Indexing.sql.admin {
         /// The true flag is passed to AdminRecordHandler as part of its construction; its meaning
         /// is defined there.
         /// </summary>
-        protected internal FileLogTarget(global::com.Indexing.sql.server.ConnectionManager manager) : base(manager, true) {
+        protected internal FileLogTarget(global::com.telsavan.sql.server.ConnectionManager manager) : base(manager, true) {
         }
         /// <summary>
         /// Closing flushes first so buffered lines reach the file. A null target, as returned by
@@ -475,7 +475,7 @@ namespace com.Indexing.sql.admin {
         /// The log file path is taken from info.GetDatabase(). The file is created if missing and
         /// opened in append mode with a 10000-character buffer, so existing entries are kept.
         /// </summary>
-        protected internal override object ReadValue(global::com.Indexing.sql.common.IConnectionInfo info) {
+        protected internal override object ReadValue(global::com.telsavan.sql.common.IConnectionInfo info) {
             if (info == null) {
                 return (object) null;
             }
@@ -499,7 +499,7 @@ namespace com.Indexing.sql.admin {
         /// "time|server|started|state|description|user". Unknown codes, and 9999 with no pending
         /// error, give an empty string.
         /// </summary>
-        public static string FormatLogEntry(int eventCode, global::com.Indexing.sql.common.IStateProvider source) {
+        public static string FormatLogEntry(int eventCode, global::com.telsavan.sql.common.IStateProvider source) {
             global::java.lang.StringBuffer buffer = new global::java.lang.StringBuffer(255);
             // Codes 100 and 101 are server start and stop; the source must be a ConnectionPool.
             if (eventCode == 100 || eventCode == 101) {

@@ -23,7 +23,7 @@ namespace com.Indexing.sql.common
 		protected internal global::System.Int32 columnTotal;
 
 		// Column metadata; column i is columnInfos[i - 1].
-		protected internal global::com.Indexing.sql.common.QualifiedColumn[] columnInfos;
+		protected internal global::com.telsavan.sql.common.QualifiedColumn[] columnInfos;
 
 		// Per-column entries for the cursor row, used to choose the type in getObject; column i is
 		// currentRow[i - 1].
@@ -1083,7 +1083,7 @@ namespace com.Indexing.sql.common
 		// Returns new QualifiedColumn objects, so changes to the copies leave columnInfos
 		// untouched. An empty columnInfos gives an empty array.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::com.Indexing.sql.common.QualifiedColumn[] CloneColumnInfos()
+		public virtual global::com.telsavan.sql.common.QualifiedColumn[] CloneColumnInfos()
 		{
 			global::com.Indexing.sql.common.QualifiedColumn[] array = new global::com.Indexing.sql.common.QualifiedColumn[this.columnInfos.Length];
 			global::System.Int32 num = 0;

@@ -16,7 +16,7 @@ namespace com.Indexing.sql.remote
         }
 
         [Throws(new string[] { "java.sql.SQLException" })]
-        protected internal static TelsavanConnection Create(RemoteConnection3 remote, com.telsavan.global.ConnectionSettings settings, com.Indexing.sql.common.IRequestHandler handler)
+        protected internal static TelsavanConnection Create(RemoteConnection3 remote, com.telsavan.global.ConnectionSettings settings, com.telsavan.sql.common.IRequestHandler handler)
         {
             // If the link already holds a session key, first send request 32769 with the timeout
             // cut to 1000 so a dead or stale server can't stall connection setup; any SQLException
@@ -489,7 +489,7 @@ namespace com.Indexing.sql.remote
         }
 
         [Throws(new string[] { "java.sql.SQLException" })]
-        public RemoteSocketLayer(RemoteConnection2 connection, com.Indexing.sql.common.SocketLayer socketLayer)
+        public RemoteSocketLayer(RemoteConnection2 connection, com.telsavan.sql.common.SocketLayer socketLayer)
             : base(socketLayer)
         {
             this.connection = connection;

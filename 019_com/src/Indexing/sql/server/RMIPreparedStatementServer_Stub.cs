@@ -6,7 +6,7 @@ namespace com.Indexing.sql.server {
     "java.rmi.Remote"
 })]
 [System.Serializable()]
-public sealed class RMIPreparedStatementServer_Stub : java.rmi.server.RemoteStub, com.Indexing.sql.remote.m, com.Indexing.sql.remote.IRemoteStatement, java.rmi.Remote
+public sealed class RMIPreparedStatementServer_Stub : java.rmi.server.RemoteStub, com.Indexing.sql.remote.m, com.telsavan.sql.remote.IRemoteStatement, java.rmi.Remote
 {
     // Deserialization constructor; the remote reference is restored by the base class from the
     // serialized data.
@@ -802,7 +802,7 @@ public sealed class RMIPreparedStatementServer_Stub : java.rmi.server.RemoteStub
         "java.rmi.RemoteException",
         "java.sql.SQLException"
     })]
-    public com.Indexing.sql.remote.IRemoteMetaData getMetaData()
+    public com.telsavan.sql.remote.IRemoteMetaData getMetaData()
     {
         try
         {

@@ -58,7 +58,7 @@ namespace com.Indexing.sql.server
 			"java.rmi.RemoteException",
 			"java.rmi.RemoteException",
 			"java.sql.SQLException"})]
-		public com.Indexing.sql.remote.IRemoteMetaData getMetaData()
+		public com.telsavan.sql.remote.IRemoteMetaData getMetaData()
 		{
 			try
 			{

@@ -4,7 +4,7 @@ using java.lang;
 namespace com.Indexing.sql.server
 {
     [global::System.Serializable]
-    public sealed class RMIStatementServer_Stub : global::java.rmi.server.RemoteStub, global::com.Indexing.sql.remote.IRemoteStatement, global::java.rmi.Remote
+    public sealed class RMIStatementServer_Stub : global::java.rmi.server.RemoteStub, global::com.telsavan.sql.remote.IRemoteStatement, global::java.rmi.Remote
     {
         /// <summary>
         /// Resolves every remote method once, when the type is first used, so each call only passes

@@ -3,12 +3,12 @@ namespace com.Indexing.sql.server
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
 	public class DeferredTask : global::java.lang.Object, global::java.lang.Runnable
 	{
-		internal global::com.Indexing.sql.server.ServerDispatcher owner;
+		internal global::com.telsavan.sql.server.ServerDispatcher owner;
 		
-		internal global::com.Indexing.sql.server.ServerMessage argument;
+		internal global::com.telsavan.sql.server.ServerMessage argument;
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public DeferredTask(global::com.Indexing.sql.server.ServerDispatcher l, global::com.Indexing.sql.server.ServerMessage n) : base()
+		public DeferredTask(global::com.telsavan.sql.server.ServerDispatcher l, global::com.telsavan.sql.server.ServerMessage n) : base()
 		{
 			this.owner = l;
 			this.argument = n;
@@ -31,7 +31,7 @@ namespace com.Indexing.sql.server
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		[global::IKVM.Attributes.NameSigAttribute("<init>", "(Lcom.Indexing.sql.server.ServerDispatcher;Lcom.Indexing.sql.server.ServerMessage;)V")]
-		public DeferredTask(global::com.Indexing.sql.server.ServerDispatcher l, global::com.telsavan.@global.BufferEntry n) : this(l, (global::com.Indexing.sql.server.ServerMessage)(object)n)
+		public DeferredTask(global::com.telsavan.sql.server.ServerDispatcher l, global::com.telsavan.@global.BufferEntry n) : this(l, (global::com.Indexing.sql.server.ServerMessage)(object)n)
 		{
 		}
 	}
@@ -41,7 +41,7 @@ namespace com.Indexing.sql.server
 	[global::System.Serializable]
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.Indexing.sql.remote.IRemoteDriver", "java.rmi.Remote"})]
-	public sealed class TelsavanDriverServer_Stub : global::java.rmi.server.RemoteStub, global::com.Indexing.sql.remote.IRemoteDriver, global::java.rmi.Remote
+	public sealed class TelsavanDriverServer_Stub : global::java.rmi.server.RemoteStub, global::com.telsavan.sql.remote.IRemoteDriver, global::java.rmi.Remote
 	{
 		// Must match the server's stub version for serialized stubs to be read back.
 		private const long serialVersionUID = 2L;

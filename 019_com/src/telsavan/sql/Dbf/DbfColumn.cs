@@ -21,7 +21,7 @@ namespace com.telsavan.sql.Dbf
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal DbfColumn(IValueReader reader, int index, com.telsavan.sql.common.ObjectIdentifier identifier, ColumnDefinition definition, string charset) : base(reader, index, identifier, definition.Length, definition.ResolveName(charset), definition, charset)
+		protected internal DbfColumn(IValueReader reader, int index, com.Indexing.sql.common.ObjectIdentifier identifier, ColumnDefinition definition, string charset) : base(reader, index, identifier, definition.Length, definition.ResolveName(charset), definition, charset)
 		{
 			this.Definition = definition;
 			// Default bytes are decoded with the column charset; when there are none, no default

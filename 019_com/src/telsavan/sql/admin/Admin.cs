@@ -15,7 +15,7 @@ using System.Runtime.CompilerServices;
 
 namespace com.telsavan.sql.admin {
     [System.Serializable]
-    public class Admin : com.telsavan.sql.admin.ConfigAwareFrame, com.telsavan.sql.admin.IServerConfigWatcher {
+    public class Admin : com.Indexing.sql.admin.ConfigAwareFrame, com.telsavan.sql.admin.IServerConfigWatcher {
         /// <summary>
         /// Pending handles in the base class are cleared once, when this type is first used.
         /// </summary>
@@ -393,7 +393,7 @@ namespace com.telsavan.sql.admin {
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private com.telsavan.sql.common.ConnectionPool GetSelectedServer() {
+        private com.Indexing.sql.common.ConnectionPool GetSelectedServer() {
             try {
                 int ah = this.serverList.getSelectedIndex();
                 if (ah < 0) {

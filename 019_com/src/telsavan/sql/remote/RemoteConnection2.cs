@@ -411,7 +411,7 @@ namespace com.telsavan.sql.remote
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-        private global::com.telsavan.sql.remote.RemoteSocketLayer OpenSession()
+        private global::com.Indexing.sql.remote.RemoteSocketLayer OpenSession()
         {
             global::java.io.IOException failure;
             try
@@ -620,7 +620,7 @@ namespace com.telsavan.sql.remote
             CloseSessions();
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected internal virtual void RemoveSession(global::com.telsavan.sql.remote.RemoteSocketLayer session)
+        protected internal virtual void RemoveSession(global::com.Indexing.sql.remote.RemoteSocketLayer session)
         {
             global::com.telsavan.global.ObjectArrayList list;
             Monitor.Enter(list = sessions);

@@ -356,7 +356,7 @@ namespace com.telsavan.sql.server
 								result = statement;
 								if (message.Address.Length >= 16)
 								{
-									com.telsavan.sql.common.AbstractResultSet resultSet = statement.GetResultSet(com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(message.Address, 12, 4));
+									com.Indexing.sql.common.AbstractResultSet resultSet = statement.GetResultSet(com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(message.Address, 12, 4));
 									result = resultSet;
 								}
 							}

@@ -1,6 +1,6 @@
 namespace com.telsavan.sql.server
 {
-	public sealed partial class RMIDatabaseMetaDataServer_Stub : global::java.rmi.server.RemoteStub, global::com.telsavan.sql.remote.IRemoteDatabaseMetaData, global::java.rmi.Remote
+	public sealed partial class RMIDatabaseMetaDataServer_Stub : global::java.rmi.server.RemoteStub, global::com.Indexing.sql.remote.IRemoteDatabaseMetaData, global::java.rmi.Remote
 	{
 		/// <summary>
 		/// Runs once per AppDomain, before the first use of this stub. Every remote call of the

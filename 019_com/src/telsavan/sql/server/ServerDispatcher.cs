@@ -355,17 +355,17 @@ namespace com.telsavan.sql.server
 				{
 					for (int i = 0; i < array.Length; i++)
 					{
-						if (array[i] is com.telsavan.sql.common.AbstractResultSet)
+						if (array[i] is com.Indexing.sql.common.AbstractResultSet)
 						{
-							array[i] = this.WrapResultSet(l, (com.telsavan.sql.common.AbstractResultSet)array[i]);
+							array[i] = this.WrapResultSet(l, (com.Indexing.sql.common.AbstractResultSet)array[i]);
 						}
 					}
 				}
 				break;
 			case 28673:
-				if (obj2 is com.telsavan.sql.common.AbstractResultSet)
+				if (obj2 is com.Indexing.sql.common.AbstractResultSet)
 				{
-					obj2 = this.WrapResultSet(l, (com.telsavan.sql.common.AbstractResultSet)obj2);
+					obj2 = this.WrapResultSet(l, (com.Indexing.sql.common.AbstractResultSet)obj2);
 				}
 				break;
 			}
@@ -402,11 +402,11 @@ namespace com.telsavan.sql.server
 					return null;
 				}
 			}
-			if (obj is com.telsavan.sql.common.AbstractResultSet)
+			if (obj is com.Indexing.sql.common.AbstractResultSet)
 			{
 				try
 				{
-					return ((com.telsavan.sql.common.AbstractResultSet)obj).getStatement().getConnection();
+					return ((com.Indexing.sql.common.AbstractResultSet)obj).getStatement().getConnection();
 				}
 				catch (SQLException)
 				{
@@ -442,9 +442,9 @@ namespace com.telsavan.sql.server
 				{
 					obj = CallInterface.response(l, n, (ag)o);
 				}
-				else if (o is com.telsavan.sql.common.AbstractResultSet)
+				else if (o is com.Indexing.sql.common.AbstractResultSet)
 				{
-					obj = CallInterface.response(l, n, (com.telsavan.sql.common.AbstractResultSet)o);
+					obj = CallInterface.response(l, n, (com.Indexing.sql.common.AbstractResultSet)o);
 				}
 				else if (o is RequestHandle)
 				{
@@ -478,9 +478,9 @@ namespace com.telsavan.sql.server
 					{
 						val = (LockOwner)(object)((ag)o).getConnection();
 					}
-					else if (o is com.telsavan.sql.common.AbstractResultSet)
+					else if (o is com.Indexing.sql.common.AbstractResultSet)
 					{
-						val = (LockOwner)(object)((ag)(object)((com.telsavan.sql.common.AbstractResultSet)o).getStatement()).getConnection();
+						val = (LockOwner)(object)((ag)(object)((com.Indexing.sql.common.AbstractResultSet)o).getStatement()).getConnection();
 					}
 					if (val != null)
 					{
@@ -505,7 +505,7 @@ namespace com.telsavan.sql.server
 		{
 			"java.sql.SQLException"
 		})]
-		private object WrapResultSet(ServerMessage l, com.telsavan.sql.common.AbstractResultSet n)
+		private object WrapResultSet(ServerMessage l, com.Indexing.sql.common.AbstractResultSet n)
 		{
 			object obj = null;
 			if (n is com.telsavan.sql.common.MemoryResultSet)

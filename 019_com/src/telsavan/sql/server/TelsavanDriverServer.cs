@@ -15,7 +15,7 @@ using java.util;
 namespace com.telsavan.sql.server
 {
 	[Implements(new string[] { "java.lang.Runnable" })]
-	public class RegistryWatchdog : com.telsavan.sql.common.ConnectionPool, java.lang.Runnable
+	public class RegistryWatchdog : com.Indexing.sql.common.ConnectionPool, java.lang.Runnable
 	{
 		private ConnectionManager connectionManager;
 
