@@ -22,7 +22,7 @@ namespace com
                 [NonSerialized]
                 protected internal SortedBuffer File;
 
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal BufferHandle(RowFilter bm, SortedBuffer @do)
                 {
                     this.Stream = null;

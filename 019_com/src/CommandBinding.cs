@@ -13,12 +13,12 @@ namespace com
             /// </summary>
             public class CommandBinding : ResultSetBase
             {
-                protected internal ObjectIdentifier Info;
+                protected internal global::com.Indexing.sql.common.ObjectIdentifier Info;
 
                 protected internal ObjectArrayList Storage;
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                protected internal CommandBinding(ObjectIdentifier bm, object es)
+                protected internal CommandBinding(global::com.Indexing.sql.common.ObjectIdentifier bm, object es)
                 {
                     this.rowCount = 64;
                     this.Info = bm;

@@ -47,7 +47,7 @@ namespace com
 
                     private int ParentOffset;
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal override void LoadHeader()
                     {
@@ -81,7 +81,7 @@ namespace com
                         }
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private IndexNode5(IndexNode5 y, int z, int aa) : base((IndexNodeBase)y, z)
                     {
@@ -95,7 +95,7 @@ namespace com
                         this.LoadHeader();
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private static IndexNode5 GetChild(IndexNode5 y, int z, int aa)
                     {
@@ -122,7 +122,7 @@ namespace com
                         return (IndexNode5)ab;
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal override void CollectMatches(IStepper y, SqlExpression z, byte[][] aa, int ab)
                     {
@@ -177,7 +177,7 @@ namespace com
                         }
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal override void VisitAll(IntArrayList y)
                     {
@@ -203,7 +203,7 @@ namespace com
                         }
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal override bool UpdateEntry(byte[][] y, int z)
                     {
@@ -249,7 +249,7 @@ namespace com
                         return false;
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     protected internal static void WriteHeader(byte[] y, int z, int aa, int ab, int ac)
                     {
                         ByteCodec.WriteInt32Bytes(z, y, 0, 2);
@@ -258,7 +258,7 @@ namespace com
                         ByteCodec.WriteInt32Bytes(ac, y, 8, 4);
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal static void WriteNode(byte[] y, int z, byte[] aa, int ab, int ac, int ad)
                     {
@@ -276,7 +276,7 @@ namespace com
                         }
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private bool InsertBit(byte[][] y, int z)
                     {
@@ -381,7 +381,7 @@ namespace com
                         return true;
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private int AllocateNode(int y, byte[] z, int aa, int ab, int ac)
                     {
@@ -392,7 +392,7 @@ namespace com
                         return ae;
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private void InsertPointer(int y, int z, int aa)
                     {
@@ -523,7 +523,7 @@ namespace com
                         this.MarkChanged();
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal override bool Insert(byte[][] y, int z)
                     {
@@ -555,7 +555,7 @@ namespace com
                         return ae.Insert(y, z);
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private bool UpdateSiblingLink(int y, int z, bool aa)
                     {
@@ -571,7 +571,7 @@ namespace com
                         return true;
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     private static void InitializeRoot(IndexNode5 y, int z, int aa, int ab, int ac)
                     {
                         // A 16-byte header means this was a leaf, so the buffers are resized to
@@ -600,7 +600,7 @@ namespace com
                         BinaryCodec.WriteInt(ac, y.Body, ad, y.PointerSize);
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     private int FindParentOffset()
                     {
@@ -628,7 +628,7 @@ namespace com
                         throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((IndexHeader)this.Tree).Expression).append(": Failed to find a child node at:").append(this.Position).append(" in his parent node.").toString(), 143360);
                     }
 
-                    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                     protected internal IndexNode5(IndexFile y) : base((DbfIndex)y)
                     {

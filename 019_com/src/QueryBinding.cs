@@ -13,14 +13,14 @@ namespace com
             /// </summary>
             public class QueryBinding : ResultSetBase
             {
-                protected internal ObjectIdentifier Info;
+                protected internal global::com.Indexing.sql.common.ObjectIdentifier Info;
 
                 protected internal ObjectArrayList Payload;
 
                 protected internal ObjectArrayList Storage;
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                protected internal QueryBinding(ObjectIdentifier bm, ObjectArrayList es, object et)
+                protected internal QueryBinding(global::com.Indexing.sql.common.ObjectIdentifier bm, ObjectArrayList es, object et)
                 {
                     this.rowCount = 63;
                     this.Info = bm;

@@ -24,7 +24,7 @@ namespace com
 
                 protected internal BufferHandle Handle;
 
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
                 protected internal TableScanner(BTreeNode bm, QueryContext es, object[] et, int eu, int ev, int ew) : base(es, et, eu, ev)
                 {
@@ -52,7 +52,7 @@ namespace com
                     }
                 }
 
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal override void Release()
                 {
                     base.Release();

@@ -2,7 +2,6 @@
 #define DEBUG
 
 using System;
-using java = global::java;
 using com.telsavan.global;
 using com.Indexing.sql;
 

@@ -8,11 +8,11 @@ namespace com.Indexing.sql
     [Modifiers(Modifiers.Super), SourceFile(null)]
     internal class ColumnDescriptor : ResultSetBase
     {
-        protected internal ObjectIdentifier Connection;
+        protected internal global::com.Indexing.sql.common.ObjectIdentifier Connection;
         protected internal IntHashtable Options;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected internal ColumnDescriptor(ObjectIdentifier columns, IntHashtable expr) : base()
+        protected internal ColumnDescriptor(global::com.Indexing.sql.common.ObjectIdentifier columns, IntHashtable expr) : base()
         {
             // Stores the columns and options with a fixed count.
             this.rowCount = 0x6b;

@@ -219,13 +219,13 @@ namespace com.Indexing.sql
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ColumnExpression(ObjectIdentifier table, int position, string name, int type, int nullable, int displaySize, int precision, int scale, string charset):base(table, position, name, type, nullable, displaySize, precision, scale, charset)
+		public ColumnExpression(global::com.Indexing.sql.common.ObjectIdentifier table, int position, string name, int type, int nullable, int displaySize, int precision, int scale, string charset):base(table, position, name, type, nullable, displaySize, precision, scale, charset)
 		{
 			this.Resolver = (IValueReader) null;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ColumnExpression(IValueReader resolver, ObjectIdentifier table, int position, string name, ColumnBase column, string identity):base(table, position, name, column)
+		public ColumnExpression(IValueReader resolver, global::com.Indexing.sql.common.ObjectIdentifier table, int position, string name, ColumnBase column, string identity):base(table, position, name, column)
 		{
 			this.Resolver = (IValueReader) null;
 			
@@ -293,7 +293,7 @@ namespace com.Indexing.sql
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Modifiers(Modifiers.Protected | Modifiers.Static | Modifiers.Final)]
 		[Throws(new string[] {"java.sql.SQLException"})]
-		protected internal static QualifiedColumn[] FromMetaData(ObjectIdentifier table, java.sql.ResultSetMetaData rsmd, string charset)
+		protected internal static QualifiedColumn[] FromMetaData(global::com.Indexing.sql.common.ObjectIdentifier table, java.sql.ResultSetMetaData rsmd, string charset)
 		{
 			QualifiedColumn[] columns = new QualifiedColumn[rsmd.getColumnCount()];
 			// Metadata columns are numbered from 1, while the array and stored positions are

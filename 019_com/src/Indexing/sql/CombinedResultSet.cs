@@ -11,7 +11,7 @@ namespace com.Indexing.sql
 	/// SecondSource. The column layout and table name come from the first source only.
 	/// </summary>
 	[Serializable]
-	public class CombinedResultSet : NonUpdatableResultSet
+	public class CombinedResultSet : global::com.Indexing.sql.common.NonUpdatableResultSet
 	{
 		protected internal com.Indexing.sql.common.AbstractResultSet FirstSource;
 

@@ -12,7 +12,7 @@ namespace com.Indexing.sql
     /// fail with an SQLException once the handle is null.
     /// </summary>
     [Serializable()]
-    public abstract class ConnectionStatement : ObjectIdentifier, IConnectionSession, IStateProvider
+    public abstract class ConnectionStatement : global::com.Indexing.sql.common.ObjectIdentifier, IConnectionSession, IStateProvider
     {
         [NonSerialized]
         private static object counterLock;
@@ -210,7 +210,7 @@ namespace com.Indexing.sql
             return (Database != null) ? Database.Owner : null;
         }
 
-        public virtual ConnectionPool GetState()
+        public virtual global::com.Indexing.sql.common.ConnectionPool GetState()
         {
             return (Database != null) ? Database.Owner.GetState() : null;
         }
@@ -242,7 +242,7 @@ namespace com.Indexing.sql
         /// TableName starts as null and is then replaced by the store value, so it ends up holding
         /// store.@try.
         /// </summary>
-        protected internal ConnectionStatement(TransactionalConnection database, string text, ObjectIdentifier identifier, int connectionId, TempFileStore store)
+        protected internal ConnectionStatement(TransactionalConnection database, string text, global::com.Indexing.sql.common.ObjectIdentifier identifier, int connectionId, TempFileStore store)
             : base(text)
         {
             TableName = null;

@@ -22,9 +22,9 @@ namespace com.Indexing.sql
 
 		private BTreeNode cursor;
 
-		private QualifiedColumn[] columns;
+		private global::com.telsavan.sql.common.QualifiedColumn[] columns;
 
-		private MemoryResultSet result;
+		private global::com.telsavan.sql.common.MemoryResultSet result;
 
 		protected internal CursorResultSet(object table, string valueColumnName, string nameColumnName, ObjectArrayList columnNames, string name)
 			: base(name)

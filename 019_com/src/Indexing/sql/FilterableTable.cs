@@ -195,7 +195,7 @@ public class FilterableTable:
 
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public FilterableTable(TransactionalConnection connection, string name, ObjectIdentifier identifier, int mode, TempFileStore store):
+	public FilterableTable(TransactionalConnection connection, string name, global::com.Indexing.sql.common.ObjectIdentifier identifier, int mode, TempFileStore store):
 	    base(connection, name, identifier, mode, store)
 	{
 	}

@@ -73,7 +73,7 @@ namespace com.Indexing.sql
 		protected internal abstract int FindColumn(string name);
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-		protected internal abstract ColumnExpression CreateColumnExpression(IValueReader reader, int mode, ObjectIdentifier identifier, int column, string tableName);
+		protected internal abstract ColumnExpression CreateColumnExpression(IValueReader reader, int mode, global::com.Indexing.sql.common.ObjectIdentifier identifier, int column, string tableName);
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		protected internal abstract bool CheckRecord(byte[] data, int offset);
@@ -405,7 +405,7 @@ namespace com.Indexing.sql
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		private static bool BindIndexExpression(object obj, BinaryCursor cursor, RecordTable table,
-							  ObjectIdentifier identifier, string indexName,
+							  global::com.Indexing.sql.common.ObjectIdentifier identifier, string indexName,
 							  object index, object expression, object condition)
 		{
 			// found records whether any subexpression was a parameter node handled by
@@ -523,7 +523,7 @@ namespace com.Indexing.sql
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		private static int BindColumn(ColumnReference column, BinaryCursor cursor, RecordTable table,
-							 ObjectIdentifier identifier)
+							 global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			string columnName = column.p();
 			string tableName = table.GetName();
@@ -559,7 +559,7 @@ namespace com.Indexing.sql
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		protected internal static void ResolveDefaults(object obj, BinaryCursor cursor, RecordTable table,
-								ObjectIdentifier identifier)
+								global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			if (obj is IMergedHandler)
 			{

@@ -10,14 +10,14 @@ namespace com.Indexing.sql
 	/// </summary>
 	public class ServerOperation : ResultSetBase
 	{
-		protected internal ObjectIdentifier Request;
+		protected internal global::com.Indexing.sql.common.ObjectIdentifier Request;
 
 		protected internal ObjectArrayList Context;
 
 		protected internal object State;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal ServerOperation(ObjectIdentifier identifier, ObjectArrayList context, object state)
+		protected internal ServerOperation(global::com.Indexing.sql.common.ObjectIdentifier identifier, ObjectArrayList context, object state)
 		{
 			// This fixed rowCount value is what distinguishes this holder from SessionRequest,
 			// which sets a different one.

@@ -10,7 +10,7 @@ namespace com.Indexing.sql
 	/// </summary>
 	public class SessionRequest : ResultSetBase
 	{
-		protected internal ObjectIdentifier Request;
+		protected internal global::com.Indexing.sql.common.ObjectIdentifier Request;
 
 		protected internal java.lang.Boolean ReadOnly;
 
@@ -21,7 +21,7 @@ namespace com.Indexing.sql
 		protected internal object Payload;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal SessionRequest(ObjectIdentifier identifier, java.lang.Boolean readOnly, object context, object payload)
+		protected internal SessionRequest(global::com.Indexing.sql.common.ObjectIdentifier identifier, java.lang.Boolean readOnly, object context, object payload)
 		{
 			// This fixed rowCount value is what distinguishes this holder from ServerOperation.
 			rowCount = 65;

@@ -1172,7 +1172,7 @@ namespace com.Indexing.sql
         /// Opens the table, runs one marker write (remove) or one check on the empty row buffer,
         /// and returns 1 or 0. The table is always released afterwards, even on failure.
         /// </summary>
-        protected internal static int CountMatchingRows(ObjectIdentifier table, bool remove, ag statement)
+        protected internal static int CountMatchingRows(global::com.Indexing.sql.common.ObjectIdentifier table, bool remove, ag statement)
         {
             CachedResultSet resultSet = statement.@goto.a(63, table, 3, statement.getFetchSize(), true);
             try
@@ -1737,7 +1737,7 @@ namespace com.Indexing.sql
         /// is checked only by its alias. An unqualified name clash always fails. A qualified one
         /// fails only when the same qualified form is already registered.
         /// </summary>
-        private static void CheckDuplicateTableName(ObjectIdentifier table, SynchronizedHashMap names)
+        private static void CheckDuplicateTableName(global::com.Indexing.sql.common.ObjectIdentifier table, SynchronizedHashMap names)
         {
             if (table.GetAlias() != null)
             {

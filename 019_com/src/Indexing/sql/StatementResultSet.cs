@@ -20,7 +20,7 @@ namespace com.Indexing.sql
 		private ag statement;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal StatementResultSet(ObjectIdentifier identifier, Table2 table, string encoding) : base(identifier.GetName())
+		protected internal StatementResultSet(global::com.Indexing.sql.common.ObjectIdentifier identifier, Table2 table, string encoding) : base(identifier.GetName())
 		{
 			this.SetAlias(identifier.GetAlias());
 			this.table = table;
@@ -32,7 +32,7 @@ namespace com.Indexing.sql
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public StatementResultSet(ObjectIdentifier identifier, CachedResultSet2 cached, ag statement, string encoding) : base(identifier.GetName())
+		public StatementResultSet(global::com.Indexing.sql.common.ObjectIdentifier identifier, CachedResultSet2 cached, ag statement, string encoding) : base(identifier.GetName())
 		{
 			this.SetAlias(identifier.GetAlias());
 			base.AddValues(cached.@new(), encoding);

@@ -197,7 +197,7 @@ namespace com.Indexing.sql
             return this.GetEngine().GetHeaderBlock();
         }
 
-        protected internal TableContext(TransactionalConnection database, string text, ObjectIdentifier identifier, int connectionId, TempFileStore store)
+        protected internal TableContext(TransactionalConnection database, string text, global::com.Indexing.sql.common.ObjectIdentifier identifier, int connectionId, TempFileStore store)
             : base(database, text, identifier, connectionId, store)
         {
         }

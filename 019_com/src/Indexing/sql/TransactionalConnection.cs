@@ -194,7 +194,7 @@ namespace com.Indexing.sql {
 			}
 		}
 		
-		protected internal virtual ConnectionStatement FindStatement (ObjectIdentifier identifier, DbFile file) {
+		protected internal virtual ConnectionStatement FindStatement (global::com.Indexing.sql.common.ObjectIdentifier identifier, DbFile file) {
 			lock (statements) {
 				int index = statements.IndexOf ((object) new object[]{identifier, file});
 				return index >= 0 ? (ConnectionStatement) statements.Get (index) : null;

@@ -8,7 +8,7 @@ namespace com.Indexing.sql
 	[Serializable]
 	internal class ValuesResultSet : BufferedResultSet
 	{
-		private MemoryResultSet result;
+		private global::com.telsavan.sql.common.MemoryResultSet result;
 
 		/// <summary>
 		/// Either a list of row arrays or one flat row. Each row's length must equal the column

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Security;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 
 namespace com.telsavan.global
 {

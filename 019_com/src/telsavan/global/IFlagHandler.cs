@@ -8,7 +8,10 @@ namespace com.telsavan.@global
     [SourceFile(null)]
     public interface IFlagHandler
     {
+        public static class __Fields
+        {
         public const int DefaultFlag = 1;
+        }
 
         [Throws("java.sql.SQLException")]
         void Apply(int flag, object value);

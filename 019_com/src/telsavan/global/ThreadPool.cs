@@ -1,7 +1,6 @@
 using System;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 
 namespace com.telsavan.global
 {

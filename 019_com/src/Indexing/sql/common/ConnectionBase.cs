@@ -3,7 +3,7 @@ namespace com.Indexing.sql.common
 	/// <summary>
 	/// Base connection data; equality is decided by the password alone.
 	/// </summary>
-	public abstract class ConnectionBase : java.lang.Object, IConnectionInfo
+	public abstract class ConnectionBase : java.lang.Object, global::com.telsavan.sql.common.IConnectionInfo
 	{
 		private string password;
 		private bool secure;

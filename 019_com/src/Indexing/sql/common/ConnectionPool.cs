@@ -3,10 +3,10 @@ namespace com.Indexing.sql.common
 	using ConnectionSettings = global::com.telsavan.@global.ConnectionSettings;
 	using DateConverter = global::com.telsavan.@global.DateConverter;
 
-	public partial class ConnectionPool : ConnectionBase, IRequestHandler, IStateProvider
+	public partial class ConnectionPool : ConnectionBase, global::com.telsavan.sql.common.IRequestHandler, global::com.telsavan.sql.common.IStateProvider
 	{
 		private int id;
-		protected internal IRequestHandler Parent;
+		protected internal global::com.telsavan.sql.common.IRequestHandler Parent;
 		private java.sql.SQLException lastError;
 		private java.util.Vector connections;
 		protected internal ConnectionSettings Config;
@@ -46,7 +46,7 @@ namespace com.Indexing.sql.common
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual PooledConnectionBase FindConnection(int i)
+		public virtual global::com.telsavan.sql.common.PooledConnectionBase FindConnection(int i)
 		{
 			lock (connections)
 			{
@@ -179,7 +179,7 @@ namespace com.Indexing.sql.common
 			lastError = sqle;
 		}
 
-		public virtual IRequestHandler GetParent()
+		public virtual global::com.telsavan.sql.common.IRequestHandler GetParent()
 		{
 			return Parent;
 		}
@@ -198,7 +198,7 @@ namespace com.Indexing.sql.common
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			 "java.sql.SQLException"
 		})]
-		public virtual void doTransaction(int i, IStateProvider b)
+		public virtual void doTransaction(int i, global::com.telsavan.sql.common.IStateProvider b)
 		{
 			// Without a parent the event is ignored completely, so the connection list is not
 			// updated either.

@@ -311,7 +311,7 @@ namespace com.Indexing.sql.common
 
 		protected internal abstract void HandleFrame(byte[] name, int firstValue, int secondValue, com.telsavan.global.ByteArrayBuilder frame);
 
-		public RemoteSession(SocketLayer sl)
+		public RemoteSession(global::com.telsavan.sql.common.SocketLayer sl)
 		{
 			buffer = new com.telsavan.global.ByteArrayBuilder(32768);
 			closed = false;
@@ -398,7 +398,7 @@ namespace com.Indexing.sql.common
 		private static int lastSessionId;
 		private int sessionId;
 		private com.telsavan.global.ByteArrayBuilder buffer;
-		private SocketLayer socket;
+		private global::com.telsavan.sql.common.SocketLayer socket;
 		private bool closed;
 		private int waitedMillis;
 		private object writeLock;

@@ -6,7 +6,7 @@ namespace com.Indexing.sql.common
 	using System.Runtime.CompilerServices;
 
 	[SourceFile(null)]
-	public class ServerSocketWrapper : Object, ServerSocketLayer
+	public class ServerSocketWrapper : Object, global::com.telsavan.sql.common.ServerSocketLayer
 	{
 		protected internal ServerSocket Server;
 
@@ -43,7 +43,7 @@ namespace com.Indexing.sql.common
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.io.IOException" })]
-		public virtual SocketLayer accept()
+		public virtual global::com.telsavan.sql.common.SocketLayer accept()
 		{
 			return new SocketWrapper(this.Server.accept());
 		}

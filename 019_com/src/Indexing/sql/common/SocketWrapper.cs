@@ -7,7 +7,7 @@ namespace com.Indexing.sql.common
 	using System.Runtime.CompilerServices;
 
 	[SourceFile(null)]
-	public class SocketWrapper : Object, SocketLayer
+	public class SocketWrapper : Object, global::com.telsavan.sql.common.SocketLayer
 	{
 		private Socket socket;
 		private InputStream input;

@@ -404,7 +404,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		private DbFile ResolveTable(ObjectIdentifier identifier)
+		private DbFile ResolveTable(global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			return DbfConnection.LocateTable(this, base.GetSettings().Owner, identifier, this.extension, this.GetExtension(), this.otherExtensions, base.GetFlags());
 		}
@@ -414,7 +414,7 @@ namespace com.telsavan.sql.Dbf
 			"java.sql.SQLException"
 		})]
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static DbFile LocateTable(DbfConnection connection, DbFile root, ObjectIdentifier identifier, string extension, string defaultExtension, bool otherExtensions, int flags)
+		private static DbFile LocateTable(DbfConnection connection, DbFile root, global::com.Indexing.sql.common.ObjectIdentifier identifier, string extension, string defaultExtension, bool otherExtensions, int flags)
 		{
 			DbFile file = DriverConnection.ResolveTableFile(connection, root, identifier, defaultExtension, otherExtensions);
 			// When the path is not a file, a DBC file next to it may hold the table; the table is
@@ -1174,7 +1174,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override DbFile GetTableFile(ObjectIdentifier identifier)
+		protected internal override DbFile GetTableFile(global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			// A name equal to the table extension means the parser split "name.ext" into schema
 			// and name, so the two parts are joined back into one file name, e.g. schema "ORDERS"
@@ -1197,7 +1197,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override AbstractResultSet CreateCursor(TransactionalConnection connection, DbFile file, ObjectIdentifier identifier, int mode, int options, bool loadIndexes)
+		protected internal override AbstractResultSet CreateCursor(TransactionalConnection connection, DbFile file, global::com.Indexing.sql.common.ObjectIdentifier identifier, int mode, int options, bool loadIndexes)
 		{
 			// Indexes load only when the caller asks for them and the loadIndices option is on.
 			return new DbfIndexReader(connection, file, identifier, mode, base.GetFlags(), base.GetSettings(), options, this.indexExtensions, this.incrementalIndexType, loadIndexes && this.loadIndices);
@@ -1216,7 +1216,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int ReadStream(bool force, ObjectIdentifier identifier, InputStream @is)
+		protected internal override int ReadStream(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier, InputStream @is)
 		{
 			// With OtherExtensions on, a schema that is not a folder is taken as the base of a
 			// file name with a custom extension and is joined back onto the name.
@@ -1232,7 +1232,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int CreateIndexes(bool force, ObjectIdentifier identifier, ObjectArrayList columns, int[][] iarr)
+		protected internal override int CreateIndexes(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier, ObjectArrayList columns, int[][] iarr)
 		{
 			if (this.otherExtensions && identifier.GetSchema() != null && !base.GetSettings().Owner.ResolvePath(identifier.GetSchema()).IsContainer())
 			{
@@ -1355,7 +1355,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int PackIndexFiles(bool force, ObjectIdentifier identifier)
+		protected internal override int PackIndexFiles(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			return DbfIndexReader.Pack(force, this.ResolveTable(identifier), this.indexExtensions, this.incrementalIndexType, base.GetFlags(), base.GetSettings());
 		}
@@ -1364,7 +1364,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int RebuildIndexFiles(bool force, ObjectIdentifier identifier)
+		protected internal override int RebuildIndexFiles(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			return DbfIndexReader.Rebuild(force, this.ResolveTable(identifier), this.indexExtensions, this.incrementalIndexType, base.GetFlags(), base.GetSettings());
 		}
@@ -1373,7 +1373,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int ValidateIndexFiles(bool force, ObjectIdentifier identifier)
+		protected internal override int ValidateIndexFiles(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier)
 		{
 			return DbfIndexReader.Validate(force, this.ResolveTable(identifier), this.indexExtensions, this.incrementalIndexType, base.GetFlags(), base.GetSettings());
 		}
@@ -1382,7 +1382,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int ReadRecords(ObjectIdentifier identifier, IntHashtable records)
+		protected internal override int ReadRecords(global::com.Indexing.sql.common.ObjectIdentifier identifier, IntHashtable records)
 		{
 			return DbfIndexReader.ReadRecords(this.ResolveTable(identifier), this.indexExtensions, this.incrementalIndexType, records, this.blockSize, base.GetFlags(), base.GetSettings());
 		}
@@ -1391,7 +1391,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int ReindexWithKeys(bool force, ObjectIdentifier identifier, string indexName, bool unique, IndexHeader[] keys)
+		protected internal override int ReindexWithKeys(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier, string indexName, bool unique, IndexHeader[] keys)
 		{
 			CachedResultSet cursor = null;
 			int result;
@@ -1413,7 +1413,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int ReindexSelected(bool force, ObjectIdentifier identifier, string indexName, ObjectArrayList indexes)
+		protected internal override int ReindexSelected(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier, string indexName, ObjectArrayList indexes)
 		{
 			return DbfTable.Reindex(this.ResolveTable(identifier), force, indexName, indexes, this.indexExtensions, this.incrementalIndexType, base.GetFlags(), base.GetSettings());
 		}
@@ -1422,7 +1422,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int BuildIndexFromRows(ObjectIdentifier identifier, ObjectArrayList indexes)
+		protected internal override int BuildIndexFromRows(global::com.Indexing.sql.common.ObjectIdentifier identifier, ObjectArrayList indexes)
 		{
 			CachedResultSet cursor = null;
 			try

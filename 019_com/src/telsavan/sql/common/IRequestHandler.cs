@@ -8,6 +8,8 @@ namespace com.telsavan.sql.common
     [SourceFile(null)]
     public interface IRequestHandler
     {
+        public static class __Fields
+        {
         public const int Code9999 = 9999;
 
         public const int CodeMinus9999 = -9999;
@@ -51,6 +53,7 @@ namespace com.telsavan.sql.common
         public const int Code301 = 301;
 
         public const int CodeMinus301 = -301;
+        }
 
         /// <summary>
         /// Runs a transaction step for the given code using the provider's state; may raise

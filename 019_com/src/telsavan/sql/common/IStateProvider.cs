@@ -8,7 +8,7 @@ namespace com.telsavan.sql.common
     [SourceFile(null)]
     public interface IStateProvider
     {
-        ConnectionPool GetState();
+        global::com.Indexing.sql.common.ConnectionPool GetState();
 
         int GetStateCode();
     }

@@ -19,7 +19,7 @@ namespace com.telsavan.sql.common
 	/// in the order of the column array.
 	/// </summary>
 	[Serializable]
-	public class MemoryResultSet:NonUpdatableResultSet
+	public class MemoryResultSet:global::com.Indexing.sql.common.NonUpdatableResultSet
 	{
 		private const long serialVersionUID = 2L;
 

@@ -56,7 +56,7 @@ namespace com.telsavan.sql.common
 		{
 		}
 
-		public virtual ConnectionPool GetState()
+		public virtual global::com.Indexing.sql.common.ConnectionPool GetState()
 		{
 			return this.downstream as ConnectionPool;
 		}
@@ -193,7 +193,7 @@ namespace com.telsavan.sql.common
 			return this.id;
 		}
 
-		public virtual void SetDownstreamManager(ConnectionPool pool)
+		public virtual void SetDownstreamManager(global::com.Indexing.sql.common.ConnectionPool pool)
 		{
 			this.downstream = pool;
 		}

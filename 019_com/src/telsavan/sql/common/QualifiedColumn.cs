@@ -24,9 +24,9 @@ namespace com.telsavan.sql.common
 
 		private int position;
 
-		private ObjectIdentifier table;
+		private global::com.Indexing.sql.common.ObjectIdentifier table;
 
-		private static ObjectIdentifier emptyTable;
+		private static global::com.Indexing.sql.common.ObjectIdentifier emptyTable;
 
 		private string name;
 
@@ -83,7 +83,7 @@ namespace com.telsavan.sql.common
 			this.name = other.name;
 		}
 
-		public virtual ObjectIdentifier GetTable()
+		public virtual global::com.Indexing.sql.common.ObjectIdentifier GetTable()
 		{
 			// Never returns null. A missing table becomes a shared identifier with an empty name,
 			// which IsUnqualified treats as unqualified.
@@ -122,7 +122,7 @@ namespace com.telsavan.sql.common
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public QualifiedColumn(ObjectIdentifier table, int position, string text, int num, int num2, int num3, int num4, int num5, string text2)
+		public QualifiedColumn(global::com.Indexing.sql.common.ObjectIdentifier table, int position, string text, int num, int num2, int num3, int num4, int num5, string text2)
 		{
 			this.identity = null;
 			this.position = -1;
@@ -141,7 +141,7 @@ namespace com.telsavan.sql.common
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public QualifiedColumn(ObjectIdentifier table, int position, string text, ColumnBase source)
+		public QualifiedColumn(global::com.Indexing.sql.common.ObjectIdentifier table, int position, string text, ColumnBase source)
 		{
 			this.identity = null;
 			this.position = -1;

@@ -445,7 +445,7 @@ namespace com.telsavan.sql.common
         }
     }
 
-    public class SslServerSocket : ServerSocketWrapper
+    public class SslServerSocket : global::com.Indexing.sql.common.ServerSocketWrapper
     {
         /// <summary>
         /// On an SSL failure during accept, the error is printed and the listening socket is closed
@@ -475,7 +475,7 @@ namespace com.telsavan.sql.common
         }
     }
 
-    public class SslClientSocket : SocketWrapper
+    public class SslClientSocket : global::com.Indexing.sql.common.SocketWrapper
     {
         /// <summary>
         /// The handshake settings come from the JSSE default SSLSocketFactory.
