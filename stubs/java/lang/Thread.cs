@@ -84,6 +84,11 @@ namespace java.lang
         public static void sleep(long millis, int nanos) => sleep(millis);
         public static void yield() => global::System.Threading.Thread.Yield();
         public static void __n3f1040d18b54b1c2cd1e4b5e() { }
+
+        ThreadGroup group;
+        // the unused optional flag keeps the older this(null, ...) calls on the Runnable constructor
+        public Thread(ThreadGroup group, string name, bool inGroup = true) : this((Runnable)null, name) { this.group = group; }
+        public ThreadGroup getThreadGroup() => group;
     }
 
     [Serializable]

@@ -202,25 +202,25 @@ namespace com.telsavan.concurrent {
 	public sealed partial class JNIFile : java.lang.Object {
 		private long handle;
 		
-		internal static global::nint getHandleFunction;
+		internal static global::System.IntPtr getHandleFunction;
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerId;
 		
-		internal static global::nint closeHandleFunction;
+		internal static global::System.IntPtr closeHandleFunction;
 		
-		internal static global::nint seekFunction;
+		internal static global::System.IntPtr seekFunction;
 		
-		internal static global::nint readFunction;
+		internal static global::System.IntPtr readFunction;
 		
-		internal static global::nint writeFunction;
+		internal static global::System.IntPtr writeFunction;
 		
-		internal static global::nint lengthFunction;
+		internal static global::System.IntPtr lengthFunction;
 		
-		internal static global::nint setLengthFunction;
+		internal static global::System.IntPtr setLengthFunction;
 		
-		internal static global::nint tryLockFunction;
+		internal static global::System.IntPtr tryLockFunction;
 		
-		internal static global::nint unlockFunction;
+		internal static global::System.IntPtr unlockFunction;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void InitializeStatics() {
