@@ -44,7 +44,7 @@ namespace com.telsavan.concurrent
 		/// The temporary file is removed when this handle is garbage collected, so a File returned
 		/// from it stays on disk only while the handle can be reached.
 		/// </summary>
-		protected override void finalize()
+		protected internal override void finalize()
 		{
 			if (File != null)
 			{

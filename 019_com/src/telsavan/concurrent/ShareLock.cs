@@ -199,7 +199,7 @@ namespace com.telsavan.concurrent
 			global::System.GC.KeepAlive(this);
 		}
 
-		protected override void finalize()
+		protected internal override void finalize()
 		{
 			this.Shutdown();
 			this.sharedPermits = null;

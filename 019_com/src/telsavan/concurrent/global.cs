@@ -189,7 +189,7 @@ namespace com.telsavan.concurrent {
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override object clone() {
+		protected internal override object clone() {
 			// A clone uses the same client object, not a copy of it.
 			return new com.telsavan.concurrent.FileSystemView(this, nativeFile);
 		}

@@ -1209,7 +1209,7 @@ namespace com.Indexing.sql.common
 		// here suppresses finalization. Subclass close implementations must tolerate a second
 		// call. Only SQLException is swallowed; any other exception leaves the finalizer.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void finalize()
+		protected internal override void finalize()
 		{
 			try
 			{

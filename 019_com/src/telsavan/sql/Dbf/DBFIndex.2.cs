@@ -1547,7 +1547,7 @@ namespace com.telsavan.sql.Dbf
             return rows;
         }
 
-        protected override void finalize()
+        protected internal override void finalize()
         {
             CloseFiles();
         }

@@ -721,7 +721,7 @@ namespace com.telsavan.sql.Dbf
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected override void finalize()
+		protected internal override void finalize()
 		{
 			Close();
 		}

@@ -52,7 +52,7 @@ namespace com.telsavan.sql.common
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override object clone()
+		protected internal override object clone()
 		{
 			// The copy shares the column array and the rows list with this instance; only its
 			// cursor and current row start fresh.

@@ -155,7 +155,7 @@ namespace com.telsavan.sql.common
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override object clone()
+		protected internal override object clone()
 		{
 			QualifiedColumn copy = new QualifiedColumn();
 			copy.CopyFrom(this);
