@@ -40,4 +40,15 @@ public class Part003Tests
         Assert.Throws<java.sql.SQLException>(() => oracle.sql.DATE.fromText("2024-13-01", "YYYY-MM-DD", null));
         Assert.Equal("15-MAR-2024", oracle.sql.DATE.fromText("2024-03-15", "YYYY-MM-DD", null).toText("DD-MON-YYYY", null));
     }
+    [Fact]
+    public void LoadingTheDriverClassRegistersItForOracleUrlsOnly()
+    {
+        // Class.forName("oracle.jdbc.OracleDriver") is how a configuration names the driver.
+        java.lang.Class.forName("oracle.jdbc.OracleDriver");
+        java.sql.Driver driver = java.sql.DriverManager.getDriver("jdbc:oracle:thin:@dbhost:1521:ORCL", null);
+        Assert.IsType<oracle.jdbc.driver.OracleDriver>(driver);
+        Assert.False(driver.acceptsURL("jdbc:postgresql://dbhost/db"));
+        // A URL of another database is left to the other drivers.
+        Assert.Null(driver.connect("jdbc:postgresql://dbhost/db", new java.util.Properties()));
+    }
 }
