@@ -33,5 +33,13 @@ namespace oracle.jdbc.driver
                 return new java.sql.SQLFeatureNotSupportedException(message);
             return new java.sql.SQLException(message, sqlState(errorNumber), getVendorCode(errorNumber));
         }
+
+        /// <summary>An SQLException for an exception met underneath (an I/O failure): its text is the message, and it is the cause.</summary>
+        public static java.sql.SQLException createSqlException(oracle.jdbc.@internal.OracleConnection conn, global::System.Exception cause)
+        {
+            java.sql.SQLException ex = new java.sql.SQLException(global::java.lang.Throwable.instancehelper_toString(cause));
+            ex.initCause(cause);
+            return ex;
+        }
     }
 }

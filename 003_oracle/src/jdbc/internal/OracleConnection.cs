@@ -8,5 +8,8 @@ namespace oracle.jdbc.@internal
         oracle.sql.TIMEZONETAB getTIMEZONETAB();
         string getDatabaseTimeZone();
         string getDefaultSchemaNameForNamedTypes();
+        oracle.jdbc.OracleConnection getWrapper();
+        bool isDataInLocatorEnabled();
+        bool isLobStreamPosStandardCompliant();
     }
 }
