@@ -72,7 +72,7 @@ namespace oracle.sql
 		// Hidden from Java reflection and stack traces, so this frame does not show in Java-side
 		// traces.
 		[IKVM.Attributes.HideFromJava(IKVM.Attributes.HideFromJavaFlags.Reflection | IKVM.Attributes.HideFromJavaFlags.StackWalk | IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		public override void free()
+		public virtual void free()
 		{
 			// Every call ends here with AbstractMethodError, so callers get no release behaviour
 			// from this type.
@@ -80,7 +80,7 @@ namespace oracle.sql
 		}
 
 		[IKVM.Attributes.HideFromJava(IKVM.Attributes.HideFromJavaFlags.Reflection | IKVM.Attributes.HideFromJavaFlags.StackWalk | IKVM.Attributes.HideFromJavaFlags.StackTrace)]
-		public override java.io.Reader getCharacterStream(long a, long b)
+		public virtual java.io.Reader getCharacterStream(long a, long b)
 		{
 			// Every call throws AbstractMethodError whatever the position and length arguments.
 			throw new java.lang.AbstractMethodError("oracle.sql.NCLOB.getCharacterStream(JJ)Ljava.io.Reader;");
