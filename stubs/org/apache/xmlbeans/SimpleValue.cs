@@ -1,0 +1,11 @@
+// Stand-in for XMLBeans' org.apache.xmlbeans.SimpleValue: typed access to an element's or attribute's text.
+namespace org.apache.xmlbeans
+{
+    public interface SimpleValue : XmlObject
+    {
+        string getStringValue();
+        void setStringValue(string value);
+        StringEnumAbstractBase getEnumValue();
+        void setEnumValue(StringEnumAbstractBase value);
+    }
+}
