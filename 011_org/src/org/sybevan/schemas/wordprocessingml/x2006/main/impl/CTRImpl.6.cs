@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using ikvm.@internal;
-using ikvm.extensions;
-using ikvm.lang;
 using org.apache.xmlbeans;
 using org.apache.xmlbeans.impl.values;
 namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
