@@ -1,0 +1,22 @@
+using Xunit;
+using org.sybevan.schemas.wordprocessingml.x2006.main;
+
+public class Part011Tests
+{
+    [Fact]
+    public void RunTextIsReadChangedAndWrittenBack()
+    {
+        // A run as DRADETECOffice.changeContentsOfTextBox hands it to CTR.Factory.parse.
+        string xmlText = "<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:rPr><w:b/></w:rPr><w:t>Texto a ser trocado</w:t></w:r>";
+
+        CTR ctr = CTR.Factory.parse(xmlText);
+        Assert.Equal(1, ctr.sizeOfTArray());
+        CTText t = ctr.getTArray(0);
+        Assert.Equal("Texto a ser trocado", t.getStringValue());
+
+        t.setStringValue(t.getStringValue().Replace("Texto a ser trocado", "Novo Texto"));
+
+        Assert.Equal("Novo Texto", ctr.getTArray(0).getStringValue());
+        Assert.Equal("<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:rPr><w:b /></w:rPr><w:t>Novo Texto</w:t></w:r>", ctr.xmlText());
+    }
+}
