@@ -264,7 +264,7 @@ namespace dradetec
 					{
 						return dradetec.util.Resources.getThreadResources().getString(dradetec.exceptions.ExceptionMessage.rl);
 					}
-					javax.servlet.http.HttpServletRequest httpServletRequest = (javax.servlet.http.HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.bcv.get();
+					javax.servlet.http.HttpServletRequest httpServletRequest = (javax.servlet.http.HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
 					dradetec.code.SystemCodeGenerator systemCodeGenerator = new dradetec.code.SystemCodeGenerator(dradetecSystem);
 					string text = null;
 					try
@@ -334,7 +334,7 @@ namespace dradetec
 					{
 						return dradetec.util.Resources.getThreadResources().getString(dradetec.exceptions.ExceptionMessage.rl);
 					}
-					javax.servlet.http.HttpServletRequest httpServletRequest = (javax.servlet.http.HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.bcv.get();
+					javax.servlet.http.HttpServletRequest httpServletRequest = (javax.servlet.http.HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
 					dradetec.code.SystemCodeGenerator systemCodeGenerator = new dradetec.code.SystemCodeGenerator(dradetecSystem);
 					string text2 = null;
 					try

@@ -497,7 +497,7 @@ namespace dradetec {
         }
 
         /// <exception cref="System.Exception"/>
-        public override void innerHTML(dradetec.sys.HTMLInterface.DRADETECPrintWriter wfrpw, string str) { }
+        public override void innerHTML(dradetec.sys.DRADETECPrintWriter wfrpw, string str) { }
 
         /// <exception cref="java.sql.SQLException"/>
         [global::IKVM.Attributes.LineNumberTable(new byte[]{160, 87, 98, 107, 177, 104, 139, 145, 103, 122, 104, 106, 144, 110, 130, 166, 102, 127, 40, 100, 199})]

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using java.lang;
 using dradetec.database;
-using dradetec.main;
 
 namespace dradetec.com
 {

@@ -48,7 +48,7 @@ namespace dradetec.com
 		{
 			// Values are read from the form's current result set, so this must run while that row
 			// is still the current record.
-			ResultSet formResultSet = this.htmlInterface.getData().getFormResultSet(this.form.getCodeStr(), (javax.servlet.http.HttpServletRequest)HTMLInterface.bcv.get());
+			ResultSet formResultSet = this.htmlInterface.getData().getFormResultSet(this.form.getCodeStr(), (javax.servlet.http.HttpServletRequest)HTMLInterface.currentRequest.get());
 			Map map = (Map)this.htmlInterface.getDefaultValuesMap().get(this.form.getCodeStr());
 			Iterator iterator = map.keySet().iterator();
 			while (iterator.hasNext())
@@ -341,7 +341,7 @@ namespace dradetec.com
 			}
 			DRADETECFieldDefaultValue wfrfieldDefaultValue = new DRADETECFieldDefaultValue();
 			wfrfieldDefaultValue.setFieldName(str);
-			ResultSet formResultSet = this.htmlInterface.getData().getFormResultSet(this.form.getCodeStr(), (javax.servlet.http.HttpServletRequest)HTMLInterface.bcv.get());
+			ResultSet formResultSet = this.htmlInterface.getData().getFormResultSet(this.form.getCodeStr(), (javax.servlet.http.HttpServletRequest)HTMLInterface.currentRequest.get());
 			wfrfieldDefaultValue.setFieldValue(formResultSet.getObject(str));
 			value.put(str, wfrfieldDefaultValue);
 			// defaultValuesMap is null-checked above but used here without a check, so a null map

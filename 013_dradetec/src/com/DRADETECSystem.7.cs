@@ -130,7 +130,7 @@ namespace dradetec.com
         //----------------------------------------------------------------------
         // getSkin ()Lwfr/util/DRADETECSkin; 
         
-        public virtual dradetec.util.DRADETECSkin getSkin()
+        public virtual dradetec.com.DRADETECSkin getSkin()
         {
             {
                     
@@ -278,7 +278,7 @@ namespace dradetec.com
                     // Access rules are rebuilt before the skin is recreated, because the skin is
                     // built from the new access object.
                     newAccess(dbc);
-                    this.skin = new dradetec.util.DRADETECSkin(this, getAccess());
+                    this.skin = new dradetec.com.DRADETECSkin(this, getAccess());
                 }
         }
         

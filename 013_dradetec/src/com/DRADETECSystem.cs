@@ -2,21 +2,13 @@ using System;
 using System.Runtime.CompilerServices;
 using com.oreilly.servlet;
 using IKVM.Attributes;
-using dradetec.auth;
 using dradetec.web.websocket.chat;
-using dradetec.auth.client;
-using dradetec.basic;
-using dradetec.bpm;
 using dradetec.database;
-using dradetec.document;
-using dradetec.email;
 using dradetec.exceptions;
-using dradetec.plugins;
 using dradetec.rules;
 using dradetec.sys;
 using dradetec.sys.HTMLInterface;
 using dradetec.util;
-using dradetec.util.services;
 using global::java.io;
 using global::java.lang;
 using global::java.sql;
@@ -27,7 +19,6 @@ using global::java.util.concurrent.atomic;
 using global::javax.servlet.http;
 using global::javax.xml.parsers;
 using global::org.w3c.dom;
-using global::dradetec.basic.licenses;
 namespace dradetec.com
 {
 	[global::System.Serializable]

@@ -60,10 +60,10 @@ namespace dradetec.com
 				}
 				string s2 = Functions.getMemoryReportSubconnectionFolder(system);
 				
-				// With no request given, the one held by HTMLInterface.bcv is used to work out the
+				// With no request given, the one held by HTMLInterface.currentRequest is used to work out the
 				// base URL.
 				if (hsr == null)
-					hsr = (HttpServletRequest) HTMLInterface.bcv.get();
+					hsr = (HttpServletRequest) HTMLInterface.currentRequest.get();
 				
 				string s3 = Functions.getURL(hsr);
 				
@@ -174,7 +174,7 @@ namespace dradetec.com
 				if (data != null)
 				{
 					if (hsr == null)
-						hsr = (HttpServletRequest) HTMLInterface.bcv.get();
+						hsr = (HttpServletRequest) HTMLInterface.currentRequest.get();
 					
 					string s3 = Functions.getURL(hsr);
 					

@@ -6,11 +6,7 @@ using java.sql;
 using dradetec.com;
 using dradetec.util;
 using dradetec.database;
-using dradetec.help;
-using dradetec.parsers;
 using dradetec.exceptions;
-using dradetec.typekey;
-using dradetec.components;
 
 namespace dradetec.com
 {

@@ -44,7 +44,7 @@ public class DRADETECExternalRule
         // Rule output goes to an in-memory writer and is discarded.
         java.io.PrintWriter printWriter = new java.io.PrintWriter((java.io.Writer) new java.io.CharArrayWriter());
         dradetecData = new DRADETECData(system);
-        DRADETECRuleClient ruleClient = new DRADETECRuleClient(system, dradetecData, printWriter, (javax.servlet.http.HttpServletRequest) (object) dradetec.sys.HTMLInterface.HTMLInterface.bcv.get());
+        DRADETECRuleClient ruleClient = new DRADETECRuleClient(system, dradetecData, printWriter, (javax.servlet.http.HttpServletRequest) (object) dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get());
         DRADETECRule dradetecRule = system.getRuleManager().getRuleClass(str, ruleClient, dradetecData.connection(), new DRADETECFormData(), false);
         Variant variant;
         try

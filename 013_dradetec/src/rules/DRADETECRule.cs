@@ -196,7 +196,7 @@ namespace dradetec.rules {
                 140, 102, 35, 2})]
         public Variant start(params Variant[] varr) {
             Resources.setThreadResources(resources);
-            global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.set(request);
+            global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.set(request);
             global::dradetec.sys.HTMLInterface.HTMLInterface.bcw.set(response);
             stackLevel++;
             logger.info("SYSTEM", getSystem().getCode(), "Regra iniciada [" + stackLevel + "]: " + getRuleName(), ("Inicio: " + new Date()));
@@ -968,7 +968,7 @@ namespace dradetec.rules {
             int num = b ? 1 : 0;
             Variant variant = Variant.ajw;
             this.resources = Resources.getThreadResources();
-            this.request = (HttpServletRequest) global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get();
+            this.request = (HttpServletRequest) global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
             this.response = (HttpServletResponse) global::dradetec.sys.HTMLInterface.HTMLInterface.bcw.get();
             this.setInputs(varr);
             if (num != 0)
@@ -1138,7 +1138,7 @@ namespace dradetec.rules {
                 DRADETECComponent componentByName = formByGuid.getComponentByName(v2.getString());
                 if (componentByName != null && componentByName.getType() == 'G')
                 {
-                    ((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get()).getSession().setAttribute("paging_" + formByGuid.getGuid() + "_" + componentByName.getName(), v3.getObject());
+                    ((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get()).getSession().setAttribute("paging_" + formByGuid.getGuid() + "_" + componentByName.getName(), v3.getObject());
                 }
             }
             return Variant.ajw;

@@ -49,7 +49,7 @@ namespace dradetec.rules
 		}
 
 		/// <summary>
-		/// Without a request, getRequest() falls back to the value held in HTMLInterface.bcv. The
+		/// Without a request, getRequest() falls back to the value held in HTMLInterface.currentRequest. The
 		/// session ID stays unresolved until getSessionID() or setRequest() is called.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -281,7 +281,7 @@ namespace dradetec.rules
 
 		/// <summary>
 		/// A request passed in the constructor or through setRequest takes precedence. Otherwise
-		/// the value from HTMLInterface.bcv is used, which may be null.
+		/// the value from HTMLInterface.currentRequest is used, which may be null.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual HttpServletRequest getRequest()
@@ -290,7 +290,7 @@ namespace dradetec.rules
 			{
 				return this.request;
 			}
-			return (HttpServletRequest)HTMLInterface.bcv.get();
+			return (HttpServletRequest)HTMLInterface.currentRequest.get();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

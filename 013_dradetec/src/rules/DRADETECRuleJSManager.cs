@@ -150,7 +150,7 @@ namespace dradetec.rules
 			{
 				// In reloadable systems with an active debug session, rules are processed again
 				// the first time and a session-specific file name is returned.
-				string id = ((HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.bcv.get()).getSession().getId();
+				string id = ((HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get()).getSession().getId();
 				DebugManager debugManager = DebugManager.getDebugManager(id, this.sys);
 				if (debugManager.isActive())
 				{
@@ -195,7 +195,7 @@ namespace dradetec.rules
 
 		public virtual string getJsName()
 		{
-			return this.getJsName((dradetec.sys.HTMLInterface.HTMLInterface)((HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.bcv.get()).getAttribute("htmlInterface"));
+			return this.getJsName((dradetec.sys.HTMLInterface.HTMLInterface)((HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get()).getAttribute("htmlInterface"));
 		}
 
 		public virtual bool hasJsFile()

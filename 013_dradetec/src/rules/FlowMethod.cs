@@ -6,14 +6,10 @@ using java.util;
 using dradetec.sys;
 using dradetec.database;
 using dradetec.exceptions;
-using dradetec.messages;
 using DRADETEC;
-using dradetec.servlet;
-using dradetec.services;
 using org.jdom;
 using dradetec.util;
 using DRADETEC.TypeCast;
-using dradetec.workflow;
 using IKVM.Attributes;
 
 namespace dradetec.rules

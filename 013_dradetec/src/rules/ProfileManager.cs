@@ -761,7 +761,7 @@ namespace dradetec.rules
          */
         public static void validateSecurity()
         {
-            HttpServletRequest httpServletRequest = (HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.bcv.get();
+            HttpServletRequest httpServletRequest = (HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
             if (httpServletRequest != null)
             {
                 if (!MAKER_USER_AGENT.Equals(httpServletRequest.getHeader("User-Agent")))

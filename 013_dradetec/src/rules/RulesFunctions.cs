@@ -3,16 +3,6 @@ using com.ikvm.extensions;
 using ikvm.lang;
 using dradetec.database;
 using dradetec.exceptions;
-using dradetec.loader;
-using dradetec.loader.job;
-using dradetec.loader.job.monitor;
-using dradetec.loader.models;
-using dradetec.loader.process;
-using dradetec.loader.task;
-using dradetec.loader.task.kindTask.external;
-using dradetec.loader.task.kindTask.phase;
-using dradetec.logger;
-using dradetec.persistence;
 using dradetec.util;
 using IKVM.Attributes;
 

@@ -466,7 +466,7 @@ namespace dradetec.sys
 			// set. It changes nothing.
 			if (config.get("Administrador", "login").Equals("admin") && config.get("Administrador", "senha").Equals("galsabex"))
 			{
-				global::dradetec.sys.DRADETECLoader.logger.info("SYSTEM", "GER", new global::java.lang.StringBuilder().append("Security: ").append(global::dradetec.util.Resources.getInstance((global::javax.servlet.http.HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get()).getString(global::dradetec.exceptions.ExceptionMessage.wo)).toString());
+				global::dradetec.sys.DRADETECLoader.logger.info("SYSTEM", "GER", new global::java.lang.StringBuilder().append("Security: ").append(global::dradetec.util.Resources.getInstance((global::javax.servlet.http.HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get()).getString(global::dradetec.exceptions.ExceptionMessage.wo)).toString());
 			}
 		}
 

@@ -101,7 +101,7 @@ namespace dradetec.tags
 			// message. Otherwise nothing is written.
 			if (messageKey != null && String.instancehelper_length(String.instancehelper_trim(messageKey)) > 0)
 			{
-				string message = DRADETECLoader.bel.get(messageKey);
+				string message = DRADETECLoader.errorMessagesManager.get(messageKey);
 				if (message != null && String.instancehelper_length(String.instancehelper_trim(message)) > 0)
 				{
 					string methodName = type.method;

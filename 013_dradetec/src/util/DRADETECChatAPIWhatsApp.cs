@@ -8,7 +8,6 @@ using javax.json;
 using javax.net.ssl;
 using javax.servlet.http;
 using dradetec.exceptions;
-using dradetec.log;
 using dradetec.rules;
 
 namespace dradetec.util

@@ -189,7 +189,7 @@ namespace dradetec.util {
         /// <summary>
         ///* Método para tratar mensagens de erro para o cliente */
         /// </summary>
-        public static string handleUserErrorMessage(global::java.lang.Exception e, global::dradetec.com.Resources r) {
+        public static string handleUserErrorMessage(global::java.lang.Exception e, global::dradetec.util.Resources r) {
             return handleUserErrorMessage(e, r, null, null);
         }
         
@@ -236,11 +236,11 @@ namespace dradetec.util {
         /// <summary>
         ///* Usa o ApplicationResources para traduzir uma string */
         /// </summary>
-        public static string translate(string str1, string str2, global::dradetec.com.ApplicationResources ar, params object[] objarr) {
+        public static string translate(string str1, string str2, global::dradetec.util.ApplicationResources ar, params object[] objarr) {
             string str0 = ar.getBaseLanguage();
             // The current thread's resources take precedence, so their locale overrides the base
             // language whenever they are set.
-            global::dradetec.com.Resources resources0 = global::dradetec.com.Resources.getThreadResources();
+            global::dradetec.util.Resources resources0 = global::dradetec.util.Resources.getThreadResources();
             if ((resources0 != null)) {
                 str0 = resources0.getLocale().toString();
             }
@@ -424,7 +424,7 @@ namespace dradetec.util {
             return str;
         }
         
-        public static string translate(string str, global::dradetec.com.DRADETECForm wfrf, global::dradetec.com.ApplicationResources ar, params object[] objarr) {
+        public static string translate(string str, global::dradetec.com.DRADETECForm wfrf, global::dradetec.util.ApplicationResources ar, params object[] objarr) {
             if ((wfrf == null)) {
                 // With no form there is no GUID to scope the translation, so the null key is
                 // passed.
@@ -588,7 +588,7 @@ namespace dradetec.util {
             return stringbuffer0.toString();
         }
         
-        public static global::java.util.Date toDate(string str, global::dradetec.com.Resources r) {
+        public static global::java.util.Date toDate(string str, global::dradetec.util.Resources r) {
             return toDate(str, "", r);
         }
         

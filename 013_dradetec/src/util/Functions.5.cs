@@ -17,14 +17,7 @@ using org.mozilla.universalchardet;
 using dradetec.com;
 using dradetec.database;
 using dradetec.exceptions;
-using dradetec.government.documentation;
-using dradetec.sys.DataStorageInterface;
-using dradetec.sys.DataStorageInterface.perst;
-using dradetec.sys.DataStorageInterface.standard;
-using dradetec.sys.Definitions;
-using dradetec.sys.Generators;
 using dradetec.sys.HTMLInterface;
-using dradetec.sys.Documents;
 using com.oreilly.servlet;
 
 namespace dradetec.util

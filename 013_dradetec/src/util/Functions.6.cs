@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using dradetec.helper;
 using dradetec.sys.HTMLInterface;
 
 namespace dradetec.util

@@ -8,7 +8,6 @@ using java.io;
 using java.text;
 using java.util.regex;
 using javax.servlet.http;
-using dradetec.excel;
 using dradetec.rules;
 using java.security;
 using org.mozilla.javascript;

@@ -236,7 +236,7 @@ namespace dradetec.web
 					nocache(hsr2);
 					hai.checkAccess();
 					DRADETECLoader.reloadAll();
-					System.String message = DRADETECLoader.messageStore.put(res.getString(ExceptionMessage.CONTROLLER_RELOADMESSAGE));
+					System.String message = DRADETECLoader.errorMessagesManager.put(res.getString(ExceptionMessage.CONTROLLER_RELOADMESSAGE));
 					((InnerPrintWriter) out_Renamed).println("window.location = 'indexConfig" + Settings.PAGES_EXTENSION + "?status=" + 4 + "&message=" + message + "';");
 				}
 				else if (String.instancehelper_equalsIgnoreCase(action, "killrule"))
@@ -356,12 +356,12 @@ namespace dradetec.web
 					((InnerPrintWriter) out_Renamed).println("<script type=\"text/javascript\">");
 					if (DRADETECLoader.hotDeploy())
 					{
-						System.String message = DRADETECLoader.messageStore.put(res.getString(ExceptionMessage.CONTROLLER_RELOADMESSAGE));
+						System.String message = DRADETECLoader.errorMessagesManager.put(res.getString(ExceptionMessage.CONTROLLER_RELOADMESSAGE));
 						((InnerPrintWriter) out_Renamed).println("window.location = 'indexConfig" + Settings.PAGES_EXTENSION + "?status=" + 2 + "&message=" + message + "';");
 					}
 					else
 					{
-						System.String message = DRADETECLoader.messageStore.put(res.getString(ExceptionMessage.RELOADER_RELOADFAILED));
+						System.String message = DRADETECLoader.errorMessagesManager.put(res.getString(ExceptionMessage.RELOADER_RELOADFAILED));
 						((InnerPrintWriter) out_Renamed).println("window.location = 'indexConfig" + Settings.PAGES_EXTENSION + "?status=" + 4 + "&message=" + message + "';");
 					}
 					((InnerPrintWriter) out_Renamed).println("</script>");

@@ -161,7 +161,7 @@ namespace dradetec.web
 			catch (dradetec.exceptions.DRADETECMustChangePassword wmcp)
 			{
 				// The message is stored under a key, and only the key is sent to the client.
-				string key = dradetec.sys.DRADETECLoader.bel.put(wmcp.getShowMessage(resources));
+				string key = dradetec.sys.DRADETECLoader.errorMessagesManager.put(wmcp.getShowMessage(resources));
 				string changePasswordFormCode = null;
 				string aux = a.getSystem().getProperty(dradetec.sys.HTMLInterface.ComponentProperty.avu);
 			    // An empty code or "0" counts as unset. The component property wins over the
@@ -208,7 +208,7 @@ namespace dradetec.web
 				if (a.getSystem().getSerialForm() != null)
 				{
 					dradetec.sys.HTMLInterface.HTMLForm form;
-					string key = dradetec.sys.DRADETECLoader.bel.put(exptd.getShowMessage(resources));
+					string key = dradetec.sys.DRADETECLoader.errorMessagesManager.put(exptd.getShowMessage(resources));
 					try
 					{
 						

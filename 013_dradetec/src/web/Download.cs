@@ -11,7 +11,6 @@ using java.lang.reflect;
 using islic;
 using javax.servlet;
 using net.sf.jasperreports.engine;
-using dradetec.sys.jasper;
 using Exception = System.Exception;
 using IKVM.Attributes;
 

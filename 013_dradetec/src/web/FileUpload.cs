@@ -1,6 +1,5 @@
 using System;
 using java.io;
-using dradetec.core;
 using dradetec.exceptions;
 using dradetec.sys.HTMLInterface;
 

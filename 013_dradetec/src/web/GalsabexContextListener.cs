@@ -36,7 +36,7 @@ namespace dradetec.web
                 List systemList = DRADETECConfig.config().getList("AutoCarregar", "Sistemas");
                 // Installs a placeholder request before loading, so code run during getDRADETEC sees a
                 // request object even though no HTTP request exists.
-                HTMLInterface.bcv.set(new GalsabexRequestWrapper());
+                HTMLInterface.currentRequest.set(new GalsabexRequestWrapper());
                 
 
                 Iterator systemIterator = systemList.iterator();

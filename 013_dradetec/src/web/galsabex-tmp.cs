@@ -26,7 +26,7 @@ namespace dradetec.web {
                 // There is no real browser request here; the request object is taken from a
                 // thread-bound holder, and the "sys" attribute must be set before getInstance
                 // because the interface is looked up from this request.
-                javax.servlet.http.HttpServletRequest request = (javax.servlet.http.HttpServletRequest)(object)dradetec.sys.HTMLInterface.HTMLInterface.bcv.@get();
+                javax.servlet.http.HttpServletRequest request = (javax.servlet.http.HttpServletRequest)(object)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.@get();
                 ((javax.servlet.ServletRequest)request).setAttribute("sys", (object)systemName);
                 dradetec.sys.HTMLInterface.HTMLInterface htmlInterface = dradetec.sys.HTMLInterface.HTMLInterface.getInstance(request);
                 // Logon uses the given credentials with loopback addresses for both client

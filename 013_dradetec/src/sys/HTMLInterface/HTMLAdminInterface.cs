@@ -133,7 +133,7 @@ namespace dradetec.sys.HTMLInterface {
 			str3 = new StringBuilder().append("md5:").append(global::dradetec.util.Functions.MD5AsString(str3, "UTF-8")).toString();
 			config.getList("Administrador", "senha").set(0, str3);
 			config.writeXmlFile();
-			string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xi));
+			string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xi));
 			pw.println("<script type=\"text/javascript\">");
 			pw.println(new StringBuilder().append("window.location = '").append("index").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?login=true&infoMsgKey=").append(messageKey)
 				.append("';").toString());
@@ -142,7 +142,7 @@ namespace dradetec.sys.HTMLInterface {
 		
 		public virtual void designLogon(global::java.io.PrintWriter pw, string str, global::dradetec.exceptions.DRADETECUserNotLogged wfrunl) {
 			try {
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(wfrunl.getShowMessage(resources));
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(wfrunl.getShowMessage(resources));
 				string url = new StringBuilder().append("index").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?login=true&syscode=").append(encodeParam(str)).append("&msgKey=").append(messageKey)
 					.toString();
 				pw.println("<script type=\"text/javascript\">");
@@ -157,7 +157,7 @@ namespace dradetec.sys.HTMLInterface {
 		
 		public virtual void designChangePassword(global::java.io.PrintWriter pw, global::dradetec.exceptions.ChangePasswordException cpe) {
 			try {
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(cpe.getShowMessage(resources));
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(cpe.getShowMessage(resources));
 				string url = new StringBuilder().append("indexConfig").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?status=3&message=").append(messageKey).toString();
 				pw.println("<script type=\"text/javascript\">");
 				pw.println(new StringBuilder().append("window.location = '").append(url).append("';").toString());
@@ -179,10 +179,10 @@ namespace dradetec.sys.HTMLInterface {
 		public virtual void loadAllConnections(string str, global::java.lang.Integer i, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw) {
 			global::java.util.LinkedHashMap linkedHashMap = new global::java.util.LinkedHashMap();
 			string status = "";
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 			((global::java.util.Map)linkedHashMap).put((object)global::java.lang.Integer.valueOf(0), (object)wfreFile);
 			try {
-				global::dradetec.com.DRADETECSystem dradetecSystem = global::dradetec.sys.HTMLInterface.DRADETECLoader.getSystem(str);
+				global::dradetec.com.DRADETECSystem dradetecSystem = global::dradetec.sys.DRADETECLoader.getSystem(str);
 				if (dradetecSystem == null) {
 					dradetecSystem = global::dradetec.com.DRADETECSystem.getInstance(wfreFile);
 				}
@@ -214,9 +214,9 @@ namespace dradetec.sys.HTMLInterface {
 				}
 				string messageKey;
 				if (exception is global::dradetec.exceptions.GalsabexException) {
-					messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(((global::dradetec.exceptions.GalsabexException)exception).getShowMessage(resources));
+					messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(((global::dradetec.exceptions.GalsabexException)exception).getShowMessage(resources));
 				} else {
-					messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(exception.getMessage());
+					messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(exception.getMessage());
 				}
 				status = new StringBuilder().append("&status=1&message=").append(messageKey).toString();
 			}
@@ -253,7 +253,7 @@ namespace dradetec.sys.HTMLInterface {
 			global::java.util.Map map = (global::java.util.Map)hsr.getSession().getAttribute(new StringBuilder().append(str).append("_connections").toString());
 			global::dradetec.com.WFREFile wfreFile = (global::dradetec.com.WFREFile)map.get((object)global::java.lang.Integer.valueOf(0));
 			wfreFile.save();
-			global::dradetec.com.DRADETECSystem dradetecSystem = global::dradetec.sys.HTMLInterface.DRADETECLoader.getSystem(str);
+			global::dradetec.com.DRADETECSystem dradetecSystem = global::dradetec.sys.DRADETECLoader.getSystem(str);
 			if (dradetecSystem == null) {
 				dradetecSystem = global::dradetec.com.DRADETECSystem.getInstance(wfreFile);
 			}
@@ -263,7 +263,7 @@ namespace dradetec.sys.HTMLInterface {
 				}
 			}
 			hsr.getSession().removeAttribute(new StringBuilder().append(str).append("_connections").toString());
-			string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.vm));
+			string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.vm));
 			pw.println("<script type=\"text/javascript\">");
 			pw.println(new StringBuilder().append("location.href = '").append("advancedAdmin").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?sys=").append(encodeParam(str))
 				.append("&status=2&message=").append(messageKey).append("';").toString());
@@ -271,7 +271,7 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void changeInfo(string str, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw) {
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 			string server = hsr.getParameter("server");
 			string userName = hsr.getParameter("user");
 			string userPassword = hsr.getParameter("password");
@@ -286,7 +286,7 @@ namespace dradetec.sys.HTMLInterface {
 			}
 			wfreFile.save();
 			wfreFile.setCode(str);
-			string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.vm));
+			string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.vm));
 			pw.println("<script type=\"text/javascript\">");
 			pw.println(new StringBuilder().append("window.location = 'indexConfig").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?sys=").append(encodeParam(str)).append("&status=2&message=")
 				.append(messageKey).append("';").toString());
@@ -294,7 +294,7 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void configChangeAll(string str, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw) {
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 			global::java.util.regex.Pattern pattern = global::java.util.regex.Pattern.compile("^CONF_(.+)$");
 			Enumeration parameterNames = hsr.getParameterNames();
 			while (parameterNames.hasMoreElements()) {
@@ -312,7 +312,7 @@ namespace dradetec.sys.HTMLInterface {
 			}
 			wfreFile.save();
 			wfreFile.setCode(str);
-			string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.vm));
+			string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.vm));
 			pw.println("<script type=\"text/javascript\">");
 			pw.println(new StringBuilder().append("location.href = 'advancedAdmin").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?sys=").append(encodeParam(str)).append("&status=2&message=")
 				.append(messageKey).append("';").toString());
@@ -320,9 +320,9 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void configChangeAllTemp(string str1, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw, string str2) {
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str1);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str1);
 			global::java.io.File file = new global::java.io.File(new StringBuilder().append(global::dradetec.util.DRADETECConfig.dir()).append("/tmp/").append(str2).append("/").append(wfreFile.getFile()).toString());
-			wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.createWFREFile(file);
+			wfreFile = global::dradetec.sys.DRADETECLoader.createWFREFile(file);
 			if (wfreFile != null) {
 				global::java.util.regex.Pattern pattern = global::java.util.regex.Pattern.compile("^CONF_(.+)$");
 				Enumeration parameterNames = hsr.getParameterNames();
@@ -348,19 +348,19 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void configNewParameter(string str, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw) {
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 			string messageParameters = "";
 			string parameterName = global::dradetec.util.Functions.fromISOtoBASE(hsr.getParameter("parameter"));
 			if (parameterName != null && global::java.lang.String.instancehelper_length(global::java.lang.String.instancehelper_trim(parameterName)) > 0) {
 				if (wfreFile.hasParameter(parameterName)) {
-					string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.wc));
+					string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.wc));
 					messageParameters = new StringBuilder().append(messageParameters).append("&msgKey=").append(messageKey).toString();
 				} else {
 					wfreFile.setParameter(parameterName, "");
 				}
 			} else {
 				parameterName = "";
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.ahs));
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.ahs));
 				messageParameters = new StringBuilder().append(messageParameters).append("&msgKey=").append(messageKey).toString();
 			}
 			pw.println("<script type=\"text/javascript\">");
@@ -376,14 +376,14 @@ namespace dradetec.sys.HTMLInterface {
 			string parameterName = global::dradetec.util.Functions.fromISOtoBASE(hsr.getParameter("parameter"));
 			if (parameterName != null && global::java.lang.String.instancehelper_length(global::java.lang.String.instancehelper_trim(parameterName)) > 0) {
 				if (wfreFile.hasParameter(parameterName)) {
-					string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.wc));
+					string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.wc));
 					messageParameters = new StringBuilder().append(messageParameters).append("&msgKey=").append(messageKey).toString();
 				} else {
 					wfreFile.setParameter(parameterName, "");
 				}
 			} else {
 				parameterName = "";
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.ahs));
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.ahs));
 				messageParameters = new StringBuilder().append(messageParameters).append("&msgKey=").append(messageKey).toString();
 			}
 			pw.println("<script type=\"text/javascript\">");
@@ -393,7 +393,7 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void configRemoveParameter(string str, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw) {
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 			string parameterName = global::dradetec.util.Functions.fromISOtoBASE(hsr.getParameter("parameter"));
 			if (parameterName != null && global::java.lang.String.instancehelper_length(global::java.lang.String.instancehelper_trim(parameterName)) > 0) {
 				wfreFile.removeParameter(parameterName);
@@ -417,16 +417,16 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void wfreRemoveFile(string str, global::javax.servlet.http.HttpServletRequest hsr, global::java.io.PrintWriter pw) {
-			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+			global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 			if (wfreFile == null) {
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xp));
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xp));
 				pw.println("<script type=\"text/javascript\">");
 				pw.println(new StringBuilder().append("window.location = '").append("indexConfig").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?status=3&message=").append(messageKey).append("';").toString());
 				pw.println("</script>");
 			} else {
 				wfreFile.remove();
-				global::dradetec.sys.HTMLInterface.DRADETECLoader.removeWFRE(str);
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xf, new object[]
+				global::dradetec.sys.DRADETECLoader.removeWFRE(str);
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xf, new object[]
 				{
 					wfreFile.getName()
 				}));
@@ -463,23 +463,23 @@ namespace dradetec.sys.HTMLInterface {
 				}
 			}
 			if (success && file != null) {
-				global::dradetec.sys.HTMLInterface.DRADETECLoader.addWFRE(file);
+				global::dradetec.sys.DRADETECLoader.addWFRE(file);
 			}
 			pw.println("<script type=\"text/javascript\">");
 			if (success) {
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xo));
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(resources.getString(global::dradetec.exceptions.ExceptionMessage.xo));
 				pw.println(new StringBuilder().append("window.location = '").append("indexConfig").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?status=2&message=").append(messageKey).append("';").toString());
 			} else {
-				string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(errorMessage);
+				string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(errorMessage);
 				pw.println(new StringBuilder().append("window.location = '").append("indexConfig").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?status=3&message=").append(messageKey).append("';").toString());
 			}
 			pw.println("</script>");
 		}
 		
 		public virtual void resetSystem(string str, global::java.io.PrintWriter pw, global::javax.servlet.http.HttpServletRequest hsr) {
-			string message = global::dradetec.sys.HTMLInterface.DRADETECLoader.reloadSystem(str);
+			string message = global::dradetec.sys.DRADETECLoader.reloadSystem(str);
 			hsr.getSession().removeAttribute(new StringBuilder().append("DRADETEC").append(str).toString());
-			string messageKey = global::dradetec.sys.HTMLInterface.DRADETECLoader.bel.put(message);
+			string messageKey = global::dradetec.sys.DRADETECLoader.errorMessagesManager.put(message);
 			pw.println("<script type=\"text/javascript\">");
 			pw.println(new StringBuilder().append("window.location = '").append("indexConfig").append(global::dradetec.util.Settings.PAGES_EXTENSION).append("?sys=").append(encodeParam(str)).append("&status=4&message=").append(messageKey).append("';")
 				.toString());
@@ -487,7 +487,7 @@ namespace dradetec.sys.HTMLInterface {
 		}
 		
 		public virtual void endReset(string str, global::java.io.PrintWriter pw) {
-			global::dradetec.com.DRADETECSystem dradetecSystem = global::dradetec.sys.HTMLInterface.DRADETECLoader.getSystem(str);
+			global::dradetec.com.DRADETECSystem dradetecSystem = global::dradetec.sys.DRADETECLoader.getSystem(str);
 			dradetecSystem.endReload();
 			pw.println("<script type=\"text/javascript\" language=\"JavaScript1.2\">");
 			pw.println("<!--");
@@ -500,7 +500,7 @@ namespace dradetec.sys.HTMLInterface {
 		public virtual void compile(string str, bool b1, bool b2, bool b3, bool b4, global::java.io.PrintWriter pw) {
 			global::dradetec.sys.HTMLInterface.HTMLAdminInterface.CGProgressBar cgprogressBar = new global::dradetec.sys.HTMLInterface.HTMLAdminInterface.CGProgressBar(this, pw, resources);
 			try {
-				global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+				global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 				wfreFile.setCode(wfreFile.getRealCode());
 				wfreFile.setInstance("");
 				cgprogressBar.showProgressBar(global::dradetec.exceptions.ExceptionMessage.vu, new object[]
@@ -518,11 +518,11 @@ namespace dradetec.sys.HTMLInterface {
 				string locale = null;
 				try {
 					locale = dradetecSystem.getResources().getLocale().toString();
-					global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get(), dradetecSystem.getApplicationResources().getBaseLanguage());
+					global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get(), dradetecSystem.getApplicationResources().getBaseLanguage());
 					systemCodeGenerator.start(b1, b2, b3);
 				} finally {
 					if (locale != null) {
-						global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get(), locale);
+						global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get(), locale);
 					}
 				}
 				if (!b4) {
@@ -557,7 +557,7 @@ namespace dradetec.sys.HTMLInterface {
 		public virtual void generateWarFile(string str1, global::java.io.PrintWriter pw, global::java.util.List l, bool b1, bool b2, bool b3, string str2) {
 			global::dradetec.sys.HTMLInterface.HTMLAdminInterface.CGProgressBar cgprogressBar = new global::dradetec.sys.HTMLInterface.HTMLAdminInterface.CGProgressBar(this, pw, resources);
 			try {
-				global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str1);
+				global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str1);
 				wfreFile.setCode(wfreFile.getRealCode());
 				wfreFile.setInstance("");
 				cgprogressBar.showProgressBar(global::dradetec.exceptions.ExceptionMessage.vu, new object[]
@@ -574,11 +574,11 @@ namespace dradetec.sys.HTMLInterface {
 				string locale = null;
 				try {
 					locale = dradetecSystem.getResources().getLocale().toString();
-					global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get(), dradetecSystem.getApplicationResources().getBaseLanguage());
+					global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get(), dradetecSystem.getApplicationResources().getBaseLanguage());
 					systemCodeGenerator.start(true, b2, b3);
 				} finally {
 					if (locale != null) {
-						global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.get(), locale);
+						global::dradetec.util.Resources.getInstance((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get(), locale);
 					}
 				}
 				string realCode = wfreFile.getRealCode();
@@ -606,7 +606,7 @@ namespace dradetec.sys.HTMLInterface {
 		
 		public virtual void removeCompiledSystem(string str, global::java.io.PrintWriter pw) {
 			try {
-				global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.HTMLInterface.DRADETECLoader.getWFREFile(str);
+				global::dradetec.com.WFREFile wfreFile = global::dradetec.sys.DRADETECLoader.getWFREFile(str);
 				global::dradetec.util.Functions.cleanPath(new global::java.io.File(new StringBuilder().append(global::dradetec.util.Functions.classFolder()).append(global::java.io.File.separatorChar).
 					append("dradetec/com/systems/system_").append(global::java.lang.String.instancehelper_toLowerCase(wfreFile.getCode())).toString()));
 				pw.print("1");

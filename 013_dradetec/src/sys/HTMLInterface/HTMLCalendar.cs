@@ -18,9 +18,9 @@ namespace dradetec.sys.HTMLInterface
 
 		public virtual int getEventIdDataType()
 		{
-			if (eventIdDataType == -1 && HTMLInterface.bcv != null && HTMLInterface.bcv.get() != null && ((javax.servlet.http.HttpServletRequest) HTMLInterface.bcv.get()).getSession() != null)
+			if (eventIdDataType == -1 && HTMLInterface.currentRequest != null && HTMLInterface.currentRequest.get() != null && ((javax.servlet.http.HttpServletRequest) HTMLInterface.currentRequest.get()).getSession() != null)
 			{
-				object value = ((javax.servlet.http.HttpServletRequest) HTMLInterface.bcv.get()).getSession().getAttribute(new java.lang.StringBuilder().append("e_datatype_").append(this.com.getForm().getGuid()).append(this.com.getName()).toString());
+				object value = ((javax.servlet.http.HttpServletRequest) HTMLInterface.currentRequest.get()).getSession().getAttribute(new java.lang.StringBuilder().append("e_datatype_").append(this.com.getForm().getGuid()).append(this.com.getName()).toString());
 				if (value != null && value is java.lang.Integer)
 				{
 					eventIdDataType = ((java.lang.Integer) value).intValue();
@@ -55,9 +55,9 @@ namespace dradetec.sys.HTMLInterface
 		protected internal virtual void setEventIdDataType(int i)
 		{
 			eventIdDataType = i;
-			if (HTMLInterface.bcv != null && HTMLInterface.bcv.get() != null)
+			if (HTMLInterface.currentRequest != null && HTMLInterface.currentRequest.get() != null)
 			{
-				((javax.servlet.http.HttpServletRequest) HTMLInterface.bcv.get()).getSession().setAttribute(new java.lang.StringBuilder().append("e_datatype_").append(this.com.getForm().getGuid()).append(this.com.getName()).toString(), java.lang.Integer.valueOf(i));
+				((javax.servlet.http.HttpServletRequest) HTMLInterface.currentRequest.get()).getSession().setAttribute(new java.lang.StringBuilder().append("e_datatype_").append(this.com.getForm().getGuid()).append(this.com.getName()).toString(), java.lang.Integer.valueOf(i));
 			}
 		}
 		public virtual java.lang.Boolean isCalendarEditable()

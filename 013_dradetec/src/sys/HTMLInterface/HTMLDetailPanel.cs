@@ -7,7 +7,6 @@ using javax.servlet.http;
 using dradetec.com;
 using dradetec.exceptions;
 using dradetec.util;
-using dradetec.data;
 using java.io;
 using java.sql;
 using java.util;

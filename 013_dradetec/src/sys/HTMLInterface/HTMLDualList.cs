@@ -477,7 +477,7 @@ namespace dradetec.sys.HTMLInterface
 
         /// <summary>
         /// Returns null when the condition does not match or the named component is not on the
-        /// form. Without a current request, it falls back to the request held by HTMLInterface.bcv.
+        /// form. Without a current request, it falls back to the request held by HTMLInterface.currentRequest.
         /// </summary>
         private string getColumnValueFromComponent(string condition)
         {
@@ -494,7 +494,7 @@ namespace dradetec.sys.HTMLInterface
                     HttpServletRequest httpServletRequest = request;
                     if (httpServletRequest == null)
                     {
-                        httpServletRequest = (HttpServletRequest)HTMLInterface.bcv.get();
+                        httpServletRequest = (HttpServletRequest)HTMLInterface.currentRequest.get();
                     }
                     value = httpServletRequest.getParameter("DRADETECInput" + componentByName.getCode());
                 }

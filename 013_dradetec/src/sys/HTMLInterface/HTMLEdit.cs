@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using dradetec.com;
 using dradetec.util;
 using dradetec.sys;
-using dradetec.data;
 
 
 namespace dradetec.sys.HTMLInterface
@@ -61,7 +60,7 @@ namespace dradetec.sys.HTMLInterface
 
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public HTMLEdit(global::dradetec.sys.HTMLInterface.HTMLInterface htmli, global::dradetec.data.DRADETECData wfrd, global::dradetec.com.DRADETECSystem wfrs, global::dradetec.com.DRADETECComponent wfrc, global::java.sql.ResultSet rs, global::java.io.PrintWriter pw) : base(htmli, wfrd, wfrs, wfrc, rs, pw)
+        public HTMLEdit(global::dradetec.sys.HTMLInterface.HTMLInterface htmli, global::dradetec.sys.DRADETECData wfrd, global::dradetec.com.DRADETECSystem wfrs, global::dradetec.com.DRADETECComponent wfrc, global::java.sql.ResultSet rs, global::java.io.PrintWriter pw) : base(htmli, wfrd, wfrs, wfrc, rs, pw)
 		{
             isDate = false;
             isNumeric = false;
@@ -147,7 +146,7 @@ namespace dradetec.sys.HTMLInterface
 
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void innerHTML(global::dradetec.sys.HTMLInterface.DRADETECPrintWriter wfrpw, string str)
+        public override void innerHTML(global::dradetec.sys.DRADETECPrintWriter wfrpw, string str)
 		{
 			// Components that are not data-bound produce no inner HTML at all, not even the base
 			// output.

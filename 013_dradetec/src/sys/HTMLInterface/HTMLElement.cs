@@ -157,7 +157,7 @@ namespace dradetec.sys.HTMLInterface
 								object obj;
 								if (mode == 1)
 								{
-									if (global::dradetec.database.DRADETECData.isBinary(this.rs, this.com.getField()))
+									if (global::dradetec.sys.DRADETECData.isBinary(this.rs, this.com.getField()))
 									{
 										obj = global::java.lang.String.newhelper(this.rs.getBytes(this.com.getField()));
 									}
@@ -193,7 +193,7 @@ namespace dradetec.sys.HTMLInterface
 								object obj;
 								if (mode == 1)
 								{
-									if (global::dradetec.database.DRADETECData.isBinary(this.rs, fields[i]))
+									if (global::dradetec.sys.DRADETECData.isBinary(this.rs, fields[i]))
 									{
 										obj = global::java.lang.String.newhelper(this.rs.getBytes(fields[i]));
 									}
@@ -314,7 +314,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual bool accessReadOnly()
 		{
 			int result = 0;
-			if (this.htmli.getAccess() != global::dradetec.com.AccessType.amt && this.perm != null)
+			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt && this.perm != null)
 			{
 				result = (this.perm.getReadOnly() ? 1 : 0);
 			}
@@ -334,7 +334,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual bool accessVisible()
 		{
 			int result = 1;
-			if (this.htmli.getAccess() != global::dradetec.com.AccessType.amt && this.perm != null)
+			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt && this.perm != null)
 			{
 				result = (this.perm.getVisible() ? 1 : 0);
 			}
@@ -354,7 +354,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual bool accessEnabled()
 		{
 			int result = 1;
-			if (this.htmli.getAccess() != global::dradetec.com.AccessType.amt && this.perm != null)
+			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt && this.perm != null)
 			{
 				result = (this.perm.getEnabled() ? 1 : 0);
 			}
@@ -411,7 +411,7 @@ namespace dradetec.sys.HTMLInterface
 		})]
 		[global::IKVM.Attributes.Throws("java.lang.Exception")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual void innerHTML(global::dradetec.sys.HTMLInterface.DRADETECPrintWriter wfrpw, string str)
+		public virtual void innerHTML(global::dradetec.sys.DRADETECPrintWriter wfrpw, string str)
 		{
 			if (this.com.isDBAware())
 			{
@@ -478,7 +478,7 @@ namespace dradetec.sys.HTMLInterface
 			stringBuilder.append(this.com.getForm().getSystem().getCode()).append("', ");
 			stringBuilder.append(this.com.getForm().getCode()).append(", ");
 			stringBuilder.append(this.com.getCode()).append(", ");
-			if (global::java.lang.String.instancehelper_isEmpty(global::java.lang.String.instancehelper_replaceAll(this.com.getProperty(global::dradetec.com.ComponentProperty.aux), "\\s+", "")))
+			if (global::java.lang.String.instancehelper_isEmpty(global::java.lang.String.instancehelper_replaceAll(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aux), "\\s+", "")))
 			{
 				stringBuilder.append(this.getX()).append(", ");
 				stringBuilder.append(this.getY()).append(", ");
@@ -596,7 +596,7 @@ namespace dradetec.sys.HTMLInterface
 				string s6 = "d.c_" + this.com.getCode() + ".report = true;";
 				this.@out.println(s6);
 			}
-			string text = global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.awv));
+			string text = global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.awv));
 			if (global::java.lang.String.instancehelper_length(text) > 0)
 			{
 				string s7 = string.Concat(new object[]
@@ -642,12 +642,12 @@ namespace dradetec.sys.HTMLInterface
 				this.@out.println(s8);
 				if (!this.com.isMultipleField())
 				{
-					if (global::java.lang.String.instancehelper_compareToIgnoreCase(this.com.getDataField().getDataType().getType(), "CPF") == 0 || global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.com.ComponentProperty.aqu), "true"))
+					if (global::java.lang.String.instancehelper_compareToIgnoreCase(this.com.getDataField().getDataType().getType(), "CPF") == 0 || global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqu), "true"))
 					{
 						string s9 = "d.c_" + this.com.getCode() + ".cpf = true;";
 						this.@out.println(s9);
 					}
-					if (global::java.lang.String.instancehelper_compareToIgnoreCase(this.com.getDataField().getDataType().getType(), "CNPJ") == 0 || global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.com.ComponentProperty.apl), "true"))
+					if (global::java.lang.String.instancehelper_compareToIgnoreCase(this.com.getDataField().getDataType().getType(), "CNPJ") == 0 || global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.apl), "true"))
 					{
 						string s10 = "d.c_" + this.com.getCode() + ".cnpj = true;";
 						this.@out.println(s10);
@@ -656,12 +656,12 @@ namespace dradetec.sys.HTMLInterface
 			}
 			else
 			{
-				if (global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.com.ComponentProperty.aqu), "true"))
+				if (global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqu), "true"))
 				{
 					string s11 = "d.c_" + this.com.getCode() + ".cpf = true;";
 					this.@out.println(s11);
 				}
-				if (global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.com.ComponentProperty.apl), "true"))
+				if (global::java.lang.String.instancehelper_equalsIgnoreCase(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.apl), "true"))
 				{
 					string s12 = "d.c_" + this.com.getCode() + ".cnpj = true;";
 					this.@out.println(s12);
@@ -674,7 +674,7 @@ namespace dradetec.sys.HTMLInterface
 				"d.c_",
 				this.com.getCode(),
 				".styleCss = '",
-				global::java.lang.String.instancehelper_replaceAll(this.com.getProperty(global::dradetec.com.ComponentProperty.aux), "[\n\r]", ""),
+				global::java.lang.String.instancehelper_replaceAll(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aux), "[\n\r]", ""),
 				"';"
 			});
 			this.@out.println(s14);
@@ -683,18 +683,18 @@ namespace dradetec.sys.HTMLInterface
 				"d.c_",
 				this.com.getCode(),
 				".container = '",
-				this.com.getProperty(global::dradetec.com.ComponentProperty.aqk, ""),
+				this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqk, ""),
 				"';"
 			});
 			this.@out.println(s15);
-			if (!global::java.lang.String.instancehelper_isEmpty(this.com.getProperty(global::dradetec.com.ComponentProperty.apk)))
+			if (!global::java.lang.String.instancehelper_isEmpty(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.apk)))
 			{
 				string s16 = string.Concat(new object[]
 				{
 					"d.c_",
 					this.com.getCode(),
 					".classCss = '",
-					global::java.lang.String.instancehelper_replaceAll(this.com.getProperty(global::dradetec.com.ComponentProperty.apk), "[\n\r]", ""),
+					global::java.lang.String.instancehelper_replaceAll(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.apk), "[\n\r]", ""),
 					"';"
 				});
 				this.@out.println(s16);
@@ -702,14 +702,14 @@ namespace dradetec.sys.HTMLInterface
 			this.setDecoration();
 			this.setFontDecoration();
 			this.designJsMask();
-			if (this.htmli.getAccess() == global::dradetec.com.AccessType.amt)
+			if (this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt)
 			{
 				string s17 = string.Concat(new object[]
 				{
 					"d.c_",
 					this.com.getCode(),
 					".permissionMode = ",
-					(this.htmli.getAccess() == global::dradetec.com.AccessType.amt) ? "true" : "false",
+					(this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt) ? "true" : "false",
 					";"
 				});
 				this.@out.println(s17);
@@ -727,7 +727,7 @@ namespace dradetec.sys.HTMLInterface
 				this.@out.println(s18);
 			}
 			this.setZIndexJS();
-			if (this.htmli.getAccess() == global::dradetec.com.AccessType.amu)
+			if (this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amu)
 			{
 				string s19 = string.Concat(new object[]
 				{
@@ -750,16 +750,16 @@ namespace dradetec.sys.HTMLInterface
 					this.designJsInit(this.getDiv(), b2);
 				}
 			}
-			string s20 = this.com.getProperty(global::dradetec.com.ComponentProperty.are);
+			string s20 = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.are);
 			if (s20 != null && global::java.lang.String.instancehelper_length(s20) > 0)
 			{
 				s20 = global::dradetec.util.Functions.translate(s20, this.com.getForm(), this.sys.getApplicationResources(), new object[0]);
 				string s21 = "d.c_" + this.com.getCode() + ".setHint('" + global::dradetec.util.Functions.stringToJs(s20, false) + "');";
 				this.@out.println(s21);
 			}
-			if (!this.com.isDBAware() && !global::java.lang.String.instancehelper_isEmpty(this.com.getProperty(global::dradetec.com.ComponentProperty.bac)))
+			if (!this.com.isDBAware() && !global::java.lang.String.instancehelper_isEmpty(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.bac)))
 			{
-				string s22 = "d.c_" + this.com.getCode() + ".setValue(\"" + global::dradetec.util.Functions.stringToJs(this.com.getProperty(global::dradetec.com.ComponentProperty.bac)) + "\", true);";
+				string s22 = "d.c_" + this.com.getCode() + ".setValue(\"" + global::dradetec.util.Functions.stringToJs(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.bac)) + "\", true);";
 				this.@out.println(s22);
 			}
 			if (b1)
@@ -860,7 +860,7 @@ namespace dradetec.sys.HTMLInterface
 			bool result;
 			try
 			{
-				if (this.htmli.getAccess() != global::dradetec.com.AccessType.amt)
+				if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt)
 				{
 					int num = 0;
 					if (this.rs != null && this.data.hasData(this.rs) && this.com.isDBAware())
@@ -973,7 +973,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual bool isVisible()
 		{
-			return this.htmli.getAccess() == global::dradetec.com.AccessType.amt || (this.accessVisible() && this.com.isVisible());
+			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt || (this.accessVisible() && this.com.isVisible());
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -986,7 +986,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual bool isEnabled()
 		{
-			return this.htmli.getAccess() == global::dradetec.com.AccessType.amt || (this.accessEnabled() && this.com.isEnabled());
+			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt || (this.accessEnabled() && this.com.isEnabled());
 		}
 
 		public virtual bool isReport()
@@ -1100,9 +1100,9 @@ namespace dradetec.sys.HTMLInterface
 		{
 			global::dradetec.com.DRADETECAppearance.DRADETECFont wfrfont = null;
 			string text = "";
-			if (global::java.lang.String.instancehelper_length(this.com.getProperty(global::dradetec.com.ComponentProperty.avk)) > 0)
+			if (global::java.lang.String.instancehelper_length(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.avk)) > 0)
 			{
-				wfrfont = new global::dradetec.com.DRADETECAppearance.DRADETECFont(this.com.getProperty(global::dradetec.com.ComponentProperty.avk));
+				wfrfont = new global::dradetec.com.DRADETECAppearance.DRADETECFont(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.avk));
 			}
 			if (wfrfont != null)
 			{
@@ -1192,7 +1192,7 @@ namespace dradetec.sys.HTMLInterface
 			}
 			else if (!this.com.getHidden())
 			{
-				mask = this.com.getProperty(global::dradetec.com.ComponentProperty.axf);
+				mask = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.axf);
 				switch (this.contentType)
 				{
 				case CONTENT_TYPE_NUMBER:
@@ -1246,7 +1246,7 @@ namespace dradetec.sys.HTMLInterface
 					break;
 				}
 			}
-			mask = this.com.getProperty(global::dradetec.com.ComponentProperty.ayr);
+			mask = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.ayr);
 			if (mask != null && global::java.lang.String.instancehelper_length(mask) > 0)
 			{
 				this.@out.println("d.c_" + this.com.getCode() + ".regularExpression = '" + global::dradetec.util.Functions.stringToJs(mask) + "';");
@@ -1260,7 +1260,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool hasRestrictions()
 		{
-			return this.htmli.getAccess() == global::dradetec.com.AccessType.amt && this.sys.getAccess().hasComRestrictions(this.com.getForm().getCodeStr(), this.com.getCodeStr());
+			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt && this.sys.getAccess().hasComRestrictions(this.com.getForm().getCodeStr(), this.com.getCodeStr());
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -1281,7 +1281,7 @@ namespace dradetec.sys.HTMLInterface
 		{
 			if (this.fzIndex == -1)
 			{
-				string property = this.com.getProperty(global::dradetec.com.ComponentProperty.axw);
+				string property = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.axw);
 				if (property != null && !global::java.lang.String.instancehelper_equals(property, ""))
 				{
 					global::java.io.PrintWriter printWriter = this.@out;
@@ -1323,7 +1323,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual string getDiv()
 		{
-			string property = this.com.getProperty(global::dradetec.com.ComponentProperty.aqk, "");
+			string property = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqk, "");
 			if (global::java.lang.String.instancehelper_equals(property, ""))
 			{
 				return this.div;
@@ -1412,9 +1412,9 @@ namespace dradetec.sys.HTMLInterface
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLDualList>.Value))
 			{
 				global::dradetec.sys.HTMLInterface.HTMLDualList htmldualList = (global::dradetec.sys.HTMLInterface.HTMLDualList)this;
-				string sql = htmldualList.getSQL(global::dradetec.com.ComponentProperty.azg);
+				string sql = htmldualList.getSQL(global::dradetec.sys.HTMLInterface.ComponentProperty.azg);
 				arrayList.add(sql);
-				string text = htmldualList.getSQL(global::dradetec.com.ComponentProperty.azh);
+				string text = htmldualList.getSQL(global::dradetec.sys.HTMLInterface.ComponentProperty.azh);
 				arrayList.add(text);
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLChart>.Value))
@@ -1425,29 +1425,29 @@ namespace dradetec.sys.HTMLInterface
 				while (iterator.hasNext())
 				{
 					global::dradetec.sys.HTMLInterface.HTMLSerie htmlserie = (global::dradetec.sys.HTMLInterface.HTMLSerie)iterator.next();
-					arrayList.add(global::java.lang.String.instancehelper_trim(htmlserie.getComponent().getProperty(global::dradetec.com.ComponentProperty.aze)));
+					arrayList.add(global::java.lang.String.instancehelper_trim(htmlserie.getComponent().getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aze)));
 				}
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLAccordion>.Value))
 			{
-				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.aqs)));
+				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqs)));
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLCalendar>.Value))
 			{
-				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.aqs)));
-				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.aqt)));
+				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqs)));
+				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqt)));
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLImageGallery>.Value))
 			{
-				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.aqs)));
+				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqs)));
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLChat>.Value))
 			{
-				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.baa)));
+				arrayList.add(global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.baa)));
 			}
 			else
 			{
-				string text = global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.com.ComponentProperty.aze));
+				string text = global::java.lang.String.instancehelper_trim(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aze));
 				arrayList.add(text);
 			}
 			global::java.util.ArrayList arrayList2 = new global::java.util.ArrayList();
@@ -1455,14 +1455,14 @@ namespace dradetec.sys.HTMLInterface
 			while (sqlIterator.hasNext())
 			{
 				string text = (string)sqlIterator.next();
-				global::java.util.List @params = global::dradetec.database.DRADETECData.getParams(text);
+				global::java.util.List @params = global::dradetec.sys.DRADETECData.getParams(text);
 				if (@params.size() > 0)
 				{
 					global::java.util.Iterator paramIterator = @params.iterator();
 					while (paramIterator.hasNext())
 					{
 						string text2 = (string)paramIterator.next();
-						global::java.util.regex.Matcher matcher = global::dradetec.database.PreparedSQL.bec.matcher(global::java.lang.CharSequence.Cast(text2));
+						global::java.util.regex.Matcher matcher = global::dradetec.sys.PreparedSQL.COMPONENT_PATTERN.matcher(global::java.lang.CharSequence.Cast(text2));
 						if (matcher.find())
 						{
 							string text3 = this.getComponentName(matcher);
@@ -1491,27 +1491,27 @@ namespace dradetec.sys.HTMLInterface
 			if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLGrid>.Value))
 			{
 				global::dradetec.sys.HTMLInterface.HTMLGrid htmlgrid2 = (global::dradetec.sys.HTMLInterface.HTMLGrid)this;
-				string text = htmlgrid2.getComponent().getProperty(global::dradetec.com.ComponentProperty.ayb);
+				string text = htmlgrid2.getComponent().getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.ayb);
 				arrayList3.add(text);
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLDetailPanel>.Value))
 			{
 				global::dradetec.sys.HTMLInterface.HTMLDetailPanel htmldetailPanel2 = (global::dradetec.sys.HTMLInterface.HTMLDetailPanel)this;
-				string text = htmldetailPanel2.getComponent().getProperty(global::dradetec.com.ComponentProperty.ayb);
+				string text = htmldetailPanel2.getComponent().getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.ayb);
 				arrayList3.add(text);
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLDualList>.Value))
 			{
 				global::dradetec.sys.HTMLInterface.HTMLDualList htmldualList2 = (global::dradetec.sys.HTMLInterface.HTMLDualList)this;
-				string text = htmldualList2.getComponent().getProperty(global::dradetec.com.ComponentProperty.ayd);
+				string text = htmldualList2.getComponent().getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.ayd);
 				arrayList3.add(text);
-				string text2 = htmldualList2.getComponent().getProperty(global::dradetec.com.ComponentProperty.aye);
+				string text2 = htmldualList2.getComponent().getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aye);
 				arrayList3.add(text2);
 			}
 			else if (global::java.lang.Object.instancehelper_getClass(this).isAssignableFrom(global::ikvm.@internal.ClassLiteral<HTMLTreeview>.Value))
 			{
 				global::dradetec.sys.HTMLInterface.HTMLTreeview htmltreeview = (global::dradetec.sys.HTMLInterface.HTMLTreeview)this;
-				string text = htmltreeview.getComponent().getProperty(global::dradetec.com.ComponentProperty.ayb);
+				string text = htmltreeview.getComponent().getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.ayb);
 				arrayList3.add(text);
 			}
 			global::java.util.Iterator criteriaIterator = arrayList3.iterator();
@@ -1690,7 +1690,7 @@ namespace dradetec.sys.HTMLInterface
 							if (global::dradetec.sys.HTMLInterface.HTMLGrid.isCommandAllowed(htmlelement))
 							{
 								global::dradetec.sys.HTMLInterface.HTMLHidden htmlhidden = htmlelement.getHiddenElement();
-								global::dradetec.sys.HTMLInterface.DRADETECPrintWriter wfrprintWriter = new global::dradetec.sys.HTMLInterface.DRADETECPrintWriter(this.@out, false);
+								global::dradetec.sys.DRADETECPrintWriter wfrprintWriter = new global::dradetec.sys.DRADETECPrintWriter(this.@out, false);
 								htmlhidden.setPrintWriter(wfrprintWriter);
 								htmlhidden.designJsComponent();
 								stringBuffer.append(global::java.lang.String.instancehelper_replaceAll(global::java.lang.String.instancehelper_trim(wfrprintWriter.getSaida()), "\\n", " ") + " ");
@@ -1843,7 +1843,7 @@ namespace dradetec.sys.HTMLInterface
 
 		[global::IKVM.Attributes.Throws("java.lang.Exception")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public HTMLElement(global::dradetec.sys.HTMLInterface.HTMLInterface htmli, global::dradetec.database.DRADETECData wfrd, global::dradetec.com.DRADETECSystem wfrs, global::dradetec.com.DRADETECComponent wfrc, global::java.sql.ResultSet rs, global::java.io.PrintWriter pw)
+		public HTMLElement(global::dradetec.sys.HTMLInterface.HTMLInterface htmli, global::dradetec.sys.DRADETECData wfrd, global::dradetec.com.DRADETECSystem wfrs, global::dradetec.com.DRADETECComponent wfrc, global::java.sql.ResultSet rs, global::java.io.PrintWriter pw)
 		{
 			this.enabled = true;
 			this.fzIndex = -1;
@@ -1876,8 +1876,8 @@ namespace dradetec.sys.HTMLInterface
 			string property;
 			if (wfrc != null)
 			{
-				this.tabable = wfrc.getPropertyAsBool(global::dradetec.com.ComponentProperty.azk);
-				property = wfrc.getProperty(global::dradetec.com.ComponentProperty.azj);
+				this.tabable = wfrc.getPropertyAsBool(global::dradetec.sys.HTMLInterface.ComponentProperty.azk);
+				property = wfrc.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.azj);
 				if (global::java.lang.String.instancehelper_length(property) > 0)
 				{
 					global::dradetec.sys.HTMLInterface.HTMLElement htmlelement = this;
@@ -1893,7 +1893,7 @@ namespace dradetec.sys.HTMLInterface
 			this.grid_width = ((wfrc == null) ? 0 : this.getWidth());
 			if (wfrc != null)
 			{
-				property = wfrc.getProperty(global::dradetec.com.ComponentProperty.aql);
+				property = wfrc.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aql);
 				if (property != null && global::java.lang.String.instancehelper_length(global::java.lang.String.instancehelper_trim(property)) > 0)
 				{
 					int value = global::java.lang.Integer.parseInt(global::java.lang.String.instancehelper_trim(property));
@@ -2141,9 +2141,9 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual string getCaption()
 		{
-			if (global::java.lang.String.instancehelper_length(this.com.getProperty(global::dradetec.com.ComponentProperty.arb)) > 0)
+			if (global::java.lang.String.instancehelper_length(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.arb)) > 0)
 			{
-				return this.com.getProperty(global::dradetec.com.ComponentProperty.arb);
+				return this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.arb);
 			}
 			if (this.com.isDBAware())
 			{
@@ -2448,7 +2448,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setOffSetLeft(int i)
 		{
-			string property = this.com.getProperty(global::dradetec.com.ComponentProperty.aqk);
+			string property = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqk);
 			if (property == null || global::java.lang.String.instancehelper_isEmpty(property) || global::java.lang.String.instancehelper_isEmpty(global::java.lang.String.instancehelper_trim(property)))
 			{
 				this.left = i;
@@ -2466,7 +2466,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setOffSetTop(int i)
 		{
-			string property = this.com.getProperty(global::dradetec.com.ComponentProperty.aqk);
+			string property = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aqk);
 			if (property == null || global::java.lang.String.instancehelper_isEmpty(property) || global::java.lang.String.instancehelper_isEmpty(global::java.lang.String.instancehelper_trim(property)))
 			{
 				this.top = i;
@@ -2636,7 +2636,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void refresh()
 		{
-			this.innerHTML(new global::dradetec.sys.HTMLInterface.DRADETECPrintWriter(this.@out), "");
+			this.innerHTML(new global::dradetec.sys.DRADETECPrintWriter(this.@out), "");
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -2677,9 +2677,9 @@ namespace dradetec.sys.HTMLInterface
 		{
 			global::dradetec.com.DRADETECAppearance.DRADETECFont wfrfont = null;
 			string text = "";
-			if (global::java.lang.String.instancehelper_length(this.com.getProperty(global::dradetec.com.ComponentProperty.avk)) > 0)
+			if (global::java.lang.String.instancehelper_length(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.avk)) > 0)
 			{
-				wfrfont = new global::dradetec.com.DRADETECAppearance.DRADETECFont(this.com.getProperty(global::dradetec.com.ComponentProperty.avk));
+				wfrfont = new global::dradetec.com.DRADETECAppearance.DRADETECFont(this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.avk));
 			}
 			if (wfrfont != null)
 			{
@@ -2761,7 +2761,7 @@ namespace dradetec.sys.HTMLInterface
 		{
 			if (this.com.getType() == 'K')
 			{
-				return this.com.getProperty(global::dradetec.com.ComponentProperty.aoq);
+				return this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.aoq);
 			}
 			string text = "";
 			string[] fields = this.com.getFields();
@@ -2833,7 +2833,7 @@ namespace dradetec.sys.HTMLInterface
 			{
 				return this.fzIndex;
 			}
-			string property = this.com.getProperty(global::dradetec.com.ComponentProperty.axw);
+			string property = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.axw);
 			if (property != null && !global::java.lang.String.instancehelper_equals(property, ""))
 			{
 				return global::java.lang.Integer.parseInt(property);
@@ -2892,7 +2892,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual string getGridJSONProperties()
 		{
-			string s = this.com.getProperty(global::dradetec.com.ComponentProperty.are);
+			string s = this.com.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.are);
 			if (s != null && global::java.lang.String.instancehelper_length(s) > 0)
 			{
 				s = global::dradetec.util.Functions.translate(s, this.com.getForm(), this.sys.getApplicationResources(), new object[0]);
@@ -3028,7 +3028,7 @@ namespace dradetec.sys.HTMLInterface
 
 		protected internal static global::dradetec.util.Logger logger;
 
-		protected internal global::dradetec.database.DRADETECData data;
+		protected internal global::dradetec.sys.DRADETECData data;
 
 		protected internal global::dradetec.com.DRADETECSystem sys;
 

@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace dradetec.sys.HTMLInterface
 {
-    public partial class HTMLForm : global::java.lang.Object, dradetec.sys.HTMLInterface.ResultSetModes
+    public partial class HTMLForm : global::java.lang.Object, dradetec.sys.ResultSetModes
     {
         // Methods
         [IKVM.Attributes.LineNumberTable(new byte[] { 167, 240, 134, 187, 144, 124, 112, 176, 144, 127, 160, 77, 115, 127, 13, 159, 13, 127, 41, 127, 36, 159, 36, 124, 112, 102, 120, 182, 127, 47, 111, 191, 26, 144, 112, 176, 176, 103, 108, 127, 3, 114, 108, 127, 60, 159, 104, 127, 13, 103, 127, 33, 159, 8, 113, 159, 83, 191, 53, 112, 127, 10, 144, 133, 127, 6, 110, 159, 52, 191, 22, 127, 19, 127, 1, 103, 104, 130, 133, 112, 112, 112, 112, 112, 112, 112, 112, 112, 112, 114 })]
@@ -350,7 +350,7 @@ namespace dradetec.sys.HTMLInterface
                     if (this.getDRADETECForm().getCode() == id)
                     {
                         this.htmli.executeRule((global::dradetec.com.ComponentInterface)this.sys, "Ao Entrar", new DRADETECFormData(),
-                            new dradetec.sys.HTMLInterface.InnerPrintWriter(this.@out), this.request, this.response);
+                            new dradetec.sys.InnerPrintWriter(this.@out), this.request, this.response);
                     }
                 }
             }

@@ -180,7 +180,7 @@ namespace dradetec.sys.HTMLInterface
 		    255, 16, 54, 235, 79, 179, 121, 149, 
 		    151, 122, 117
 		})]
-		public HTMLGrid(global::dradetec.sys.HTMLInterface.HTMLInterface htmli, global::dradetec.sys.HTMLInterface.DRADETECData wfrd, global::dradetec.com.DRADETECSystem wfrs, global::dradetec.com.DRADETECComponent wfrc, global::java.sql.ResultSet rs, global::java.io.PrintWriter pw)
+		public HTMLGrid(global::dradetec.sys.HTMLInterface.HTMLInterface htmli, global::dradetec.sys.DRADETECData wfrd, global::dradetec.com.DRADETECSystem wfrs, global::dradetec.com.DRADETECComponent wfrc, global::java.sql.ResultSet rs, global::java.io.PrintWriter pw)
 			: base(htmli, wfrd, wfrs, wfrc, rs, pw)
 		{
 			
@@ -188,7 +188,7 @@ namespace dradetec.sys.HTMLInterface
 			// innerHTML, searchResults and setValue react.
 			hasParams = global::java.lang.String.instancehelper_length(wfrc.getProperty(ComponentProperty.ayb)) > 0;
 
-			global::javax.servlet.http.HttpSession session = ((global::javax.servlet.http.HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.bcv.@get()).getSession();
+			global::javax.servlet.http.HttpSession session = ((global::javax.servlet.http.HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.@get()).getSession();
 			
 			// The page number is stored in the session per form GUID and grid name. It starts at
 			// 1.0, and navigateResults keeps it updated afterwards.
@@ -463,7 +463,7 @@ namespace dradetec.sys.HTMLInterface
 					// update in order.
 					if (hTMLGrid.getMasterGridComponent() == com)
 					{
-						hTMLGrid.innerHTML((global::dradetec.sys.HTMLInterface.DRADETECPrintWriter)null, null);
+						hTMLGrid.innerHTML((global::dradetec.sys.DRADETECPrintWriter)null, null);
 						hTMLGrid.refreshDependentsGrid(showMessages);
 					}
 				}
@@ -605,7 +605,7 @@ namespace dradetec.sys.HTMLInterface
 		    113, 103, 102, 103, 127, 26, 127, 4, 
 		    255, 28, 77
 		})]
-		public override void innerHTML(global::dradetec.sys.HTMLInterface.DRADETECPrintWriter wfrpw, global::System.String str)
+		public override void innerHTML(global::dradetec.sys.DRADETECPrintWriter wfrpw, global::System.String str)
 		{
 			
 			// A full inner redraw happens for parameterised grids unless str is "edit", for null,
@@ -615,7 +615,7 @@ namespace dradetec.sys.HTMLInterface
 				forNavigation = false;
 				forInner = true;
 				notFocusGrid = true;
-				setPrintWriter(new global::dradetec.sys.HTMLInterface.InnerPrintWriter(@out));
+				setPrintWriter(new global::dradetec.sys.InnerPrintWriter(@out));
 				designJs(false);
 				checkNavigation();
 				// forInner is reset once the inner script has been written, so later calls render
@@ -661,7 +661,7 @@ namespace dradetec.sys.HTMLInterface
 			if (d)
 			{
 				forInner = true;
-				setPrintWriter(new global::dradetec.sys.HTMLInterface.InnerPrintWriter(@out));
+				setPrintWriter(new global::dradetec.sys.InnerPrintWriter(@out));
 			}
 			getCreationForm();
 
@@ -1222,7 +1222,7 @@ namespace dradetec.sys.HTMLInterface
 				return;
 			}
 			var dradeTecFormData = new DRADETECFormData((global::dradetec.database.DRADETECResultSet)data.getFormResultSet(form.getCodeStr(), request), request, form, data, @out);
-			var dradeTecRuleClient = new global::dradetec.rules.DRADETECRuleClient(sys, data, new global::dradetec.sys.HTMLInterface.DRADETECPrintWriter(@out), request);
+			var dradeTecRuleClient = new global::dradetec.rules.DRADETECRuleClient(sys, data, new global::dradetec.sys.DRADETECPrintWriter(@out), request);
 			var ruleManager = sys.getRuleManager();
 			var dradeTecRule = ruleManager.getRuleClass(ruleName, dradeTecRuleClient, data.connection(), dradeTecFormData, htmli.isDevelopmentMode());
 			
@@ -2750,7 +2750,7 @@ namespace dradetec.sys.HTMLInterface
 			data.closeFormResultSet(com.getProperty(ComponentProperty.apn), (global::javax.servlet.http.HttpSession)null);
 			// Dropping htmlForm makes getCreationForm build a new form over the closed result set.
 			htmlForm = null;
-			innerHTML((global::dradetec.sys.HTMLInterface.DRADETECPrintWriter)null, null);
+			innerHTML((global::dradetec.sys.DRADETECPrintWriter)null, null);
 			refreshDependentsGrid(false);
 		}
 

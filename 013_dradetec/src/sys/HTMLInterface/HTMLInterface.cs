@@ -1739,7 +1739,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
             string text = "";
             if (wfrunl != null)
             {
-                var text2 = DRADETECLoader.bel.put(wfrunl.getShowMessage(r));
+                var text2 = DRADETECLoader.errorMessagesManager.put(wfrunl.getShowMessage(r));
                 text = "&msgKey=" + text2;
             }
 
@@ -1771,7 +1771,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
             string text = "";
             if (wfrce != null)
             {
-                var text2 = DRADETECLoader.bel.put(wfrce.getShowMessage(r));
+                var text2 = DRADETECLoader.errorMessagesManager.put(wfrce.getShowMessage(r));
                 text = "&msgKey=" + text2;
             }
 
@@ -1928,12 +1928,12 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
 
                 if (text != null && text.Equals("openform"))
                 {
-                    hsr.sendRedirect("open.do?sys=" + sysCode + "&msgKey=" + DRADETECLoader.bel.put(resources.getString(ExceptionMessage.qr)) +
+                    hsr.sendRedirect("open.do?sys=" + sysCode + "&msgKey=" + DRADETECLoader.errorMessagesManager.put(resources.getString(ExceptionMessage.qr)) +
                                      "&sessionLost=true");
                 }
                 else
                 {
-                    hsr.getWriter().write("top.location=\"open.do?sys=" + sysCode + "&msgKey=" + DRADETECLoader.bel.put(resources.getString(ExceptionMessage.qr)) +
+                    hsr.getWriter().write("top.location=\"open.do?sys=" + sysCode + "&msgKey=" + DRADETECLoader.errorMessagesManager.put(resources.getString(ExceptionMessage.qr)) +
                                           "&sessionLost=true\";");
                 }
             }

@@ -8,7 +8,6 @@ using System.Text;
 using dradetec;
 using dradetec.com;
 using dradetec.database;
-using dradetec.http;
 using dradetec.rules;
 using dradetec.sys;
 using dradetec.util;
@@ -69,7 +68,7 @@ namespace dradetec.sys.HTMLInterface
 		    // The awp property is a ";"-separated list of property names to leave out of the
 		    // client object. For example, "Cor;Fonte" gives ["Cor", "Fonte"]. The list is mutable,
 		    // so subclasses may add to it.
-		    string[] array = java.lang.String.instancehelper_split(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.awp), ";");
+		    string[] array = java.lang.String.instancehelper_split(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.awp), ";");
 		    return new java.util.ArrayList(global::java.util.Arrays.asList((object[])array));
 	    }
 
@@ -122,7 +121,7 @@ namespace dradetec.sys.HTMLInterface
 			    map.@remove((object)text);
 		    }
 		    // The hidden-list property itself is never sent to the client.
-		    map.@remove((object)global::dradetec.com.ComponentProperty.awp.getDescription());
+		    map.@remove((object)global::dradetec.sys.HTMLInterface.ComponentProperty.awp.getDescription());
 		    return map;
 	    }
 
@@ -211,10 +210,10 @@ namespace dradetec.sys.HTMLInterface
 		    // Expects the amx value to be at least three characters. The first three are kept as a
 		    // prefix and only the rest is trimmed and translated. For example, "abcOlá" keeps
 		    // "abc" and translates "Olá". A missing or shorter value throws.
-		    string text = java.lang.Object.instancehelper_toString((object)m.@get((object)global::dradetec.com.ComponentProperty.amx.getDescription()));
+		    string text = java.lang.Object.instancehelper_toString((object)m.@get((object)global::dradetec.sys.HTMLInterface.ComponentProperty.amx.getDescription()));
 		    string str = java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(text, 3, java.lang.String.instancehelper_length(text)));
-		    str = global::dradetec.util.Functions.translate(str, wfrf.getProperty(global::dradetec.com.ComponentProperty.awr), wfrs.getApplicationResources(), new object[0]);
-		    m.put((object)global::dradetec.com.ComponentProperty.amx.getDescription(), (object)(new java.lang.StringBuilder().append(java.lang.String.instancehelper_substring(text, 0, 3)).append(str)).toString());
+		    str = global::dradetec.util.Functions.translate(str, wfrf.getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.awr), wfrs.getApplicationResources(), new object[0]);
+		    m.put((object)global::dradetec.sys.HTMLInterface.ComponentProperty.amx.getDescription(), (object)(new java.lang.StringBuilder().append(java.lang.String.instancehelper_substring(text, 0, 3)).append(str)).toString());
 	    }
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
@@ -336,10 +335,10 @@ namespace dradetec.sys.HTMLInterface
 		    else
 		    {
 				// Produz o código do designJsInit de componentes que são montados inteiramente em JS, usando dados vindos do servidor.
-				stringBuilder.append("d.c_").append(this.com.getCode()).append(".design(").append("'").append(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.api)).append(" - ").append(this.getInitFlow()).append("'");
+				stringBuilder.append("d.c_").append(this.com.getCode()).append(".design(").append("'").append(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.api)).append(" - ").append(this.getInitFlow()).append("'");
 				// awo defaults to "true". If it is true, the full filtered property map is passed
 				// to the flow. Otherwise only the component name is passed under "Nome".
-				if (java.lang.String.instancehelper_equalsIgnoreCase(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.awo, "true"), "true"))
+				if (java.lang.String.instancehelper_equalsIgnoreCase(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.awo, "true"), "true"))
 				{
 					java.lang.StringBuilder stringBuilder2 = stringBuilder.append(", ");
 					global::dradetec.rules.Variant.ajz();
@@ -445,10 +444,10 @@ namespace dradetec.sys.HTMLInterface
 		    java.lang.StringBuilder stringBuilder = new java.lang.StringBuilder();
 		    // The inner call is emitted only when a JS rule named "<api> - Navegar" exists. The
 		    // check always uses the constant, even if a subclass changes getInnerFlow.
-		    if (!this.isJavascriptComponent() && this.sys.getJSManager().isJSRule((new java.lang.StringBuilder().append(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.api)).append(" - ").append(HTMLMakerFlowComponent.INNER_FLOW)).toString()))
+		    if (!this.isJavascriptComponent() && this.sys.getJSManager().isJSRule((new java.lang.StringBuilder().append(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.api)).append(" - ").append(HTMLMakerFlowComponent.INNER_FLOW)).toString()))
 		    {
-			    stringBuilder.append("d.c_").append(this.com.getCode()).append(".inner(").append("'").append(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.api)).append(" - ").append(this.getInnerFlow()).append("'");
-			    if (java.lang.String.instancehelper_equalsIgnoreCase(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.awo, "true"), "true"))
+			    stringBuilder.append("d.c_").append(this.com.getCode()).append(".inner(").append("'").append(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.api)).append(" - ").append(this.getInnerFlow()).append("'");
+			    if (java.lang.String.instancehelper_equalsIgnoreCase(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.awo, "true"), "true"))
 			    {
 				    java.lang.StringBuilder stringBuilder2 = stringBuilder.append(", ");
 				    global::dradetec.rules.Variant.ajz();
@@ -514,7 +513,7 @@ namespace dradetec.sys.HTMLInterface
 					    this.SQLMetaData = new java.util.TreeMap(java.lang.String.CASE_INSENSITIVE_ORDER);
 					    try
 					    {
-						    string text = ((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.avn);
+						    string text = ((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.avn);
 						    // avn names the connection to use. When it is non-empty it also
 						    // prefixes the table name as "name:table" for the field lookup.
 						    dbc = dbc.getDBConnection(text);

@@ -6,7 +6,6 @@ using System.Text;
 using dradetec;
 using dradetec.com;
 using dradetec.database;
-using dradetec.http;
 using dradetec.rules;
 using dradetec.sys;
 using dradetec.util;
@@ -65,7 +64,7 @@ namespace dradetec.sys.HTMLInterface
 		{
 			// The object must exist before the extra members below are assigned to it.
 			base.designJsObject();
-			string property = ((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.azn);
+			string property = ((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.azn);
 			int num = 0;
 			if (property != null && java.lang.String.instancehelper_length(java.lang.String.instancehelper_trim(property)) > 0)
 			{
@@ -92,11 +91,11 @@ namespace dradetec.sys.HTMLInterface
 			}
 			// wrap is emitted only when the property has a value. Otherwise the client default
 			// applies.
-			if (java.lang.String.instancehelper_length(java.lang.String.instancehelper_trim(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.ayo))) > 0)
+			if (java.lang.String.instancehelper_length(java.lang.String.instancehelper_trim(((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.ayo))) > 0)
 			{
-				this.@out.println((new java.lang.StringBuilder().append("d.c_").append(this.com.getCode()).append(".wrap = ").append(((global::dradetec.com.DRADETECComponent)this.com).getPropertyAsBool(global::dradetec.com.ComponentProperty.ayo)).append(";")).toString());
+				this.@out.println((new java.lang.StringBuilder().append("d.c_").append(this.com.getCode()).append(".wrap = ").append(((global::dradetec.com.DRADETECComponent)this.com).getPropertyAsBool(global::dradetec.sys.HTMLInterface.ComponentProperty.ayo)).append(";")).toString());
 			}
-			string property2 = ((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.com.ComponentProperty.azp);
+			string property2 = ((global::dradetec.com.DRADETECComponent)this.com).getProperty(global::dradetec.sys.HTMLInterface.ComponentProperty.azp);
 			if (property2 != null && java.lang.String.instancehelper_length(java.lang.String.instancehelper_trim(property2)) > 0)
 			{
 				// Only rich-text modes 1 and 2 are emitted. Other numbers are ignored, and

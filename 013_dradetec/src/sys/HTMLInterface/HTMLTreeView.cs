@@ -47,7 +47,7 @@ namespace dradetec.sys.HTMLInterface
 			onBeforeCloseList = new ArrayList();
 			onAfterCloseList = new ArrayList();
 			// The tree must be rebuilt on refresh when a criteria is configured, when the query
-			// has parameters, or when the query matches the pattern in PreparedSQL.bec. Each later
+			// has parameters, or when the query matches the pattern in PreparedSQL.COMPONENT_PATTERN. Each later
 			// check runs only if the earlier ones found nothing.
 			hasDependence = wfrc.getProperty(ComponentProperty.ayb).Length > 0;
 			if (!hasDependence)
@@ -56,7 +56,7 @@ namespace dradetec.sys.HTMLInterface
 				hasDependence = DRADETECData.getParams(filter).size() > 0;
 				if (!hasDependence)
 				{
-					java.util.regex.Matcher matcher = PreparedSQL.bec.matcher(filter);
+					java.util.regex.Matcher matcher = PreparedSQL.COMPONENT_PATTERN.matcher(filter);
 					if (matcher.find())
 					{
 						hasDependence = true;
@@ -82,7 +82,7 @@ namespace dradetec.sys.HTMLInterface
 		}
 		
 		/// <param name="c">Um Critério para filtrar. Pode ser null ou uma Criteria</param>
-		public virtual void  buildSimpleTreeView(dradetec.util.Criteria c)
+		public virtual void  buildSimpleTreeView(dradetec.sys.Criteria c)
 		{
 			java.sql.ResultSet rs = getResultsetFiltered(this.com, c);
 			System.String fieldMasterField = this.com.getProperty(ComponentProperty.aoi);
@@ -145,20 +145,20 @@ namespace dradetec.sys.HTMLInterface
 		{
 			PreparedSQL @params = data.parseParams(wfrc.getProperty(ComponentProperty.aze), rs, request);
 			System.String criteria_str = wfrc.getProperty(ComponentProperty.ayb);
-			dradetec.util.Criteria criteria;
-			if (obj is dradetec.util.Criteria)
+			dradetec.sys.Criteria criteria;
+			if (obj is dradetec.sys.Criteria)
 			{
-				criteria = (dradetec.util.Criteria) obj;
+				criteria = (dradetec.sys.Criteria) obj;
 			}
 			else if (obj == null)
 			{
 				if (criteria_str.Length > 0)
 				{					
-					criteria = new dradetec.util.Criteria(criteria_str, rs, data, request);
+					criteria = new dradetec.sys.Criteria(criteria_str, rs, data, request);
 				}
 				else
 				{
-					criteria = new dradetec.util.Criteria();
+					criteria = new dradetec.sys.Criteria();
 					// When the aou property names SQL metadata, its real field is used, so the
 					// filter targets the database column instead of the alias.
 					if (wfrc.containsSQLMetaData(wfrc.getProperty(ComponentProperty.aou)))
@@ -173,7 +173,7 @@ namespace dradetec.sys.HTMLInterface
 			}
 			else
 			{
-				criteria = new dradetec.util.Criteria();
+				criteria = new dradetec.sys.Criteria();
 				if (wfrc.containsSQLMetaData(wfrc.getProperty(ComponentProperty.aou)))
 				{
 					criteria.addItem(wfrc.getSQLMetaData(wfrc.getProperty(ComponentProperty.aou)).getRealField(), obj);
@@ -450,14 +450,14 @@ namespace dradetec.sys.HTMLInterface
 		{
 			PreparedSQL @params = data.parseParams(wfrc.getProperty(ComponentProperty.aze), rs, request);
 			System.String criteria_str = wfrc.getProperty(ComponentProperty.ayb);
-			dradetec.util.Criteria criteria = null;
+			dradetec.sys.Criteria criteria = null;
 			if (criteria_str.Length > 0)
 			{				
-				criteria = new dradetec.util.Criteria(criteria_str, rs, data, request);
+				criteria = new dradetec.sys.Criteria(criteria_str, rs, data, request);
 			}
 			// The criteria stays null when none is configured, so the search uses only the query
 			// parameters resolved from the given row.
-			return data.search(rs, @params, criteria, "AND", false, (dradetec.util.Criteria) null, 1, data.connection(wfrc.getProperty(ComponentProperty.avn)), request);
+			return data.search(rs, @params, criteria, "AND", false, (dradetec.sys.Criteria) null, 1, data.connection(wfrc.getProperty(ComponentProperty.avn)), request);
 		}
 		
 		public override void  processEvents()

@@ -95,7 +95,7 @@ namespace dradetec.web.actions
 				// for the page.
 				if (subconnections.size() < 1)
 				{
-					object obj = DRADETECLoader.bel.put(this.resources.getString(ExceptionMessage.xb));
+					object obj = DRADETECLoader.errorMessagesManager.put(this.resources.getString(ExceptionMessage.xb));
 					backpage = backpage + "&status=1&message=" + obj;
 				}
 				else
@@ -117,7 +117,7 @@ namespace dradetec.web.actions
 						{
 							if (selectedWfre.hasParameter(prmName))
 							{
-								object obj = DRADETECLoader.bel.put(this.resources.getString(ExceptionMessage.wc));
+								object obj = DRADETECLoader.errorMessagesManager.put(this.resources.getString(ExceptionMessage.wc));
 								backpage = backpage + "&status=1&message=" + obj;
 							}
 							else
@@ -127,7 +127,7 @@ namespace dradetec.web.actions
 						}
 						else
 						{
-							object obj = DRADETECLoader.bel.put(this.resources.getString(ExceptionMessage.ahs));
+							object obj = DRADETECLoader.errorMessagesManager.put(this.resources.getString(ExceptionMessage.ahs));
 							backpage = backpage + "&status=1&message=" + obj;
 						}
 					}
@@ -165,7 +165,7 @@ namespace dradetec.web.actions
 					if (operation.Equals("configChangeAll"))
 					{
 						selectedWfre.updateAsSubconnection(conCode, this.getParameter("sys"), java.lang.Boolean.valueOf(false));
-						object obj = DRADETECLoader.bel.put(this.resources.getString(ExceptionMessage.vm));
+						object obj = DRADETECLoader.errorMessagesManager.put(this.resources.getString(ExceptionMessage.vm));
 						backpage = backpage + "&status=2&message=" + obj;
 					}
 					else
@@ -182,7 +182,7 @@ namespace dradetec.web.actions
 			}
 			else
 			{
-				object obj = DRADETECLoader.bel.put(this.resources.getString(ExceptionMessage.od));
+				object obj = DRADETECLoader.errorMessagesManager.put(this.resources.getString(ExceptionMessage.od));
 				backpage = backpage + "&status=1&message=" + obj;
 			}
 			this.request.getRequestDispatcher("/advancedAdmin" + Settings.PAGES_EXTENSION + backpage).forward(this.request, this.response);

@@ -12,7 +12,7 @@ namespace dradetec.web.actions
 	/// HTML page whose only content is a script that calls into the parent window.
 	/// </summary>
 	[Serializable]
-	public class ExecuteFunctionAction : dradetec.web.actions.Action
+	public class ExecuteFunctionAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = (long)-2103459262189460200L;
 		[IKVM.Attributes.Throws(new string[]{ "java.lang.Exception" })]

@@ -18,7 +18,7 @@ namespace dradetec.web.actions
 	/// and, for form rules, F_n_component parameters to form field values.
 	/// </summary>
 	[System.Serializable]
-	public class ExecuteRuleAction : dradetec.web.actions.Action
+	public class ExecuteRuleAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = 7223487945493127699L;
 

@@ -11,7 +11,7 @@ namespace dradetec.web.actions
 	/// sets as JSON.
 	/// </summary>
 	[Serializable]
-	public class ExecuteSqlAction : dradetec.web.actions.Action
+	public class ExecuteSqlAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = (long)-5333148726095948107L;
 		[IKVM.Attributes.Throws(new string[]{ "java.lang.Exception" })]

@@ -13,7 +13,7 @@ using javax.servlet.http;
 namespace dradetec.web.actions
 {
 	[global::System.Serializable]
-	public class FieldTabeableAction : dradetec.servlet.Action
+	public class FieldTabeableAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = -5152732113714450906L;
 

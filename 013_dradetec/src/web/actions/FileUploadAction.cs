@@ -32,7 +32,7 @@ using dradetec.exceptions;
 namespace dradetec.web.actions
 {
 	[global::System.Serializable]
-	public class FileUploadAction : dradetec.servlet.Action
+	public class FileUploadAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = -8227471945131027502L;
 

@@ -4,7 +4,7 @@ using IKVM.Attributes;
 namespace dradetec.web.actions
 {
     [global::System.Serializable()]
-    public class RemoveshortcutAction : dradetec.web.actions.Action
+    public class RemoveshortcutAction : dradetec.web.Action
     {
         private const long serialVersionUID = -6028409299726030465L;
 

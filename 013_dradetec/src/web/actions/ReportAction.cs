@@ -2,7 +2,6 @@ using java.sql;
 using dradetec.com;
 using dradetec.database;
 using dradetec.exceptions;
-using dradetec.resources;
 using dradetec.sys;
 using dradetec.sys.HTMLInterface;
 using dradetec.util;
@@ -15,7 +14,7 @@ namespace dradetec.web.actions
     /// access is allowed but checked per report.
     /// </summary>
     [global::System.Serializable()]
-    public class ReportAction : dradetec.web.actions.Action
+    public class ReportAction : dradetec.web.Action
     {
         private const long serialVersionUID = 7185171217271951347L;
 

@@ -8,7 +8,7 @@ namespace dradetec.web.actions
     /// Opens an already defined report by the "reportID" parameter and writes it to the response.
     /// </summary>
     [global::System.Serializable()]
-    public class ReportOpenAction : dradetec.web.actions.Action
+    public class ReportOpenAction : dradetec.web.Action
     {
         private const long serialVersionUID = -6392197249417121285L;
 

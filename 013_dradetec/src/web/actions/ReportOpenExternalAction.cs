@@ -1,7 +1,6 @@
 using dradetec.com;
 using dradetec.database;
 using dradetec.exceptions;
-using dradetec.resources;
 using dradetec.sys.HTMLInterface;
 using dradetec.util;
 using IKVM.Attributes;
@@ -13,7 +12,7 @@ namespace dradetec.web.actions
     /// listed as external.
     /// </summary>
     [global::System.Serializable()]
-    public class ReportOpenExternalAction : dradetec.web.actions.Action
+    public class ReportOpenExternalAction : dradetec.web.Action
     {
         private const long serialVersionUID = -5801715475043664777L;
 

@@ -1,5 +1,4 @@
 using dradetec.exceptions;
-using dradetec.resources;
 using dradetec.sys;
 using dradetec.util;
 using IKVM.Attributes;
@@ -10,7 +9,7 @@ namespace dradetec.web.actions
     /// Reloads one form's definition, for managers only, and reports success in the browser.
     /// </summary>
     [global::System.Serializable()]
-    public class ResetFormAction : dradetec.web.actions.Action
+    public class ResetFormAction : dradetec.web.Action
     {
         private const long serialVersionUID = 1116359542417718988L;
 

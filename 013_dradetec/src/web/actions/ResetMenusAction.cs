@@ -7,7 +7,7 @@ namespace dradetec.web.actions
     /// Reloads the system's menus for managers and reloads the page so they show.
     /// </summary>
     [global::System.Serializable()]
-    public class ResetMenusAction : dradetec.web.actions.Action
+    public class ResetMenusAction : dradetec.web.Action
     {
         private const long serialVersionUID = 3720996012459374952L;
 

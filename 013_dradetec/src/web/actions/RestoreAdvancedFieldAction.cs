@@ -6,7 +6,7 @@ namespace dradetec.web.actions
     /// Restores one saved advanced field layout for the current form and user.
     /// </summary>
     [global::System.Serializable()]
-    public class RestoreAdvancedFieldAction : dradetec.web.actions.Action
+    public class RestoreAdvancedFieldAction : dradetec.web.Action
     {
         private const long serialVersionUID = 5816355270809552549L;
 

@@ -8,7 +8,7 @@ namespace dradetec.web.actions
     /// Puts a grid back to its default layout and refreshes it in the browser.
     /// </summary>
     [global::System.Serializable()]
-    public class RevertDefaultGridAction : dradetec.web.actions.Action
+    public class RevertDefaultGridAction : dradetec.web.Action
     {
         private const long serialVersionUID = 2749066932021915158L;
 

@@ -1,4 +1,3 @@
-using dradetec.resources;
 using dradetec.util;
 using IKVM.Attributes;
 
@@ -8,7 +7,7 @@ namespace dradetec.web.actions
     /// Stops the running rule given by "rid" and confirms it to the user.
     /// </summary>
     [global::System.Serializable()]
-    public class RuleDebugKillAction : dradetec.web.actions.Action
+    public class RuleDebugKillAction : dradetec.web.Action
     {
         private const long serialVersionUID = -4950552147731566908L;
 

@@ -1,4 +1,3 @@
-using dradetec.resources;
 using dradetec.util;
 using IKVM.Attributes;
 
@@ -8,7 +7,7 @@ namespace dradetec.web.actions
     /// Shows the pause message only; this action itself changes no rule state.
     /// </summary>
     [global::System.Serializable()]
-    public class RuleDebugPauseAction : dradetec.web.actions.Action
+    public class RuleDebugPauseAction : dradetec.web.Action
     {
         private const long serialVersionUID = 5861097849367872507L;
 

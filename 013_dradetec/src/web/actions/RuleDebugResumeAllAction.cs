@@ -6,7 +6,7 @@ namespace dradetec.web.actions
     /// Resumes a paused rule given by "rid" until it finishes or pauses again.
     /// </summary>
     [global::System.Serializable()]
-    public class RuleDebugResumeAllAction : dradetec.web.actions.Action
+    public class RuleDebugResumeAllAction : dradetec.web.Action
     {
         private const long serialVersionUID = 883141196636167080L;
 

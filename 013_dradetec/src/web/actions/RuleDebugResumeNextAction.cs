@@ -6,7 +6,7 @@ namespace dradetec.web.actions
     /// Resumes a paused rule given by "rid" by a single step.
     /// </summary>
     [global::System.Serializable()]
-    public class RuleDebugResumeNextAction : dradetec.web.actions.Action
+    public class RuleDebugResumeNextAction : dradetec.web.Action
     {
         private const long serialVersionUID = -525425927327840127L;
 

@@ -9,7 +9,7 @@ namespace dradetec.web.actions
     /// Opens a form from a rule by its guid; one fixed guid opens the system check screen instead.
     /// </summary>
     [global::System.Serializable()]
-    public class RuleopenformAction : dradetec.web.actions.Action
+    public class RuleopenformAction : dradetec.web.Action
     {
         private const long serialVersionUID = 8910709851616436439L;
 

@@ -22,7 +22,7 @@ namespace dradetec.web.actions
 	using NonNestedInnerClassAttribute = IKVM.Attributes.NonNestedInnerClassAttribute;
 
 	[Serializable]
-	public class UpGridAction : dradetec.web.actions.Action
+	public class UpGridAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = 8955916111272952555L;
 

@@ -4,7 +4,6 @@ using dradetec.com;
 using dradetec.sys;
 using dradetec.sys.HTMLInterface;
 using dradetec.util;
-using dradetec.xml;
 using java.io;
 using java.lang;
 using java.sql;

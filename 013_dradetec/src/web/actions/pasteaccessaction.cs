@@ -1,6 +1,5 @@
 using System;
 using IKVM.Attributes;
-using dradetec.data;
 using dradetec.sys.HTMLInterface;
 using dradetec.util;
 using java.lang;

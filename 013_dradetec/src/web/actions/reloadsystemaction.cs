@@ -41,7 +41,7 @@ namespace dradetec.web.actions {
 			this.@out.flush();
             string resultCode = DRADETECLoader.reloadSystem(this.system.getCode());
             // The result code is stored and only its key is put in the redirect URL.
-            string resultCodeKey = DRADETECLoader.messageStore.put(resultCode);
+            string resultCodeKey = DRADETECLoader.errorMessagesManager.put(resultCode);
             // The session's cached entry for this system is removed so later requests pick up the
             // reloaded system.
             request.getSession().removeAttribute("DRADETEC" + system.getCode());

@@ -1,0 +1,398 @@
+using System;
+
+namespace dradetec.exceptions
+{
+	/// <summary>
+	/// The message codes of the exceptions and of the localized texts. Each constant is only a
+	/// key: its text is looked up by that key in the message bundle (see Resources); its code is
+	/// its position, counted from 1, so that no message has the code 0 that means "no message".
+	/// </summary>
+	[Serializable]
+	public sealed class ExceptionMessage : global::java.lang.Enum
+	{
+		public static readonly ExceptionMessage ACCESS_DENIED = new ExceptionMessage("ACCESS_DENIED", 0);
+		public static readonly ExceptionMessage ACCESS_PERIOD_EXPIRED = new ExceptionMessage("ACCESS_PERIOD_EXPIRED", 1);
+		public static readonly ExceptionMessage ACESSO_NEGADO = new ExceptionMessage("ACESSO_NEGADO", 2);
+		public static readonly ExceptionMessage ACTION_PARAM_NOT_INFORMED = new ExceptionMessage("ACTION_PARAM_NOT_INFORMED", 3);
+		public static readonly ExceptionMessage ADMIN_IPBLOCKED = new ExceptionMessage("ADMIN_IPBLOCKED", 4);
+		public static readonly ExceptionMessage CHANGE_PASSWORD_SUCCESS = new ExceptionMessage("CHANGE_PASSWORD_SUCCESS", 5);
+		public static readonly ExceptionMessage CHANGE_PASS_INVALID_PASS = new ExceptionMessage("CHANGE_PASS_INVALID_PASS", 6);
+		public static readonly ExceptionMessage CHANGE_PASS_NOT_MATCH = new ExceptionMessage("CHANGE_PASS_NOT_MATCH", 7);
+		public static readonly ExceptionMessage CLOSE_FORM = new ExceptionMessage("CLOSE_FORM", 8);
+		public static readonly ExceptionMessage COMPILE_FEATUEONLYSTUDIO = new ExceptionMessage("COMPILE_FEATUEONLYSTUDIO", 9);
+		public static readonly ExceptionMessage CONNECTION_NOT_FOUND = new ExceptionMessage("CONNECTION_NOT_FOUND", 10);
+		public static readonly ExceptionMessage CONTROLLER_RELOADMESSAGE = new ExceptionMessage("CONTROLLER_RELOADMESSAGE", 11);
+		public static readonly ExceptionMessage DIGITAL_CAPTURE_FAILED = new ExceptionMessage("DIGITAL_CAPTURE_FAILED", 12);
+		public static readonly ExceptionMessage DIGITAL_CAPTURE_NOT_FOUND = new ExceptionMessage("DIGITAL_CAPTURE_NOT_FOUND", 13);
+		public static readonly ExceptionMessage ENTITY_DATA_NOT_DEFINED = new ExceptionMessage("ENTITY_DATA_NOT_DEFINED", 14);
+		public static readonly ExceptionMessage ERROR_DOTNET_METHOD_NOT_FOUND = new ExceptionMessage("ERROR_DOTNET_METHOD_NOT_FOUND", 15);
+		public static readonly ExceptionMessage ERRO_SERVIDOR_RELATORIO = new ExceptionMessage("ERRO_SERVIDOR_RELATORIO", 16);
+		public static readonly ExceptionMessage FEATURE_NOT_AVAILABLE = new ExceptionMessage("FEATURE_NOT_AVAILABLE", 17);
+		public static readonly ExceptionMessage FOREIGN_KEY_VIOLATION = new ExceptionMessage("FOREIGN_KEY_VIOLATION", 18);
+		public static readonly ExceptionMessage FORM_INSERT_NOT_ALLOWED = new ExceptionMessage("FORM_INSERT_NOT_ALLOWED", 19);
+		public static readonly ExceptionMessage FORM_NOT_FOUNDED_GUID = new ExceptionMessage("FORM_NOT_FOUNDED_GUID", 20);
+		public static readonly ExceptionMessage FORM_RELOADED = new ExceptionMessage("FORM_RELOADED", 21);
+		public static readonly ExceptionMessage GEN_INVALID_PROPERTY = new ExceptionMessage("GEN_INVALID_PROPERTY", 22);
+		public static readonly ExceptionMessage INCOMPATIBLE_MAKER_VERSION = new ExceptionMessage("INCOMPATIBLE_MAKER_VERSION", 23);
+		public static readonly ExceptionMessage INSERT_RECORD = new ExceptionMessage("INSERT_RECORD", 24);
+		public static readonly ExceptionMessage INVALID_BOOLEAN_CONVERSION = new ExceptionMessage("INVALID_BOOLEAN_CONVERSION", 25);
+		public static readonly ExceptionMessage INVALID_CONNECTION_FILE = new ExceptionMessage("INVALID_CONNECTION_FILE", 26);
+		public static readonly ExceptionMessage INVALID_DATE = new ExceptionMessage("INVALID_DATE", 27);
+		public static readonly ExceptionMessage INVALID_DATE_VALUE = new ExceptionMessage("INVALID_DATE_VALUE", 28);
+		public static readonly ExceptionMessage INVALID_FILE_EXTENSION = new ExceptionMessage("INVALID_FILE_EXTENSION", 29);
+		public static readonly ExceptionMessage INVALID_FILE_TYPE = new ExceptionMessage("INVALID_FILE_TYPE", 30);
+		public static readonly ExceptionMessage INVALID_INTEGER = new ExceptionMessage("INVALID_INTEGER", 31);
+		public static readonly ExceptionMessage INVALID_NATIVE_TYPE = new ExceptionMessage("INVALID_NATIVE_TYPE", 32);
+		public static readonly ExceptionMessage INVALID_NUMBER = new ExceptionMessage("INVALID_NUMBER", 33);
+		public static readonly ExceptionMessage INVALID_SERIAL = new ExceptionMessage("INVALID_SERIAL", 34);
+		public static readonly ExceptionMessage LICENSE_NOT_AVAILABLE_IN_PRODUCT = new ExceptionMessage("LICENSE_NOT_AVAILABLE_IN_PRODUCT", 35);
+		public static readonly ExceptionMessage LICENSE_NOT_FOUNDED = new ExceptionMessage("LICENSE_NOT_FOUNDED", 36);
+		public static readonly ExceptionMessage LICENSE_NOT_FOUNDED_SELECT_LIMITDATE = new ExceptionMessage("LICENSE_NOT_FOUNDED_SELECT_LIMITDATE", 37);
+		public static readonly ExceptionMessage LIMIT_DATE_NOT_DEFINED = new ExceptionMessage("LIMIT_DATE_NOT_DEFINED", 38);
+		public static readonly ExceptionMessage LOOKUP_ERROR = new ExceptionMessage("LOOKUP_ERROR", 39);
+		public static readonly ExceptionMessage MAX_NUMBER_TRIES = new ExceptionMessage("MAX_NUMBER_TRIES", 40);
+		public static readonly ExceptionMessage NEW_PASSWORD = new ExceptionMessage("NEW_PASSWORD", 41);
+		public static readonly ExceptionMessage NEW_PASSWORD_CONFIRMATION = new ExceptionMessage("NEW_PASSWORD_CONFIRMATION", 42);
+		public static readonly ExceptionMessage NOT_ALL_FILE_BYTES_READ = new ExceptionMessage("NOT_ALL_FILE_BYTES_READ", 43);
+		public static readonly ExceptionMessage NOT_A_TABLE = new ExceptionMessage("NOT_A_TABLE", 44);
+		public static readonly ExceptionMessage NO_AUTHENTICATED = new ExceptionMessage("NO_AUTHENTICATED", 45);
+		public static readonly ExceptionMessage PARAMETER_NOT_ALLOWED = new ExceptionMessage("PARAMETER_NOT_ALLOWED", 46);
+		public static readonly ExceptionMessage PASSWORD = new ExceptionMessage("PASSWORD", 47);
+		public static readonly ExceptionMessage PASSWORD_EXPIRED = new ExceptionMessage("PASSWORD_EXPIRED", 48);
+		public static readonly ExceptionMessage PREENCHIMENTO_OBRIGATORIO = new ExceptionMessage("PREENCHIMENTO_OBRIGATORIO", 49);
+		public static readonly ExceptionMessage PRIMARY_KEY_VIOLATION = new ExceptionMessage("PRIMARY_KEY_VIOLATION", 50);
+		public static readonly ExceptionMessage PROFILER_ACTIVE = new ExceptionMessage("PROFILER_ACTIVE", 51);
+		public static readonly ExceptionMessage REFERENCED_COMPONENT_NOT_FOUND = new ExceptionMessage("REFERENCED_COMPONENT_NOT_FOUND", 52);
+		public static readonly ExceptionMessage REFRESH = new ExceptionMessage("REFRESH", 53);
+		public static readonly ExceptionMessage RELOADER_RELOADFAILED = new ExceptionMessage("RELOADER_RELOADFAILED", 54);
+		public static readonly ExceptionMessage RIINTERACTION03 = new ExceptionMessage("RIINTERACTION03", 55);
+		public static readonly ExceptionMessage RIINTERACTION04 = new ExceptionMessage("RIINTERACTION04", 56);
+		public static readonly ExceptionMessage RULE_ERROR = new ExceptionMessage("RULE_ERROR", 57);
+		public static readonly ExceptionMessage RULE_EXECUTION = new ExceptionMessage("RULE_EXECUTION", 58);
+		public static readonly ExceptionMessage RULE_IS_NOT_WEB_FLOW = new ExceptionMessage("RULE_IS_NOT_WEB_FLOW", 59);
+		public static readonly ExceptionMessage SERVIDOR_RELATORIO_SEM_RESPOSTA = new ExceptionMessage("SERVIDOR_RELATORIO_SEM_RESPOSTA", 60);
+		public static readonly ExceptionMessage SYSTEM_NOT_FOUND = new ExceptionMessage("SYSTEM_NOT_FOUND", 61);
+		public static readonly ExceptionMessage SYSTEM_NOT_FOUNDED = new ExceptionMessage("SYSTEM_NOT_FOUNDED", 62);
+		public static readonly ExceptionMessage TABLE = new ExceptionMessage("TABLE", 63);
+		public static readonly ExceptionMessage UNKNOWN_ERROR = new ExceptionMessage("UNKNOWN_ERROR", 64);
+		public static readonly ExceptionMessage aad = new ExceptionMessage("aad", 65);
+		public static readonly ExceptionMessage aaf = new ExceptionMessage("aaf", 66);
+		public static readonly ExceptionMessage aai = new ExceptionMessage("aai", 67);
+		public static readonly ExceptionMessage aas = new ExceptionMessage("aas", 68);
+		public static readonly ExceptionMessage aav = new ExceptionMessage("aav", 69);
+		public static readonly ExceptionMessage aax = new ExceptionMessage("aax", 70);
+		public static readonly ExceptionMessage abc = new ExceptionMessage("abc", 71);
+		public static readonly ExceptionMessage abd = new ExceptionMessage("abd", 72);
+		public static readonly ExceptionMessage abf = new ExceptionMessage("abf", 73);
+		public static readonly ExceptionMessage abp = new ExceptionMessage("abp", 74);
+		public static readonly ExceptionMessage abu = new ExceptionMessage("abu", 75);
+		public static readonly ExceptionMessage aby = new ExceptionMessage("aby", 76);
+		public static readonly ExceptionMessage aca = new ExceptionMessage("aca", 77);
+		public static readonly ExceptionMessage acb = new ExceptionMessage("acb", 78);
+		public static readonly ExceptionMessage acg = new ExceptionMessage("acg", 79);
+		public static readonly ExceptionMessage acj = new ExceptionMessage("acj", 80);
+		public static readonly ExceptionMessage ack = new ExceptionMessage("ack", 81);
+		public static readonly ExceptionMessage aco = new ExceptionMessage("aco", 82);
+		public static readonly ExceptionMessage acq = new ExceptionMessage("acq", 83);
+		public static readonly ExceptionMessage acr = new ExceptionMessage("acr", 84);
+		public static readonly ExceptionMessage acs = new ExceptionMessage("acs", 85);
+		public static readonly ExceptionMessage act = new ExceptionMessage("act", 86);
+		public static readonly ExceptionMessage acv = new ExceptionMessage("acv", 87);
+		public static readonly ExceptionMessage acx = new ExceptionMessage("acx", 88);
+		public static readonly ExceptionMessage acz = new ExceptionMessage("acz", 89);
+		public static readonly ExceptionMessage adi = new ExceptionMessage("adi", 90);
+		public static readonly ExceptionMessage adj = new ExceptionMessage("adj", 91);
+		public static readonly ExceptionMessage adk = new ExceptionMessage("adk", 92);
+		public static readonly ExceptionMessage adn = new ExceptionMessage("adn", 93);
+		public static readonly ExceptionMessage ado = new ExceptionMessage("ado", 94);
+		public static readonly ExceptionMessage adp = new ExceptionMessage("adp", 95);
+		public static readonly ExceptionMessage adt = new ExceptionMessage("adt", 96);
+		public static readonly ExceptionMessage adu = new ExceptionMessage("adu", 97);
+		public static readonly ExceptionMessage adw = new ExceptionMessage("adw", 98);
+		public static readonly ExceptionMessage ady = new ExceptionMessage("ady", 99);
+		public static readonly ExceptionMessage aee = new ExceptionMessage("aee", 100);
+		public static readonly ExceptionMessage aef = new ExceptionMessage("aef", 101);
+		public static readonly ExceptionMessage aeg = new ExceptionMessage("aeg", 102);
+		public static readonly ExceptionMessage aei = new ExceptionMessage("aei", 103);
+		public static readonly ExceptionMessage ael = new ExceptionMessage("ael", 104);
+		public static readonly ExceptionMessage aeo = new ExceptionMessage("aeo", 105);
+		public static readonly ExceptionMessage aev = new ExceptionMessage("aev", 106);
+		public static readonly ExceptionMessage aew = new ExceptionMessage("aew", 107);
+		public static readonly ExceptionMessage aex = new ExceptionMessage("aex", 108);
+		public static readonly ExceptionMessage aey = new ExceptionMessage("aey", 109);
+		public static readonly ExceptionMessage afa = new ExceptionMessage("afa", 110);
+		public static readonly ExceptionMessage afc = new ExceptionMessage("afc", 111);
+		public static readonly ExceptionMessage afg = new ExceptionMessage("afg", 112);
+		public static readonly ExceptionMessage afw = new ExceptionMessage("afw", 113);
+		public static readonly ExceptionMessage afz = new ExceptionMessage("afz", 114);
+		public static readonly ExceptionMessage agc = new ExceptionMessage("agc", 115);
+		public static readonly ExceptionMessage agd = new ExceptionMessage("agd", 116);
+		public static readonly ExceptionMessage agk = new ExceptionMessage("agk", 117);
+		public static readonly ExceptionMessage agm = new ExceptionMessage("agm", 118);
+		public static readonly ExceptionMessage ago = new ExceptionMessage("ago", 119);
+		public static readonly ExceptionMessage agq = new ExceptionMessage("agq", 120);
+		public static readonly ExceptionMessage agt = new ExceptionMessage("agt", 121);
+		public static readonly ExceptionMessage agy = new ExceptionMessage("agy", 122);
+		public static readonly ExceptionMessage aha = new ExceptionMessage("aha", 123);
+		public static readonly ExceptionMessage ahd = new ExceptionMessage("ahd", 124);
+		public static readonly ExceptionMessage ahh = new ExceptionMessage("ahh", 125);
+		public static readonly ExceptionMessage ahi = new ExceptionMessage("ahi", 126);
+		public static readonly ExceptionMessage ahj = new ExceptionMessage("ahj", 127);
+		public static readonly ExceptionMessage ahk = new ExceptionMessage("ahk", 128);
+		public static readonly ExceptionMessage ahl = new ExceptionMessage("ahl", 129);
+		public static readonly ExceptionMessage ahm = new ExceptionMessage("ahm", 130);
+		public static readonly ExceptionMessage ahn = new ExceptionMessage("ahn", 131);
+		public static readonly ExceptionMessage aho = new ExceptionMessage("aho", 132);
+		public static readonly ExceptionMessage ahp = new ExceptionMessage("ahp", 133);
+		public static readonly ExceptionMessage ahs = new ExceptionMessage("ahs", 134);
+		public static readonly ExceptionMessage aht = new ExceptionMessage("aht", 135);
+		public static readonly ExceptionMessage ahu = new ExceptionMessage("ahu", 136);
+		public static readonly ExceptionMessage ahw = new ExceptionMessage("ahw", 137);
+		public static readonly ExceptionMessage ahx = new ExceptionMessage("ahx", 138);
+		public static readonly ExceptionMessage aia = new ExceptionMessage("aia", 139);
+		public static readonly ExceptionMessage aie = new ExceptionMessage("aie", 140);
+		public static readonly ExceptionMessage aif = new ExceptionMessage("aif", 141);
+		public static readonly ExceptionMessage componentDescriptionLabel = new ExceptionMessage("componentDescriptionLabel", 142);
+		public static readonly ExceptionMessage componentNameLabel = new ExceptionMessage("componentNameLabel", 143);
+		public static readonly ExceptionMessage jr = new ExceptionMessage("jr", 144);
+		public static readonly ExceptionMessage jt = new ExceptionMessage("jt", 145);
+		public static readonly ExceptionMessage ju = new ExceptionMessage("ju", 146);
+		public static readonly ExceptionMessage jv = new ExceptionMessage("jv", 147);
+		public static readonly ExceptionMessage jx = new ExceptionMessage("jx", 148);
+		public static readonly ExceptionMessage ka = new ExceptionMessage("ka", 149);
+		public static readonly ExceptionMessage kb = new ExceptionMessage("kb", 150);
+		public static readonly ExceptionMessage kc = new ExceptionMessage("kc", 151);
+		public static readonly ExceptionMessage kd = new ExceptionMessage("kd", 152);
+		public static readonly ExceptionMessage kf = new ExceptionMessage("kf", 153);
+		public static readonly ExceptionMessage kh = new ExceptionMessage("kh", 154);
+		public static readonly ExceptionMessage kj = new ExceptionMessage("kj", 155);
+		public static readonly ExceptionMessage km = new ExceptionMessage("km", 156);
+		public static readonly ExceptionMessage kn = new ExceptionMessage("kn", 157);
+		public static readonly ExceptionMessage kp = new ExceptionMessage("kp", 158);
+		public static readonly ExceptionMessage kr = new ExceptionMessage("kr", 159);
+		public static readonly ExceptionMessage kx = new ExceptionMessage("kx", 160);
+		public static readonly ExceptionMessage ky = new ExceptionMessage("ky", 161);
+		public static readonly ExceptionMessage ld = new ExceptionMessage("ld", 162);
+		public static readonly ExceptionMessage le = new ExceptionMessage("le", 163);
+		public static readonly ExceptionMessage lg = new ExceptionMessage("lg", 164);
+		public static readonly ExceptionMessage lh = new ExceptionMessage("lh", 165);
+		public static readonly ExceptionMessage lj = new ExceptionMessage("lj", 166);
+		public static readonly ExceptionMessage lk = new ExceptionMessage("lk", 167);
+		public static readonly ExceptionMessage ll = new ExceptionMessage("ll", 168);
+		public static readonly ExceptionMessage lo = new ExceptionMessage("lo", 169);
+		public static readonly ExceptionMessage lp = new ExceptionMessage("lp", 170);
+		public static readonly ExceptionMessage lq = new ExceptionMessage("lq", 171);
+		public static readonly ExceptionMessage lr = new ExceptionMessage("lr", 172);
+		public static readonly ExceptionMessage lt = new ExceptionMessage("lt", 173);
+		public static readonly ExceptionMessage lv = new ExceptionMessage("lv", 174);
+		public static readonly ExceptionMessage lw = new ExceptionMessage("lw", 175);
+		public static readonly ExceptionMessage lz = new ExceptionMessage("lz", 176);
+		public static readonly ExceptionMessage me = new ExceptionMessage("me", 177);
+		public static readonly ExceptionMessage messageLabel = new ExceptionMessage("messageLabel", 178);
+		public static readonly ExceptionMessage mg = new ExceptionMessage("mg", 179);
+		public static readonly ExceptionMessage mh = new ExceptionMessage("mh", 180);
+		public static readonly ExceptionMessage mi = new ExceptionMessage("mi", 181);
+		public static readonly ExceptionMessage mj = new ExceptionMessage("mj", 182);
+		public static readonly ExceptionMessage mk = new ExceptionMessage("mk", 183);
+		public static readonly ExceptionMessage ml = new ExceptionMessage("ml", 184);
+		public static readonly ExceptionMessage mm = new ExceptionMessage("mm", 185);
+		public static readonly ExceptionMessage mn = new ExceptionMessage("mn", 186);
+		public static readonly ExceptionMessage mo = new ExceptionMessage("mo", 187);
+		public static readonly ExceptionMessage mz = new ExceptionMessage("mz", 188);
+		public static readonly ExceptionMessage na = new ExceptionMessage("na", 189);
+		public static readonly ExceptionMessage nb = new ExceptionMessage("nb", 190);
+		public static readonly ExceptionMessage nd = new ExceptionMessage("nd", 191);
+		public static readonly ExceptionMessage nf = new ExceptionMessage("nf", 192);
+		public static readonly ExceptionMessage nh = new ExceptionMessage("nh", 193);
+		public static readonly ExceptionMessage ni = new ExceptionMessage("ni", 194);
+		public static readonly ExceptionMessage nj = new ExceptionMessage("nj", 195);
+		public static readonly ExceptionMessage nn = new ExceptionMessage("nn", 196);
+		public static readonly ExceptionMessage no = new ExceptionMessage("no", 197);
+		public static readonly ExceptionMessage nr = new ExceptionMessage("nr", 198);
+		public static readonly ExceptionMessage nt = new ExceptionMessage("nt", 199);
+		public static readonly ExceptionMessage nu = new ExceptionMessage("nu", 200);
+		public static readonly ExceptionMessage nv = new ExceptionMessage("nv", 201);
+		public static readonly ExceptionMessage ny = new ExceptionMessage("ny", 202);
+		public static readonly ExceptionMessage ob = new ExceptionMessage("ob", 203);
+		public static readonly ExceptionMessage od = new ExceptionMessage("od", 204);
+		public static readonly ExceptionMessage oe = new ExceptionMessage("oe", 205);
+		public static readonly ExceptionMessage of = new ExceptionMessage("of", 206);
+		public static readonly ExceptionMessage oi = new ExceptionMessage("oi", 207);
+		public static readonly ExceptionMessage oq = new ExceptionMessage("oq", 208);
+		public static readonly ExceptionMessage ot = new ExceptionMessage("ot", 209);
+		public static readonly ExceptionMessage ov = new ExceptionMessage("ov", 210);
+		public static readonly ExceptionMessage ow = new ExceptionMessage("ow", 211);
+		public static readonly ExceptionMessage pc = new ExceptionMessage("pc", 212);
+		public static readonly ExceptionMessage pd = new ExceptionMessage("pd", 213);
+		public static readonly ExceptionMessage pg = new ExceptionMessage("pg", 214);
+		public static readonly ExceptionMessage ph = new ExceptionMessage("ph", 215);
+		public static readonly ExceptionMessage pj = new ExceptionMessage("pj", 216);
+		public static readonly ExceptionMessage pl = new ExceptionMessage("pl", 217);
+		public static readonly ExceptionMessage pn = new ExceptionMessage("pn", 218);
+		public static readonly ExceptionMessage pt = new ExceptionMessage("pt", 219);
+		public static readonly ExceptionMessage pu = new ExceptionMessage("pu", 220);
+		public static readonly ExceptionMessage pv = new ExceptionMessage("pv", 221);
+		public static readonly ExceptionMessage px = new ExceptionMessage("px", 222);
+		public static readonly ExceptionMessage pz = new ExceptionMessage("pz", 223);
+		public static readonly ExceptionMessage qa = new ExceptionMessage("qa", 224);
+		public static readonly ExceptionMessage qb = new ExceptionMessage("qb", 225);
+		public static readonly ExceptionMessage qc = new ExceptionMessage("qc", 226);
+		public static readonly ExceptionMessage qd = new ExceptionMessage("qd", 227);
+		public static readonly ExceptionMessage qe = new ExceptionMessage("qe", 228);
+		public static readonly ExceptionMessage qf = new ExceptionMessage("qf", 229);
+		public static readonly ExceptionMessage qg = new ExceptionMessage("qg", 230);
+		public static readonly ExceptionMessage qh = new ExceptionMessage("qh", 231);
+		public static readonly ExceptionMessage qi = new ExceptionMessage("qi", 232);
+		public static readonly ExceptionMessage qj = new ExceptionMessage("qj", 233);
+		public static readonly ExceptionMessage qk = new ExceptionMessage("qk", 234);
+		public static readonly ExceptionMessage ql = new ExceptionMessage("ql", 235);
+		public static readonly ExceptionMessage qm = new ExceptionMessage("qm", 236);
+		public static readonly ExceptionMessage qo = new ExceptionMessage("qo", 237);
+		public static readonly ExceptionMessage qp = new ExceptionMessage("qp", 238);
+		public static readonly ExceptionMessage qq = new ExceptionMessage("qq", 239);
+		public static readonly ExceptionMessage qr = new ExceptionMessage("qr", 240);
+		public static readonly ExceptionMessage qt = new ExceptionMessage("qt", 241);
+		public static readonly ExceptionMessage qu = new ExceptionMessage("qu", 242);
+		public static readonly ExceptionMessage qv = new ExceptionMessage("qv", 243);
+		public static readonly ExceptionMessage qw = new ExceptionMessage("qw", 244);
+		public static readonly ExceptionMessage qx = new ExceptionMessage("qx", 245);
+		public static readonly ExceptionMessage qz = new ExceptionMessage("qz", 246);
+		public static readonly ExceptionMessage ra = new ExceptionMessage("ra", 247);
+		public static readonly ExceptionMessage rb = new ExceptionMessage("rb", 248);
+		public static readonly ExceptionMessage rc = new ExceptionMessage("rc", 249);
+		public static readonly ExceptionMessage rd = new ExceptionMessage("rd", 250);
+		public static readonly ExceptionMessage rf = new ExceptionMessage("rf", 251);
+		public static readonly ExceptionMessage rg = new ExceptionMessage("rg", 252);
+		public static readonly ExceptionMessage rh = new ExceptionMessage("rh", 253);
+		public static readonly ExceptionMessage rk = new ExceptionMessage("rk", 254);
+		public static readonly ExceptionMessage rl = new ExceptionMessage("rl", 255);
+		public static readonly ExceptionMessage rn = new ExceptionMessage("rn", 256);
+		public static readonly ExceptionMessage rp = new ExceptionMessage("rp", 257);
+		public static readonly ExceptionMessage rq = new ExceptionMessage("rq", 258);
+		public static readonly ExceptionMessage rr = new ExceptionMessage("rr", 259);
+		public static readonly ExceptionMessage ru = new ExceptionMessage("ru", 260);
+		public static readonly ExceptionMessage ruleNameLabel = new ExceptionMessage("ruleNameLabel", 261);
+		public static readonly ExceptionMessage rv = new ExceptionMessage("rv", 262);
+		public static readonly ExceptionMessage rw = new ExceptionMessage("rw", 263);
+		public static readonly ExceptionMessage ry = new ExceptionMessage("ry", 264);
+		public static readonly ExceptionMessage se = new ExceptionMessage("se", 265);
+		public static readonly ExceptionMessage sg = new ExceptionMessage("sg", 266);
+		public static readonly ExceptionMessage sh = new ExceptionMessage("sh", 267);
+		public static readonly ExceptionMessage sj = new ExceptionMessage("sj", 268);
+		public static readonly ExceptionMessage sk = new ExceptionMessage("sk", 269);
+		public static readonly ExceptionMessage sl = new ExceptionMessage("sl", 270);
+		public static readonly ExceptionMessage sq = new ExceptionMessage("sq", 271);
+		public static readonly ExceptionMessage sr = new ExceptionMessage("sr", 272);
+		public static readonly ExceptionMessage su = new ExceptionMessage("su", 273);
+		public static readonly ExceptionMessage sv = new ExceptionMessage("sv", 274);
+		public static readonly ExceptionMessage sy = new ExceptionMessage("sy", 275);
+		public static readonly ExceptionMessage sz = new ExceptionMessage("sz", 276);
+		public static readonly ExceptionMessage ta = new ExceptionMessage("ta", 277);
+		public static readonly ExceptionMessage tb = new ExceptionMessage("tb", 278);
+		public static readonly ExceptionMessage tc = new ExceptionMessage("tc", 279);
+		public static readonly ExceptionMessage td = new ExceptionMessage("td", 280);
+		public static readonly ExceptionMessage te = new ExceptionMessage("te", 281);
+		public static readonly ExceptionMessage tf = new ExceptionMessage("tf", 282);
+		public static readonly ExceptionMessage tg = new ExceptionMessage("tg", 283);
+		public static readonly ExceptionMessage tn = new ExceptionMessage("tn", 284);
+		public static readonly ExceptionMessage to = new ExceptionMessage("to", 285);
+		public static readonly ExceptionMessage tp = new ExceptionMessage("tp", 286);
+		public static readonly ExceptionMessage tq = new ExceptionMessage("tq", 287);
+		public static readonly ExceptionMessage tr = new ExceptionMessage("tr", 288);
+		public static readonly ExceptionMessage uc = new ExceptionMessage("uc", 289);
+		public static readonly ExceptionMessage ug = new ExceptionMessage("ug", 290);
+		public static readonly ExceptionMessage uq = new ExceptionMessage("uq", 291);
+		public static readonly ExceptionMessage uw = new ExceptionMessage("uw", 292);
+		public static readonly ExceptionMessage uy = new ExceptionMessage("uy", 293);
+		public static readonly ExceptionMessage va = new ExceptionMessage("va", 294);
+		public static readonly ExceptionMessage vb = new ExceptionMessage("vb", 295);
+		public static readonly ExceptionMessage vc = new ExceptionMessage("vc", 296);
+		public static readonly ExceptionMessage vd = new ExceptionMessage("vd", 297);
+		public static readonly ExceptionMessage ve = new ExceptionMessage("ve", 298);
+		public static readonly ExceptionMessage vf = new ExceptionMessage("vf", 299);
+		public static readonly ExceptionMessage vg = new ExceptionMessage("vg", 300);
+		public static readonly ExceptionMessage vh = new ExceptionMessage("vh", 301);
+		public static readonly ExceptionMessage vm = new ExceptionMessage("vm", 302);
+		public static readonly ExceptionMessage vq = new ExceptionMessage("vq", 303);
+		public static readonly ExceptionMessage vr = new ExceptionMessage("vr", 304);
+		public static readonly ExceptionMessage vs = new ExceptionMessage("vs", 305);
+		public static readonly ExceptionMessage vt = new ExceptionMessage("vt", 306);
+		public static readonly ExceptionMessage vu = new ExceptionMessage("vu", 307);
+		public static readonly ExceptionMessage wa = new ExceptionMessage("wa", 308);
+		public static readonly ExceptionMessage wc = new ExceptionMessage("wc", 309);
+		public static readonly ExceptionMessage wf = new ExceptionMessage("wf", 310);
+		public static readonly ExceptionMessage wfruel = new ExceptionMessage("wfruel", 311);
+		public static readonly ExceptionMessage wfrunl = new ExceptionMessage("wfrunl", 312);
+		public static readonly ExceptionMessage wm = new ExceptionMessage("wm", 313);
+		public static readonly ExceptionMessage wo = new ExceptionMessage("wo", 314);
+		public static readonly ExceptionMessage wx = new ExceptionMessage("wx", 315);
+		public static readonly ExceptionMessage wy = new ExceptionMessage("wy", 316);
+		public static readonly ExceptionMessage wz = new ExceptionMessage("wz", 317);
+		public static readonly ExceptionMessage xa = new ExceptionMessage("xa", 318);
+		public static readonly ExceptionMessage xb = new ExceptionMessage("xb", 319);
+		public static readonly ExceptionMessage xc = new ExceptionMessage("xc", 320);
+		public static readonly ExceptionMessage xd = new ExceptionMessage("xd", 321);
+		public static readonly ExceptionMessage xe = new ExceptionMessage("xe", 322);
+		public static readonly ExceptionMessage xf = new ExceptionMessage("xf", 323);
+		public static readonly ExceptionMessage xg = new ExceptionMessage("xg", 324);
+		public static readonly ExceptionMessage xi = new ExceptionMessage("xi", 325);
+		public static readonly ExceptionMessage xk = new ExceptionMessage("xk", 326);
+		public static readonly ExceptionMessage xo = new ExceptionMessage("xo", 327);
+		public static readonly ExceptionMessage xp = new ExceptionMessage("xp", 328);
+		public static readonly ExceptionMessage xq = new ExceptionMessage("xq", 329);
+		public static readonly ExceptionMessage xs = new ExceptionMessage("xs", 330);
+		public static readonly ExceptionMessage xv = new ExceptionMessage("xv", 331);
+		public static readonly ExceptionMessage xw = new ExceptionMessage("xw", 332);
+		public static readonly ExceptionMessage yj = new ExceptionMessage("yj", 333);
+		public static readonly ExceptionMessage yp = new ExceptionMessage("yp", 334);
+		public static readonly ExceptionMessage yq = new ExceptionMessage("yq", 335);
+		public static readonly ExceptionMessage yr = new ExceptionMessage("yr", 336);
+		public static readonly ExceptionMessage ys = new ExceptionMessage("ys", 337);
+		public static readonly ExceptionMessage yt = new ExceptionMessage("yt", 338);
+		public static readonly ExceptionMessage yu = new ExceptionMessage("yu", 339);
+		public static readonly ExceptionMessage yv = new ExceptionMessage("yv", 340);
+		public static readonly ExceptionMessage yw = new ExceptionMessage("yw", 341);
+		public static readonly ExceptionMessage yx = new ExceptionMessage("yx", 342);
+		public static readonly ExceptionMessage yy = new ExceptionMessage("yy", 343);
+		public static readonly ExceptionMessage yz = new ExceptionMessage("yz", 344);
+		public static readonly ExceptionMessage za = new ExceptionMessage("za", 345);
+		public static readonly ExceptionMessage zb = new ExceptionMessage("zb", 346);
+		public static readonly ExceptionMessage zc = new ExceptionMessage("zc", 347);
+		public static readonly ExceptionMessage zf = new ExceptionMessage("zf", 348);
+		public static readonly ExceptionMessage zl = new ExceptionMessage("zl", 349);
+		public static readonly ExceptionMessage zn = new ExceptionMessage("zn", 350);
+		public static readonly ExceptionMessage zo = new ExceptionMessage("zo", 351);
+		public static readonly ExceptionMessage zr = new ExceptionMessage("zr", 352);
+		public static readonly ExceptionMessage zs = new ExceptionMessage("zs", 353);
+
+		private static readonly ExceptionMessage[] enumValues = new ExceptionMessage[]
+		{
+			ACCESS_DENIED, ACCESS_PERIOD_EXPIRED, ACESSO_NEGADO, ACTION_PARAM_NOT_INFORMED, ADMIN_IPBLOCKED, CHANGE_PASSWORD_SUCCESS, CHANGE_PASS_INVALID_PASS, CHANGE_PASS_NOT_MATCH, CLOSE_FORM, COMPILE_FEATUEONLYSTUDIO, CONNECTION_NOT_FOUND, CONTROLLER_RELOADMESSAGE, DIGITAL_CAPTURE_FAILED, DIGITAL_CAPTURE_NOT_FOUND, ENTITY_DATA_NOT_DEFINED, ERROR_DOTNET_METHOD_NOT_FOUND, ERRO_SERVIDOR_RELATORIO, FEATURE_NOT_AVAILABLE, FOREIGN_KEY_VIOLATION, FORM_INSERT_NOT_ALLOWED, FORM_NOT_FOUNDED_GUID, FORM_RELOADED, GEN_INVALID_PROPERTY, INCOMPATIBLE_MAKER_VERSION, INSERT_RECORD, INVALID_BOOLEAN_CONVERSION, INVALID_CONNECTION_FILE, INVALID_DATE, INVALID_DATE_VALUE, INVALID_FILE_EXTENSION, INVALID_FILE_TYPE, INVALID_INTEGER, INVALID_NATIVE_TYPE, INVALID_NUMBER, INVALID_SERIAL, LICENSE_NOT_AVAILABLE_IN_PRODUCT, LICENSE_NOT_FOUNDED, LICENSE_NOT_FOUNDED_SELECT_LIMITDATE, LIMIT_DATE_NOT_DEFINED, LOOKUP_ERROR, MAX_NUMBER_TRIES, NEW_PASSWORD, NEW_PASSWORD_CONFIRMATION, NOT_ALL_FILE_BYTES_READ, NOT_A_TABLE, NO_AUTHENTICATED, PARAMETER_NOT_ALLOWED, PASSWORD, PASSWORD_EXPIRED, PREENCHIMENTO_OBRIGATORIO, PRIMARY_KEY_VIOLATION, PROFILER_ACTIVE, REFERENCED_COMPONENT_NOT_FOUND, REFRESH, RELOADER_RELOADFAILED, RIINTERACTION03, RIINTERACTION04, RULE_ERROR, RULE_EXECUTION, RULE_IS_NOT_WEB_FLOW, SERVIDOR_RELATORIO_SEM_RESPOSTA, SYSTEM_NOT_FOUND, SYSTEM_NOT_FOUNDED, TABLE, UNKNOWN_ERROR, aad, aaf, aai, aas, aav, aax, abc, abd, abf, abp, abu, aby, aca, acb, acg, acj, ack, aco, acq, acr, acs, act, acv, acx, acz, adi, adj, adk, adn, ado, adp, adt, adu, adw, ady, aee, aef, aeg, aei, ael, aeo, aev, aew, aex, aey, afa, afc, afg, afw, afz, agc, agd, agk, agm, ago, agq, agt, agy, aha, ahd, ahh, ahi, ahj, ahk, ahl, ahm, ahn, aho, ahp, ahs, aht, ahu, ahw, ahx, aia, aie, aif, componentDescriptionLabel, componentNameLabel, jr, jt, ju, jv, jx, ka, kb, kc, kd, kf, kh, kj, km, kn, kp, kr, kx, ky, ld, le, lg, lh, lj, lk, ll, lo, lp, lq, lr, lt, lv, lw, lz, me, messageLabel, mg, mh, mi, mj, mk, ml, mm, mn, mo, mz, na, nb, nd, nf, nh, ni, nj, nn, no, nr, nt, nu, nv, ny, ob, od, oe, of, oi, oq, ot, ov, ow, pc, pd, pg, ph, pj, pl, pn, pt, pu, pv, px, pz, qa, qb, qc, qd, qe, qf, qg, qh, qi, qj, qk, ql, qm, qo, qp, qq, qr, qt, qu, qv, qw, qx, qz, ra, rb, rc, rd, rf, rg, rh, rk, rl, rn, rp, rq, rr, ru, ruleNameLabel, rv, rw, ry, se, sg, sh, sj, sk, sl, sq, sr, su, sv, sy, sz, ta, tb, tc, td, te, tf, tg, tn, to, tp, tq, tr, uc, ug, uq, uw, uy, va, vb, vc, vd, ve, vf, vg, vh, vm, vq, vr, vs, vt, vu, wa, wc, wf, wfruel, wfrunl, wm, wo, wx, wy, wz, xa, xb, xc, xd, xe, xf, xg, xi, xk, xo, xp, xq, xs, xv, xw, yj, yp, yq, yr, ys, yt, yu, yv, yw, yx, yy, yz, za, zb, zc, zf, zl, zn, zo, zr, zs
+		};
+
+		private ExceptionMessage(string name, int ordinal) : base(name, ordinal)
+		{
+		}
+
+		public static ExceptionMessage[] values()
+		{
+			return (ExceptionMessage[])enumValues.Clone();
+		}
+
+		public static ExceptionMessage valueOf(string name)
+		{
+			return (ExceptionMessage)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<ExceptionMessage>.Value, name);
+		}
+
+		/// <summary>The key under which the message bundle holds this message's text.</summary>
+		public string getKey()
+		{
+			return name();
+		}
+
+		public long getCode()
+		{
+			return ordinal() + 1L;
+		}
+	}
+}
