@@ -151,7 +151,7 @@ namespace dradetec
                     return false;
                 }
 
-                java.util.regex.Matcher m = bfk.matcher(str);
+                java.util.regex.Matcher m = helperPattern.matcher(str);
                 return m.find();
             }
 

@@ -49,7 +49,7 @@ namespace dradetec.code
     public abstract void generate();
 
     [Throws(new string[] {"java.lang.Exception"})]
-    protected abstract override void finalize();
+    protected internal abstract override void finalize();
 
     [Throws(new string[] {"dradetec.exceptions.DRADETECException"})]
     protected internal virtual void create(DBConnection dbc, string str1, string str2)

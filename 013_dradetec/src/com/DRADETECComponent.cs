@@ -824,7 +824,7 @@ namespace dradetec.com
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
 		[LineNumberTable(244)]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return base.clone();
 		}

@@ -7,7 +7,7 @@ namespace dradetec.com
     [global::System.Serializable]
     [global::IKVM.Attributes.Signature("Ljava/lang/Object;Ljava/lang/Cloneable;Ljava/lang/Comparable<Lwfr/com/DRADETECField;>;Ljava/io/Serializable;")]
     [global::IKVM.Attributes.Implements(new string[] { "java.lang.Cloneable", "java.lang.Comparable", "java.io.Serializable" })]
-    public class DRADETECField : global::java.lang.Object, global::java.lang.Cloneable.__Interface, global::java.lang.Comparable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    public class DRADETECField : global::java.lang.Object, global::java.lang.Cloneable.__Interface, global::java.lang.Comparable, global::System.IComparable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         private const long serialVersionUID = 4032888345124861766L;
 

@@ -544,7 +544,7 @@ namespace dradetec.com
 		[LineNumberTable(352)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return base.clone();
 		}

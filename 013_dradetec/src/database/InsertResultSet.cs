@@ -16,7 +16,7 @@ namespace dradetec.database
 	{
 		"java.sql.ResultSet"
 	})]
-	public class InsertResultSet : java.lang.Object, java.sql.ResultSet, java.sql.Wrapper, java.lang.AutoCloseable
+	public class InsertResultSet : java.lang.Object, java.sql.ResultSet, java.sql.Wrapper, java.lang.AutoCloseable, global::System.IDisposable
 	{
 		private java.sql.ResultSet rs;
 		private bool end;

@@ -12,7 +12,7 @@ namespace dradetec.database
     /// cursor, so every getter needs an open page.
     /// </summary>
     [System.Serializable]
-    public class PagedResultSet : java.lang.Object, ResultSet, java.io.Serializable.__Interface
+    public class PagedResultSet : java.lang.Object, ResultSet, java.io.Serializable.__Interface, global::System.IDisposable
     {
         /// <summary>
         /// When true, each new page runs the query again and skips to that page, and the cursor is

@@ -14,7 +14,7 @@ namespace dradetec.database
     /// return untrimmed text.
     /// </summary>
     [System.Serializable]
-    public class TrimResultSet : Object, ResultSet, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class TrimResultSet : Object, ResultSet, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable, global::System.IDisposable
     {
         /// <summary>
         /// This is the Java serialization version identifier. Changing it makes data written by the

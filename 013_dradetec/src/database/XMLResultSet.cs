@@ -13,7 +13,7 @@ namespace dradetec.database
     public class XMLResultSet : global::java.lang.Object,
                                  global::java.sql.ResultSet,
                                  global::java.sql.Wrapper,
-                                 global::java.lang.AutoCloseable
+                                 global::java.lang.AutoCloseable, global::System.IDisposable
     {
         // Assigned once by a constructor and never replaced. getMetaData hands out this same
         // instance, so callers share it.

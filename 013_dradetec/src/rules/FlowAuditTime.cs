@@ -2,7 +2,6 @@ using System;
 using java.util;
 using java.io;
 using dradetec.exceptions;
-using DRADETEC;
 using dradetec.util;
 using IKVM.Attributes;
 

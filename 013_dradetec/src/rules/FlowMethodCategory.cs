@@ -5,10 +5,8 @@ using java.util;
 using dradetec.sys;
 using dradetec.database;
 using dradetec.exceptions;
-using DRADETEC;
 using org.jdom;
 using dradetec.util;
-using DRADETEC.TypeCast;
 using IKVM.Attributes;
  
 

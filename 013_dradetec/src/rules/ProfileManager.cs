@@ -795,7 +795,7 @@ namespace dradetec.rules
 
         [Implements(new string[] { "java.lang.Comparable" })]
         [Signature("Ljava/lang/Object;Ljava/lang/Comparable<Lwfr/rules/ProfileManager$ProfileData;>;")]
-        public abstract class ProfileData : Object, Comparable
+        public abstract class ProfileData : Object, Comparable, global::System.IComparable
         {
             public long id;
 

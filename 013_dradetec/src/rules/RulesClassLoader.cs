@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using com.ikvm.extensions;
 using ikvm.lang;
 using IKVM.Runtime;
 using dradetec.exceptions;
@@ -217,7 +216,7 @@ namespace dradetec.rules
             [IKVM.Attributes.Throws(new string[] { "java.lang.ClassNotFoundException" })]
             [IKVM.Attributes.Signature("(Ljava/lang/String;)Ljava/lang/Class<*>;")]
             [IKVM.Attributes.LineNumberTable(new byte[] { 160, 118, 103, 146, 110, 159, 37, 104, 103, 109, 105, 102, 144, 191, 13, 98 })]
-            protected override java.lang.Class findClass(string className) {
+            protected internal override java.lang.Class findClass(string className) {
                 java.lang.Class result;
                 try {
                     if (GalsabexClassLoader.hasUserDefinedClassLoader()) {

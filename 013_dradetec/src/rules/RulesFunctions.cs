@@ -1,5 +1,4 @@
 using System;
-using com.ikvm.extensions;
 using ikvm.lang;
 using dradetec.database;
 using dradetec.exceptions;

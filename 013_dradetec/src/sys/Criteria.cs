@@ -14,7 +14,7 @@ namespace dradetec.sys{
 [Signature("Ljava/lang/Object;Ljava/lang/Comparable<Lwfr/sys/Criteria;>;Ljava/io/Serializable;")]
 [global::System.Serializable]
     
-public class Criteria : global::java.lang.Object, global::java.lang.Comparable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+public class Criteria : global::java.lang.Object, global::java.lang.Comparable, global::System.IComparable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 {
     // Fixed serialization id, kept so serialized instances stay compatible.
     private const long serialVersionUID = -6519269293656705280L;

@@ -5,13 +5,13 @@ namespace dradetec.sys
     using java.util.regex;
     using dradetec.util;
 
-    public partial class DRADETECData : java.lang.Object, dradetec.sys.ResultSetModes, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public partial class DRADETECData : java.lang.Object, dradetec.sys.ResultSetModes, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         [IKVM.Attributes.LineNumberTable(new byte[] {
             162, 2, 127, 3, 115
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet getFormResultSet(ResultSet rs, dradetec.com.DRADETECForm wfrf, Criteria c)
         {
             ResultSet formrs = this.doMasterDetail(rs, (object)this.parseSystemParams(wfrf.getSQL()), c, true, wfrf.getConnection(this.db));
@@ -21,7 +21,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(641)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet getFormResultSet(dradetec.com.DRADETECForm wfrf, Criteria c)
         {
             return this.getFormResultSet(wfrf, c, (javax.servlet.http.HttpServletRequest)null);
@@ -29,7 +29,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(965)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string getDataType(ResultSet rs, string column)
         {
             return rs.getMetaData().getColumnTypeName(rs.findColumn(column));
@@ -37,7 +37,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1015)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool isReadOnly(dradetec.com.DRADETECComponent wfrc, ResultSet rs)
         {
             return dradetec.sys.DRADETECData.isReadOnly(wfrc.getForm().getSQL(), rs, wfrc.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.aoh));
@@ -49,7 +49,7 @@ namespace dradetec.sys
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
         [IKVM.Attributes.Signature("(Ljava/lang/String;Ljava/sql/ResultSet;)Ljava/util/List<Ljava/lang/String;>;")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static java.util.List getEditablesFields(string query, ResultSet rs)
         {
             java.util.ArrayList ret = new java.util.ArrayList();
@@ -75,7 +75,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1181)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet parseParamsRs(string str, ResultSet rs, javax.servlet.http.HttpServletRequest hsr)
         {
             dradetec.database.DBConnection db_int = this.connection();
@@ -94,7 +94,7 @@ namespace dradetec.sys
             141, 112, 35, 98, 130, 110
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual bool exeStroredProcedure(dradetec.com.DRADETECForm wfrf, string sp_name, string params_list, javax.servlet.http.HttpServletRequest hsr)
         {
             // exec SP
@@ -145,7 +145,7 @@ namespace dradetec.sys
             164, 150, 127, 22, 104, 108, 104
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void exeStoredProcedure(string sp_name, string param)
         {
             CallableStatement cStmt = this.db.getConnection().prepareCall(new StringBuilder().append("{call ").append(sp_name).append("(?)}").toString());
@@ -156,7 +156,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1418)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual string parseFilter(ResultSet rs, string str)
         {
             return new Criteria(str, rs).toString();
@@ -164,7 +164,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1430)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual Criteria parseFilter(ResultSet rs, string str, javax.servlet.http.HttpServletRequest hsr)
         {
             return this.parseFilter(rs, str, hsr, true);
@@ -172,7 +172,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1445)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual Criteria parseMasterDetail(ResultSet rs, string str)
         {
             return new Criteria(str, rs);
@@ -180,7 +180,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1859)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet doMasterDetail(ResultSet rs, object obj, Criteria c, javax.servlet.http.HttpServletRequest hsr, bool b)
         {
             int i = b ? 1 : 0;
@@ -189,7 +189,7 @@ namespace dradetec.sys
 
         [IKVM.Attributes.LineNumberTable(1895)]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet search(ResultSet rs, object obj, Criteria c1, string str, bool b, Criteria c2)
         {
             int i = b ? 1 : 0;
@@ -206,7 +206,7 @@ namespace dradetec.sys
             61, 98, 127, 21, 150
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet order(dradetec.database.CachedResultSet crs, string str)
         {
             string order_new = str;
@@ -311,7 +311,7 @@ namespace dradetec.sys
             226, 61, 98, 127, 21, 150
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual ResultSet order2(string str1, string str2)
         {
             string order_new = str2;
@@ -381,7 +381,7 @@ namespace dradetec.sys
             233, 109
         })]
         [IKVM.Attributes.Throws("java.lang.Exception")]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual void doUpdateStream(dradetec.com.DRADETECComponent wfrc, ResultSet rs)
         {
             string[] columns = wfrc.getFields();

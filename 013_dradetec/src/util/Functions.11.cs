@@ -3,7 +3,8 @@ using System;
 namespace dradetec.util {
 	public partial class Functions : java.lang.Object {
 
-		static Functions() {
+		// The static initializer of this piece; the static constructor in Functions.cs runs it last.
+		private static void initStatics() {
 			Functions.logger = Logger.getLogger(ikvm.@internal.ClassLiteral<Functions>.Value);
 			Functions.guidPattern = java.util.regex.Pattern.compile(
 					"^\\{?[0-9a-fA-F]{8}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{4}-[0-9a-fA-F]{12}\\}?$");
@@ -64,7 +65,7 @@ namespace dradetec.util {
 			Functions.SOURCE_FOLDER = null;
 			Functions.CLASS_FOLDER = null;
 			Functions.DRIVE = null;
-			Functions.bfk = java.util.regex.Pattern
+			Functions.helperPattern = java.util.regex.Pattern
 					.compile(
 							"(?:\\|(.+)\\|)|(?:\\|(.+))"
 							,
@@ -402,7 +403,7 @@ namespace dradetec.util {
 
 		public static java.util.regex.Pattern USER_ERROR_MESSAGE_PATTERN
 		{
-			get { return Functions.bfk; }
+			get { return Functions.helperPattern; }
 		}
 
 		internal sealed class DefaultTrustManager : java.lang.Object, javax.net.ssl.X509TrustManager {

@@ -56,7 +56,7 @@ namespace dradetec.util
                 return null;
             }
             CharSequence charSequence2 = CharSequence.Cast(str);
-            Matcher matcher = Functions.bfk.matcher(charSequence2);
+            Matcher matcher = Functions.helperPattern.matcher(charSequence2);
             if (matcher.find())
             {
                 string text = matcher.group(1);

@@ -81,6 +81,7 @@ namespace dradetec.util
             contentType.put("ini", "text/plain");
 
             java.util.Locale.setDefault(new java.util.Locale(Settings.LANG, Settings.COUNTRY));
+            initStatics();
         }
 
         public static java.lang.StringBuffer getFileContent(string str)

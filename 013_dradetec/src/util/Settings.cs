@@ -38,7 +38,7 @@ namespace dradetec.util
 			password = str2;
 		}
 
-		protected override java.net.PasswordAuthentication getPasswordAuthentication()
+		protected internal override java.net.PasswordAuthentication getPasswordAuthentication()
 		{
 			// Returns the same credentials for every authentication request, whatever host or
 			// realm is asking.

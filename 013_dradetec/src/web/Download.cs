@@ -8,7 +8,6 @@ using dradetec.sys.HTMLInterface;
 using File = java.io.File;
 using java.io;
 using java.lang.reflect;
-using islic;
 using javax.servlet;
 using net.sf.jasperreports.engine;
 using Exception = System.Exception;

@@ -168,116 +168,6 @@ namespace dradetec.rules {
     /// their exact spelling, since they are matched as text.
     /// </summary>
     public interface RulesConstants {
-        public const string ACTION = "ACTION";
-        public const string ACTIVITY = "ACTIVITY";
-        public const string AND = "AND";
-        public const string AUTHOR = "AUTHOR";
-        public const string CALLRULE = "CALLRULE";
-        public const string CAMPO = "CAMPO";
-        public const string COMMAND = "COMMAND";
-        public const string COMPARE = "COMPARE";
-        public const string COMPONENTE = "COMPONENTE";
-        public const string COMPONENTNAME = "COMPONENTNAME";
-        public const string COMPOSE = "COMPOSE";
-        public const string CONDITION = "CONDITION";
-        public const string CONSTANT = "CONSTANT";
-        public const string COR = "COR";
-        public const string DATA = "DATA";
-        public const string DATE = "DATE";
-        public const string DECISION = "DECISION";
-        public const string DEFINE = "DEFINE";
-        public const string DELETE = "DELETE";
-        public const string DESCRIPTION = "DESCRIPTION";
-        public const string EBFEVENTASSOCIATE = "EBFEVENTASSOCIATE";
-        public const string EBFEXECUTEJS = "EBFEXECUTEJS";
-        public const string EXPRESSION = "EXPRESSION";
-        public const string FLUXO = "FLUXO";
-        public const string FORMULARIO = "FORMULARIO";
-        public const string FRACIONADO = "FRACIONADO";
-        public const string FUNCTION = "FUNCTION";
-        public const string HEADER = "HEADER";
-        public const string HORA = "HORA";
-        public const string ID = "ID";
-        public const string IFFALSE = "IFFALSE";
-        public const string IFTRUE = "IFTRUE";
-        public const string INSERT = "INSERT";
-        public const string INTEIRO = "INTEIRO";
-        public const string LETRAS = "LETRAS";
-        public const string LOGICO = "LOGICO";
-        public const string RELATORIO = "RELATORIO";
-        public const string NAME = "NAME";
-        public const string NEW_LINE = "\n";
-        public const string NOT = "NOT";
-        public const string NULL = "NULL";
-        public const string NUMERO = "NUMERO";
-        public const string OPRAND = "OPRAND";
-        public const string OPRANDBIT = "OPRANDBIT";
-        public const string OPRIF = "OPRIF";
-        public const string OPROR = "OPROR";
-        public const string OPRORBIT = "OPRORBIT";
-        public const string OPRSHIFTLEFT = "OPRSHIFTLEFT";
-        public const string OPRSHIFTRIGHT = "OPRSHIFTRIGHT";
-        public const string OPRUNSIGNEDSHIFTRIGHT = "OPRUNSIGNEDSHIFTRIGHT";
-        public const string OPRXOR = "OPRXOR";
-        public const string PARAM = "PARAM";
-        public const string PARAMS = "PARAMS";
-        public const string DECLARERETURN = "DECLARERETURN";
-        public const string PARAMSCOUNT = "PARAMSCOUNT";
-        public const string PROPRIEDADE = "PROPRIEDADE";
-        public const string PSQL = "PSQL";
-        public const string REALNAME = "REALNAME";
-        public const string REFERENCE = "REFERENCE";
-        public const string REMARK = "REMARK";
-        public const string RESTRICTIONS = "RESTRICTIONS";
-        public const string RETURN = "RETURN";
-        public const string RULERETURN = "RULERETURN";
-        public const string SELECT = "SELECT";
-        public const string SOBETWEEN = "SOBETWEEN";
-        public const string SOEQUAL = "SOEQUAL";
-        public const string SOGREATERTHAN = "SOGREATERTHAN";
-        public const string SOGREATERTHANOREQUALTO = "SOGREATERTHANOREQUALTO";
-        public const string SOINLIST = "SOINLIST";
-        public const string SOISNULL = "SOISNULL";
-        public const string SOLESSTHAN = "SOLESSTHAN";
-        public const string SOLESSTHANOREQUALTO = "SOLESSTHANOREQUALTO";
-        public const string SOLIKE = "SOLIKE";
-        public const string SOLIKEEND = "SOLIKEEND";
-        public const string SOLIKESTARTING = "SOLIKESTARTING";
-        public const string SONOTEQUAL = "SONOTEQUAL";
-        public const string SQL = "SQL";
-        public const string SQLADD = "SQLADD";
-        public const string SQLAND = "SQLAND";
-        /// <summary>
-        /// The value differs from the constant name by an underscore; match on the value, not the
-        /// name.
-        /// </summary>
-        public const string SQLATUALIZACAO = "SQL_ATUALIZACAO";
-        public const string SQLAVG = "SQLAVG";
-        public const string SQLCONCAT = "SQLCONCAT";
-        public const string SQLCONSTANT = "SQLCONSTANT";
-        /// <summary>
-        /// The value differs from the constant name by an underscore, as for SQLATUALIZACAO.
-        /// </summary>
-        public const string SQLCONSULTA = "SQL_CONSULTA";
-        public const string SQLDIVIDE = "SQLDIVIDE";
-        public const string SQLFIELD = "SQLFIELD";
-        public const string SQLFUNCTION = "SQLFUNCTION";
-        public const string SQLMULTIPLY = "SQLMULTIPLY";
-        public const string SQLNOT = "SQLNOT";
-        public const string SQLOR = "SQLOR";
-        public const string SQLSUBTRACT = "SQLSUBTRACT";
-        public const string SQLSUM = "SQLSUM";
-        /// <summary>
-        /// Two spaces, not a tab character; indentation built from it uses spaces.
-        /// </summary>
-        public const string TAB = "  ";
-        public const string TABELA = "TABELA";
-        public const string TABLE = "TABLE";
-        public const string TYPE = "TYPE";
-        public const string UPDATE = "UPDATE";
-        public const string VAR = "VAR";
-        public const string VARIABLE = "VARIABLE";
-        public const string WHILE = "WHILE";
         /// <summary>
         /// Mirror of the interface constants for .NET callers; values must be kept identical to
         /// those above.
@@ -363,10 +253,17 @@ namespace dradetec.rules {
             public const string SQL = "SQL";
             public const string SQLADD = "SQLADD";
             public const string SQLAND = "SQLAND";
+            /// <summary>
+            /// The value differs from the constant name by an underscore; match on the value, not the
+            /// name.
+            /// </summary>
             public const string SQLATUALIZACAO = "SQL_ATUALIZACAO";
             public const string SQLAVG = "SQLAVG";
             public const string SQLCONCAT = "SQLCONCAT";
             public const string SQLCONSTANT = "SQLCONSTANT";
+            /// <summary>
+            /// The value differs from the constant name by an underscore, as for SQLATUALIZACAO.
+            /// </summary>
             public const string SQLCONSULTA = "SQL_CONSULTA";
             public const string SQLDIVIDE = "SQLDIVIDE";
             public const string SQLFIELD = "SQLFIELD";
@@ -376,6 +273,9 @@ namespace dradetec.rules {
             public const string SQLOR = "SQLOR";
             public const string SQLSUBTRACT = "SQLSUBTRACT";
             public const string SQLSUM = "SQLSUM";
+            /// <summary>
+            /// Two spaces, not a tab character; indentation built from it uses spaces.
+            /// </summary>
             public const string TAB = "  ";
             public const string TABELA = "TABELA";
             public const string TABLE = "TABLE";
@@ -391,28 +291,6 @@ namespace dradetec.rules {
     /// filled in by the caller.
     /// </summary>
     public interface RulesMessages {
-        public const string ERROR_BOOLEAN_CONVERSION = "Erro de conversão: \"{0}\" para Lógico!";
-        public const string ERROR_CONSTANT_WITHOUT_VARIABLE = "O tipo constante deve ser atribuído a uma variável!";
-        public const string ERROR_DATE_CONVERSION = "Erro de conversão: \"{0}\" para Data!";
-        public const string ERROR_DOUBLE_CONVERSION = "Erro de conversão: \"{0}\" para Fracionado!";
-        public const string ERROR_IF_CONDITION = "Condição da decisão não informada!";
-        public const string ERROR_ILLEGAL_FUNCTION_PARAMETER = "Uma regra servidor não pode ter chamada a sub regra cliente como parâmetro de função!";
-        public const string ERROR_INCORRECT_DATE_PARAM = "Parâmetro de conversão para data não informado ou nulo!";
-        public const string ERROR_LONG_CONVERSION = "Erro de conversão: \"{0}\" para Inteiro!";
-        public const string ERROR_PARAMETER_NOT_FOUND = "Parâmetro não informado!";
-        public const string ERROR_PARAMETER_SQL_NOT_FOUND = "Parâmetro do SQL não informado!";
-        public const string ERROR_PARAMETER_TYPE = "Parâmetro informado com tipo incorreto!";
-        public const string ERROR_RULE_NOT_FOUND = "Regra \"{0}\" não encontrada";
-        /// <summary>
-        /// Takes three values in order: rule name, expected parameter count and supplied parameter
-        /// count, on separate lines.
-        /// </summary>
-        public const string ERROR_RULE_PARAMS_COUNT = "Regra Chamada: {0}\nParâmetros Esperados: {1}\nParâmetros Definidos: {2}";
-        public const string ERROR_SQL_FUNCTION_NOT_IMPLEMENTED = "Função SQL definida não implementada.";
-        public const string ERROR_UNKNOWN_TYPE = "Tipo desconhecido!";
-        public const string ERROR_VARIABLE = "Variável não informada!";
-        public const string ERROR_WHILE_CONDITION = "Condição do laço não informada!";
-        public const string NULL_NOT_PERMITED = "Nulo não permitido na função \"{0}\"!";
         [IKVM.Attributes.HideFromJavaAttribute]
         public static class __Fields {
             public const string ERROR_BOOLEAN_CONVERSION = "Erro de conversão: \"{0}\" para Lógico!";
@@ -427,6 +305,10 @@ namespace dradetec.rules {
             public const string ERROR_PARAMETER_SQL_NOT_FOUND = "Parâmetro do SQL não informado!";
             public const string ERROR_PARAMETER_TYPE = "Parâmetro informado com tipo incorreto!";
             public const string ERROR_RULE_NOT_FOUND = "Regra \"{0}\" não encontrada";
+            /// <summary>
+            /// Takes three values in order: rule name, expected parameter count and supplied parameter
+            /// count, on separate lines.
+            /// </summary>
             public const string ERROR_RULE_PARAMS_COUNT = "Regra Chamada: {0}\nParâmetros Esperados: {1}\nParâmetros Definidos: {2}";
             public const string ERROR_SQL_FUNCTION_NOT_IMPLEMENTED = "Função SQL definida não implementada.";
             public const string ERROR_UNKNOWN_TYPE = "Tipo desconhecido!";
@@ -448,13 +330,6 @@ namespace dradetec.sys {
     /// to 3, so a value only has meaning together with which set it belongs to.
     /// </summary>
     public interface ResultSetModes {
-        public const int BROWSE_MODE = 0;
-        public const int EDIT_MODE = 1;
-        public const int INCLUDE_MODE = 2;
-        public const int REFRESH_NONE = 0;
-        public const int REFRESH_CURRENT = 1;
-        public const int REFRESH_ALL = 2;
-        public const int REFRESH_CACHED = 3;
         [IKVM.Attributes.HideFromJavaAttribute]
         public static class __Fields {
             public const int BROWSE_MODE = 0;
@@ -514,7 +389,6 @@ namespace dradetec.util {
         dradetec.rules.Variant ebfInformationsAboutMemory();
     }
     public interface CookieKeys {
-        public const string GALSABEX_LOCALE = "GalsabexLocale";
         [IKVM.Attributes.HideFromJavaAttribute]
         public static class __Fields {
             public const string GALSABEX_LOCALE = "GalsabexLocale";
@@ -527,9 +401,6 @@ namespace dradetec.util {
         string getGUID();
     }
     public interface SessionKeys {
-        public const string AUTHENTICATION_DATA = "AuthenticationData";
-        public const string LOCALE = "locale";
-        public const string RULE_PROGRESS_BAR = "ruleProgressBar";
         [IKVM.Attributes.HideFromJavaAttribute]
         public static class __Fields {
             public const string AUTHENTICATION_DATA = "AuthenticationData";

@@ -15,7 +15,7 @@ namespace dradetec.sys.HTMLInterface
 		"java.lang.Cloneable",
 		"java.io.Serializable"
 	})]
-	public abstract class HTMLElement : global::java.lang.Object, global::java.lang.Comparable, global::dradetec.com.DRADETECGridShowInterface, global::java.lang.Cloneable.__Interface, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public abstract class HTMLElement : global::java.lang.Object, global::java.lang.Comparable, global::System.IComparable, global::dradetec.com.DRADETECGridShowInterface, global::java.lang.Cloneable.__Interface, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -2806,7 +2806,7 @@ namespace dradetec.sys.HTMLInterface
 		}
 
 		[global::IKVM.Attributes.Throws("java.lang.CloneNotSupportedException")]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return this;
 		}

@@ -11,8 +11,6 @@ namespace dradetec.sys.HTMLInterface
 
 	public partial class HTMLForm : java.lang.Object, ResultSetModes
 	{
-		private long tini;
-		private long loadTime;
 
 		/// <summary>
 		/// Runs the "Ao Receber Dados" rule and caches its result set under the form code. With

@@ -3,7 +3,7 @@ namespace dradetec.sys.HTMLInterface {
     using IKVM.Runtime;
     using java.util;
 
-    public partial class HTMLForm : object, ResultSetModes
+    public partial class HTMLForm : java.lang.Object, ResultSetModes
     {
         private bool permit(HTMLElement element)
         {

@@ -42,7 +42,7 @@ namespace dradetec.sys.HTMLInterface
 	    [Signature("Ljava/util/List<Ljava/lang/String;>;")]
 	    private java.util.List hiddenProperties;
 
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [Signature("Ljava/util/Map<Ljava/lang/String;Lwfr/com/DRADETECMetaData;>;")]
 	    protected internal java.util.Map SQLMetaData;
 
@@ -57,7 +57,7 @@ namespace dradetec.sys.HTMLInterface
 	    }
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [Signature("()Ljava/util/List<Ljava/lang/String;>;")]
 	    [LineNumberTable(new byte[]
 	    {
@@ -78,7 +78,7 @@ namespace dradetec.sys.HTMLInterface
 	        43, 167, 175, 183, 103, 113, 127, 13,
 	        223, 13, 191, 11, 177
 	    })]
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [Throws(new[]
 	    {
 	        "java.lang.Exception"
@@ -125,7 +125,7 @@ namespace dradetec.sys.HTMLInterface
 		    return map;
 	    }
 
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    protected internal virtual bool isJavascriptComponent()
 	    {
 		    return false;
@@ -217,7 +217,7 @@ namespace dradetec.sys.HTMLInterface
 	    }
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [LineNumberTable(150)]
 	    protected internal virtual string getPrototypeName()
 	    {
@@ -227,7 +227,7 @@ namespace dradetec.sys.HTMLInterface
 	    }
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [LineNumberTable(new byte[]
 	    {
 	        160, 109, 127, 70
@@ -308,7 +308,7 @@ namespace dradetec.sys.HTMLInterface
 	    }
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [LineNumberTable(new byte[]
 	    {
 	        9, 121, 134, 104, 159, 49, 127, 69,
@@ -482,7 +482,7 @@ namespace dradetec.sys.HTMLInterface
 	    }
 
 	    [MethodImpl(MethodImplOptions.NoInlining)]
-	    [Modifiers(Modifiers.Protected | Modifiers.Internal)]
+	    [Modifiers(Modifiers.Protected, true)]
 	    [Signature("(Lwfr/database/DBConnection;Ljava/lang/String;)Ljava/util/Map<Ljava/lang/String;Lwfr/com/DRADETECMetaData;>;")]
 	    [LineNumberTable(new byte[]
 	    {

@@ -14,7 +14,7 @@ namespace dradetec.sys.HTMLInterface
 	[Serializable]
 	public class HTMLRssFeed : HTMLMakerFlowComponent
 	{
-		[LineNumberTable(159, 164, 113)]
+		[LineNumberTable(new byte[] { 159, 164, 113 })]
 		public HTMLRssFeed(HTMLInterface htmli, DRADETECData wfrd, DRADETECSystem wfrs, DRADETECComponent wfrc, ResultSet rs, PrintWriter pw) : base(htmli, wfrd, wfrs, wfrc, rs, pw)
 		{
 		}

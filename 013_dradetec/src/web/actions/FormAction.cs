@@ -11,7 +11,7 @@ namespace dradetec.web.actions
     /// Ação de formulário. Renderiza os campos de um formulário.
     /// </summary>
     [Serializable]
-    public class FormAction : Action
+    public class FormAction : dradetec.web.Action
     {
         private const long serialVersionUID = 3772509066302976542L;
 

@@ -6,7 +6,7 @@ namespace dradetec.web.actions
     /// Ação de progress bar.
     /// </summary>
     [Serializable]
-    public class FormProgressBarAction : Action
+    public class FormProgressBarAction : dradetec.web.Action
     {
         private const long serialVersionUID = -1638144362836737489L;
 

@@ -8,7 +8,7 @@ namespace dradetec.web.actions
     /// Ação da grade. Renderiza os campos da grade.
     /// </summary>
     [Serializable]
-    public class GridAction : Action
+    public class GridAction : dradetec.web.Action
     {
         private const long serialVersionUID = 7671842201031953872L;
 

@@ -13,7 +13,7 @@ namespace dradetec.web.actions
     /// Implementação da ação de edição dos campos em grade.
     /// </summary>
     [Serializable]
-    public class GridEditAction : Action
+    public class GridEditAction : dradetec.web.Action
     {
         private const long serialVersionUID = -950336540726990935L;
 

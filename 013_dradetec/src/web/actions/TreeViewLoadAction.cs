@@ -34,7 +34,7 @@ namespace dradetec.web.actions
 	using NonNestedInnerClassAttribute = IKVM.Attributes.NonNestedInnerClassAttribute;
 
 	[Serializable]
-	public class TreeViewLoadAction : Action
+	public class TreeViewLoadAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = -194483397959528697L;
 

@@ -31,7 +31,7 @@ namespace dradetec.web.actions
 	using IKVM.Attributes;
 
 	[Serializable]
-	public class UploadFileAction : Action
+	public class UploadFileAction : dradetec.web.Action
 	{
 		private const long serialVersionUID = 6820977806319777371L;
 

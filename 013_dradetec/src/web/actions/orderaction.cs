@@ -16,7 +16,7 @@ namespace dradetec.web.actions {
     /// external access is allowed. execute is not overridden here.
     /// </summary>
     [Serializable]
-    public class OrderAction : Action
+    public abstract class OrderAction : Action
     {
         private const long serialVersionUID = 8416984207923968951L;
 

@@ -1,6 +1,6 @@
 namespace com.sun.rowset
 {
-	public partial class CachedRowSetImpl2 : global::javax.sql.rowset.BaseRowSet, global::javax.sql.RowSet, global::java.sql.ResultSet, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::javax.sql.RowSetInternal, global::java.io.Serializable.__Interface, global::java.lang.Cloneable.__Interface, global::javax.sql.rowset.CachedRowSet, global::javax.sql.rowset.Joinable, global::dradetec.util.GUIDInterface
+	public partial class CachedRowSetImpl2 : global::javax.sql.rowset.BaseRowSet, global::javax.sql.RowSet, global::java.sql.ResultSet, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::javax.sql.RowSetInternal, global::java.io.Serializable.__Interface, global::java.lang.Cloneable.__Interface, global::javax.sql.rowset.CachedRowSet, global::javax.sql.rowset.Joinable, global::dradetec.util.GUIDInterface, global::System.IDisposable
 	{
 		#region Constructors
 		/// <summary>

@@ -10,7 +10,7 @@ namespace dradetec.web.websocket.chat
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 		"java.lang.Comparable"
 	})]
-	public class ChatMessage : java.lang.Object, global::java.lang.Comparable
+	public class ChatMessage : java.lang.Object, global::java.lang.Comparable, global::System.IComparable
 	{
 		private static dradetec.util.Logger logger;
 
