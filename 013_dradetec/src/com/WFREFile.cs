@@ -402,6 +402,14 @@ namespace dradetec.com {
             }
         }
         
+        /// <summary>
+        /// The class-initialization step emitted before each new WFREFile (Java's &lt;clinit&gt;):
+        /// it makes sure the static initializers (logger, processed-files table) have run.
+        /// </summary>
+        public static void ft() {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WFREFile).TypeHandle);
+        }
+        
         private static void loadProcessedFiles() {
             lock (ikvm.@internal.ClassLiteral<WFREFile>.Value) {
                 if (processedFilesLoaded == false) {
