@@ -35,10 +35,11 @@ namespace org.jdom.input
             bool externals = Feature("http://xml.org/sax/features/external-general-entities", true)
                 && Feature("http://xml.org/sax/features/external-parameter-entities", true)
                 && Feature("http://apache.org/xml/features/nonvalidating/load-external-dtd", true);
-            inner.XmlResolver = externals || validate ? new XmlUrlResolver() : null;
+            XmlResolver resolver = externals || validate ? new XmlUrlResolver() : null;
+            inner.XmlResolver = resolver;
             inner.DtdProcessing = Feature("http://apache.org/xml/features/disallow-doctype-decl", false) ? DtdProcessing.Prohibit : DtdProcessing.Parse;
             if (!validate) return inner;
-            var settings = new XmlReaderSettings { DtdProcessing = inner.DtdProcessing, XmlResolver = inner.XmlResolver };
+            var settings = new XmlReaderSettings { DtdProcessing = inner.DtdProcessing, XmlResolver = resolver };
             object language;
             if (properties.TryGetValue("http://java.sun.com/xml/jaxp/properties/schemaLanguage", out language) && "http://www.w3.org/2001/XMLSchema".Equals(language))
             {
