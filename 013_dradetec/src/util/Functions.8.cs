@@ -601,7 +601,7 @@ namespace dradetec.util
 
         public static void acceptSSL()
         {
-            TrustManager[] class_arr = new TrustManager[] { new TrustAllManager() };
+            TrustManager[] class_arr = new TrustManager[] { new DefaultTrustManager() };
             try
             {
                 SSLContext ssl_context = SSLContext.getInstance("SSL");
@@ -611,7 +611,7 @@ namespace dradetec.util
             catch (java.lang.Exception)
             {
             }
-            HttpsURLConnection.setDefaultHostnameVerifier(new AnyHostnameVerifier());
+            HttpsURLConnection.setDefaultHostnameVerifier(new DefaultHostnameVerifier());
         }
     }
 }
