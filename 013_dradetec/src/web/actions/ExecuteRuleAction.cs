@@ -187,7 +187,7 @@ namespace dradetec.web.actions
 										DRADETECField wfrfield = dataFields[i];
 										string fieldValue = (string)map.get(wfrfield.getField());
 										object updateObjectValue = wfrfield.getDataType().getUpdateObjectValue(fieldValue);
-										DRADETECFormDataRecord wfrformDataRecord = wfrformData.add(wfrfield.getField(), updateObjectValue, component, false);
+										DRADETECFormData.FormFieldItem wfrformDataRecord = wfrformData.add(wfrfield.getField(), updateObjectValue, component, false);
 										// Values loaded from the request are marked unchanged so
 										// that only fields the rule itself modifies are written
 										// back and redrawn.
@@ -200,7 +200,7 @@ namespace dradetec.web.actions
 									if (dataField != null)
 									{
 										object updateObjectValue = dataField.getDataType().getUpdateObjectValue(value);
-										DRADETECFormDataRecord wfrformDataRecord = wfrformData.add(dataField.getField(), updateObjectValue, component, false);
+										DRADETECFormData.FormFieldItem wfrformDataRecord = wfrformData.add(dataField.getField(), updateObjectValue, component, false);
 										wfrformDataRecord.changed = false;
 									}
 								}
