@@ -1,0 +1,13 @@
+// Stand-in for org.json.simple.JSONArray: an ArrayList written as a JSON array.
+namespace org.json.simple
+{
+    [global::System.Serializable]
+    public class JSONArray : java.util.ArrayList
+    {
+        public JSONArray() { }
+
+        public virtual string toJSONString() => JSONValue.ListToJSON(this);
+
+        public override string toString() => toJSONString();
+    }
+}
