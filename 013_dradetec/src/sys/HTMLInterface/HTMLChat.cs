@@ -348,7 +348,7 @@ namespace dradetec.sys.HTMLInterface
 								}
 								else {
 									if (cci.showUserStates()) {
-										container.put("state", ChatUserState.bja.ToString());
+										container.put("state", ChatUserState.DISCONNECTED.ToString());
 									}
 									if (cUser != null && !containerID.Equals(cUser.getId())) {
 										ChatMessage lastMsg = cUser.getLastMessageWithUser(containerID);

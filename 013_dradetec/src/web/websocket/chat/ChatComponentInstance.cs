@@ -362,7 +362,7 @@ namespace dradetec.web.websocket.chat
 			{
 				ChatUser chatUser = new ChatUser(this, userId);
 				chatUser.setLastAlive(null);
-				chatUser.setState(ChatUserState.Logged);
+				chatUser.setState(ChatUserState.UNKNOWN);
 				this.getData().connectedUsers.put(userId, chatUser);
 				return chatUser;
 			}

@@ -175,14 +175,14 @@ namespace dradetec.web.websocket.chat
 		chatInstance= cci;
 		serverSentTime= i;
 		content= jsono;
-		state= dradetec.web.websocket.chat.ChatMessageState.PENDING;
+		state= dradetec.web.websocket.chat.ChatMessageState.USER_SENT;
 		hold= false;
 		saved= false;
 		}
 
 		public virtual bool isSent(){
 		// States are ordered by their integer value, so READ also counts as sent here.
-		return getStatus().getValue()>=dradetec.web.websocket.chat.ChatMessageState.SENT.getValue();
+		return getStatus().getValue()>=dradetec.web.websocket.chat.ChatMessageState.SERVER_RECEIVED.getValue();
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
@@ -224,7 +224,7 @@ namespace dradetec.web.websocket.chat
 		}
 
 		public virtual bool isRead(){
-		return getStatus().getValue()>=dradetec.web.websocket.chat.ChatMessageState.READ.getValue();
+		return getStatus().getValue()>=dradetec.web.websocket.chat.ChatMessageState.USER_READ.getValue();
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
@@ -430,7 +430,7 @@ namespace dradetec.web.websocket.chat
 		if(b && isSent())
 		return;
 
-		state= b ? dradetec.web.websocket.chat.ChatMessageState.SENT : dradetec.web.websocket.chat.ChatMessageState.PENDING;
+		state= b ? dradetec.web.websocket.chat.ChatMessageState.SERVER_RECEIVED : dradetec.web.websocket.chat.ChatMessageState.USER_SENT;
 		try
 		{
 		updateStatusRow();
@@ -447,7 +447,7 @@ namespace dradetec.web.websocket.chat
 		if(b && isRead())
 		return;
 
-		state= b ? dradetec.web.websocket.chat.ChatMessageState.READ : dradetec.web.websocket.chat.ChatMessageState.SENT;
+		state= b ? dradetec.web.websocket.chat.ChatMessageState.USER_READ : dradetec.web.websocket.chat.ChatMessageState.SERVER_RECEIVED;
 		try
 		{
 		updateStatusRow();

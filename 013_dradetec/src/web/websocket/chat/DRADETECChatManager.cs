@@ -186,7 +186,7 @@ namespace dradetec.web.websocket.chat
       var status = DRADETECData.addCondition(cci.getHistoryFieldStatus() + " < ?", 
         DRADETECData.removeOrderBy(cci.getHistorySQLTable()));
       var oPreparedStatement = connection.getPreparedStatement(status);
-      var num = ChatMessageState.RECEIVED.getValue();
+      var num = ChatMessageState.USER_RECEIVED.getValue();
       oPreparedStatement.setInt(1, num);
       var resultSet = cci.getConnection().execQueryStatement(oPreparedStatement);
       while (resultSet.next())
@@ -322,12 +322,12 @@ namespace dradetec.web.websocket.chat
         cu.registerSession(s);
       if (!cu.hasSessions().booleanValue())
       {
-        cu.setState(ChatUserState.OFFLINE);
+        cu.setState(ChatUserState.DISCONNECTED);
       }
       else
       {
         cu.setLastAlive(Instant.now());
-        cu.setState(ChatUserState.ONLINE);
+        cu.setState(ChatUserState.CONNECTED);
         try
         {
           cu.sendPendentMessages();
@@ -357,7 +357,7 @@ namespace dradetec.web.websocket.chat
     public virtual void onOpen(CustomEndpoint ce, Session s, EndpointConfig ec)
     {
       var userBySession = getUserBySession(s);
-      userBySession?.setState(ChatUserState.ONLINE);
+      userBySession?.setState(ChatUserState.CONNECTED);
     }
 
     public virtual void onClose(CustomEndpoint ce, Session s, CloseReason cr)
@@ -366,13 +366,13 @@ namespace dradetec.web.websocket.chat
       if (userBySession == null)
         return;
       userBySession.removeSession(s);
-      userBySession.setState(ChatUserState.OFFLINE);
+      userBySession.setState(ChatUserState.DISCONNECTED);
     }
 
     public virtual void onError(CustomEndpoint ce, Session s, System.Exception t)
     {
       var userBySession = getUserBySession(s);
-      userBySession?.setState(ChatUserState.ERROR);
+      userBySession?.setState(ChatUserState.CONNECTION_FAIL);
     }
 
     public virtual void onMessage(CustomEndpoint ce, Session s, string str)
@@ -382,7 +382,7 @@ namespace dradetec.web.websocket.chat
         var jsonObject = new JSONObject(str);
         var chatUser = getUserBySession(s);
         if (chatUser != null)
-          chatUser.setState(ChatUserState.ONLINE);
+          chatUser.setState(ChatUserState.CONNECTED);
         var messageType = jsonObject.getString("type");
         if (String.instancehelper_equalsIgnoreCase(messageType, "alive"))
         {
@@ -441,7 +441,7 @@ namespace dradetec.web.websocket.chat
         else if (String.instancehelper_equalsIgnoreCase(messageType, "read"))
         {
           var string2 = jsonObject.getString("messageId");
-          ChatMessage.updateMessageStateDB(chatUser.getChatInstance(), string2, ChatMessageState.READ);
+          ChatMessage.updateMessageStateDB(chatUser.getChatInstance(), string2, ChatMessageState.USER_READ);
           var chatMessage = new ChatMessage(chatUser.getChatInstance(), jsonObject);
           sendMessage(chatUser, chatMessage, false, false);
         }
