@@ -216,5 +216,35 @@ namespace dradetec.util
 				return CultureInfo.InvariantCulture;
 			}
 		}
+	
+		/// <summary>Every text of the locale's bundle by key; empty when the locale has no bundle.</summary>
+		public virtual java.util.Map getAllStrings()
+		{
+			java.util.Map map = new java.util.HashMap();
+			if (bundle != null)
+			{
+				java.util.Enumeration keys = bundle.getKeys();
+				while (keys.hasMoreElements())
+				{
+					string key = (string)keys.nextElement();
+					map.put(key, bundle.getString(key));
+				}
+			}
+			return map;
+		}
+
+		/// <summary>
+		/// The web path of the locale's message script that DRADETECRuleJSSystemManager.processI18NJs
+		/// writes (e.g. "i18n/messages_pt_BR.js"), or "" while that file does not exist.
+		/// </summary>
+		public virtual string getI18NFilePath()
+		{
+			string name = dradetec.rules.DRADETECRuleJSSystemManager.getI18NFileName(locale.toString());
+			if (new java.io.File(Functions.getAbsoluteFolder("i18n") + name).exists())
+			{
+				return "i18n/" + name;
+			}
+			return "";
+		}
 	}
 }
