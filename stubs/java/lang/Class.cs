@@ -197,6 +197,46 @@ namespace java.lang
 
         public override int hashCode() => Type.GetHashCode();
         public override bool equals(object o) => o is Class c && c.Type == Type;
+
+        // Reflection (java.lang.reflect stand-ins over System.Reflection); the CallerID overloads are IKVM's.
+        public static Class forName(string name, global::ikvm.@internal.CallerID callerID) => forName(name);
+        public object newInstance(global::ikvm.@internal.CallerID callerID) => newInstance();
+
+        const BindingFlags PublicMembers = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
+
+        public java.lang.reflect.Method[] getMethods() => Type.GetMethods(PublicMembers | BindingFlags.FlattenHierarchy).Where(m => !m.IsSpecialName).Select(m => new java.lang.reflect.Method(m)).ToArray();
+        public java.lang.reflect.Method[] getMethods(global::ikvm.@internal.CallerID callerID) => getMethods();
+
+        public java.lang.reflect.Method getMethod(string name, params Class[] parameterTypes)
+        {
+            global::System.Type[] ps = (parameterTypes ?? new Class[0]).Select(c => c.Type).ToArray();
+            MethodInfo m = Type.GetMethods(PublicMembers | BindingFlags.FlattenHierarchy)
+                .FirstOrDefault(x => x.Name == name && x.GetParameters().Select(p => p.ParameterType).SequenceEqual(ps));
+            if (m == null) throw new NoSuchMethodException(getName() + "." + name + "(" + string.Join(", ", ps.Select(t => FromType(t).getName())) + ")");
+            return new java.lang.reflect.Method(m);
+        }
+        public java.lang.reflect.Method getMethod(string name, Class[] parameterTypes, global::ikvm.@internal.CallerID callerID) => getMethod(name, parameterTypes);
+
+        public java.lang.reflect.Constructor getConstructor(params Class[] parameterTypes) => FindConstructor(BindingFlags.Public | BindingFlags.Instance, parameterTypes);
+        public java.lang.reflect.Constructor getConstructor(Class[] parameterTypes, global::ikvm.@internal.CallerID callerID) => getConstructor(parameterTypes);
+        public java.lang.reflect.Constructor getDeclaredConstructor(params Class[] parameterTypes) => FindConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, parameterTypes);
+
+        java.lang.reflect.Constructor FindConstructor(BindingFlags flags, Class[] parameterTypes)
+        {
+            global::System.Type[] ps = (parameterTypes ?? new Class[0]).Select(c => c.Type).ToArray();
+            ConstructorInfo c = Type.GetConstructor(flags, null, ps, null);
+            if (c == null) throw new NoSuchMethodException(getName() + ".<init>(" + string.Join(", ", ps.Select(t => FromType(t).getName())) + ")");
+            return new java.lang.reflect.Constructor(c);
+        }
+
+        /// <summary>The protection domain: here only the code source, the file of the class's assembly.</summary>
+        public java.security.ProtectionDomain getProtectionDomain() => new java.security.ProtectionDomain(new java.security.CodeSource(AssemblyLocation(), (java.security.cert.Certificate[])null), null);
+
+        java.net.URL AssemblyLocation()
+        {
+            string loc = Type.Assembly.IsDynamic ? null : Type.Assembly.Location;
+            return string.IsNullOrEmpty(loc) ? null : new java.io.File(loc).toURI().toURL();
+        }
     }
 
     [Serializable]
