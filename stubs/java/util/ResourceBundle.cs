@@ -106,6 +106,8 @@ namespace java.util
             }
             finally { s.close(); }
         }
+
+        public string getString(string key) => (string)getObject(key);
     }
 
     /// <summary>A bundle read from a .properties file.</summary>
