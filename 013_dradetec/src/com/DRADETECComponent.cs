@@ -1,7 +1,7 @@
 namespace dradetec.com
 {
 	using System;
-	using ClassLiteral = ikvm.@internal.ClassLiteral;
+	using ikvm.@internal;
 	using Serialization = ikvm.@internal.Serialization;
 
 	using Logger = dradetec.util.Logger;

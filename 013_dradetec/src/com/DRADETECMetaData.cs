@@ -549,6 +549,11 @@ namespace dradetec.com
 			return base.clone();
 		}
 
+		object global::dradetec.com.DRADETECGridShowInterface.clone()
+		{
+			return this.clone();
+		}
+
 		public virtual string getConnectionKey()
 		{
 			return connectionKey;

@@ -449,12 +449,12 @@ namespace dradetec.util {
 		}
 
 		[IKVM.Attributes.Signature("Lcom/google/gson/reflect/TypeToken<Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;>;")]
-		internal sealed class FromJsonMapType : com.google.gson.reflect.TypeToken {
+		internal sealed class FromJsonMapType : global::com.google.gson.reflect.TypeToken {
 			internal FromJsonMapType() : base () {}
 		}
 
 		[IKVM.Attributes.Signature("Lcom/google/gson/reflect/TypeToken<Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;>;")]
-		internal sealed class ToJsonMapType : com.google.gson.reflect.TypeToken {
+		internal sealed class ToJsonMapType : global::com.google.gson.reflect.TypeToken {
 			internal ToJsonMapType() : base () {}
 		}
 

@@ -2811,6 +2811,11 @@ namespace dradetec.sys.HTMLInterface
 			return this;
 		}
 
+		object global::dradetec.com.DRADETECGridShowInterface.clone()
+		{
+			return this.clone();
+		}
+
 		public virtual void setZIndex(int i)
 		{
 			this.fzIndex = i;
