@@ -300,7 +300,7 @@ namespace dradetec {
                 base.moveToInsertRow();
             }
 
-            public virtual bool isCached() {
+            public override bool isCached() {
                 return !ucache.isEmpty();
             }
 

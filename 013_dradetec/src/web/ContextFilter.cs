@@ -11,7 +11,7 @@ namespace dradetec.web
         private static dradetec.util.Logger logger;
 
 		/// <summary>
-		/// Set to false in the static constructor and never changed by the code shown.
+		/// Set to false in the static constructor; the first request through doFilter sets it.
 		/// </summary>
 		private static bool contextLoaded;
 
@@ -29,6 +29,27 @@ namespace dradetec.web
 		{
 		}
 
+
+		/// <summary>
+		/// The first request through the filter gives the configuration its servlet context and
+		/// web folder; later requests only pass along the chain.
+		/// </summary>
+		[IKVM.Attributes.Throws(new string[]
+		{
+			"java.io.IOException",
+			"javax.servlet.ServletException"
+		})]
+		public virtual void doFilter(javax.servlet.ServletRequest sr1, javax.servlet.ServletResponse sr2, javax.servlet.FilterChain fc)
+		{
+			if (!ContextFilter.contextLoaded && sr1 is javax.servlet.http.HttpServletRequest)
+			{
+				javax.servlet.http.HttpServletRequest hsr = (javax.servlet.http.HttpServletRequest)sr1;
+				dradetec.util.DRADETECConfig.setContext(hsr.getServletContext(), hsr);
+				ContextFilter.contextLoaded = true;
+				ContextFilter.logger.info("SYSTEM", "GER", "Context: " + dradetec.util.DRADETECConfig.dir());
+			}
+			fc.doFilter(sr1, sr2);
+		}
 
 		public virtual void destroy()
 		{
