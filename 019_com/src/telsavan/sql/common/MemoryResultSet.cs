@@ -19,7 +19,7 @@ namespace com.telsavan.sql.common
 	/// in the order of the column array.
 	/// </summary>
 	[Serializable]
-	public class MemoryResultSet:NonUpdatableResultSet
+	public class MemoryResultSet:global::com.Indexing.sql.common.NonUpdatableResultSet
 	{
 		private const long serialVersionUID = 2L;
 
@@ -52,7 +52,7 @@ namespace com.telsavan.sql.common
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override object clone()
+		protected internal override object clone()
 		{
 			// The copy shares the column array and the rows list with this instance; only its
 			// cursor and current row start fresh.
