@@ -31,7 +31,7 @@ namespace dradetec.web
 		private const string RELOAD_ALL_SYSTEMS = "reloadAllSystems";
 		
 		/// <seealso cref="javax.servlet.http.HttpServlet.doGet(HttpServletRequest, HttpServletResponse)"/>
-		public override void  doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			DRADETECConfig.setContext(getServletContext(), hsr1);
 			
@@ -635,7 +635,7 @@ namespace dradetec.web
 		
 		/// <seealso cref="javax.servlet.http.HttpServlet.doPost(HttpServletRequest, HttpServletResponse)"/>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void  doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			doGet(hsr1, hsr2);
 		}

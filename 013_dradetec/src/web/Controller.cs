@@ -19,12 +19,12 @@ namespace dradetec.web
 		
 		private const long serialVersionUID = 3956319911221254389L;
 		 
-		protected override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
 		
-		protected override void  doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
@@ -83,7 +83,7 @@ namespace dradetec.web
 			}
 		}
 		
-		protected override void  doTrace(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doTrace(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			// TRACE is refused when the config flag is set; otherwise the default servlet handling
 			// runs.
@@ -93,7 +93,7 @@ namespace dradetec.web
 			base.doTrace(hsr1, hsr2);
 		}
 		
-		protected override void  doOptions(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doOptions(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			// OPTIONS is refused when the config flag is set; otherwise the default servlet
 			// handling runs.

@@ -59,7 +59,7 @@ namespace dradetec.web
 			"javax.servlet.ServletException",
 			"java.io.IOException"
 		})]
-		public override void doPost(global::javax.servlet.http.HttpServletRequest httpServletRequest, global::javax.servlet.http.HttpServletResponse httpServletResponse)
+		protected internal override void doPost(global::javax.servlet.http.HttpServletRequest httpServletRequest, global::javax.servlet.http.HttpServletResponse httpServletResponse)
 		{
 			// GET and POST share one handler, so both are checked the same way.
 			process(httpServletRequest, httpServletResponse);
@@ -74,7 +74,7 @@ namespace dradetec.web
 			"javax.servlet.ServletException",
 			"java.io.IOException"
 		})]
-		public override void doGet(global::javax.servlet.http.HttpServletRequest httpServletRequest, global::javax.servlet.http.HttpServletResponse httpServletResponse)
+		protected internal override void doGet(global::javax.servlet.http.HttpServletRequest httpServletRequest, global::javax.servlet.http.HttpServletResponse httpServletResponse)
 		{
 			process(httpServletRequest, httpServletResponse);
 		}

@@ -38,7 +38,7 @@ namespace dradetec.web
         private Rectangle _A3;
         private Rectangle _A4;
 
-        protected override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
+        protected internal override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
         {
             request = hsr1;
             response = hsr2;
@@ -1131,7 +1131,7 @@ namespace dradetec.web
             this._A4 = PageSize.A4.rotate();
         }
 
-        protected override void doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
+        protected internal override void doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
         {
             this.doGet(hsr1, hsr2);
         }

@@ -173,7 +173,7 @@ namespace dradetec.web
 			"javax.servlet.ServletException",
 			"java.io.IOException"
 		})]
-		public override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			string text = hsr1.getParameter("ism");
 			bool num = ((text != null) && (text.Length > 0) && "true".Equals(text, StringComparison.OrdinalIgnoreCase));

@@ -313,22 +313,22 @@ namespace dradetec.web
 		{
 		}
 		
-		protected override void doGet(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
+		protected internal override void doGet(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
 		
-		protected override void doPost(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
+		protected internal override void doPost(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
 		
-		protected override void doPut(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
+		protected internal override void doPut(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
 		
-		protected override void doDelete(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
+		protected internal override void doDelete(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}

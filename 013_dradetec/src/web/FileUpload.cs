@@ -20,7 +20,7 @@ namespace dradetec.web
 		{
 		}
 		
-		protected override void doPost(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
+		protected internal override void doPost(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
 		{
 			dradetec.util.DRADETECConfig.setContext(getServletContext(), hsr1);
 

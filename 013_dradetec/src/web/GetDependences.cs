@@ -228,7 +228,7 @@ namespace dradetec.web
 		/// <param name="response"> servlet response </param>
 		/// <exception cref="ServletException"> if a servlet-specific error occurs </exception>
 		/// <exception cref="IOException"> if an I/O error occurs </exception>
-		protected override void doGet(HttpServletRequest request, HttpServletResponse response)
+		protected internal override void doGet(HttpServletRequest request, HttpServletResponse response)
 		{
 			processRequest(request, response);
 		}
@@ -241,7 +241,7 @@ namespace dradetec.web
 		/// <param name="response"> servlet response </param>
 		/// <exception cref="ServletException"> if a servlet-specific error occurs </exception>
 		/// <exception cref="IOException"> if an I/O error occurs </exception>
-		protected override void doPost(HttpServletRequest request, HttpServletResponse response)
+		protected internal override void doPost(HttpServletRequest request, HttpServletResponse response)
 		{
 			processRequest(request, response);
 		}

@@ -28,7 +28,7 @@ namespace dradetec.web
 		/// <param name="response"> servlet response </param>
 		/// <exception cref="ServletException"> if a servlet-specific error occurs </exception>
 		/// <exception cref="IOException"> if an I/O error occurs </exception>
-		protected override void doGet(HttpServletRequest request, HttpServletResponse response)
+		protected internal override void doGet(HttpServletRequest request, HttpServletResponse response)
 		{
 			List pkeys = Functions.stringToList(Functions.fromISOtoBASE(request.getParameter("pkeys")), ";");
 			List values = Functions.stringToList(Functions.fromISOtoBASE(request.getParameter("values")), ";");

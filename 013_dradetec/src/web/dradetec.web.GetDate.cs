@@ -97,7 +97,7 @@ public class GetDate : global::javax.servlet.http.HttpServlet
 	})]
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	[Throws(new string[] {"javax.servlet.ServletException", "java.io.IOException"})]
-	public override void doGet(global::javax.servlet.http.HttpServletRequest hsr1, global::javax.servlet.http.HttpServletResponse hsr2)
+	protected internal override void doGet(global::javax.servlet.http.HttpServletRequest hsr1, global::javax.servlet.http.HttpServletResponse hsr2)
 	{
 		global::dradetec.util.Resources resources = global::dradetec.util.Resources.getInstance(hsr1);
 		int month = 0;
