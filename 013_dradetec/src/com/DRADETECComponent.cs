@@ -1,7 +1,7 @@
 namespace dradetec.com
 {
 	using System;
-	using ClassLiteral = ikvm.@internal.ClassLiteral;
+	using ikvm.@internal;
 	using Serialization = ikvm.@internal.Serialization;
 
 	using Logger = dradetec.util.Logger;
@@ -824,7 +824,7 @@ namespace dradetec.com
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
 		[LineNumberTable(244)]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return base.clone();
 		}

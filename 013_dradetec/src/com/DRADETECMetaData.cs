@@ -544,9 +544,14 @@ namespace dradetec.com
 		[LineNumberTable(352)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.lang.CloneNotSupportedException" })]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return base.clone();
+		}
+
+		object global::dradetec.com.DRADETECGridShowInterface.clone()
+		{
+			return this.clone();
 		}
 
 		public virtual string getConnectionKey()

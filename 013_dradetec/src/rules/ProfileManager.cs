@@ -761,7 +761,7 @@ namespace dradetec.rules
          */
         public static void validateSecurity()
         {
-            HttpServletRequest httpServletRequest = (HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.bcv.get();
+            HttpServletRequest httpServletRequest = (HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
             if (httpServletRequest != null)
             {
                 if (!MAKER_USER_AGENT.Equals(httpServletRequest.getHeader("User-Agent")))
@@ -795,7 +795,7 @@ namespace dradetec.rules
 
         [Implements(new string[] { "java.lang.Comparable" })]
         [Signature("Ljava/lang/Object;Ljava/lang/Comparable<Lwfr/rules/ProfileManager$ProfileData;>;")]
-        public abstract class ProfileData : Object, Comparable
+        public abstract class ProfileData : Object, Comparable, global::System.IComparable
         {
             public long id;
 

@@ -8,10 +8,8 @@ using dradetec.sys.HTMLInterface;
 using File = java.io.File;
 using java.io;
 using java.lang.reflect;
-using islic;
 using javax.servlet;
 using net.sf.jasperreports.engine;
-using dradetec.sys.jasper;
 using Exception = System.Exception;
 using IKVM.Attributes;
 
@@ -175,7 +173,7 @@ namespace dradetec.web
 			"javax.servlet.ServletException",
 			"java.io.IOException"
 		})]
-		public override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			string text = hsr1.getParameter("ism");
 			bool num = ((text != null) && (text.Length > 0) && "true".Equals(text, StringComparison.OrdinalIgnoreCase));

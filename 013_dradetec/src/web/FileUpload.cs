@@ -1,6 +1,5 @@
 using System;
 using java.io;
-using dradetec.core;
 using dradetec.exceptions;
 using dradetec.sys.HTMLInterface;
 
@@ -21,7 +20,7 @@ namespace dradetec.web
 		{
 		}
 		
-		protected override void doPost(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
+		protected internal override void doPost(javax.servlet.http.HttpServletRequest hsr1, javax.servlet.http.HttpServletResponse hsr2)
 		{
 			dradetec.util.DRADETECConfig.setContext(getServletContext(), hsr1);
 

@@ -1,17 +1,19 @@
-// Stand-in for java.security.SecureRandom: random numbers from the system's cryptographic generator.
+// Stand-in for java.security.SecureRandom: a java.util.Random whose bits come from System.Security.Cryptography.RandomNumberGenerator.
 namespace java.security
 {
-    public class SecureRandom : global::java.lang.Object
+    [global::System.Serializable]
+    public class SecureRandom : java.util.Random
     {
-        readonly global::System.Security.Cryptography.RandomNumberGenerator rng = global::System.Security.Cryptography.RandomNumberGenerator.Create();
+        [global::System.NonSerialized] readonly global::System.Security.Cryptography.RandomNumberGenerator rng = global::System.Security.Cryptography.RandomNumberGenerator.Create();
 
-        public virtual int nextInt(int bound)
+        public SecureRandom() { }
+
+        /// <summary>32 random bits from the cryptographic generator.</summary>
+        public override int nextInt()
         {
-            if (bound <= 0) throw new global::java.lang.IllegalArgumentException("bound must be positive");
             byte[] b = new byte[4];
             lock (rng) rng.GetBytes(b);
-            uint v = global::System.BitConverter.ToUInt32(b, 0);
-            return (int)(v % (uint)bound);
+            return global::System.BitConverter.ToInt32(b, 0);
         }
     }
 }
