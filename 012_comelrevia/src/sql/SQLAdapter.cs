@@ -7,9 +7,6 @@ namespace com.elrevia.sql
 	/// </summary>
 	public interface SQLAdapter
 	{
-		public const int RIGHT_TRIM_STRINGS = 1;
-		public const int SINGLE_INSTANCE_TIME = 2;
-		public const int RESETABLE_STREAM = 3;
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		bool adapt(int option, object value);

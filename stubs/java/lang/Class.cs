@@ -197,6 +197,27 @@ namespace java.lang
 
         public override int hashCode() => Type.GetHashCode();
         public override bool equals(object o) => o is Class c && c.Type == Type;
+
+        // IKVM's caller-sensitive forms: the caller's identity is passed in; classes are found alike.
+        public static Class forName(string name, ikvm.@internal.CallerID callerID) => forName(name, true, null);
+        public object newInstance(ikvm.@internal.CallerID callerID) => newInstance();
+        public ClassLoader getClassLoader(ikvm.@internal.CallerID callerID) => getClassLoader();
+
+        /// <summary>The public methods, static and instance, declared here or inherited.</summary>
+        public java.lang.reflect.Method[] getMethods(ikvm.@internal.CallerID callerID)
+        {
+            MethodInfo[] ms = Type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+            return ms.Where(m => !m.IsSpecialName).Select(m => new java.lang.reflect.Method(m)).ToArray();
+        }
+
+        /// <summary>The public method with this name and exactly these parameter classes.</summary>
+        public java.lang.reflect.Method getMethod(string name, Class[] parameterTypes, ikvm.@internal.CallerID callerID)
+        {
+            global::System.Type[] types = (parameterTypes ?? new Class[0]).Select(c => c.Type).ToArray();
+            MethodInfo m = Type.GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static, null, types, null);
+            if (m == null) throw new NoSuchMethodException(getName() + "." + name);
+            return new java.lang.reflect.Method(m);
+        }
     }
 
     [Serializable]

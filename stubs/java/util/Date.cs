@@ -167,5 +167,20 @@ namespace java.util
         }
 
         static Exception Bad() => new java.lang.IllegalArgumentException();
+
+        /// <summary>The deprecated constructor: the instant that Date.parse reads from s.</summary>
+        public Date(string s) : this(parse(s)) { }
+
+        /// <summary>The deprecated local-time setters: change one field in the default time zone, the others kept.</summary>
+        public virtual void setHours(int hours) => SetLocalField(Calendar.HOUR_OF_DAY, hours);
+        public virtual void setMinutes(int minutes) => SetLocalField(Calendar.MINUTE, minutes);
+        public virtual void setSeconds(int seconds) => SetLocalField(Calendar.SECOND, seconds);
+
+        void SetLocalField(int field, int value)
+        {
+            Calendar c = Local();
+            c.set(field, value);
+            setTime(c.getTimeInMillis());
+        }
     }
 }

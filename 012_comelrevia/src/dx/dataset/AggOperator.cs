@@ -46,7 +46,7 @@ namespace com.elrevia.dx.dataset
         // Returns null instead of throwing if the clone is refused. Variant and Column fields are
         // shared with the original.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override object clone()
+        protected internal override object clone()
         {
             try
             {

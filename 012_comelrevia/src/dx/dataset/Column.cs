@@ -1260,7 +1260,7 @@ namespace com.elrevia.dx.dataset
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return this.cloneColumn();
 		}

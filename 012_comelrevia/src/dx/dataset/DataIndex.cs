@@ -27,7 +27,7 @@ namespace com.elrevia.dx.dataset
 
 		protected internal Column[] locateColumns;
 
-		public long internalRow;
+		public long internalRowField;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool resetPending(long l, bool b)
@@ -115,7 +115,7 @@ namespace com.elrevia.dx.dataset
 
 		public override long getInternalRow()
 		{
-			return internalRow;
+			return internalRowField;
 		}
 
 		public override bool hasRowFilterListener(RowFilterListener rfl)

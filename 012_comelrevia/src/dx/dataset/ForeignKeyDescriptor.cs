@@ -9,7 +9,7 @@ namespace com.elrevia.dx.dataset
 	public class ForeignKeyDescriptor : java.lang.Object, java.lang.Cloneable.__Interface
 	{
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override System.Object clone()
+        protected internal override System.Object clone()
 		{
 			System.Object t;
 			try

@@ -8,19 +8,12 @@ namespace com.elrevia.dx.dataset
 	public interface MetaDataUpdate
 	{
 		//ALL is the addition of all metadata propery sources
-		const int ALL = 1 | 2 | 4 | 8 | 16;
 		/// <summary>
 		/// The metadata flags are single bits, so they can be combined.
 		/// </summary>
-		const int SEARCHABLE = 16;
-		const int SCALE = 8;
-		const int PRECISION = 4;
-		const int ROWID = 2;
 		/// <summary>
 		/// Example: TABLENAME | ROWID is 3; ALL is 31.
 		/// </summary>
-		const int TABLENAME = 1;
-		const int NONE = 0;
 		
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields

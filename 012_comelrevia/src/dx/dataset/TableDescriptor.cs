@@ -47,7 +47,7 @@ namespace com.elrevia.dx.dataset
 		{
 			"java.lang.CloneNotSupportedException"
 		})]
-		public override object clone()
+		protected internal override object clone()
 		{
 			return base.clone();
 		}

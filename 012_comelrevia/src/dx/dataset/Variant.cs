@@ -564,7 +564,7 @@ namespace com.elrevia.dx.dataset
 		// The copy keeps the expected type. Stream, array and object payloads are shared through
 		// copyFields, not copied.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override object clone()
+		protected internal override object clone()
 		{
 			Variant variant2 = new Variant(expectedType);
 			variant2.setVariant(this);

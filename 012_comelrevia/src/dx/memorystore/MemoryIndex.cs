@@ -30,7 +30,7 @@ namespace com.elrevia.dx.memorystore
 		/// </summary>
 		public sealed override long findClosest(long row)
 		{
-			base.internalRow = row;
+			base.internalRowField = row;
 			int target = (int)row;
 			if (lastIndex == -1)
 			{
@@ -52,7 +52,7 @@ namespace com.elrevia.dx.memorystore
 				{
 					if (low >= high)
 					{
-						base.internalRow = rows[middle];
+						base.internalRowField = rows[middle];
 						return middle;
 					}
 
@@ -62,7 +62,7 @@ namespace com.elrevia.dx.memorystore
 				{
 					if (high <= low)
 					{
-						base.internalRow = rows[middle];
+						base.internalRowField = rows[middle];
 						return middle;
 					}
 
@@ -333,20 +333,20 @@ namespace com.elrevia.dx.memorystore
 			int num = (int)position;
 			if (lastIndex < 0)
 			{
-				base.internalRow = -1L;
+				base.internalRowField = -1L;
 				return 0L;
 			}
 
 			if (num <= lastIndex && rows[num] == row)
 			{
-				base.internalRow = row;
+				base.internalRowField = row;
 				return num;
 			}
 
 			int num2 = (int)findClosest(row);
 			if (num <= lastIndex && rows[num2] != row)
 			{
-				base.internalRow = rows[num];
+				base.internalRowField = rows[num];
 				return num;
 			}
 

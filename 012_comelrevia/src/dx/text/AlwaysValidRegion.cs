@@ -16,5 +16,9 @@ namespace com.elrevia.dx.text
 		{
 			return true;
 		}
+
+		public AlwaysValidRegion(global::com.elrevia.dx.text.ItemEditMaskRegion region, bool optional) : base(region, optional)
+		{
+		}
 	}
 }

@@ -15,5 +15,9 @@ namespace com.elrevia.dx.text
 		{
 			return Character.isDigit(c);
 		}
+
+		public DigitRegion(global::com.elrevia.dx.text.ItemEditMaskRegion region, bool optional) : base(region, optional)
+		{
+		}
 	}
 }

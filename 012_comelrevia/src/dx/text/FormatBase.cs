@@ -32,5 +32,12 @@ namespace com.elrevia.dx.text
 			: base(info, context)
 		{
 		}
+
+		/// <summary>
+		/// The era (G) field of a date edit mask.
+		/// </summary>
+		public FormatBase(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, bool optional) : base(mask, patternChar, 1, "Eras", optional)
+		{
+		}
 	}
 }

@@ -15,5 +15,9 @@ namespace com.elrevia.dx.text
 		{
 			return Character.isLetter(c);
 		}
+
+		public LetterRegion(global::com.elrevia.dx.text.ItemEditMaskRegion region, bool optional) : base(region, optional)
+		{
+		}
 	}
 }

@@ -27,5 +27,20 @@ namespace com.elrevia.dx.text
             : base(info, context)
         {
         }
+
+        /// <summary>
+        /// A numeric field of a date edit mask: one digit position for each digit of the widest value
+        /// (width), or count when that is more; the first count positions from the end must be filled,
+        /// the ones before them may stay blank.
+        /// </summary>
+        internal MaskRegionBase(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, int width, bool optional) : base(mask, optional)
+        {
+        	this.regionLength = (count > width) ? count : width;
+        	this.optionalLength = count;
+        	for (int i = 0; i < this.regionLength; i++)
+        	{
+        		this.maskElements.addElement(new global::com.elrevia.dx.text.DigitRegion(this, false));
+        	}
+        }
     }
 }

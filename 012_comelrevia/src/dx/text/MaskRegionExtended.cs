@@ -26,5 +26,12 @@ namespace com.elrevia.dx.text
             : base(info, context)
         {
         }
+
+        /// <summary>
+        /// The day in year (D) field of a date edit mask: count is how many times the pattern letter is repeated.
+        /// </summary>
+        public MaskRegionExtended(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 3, optional)
+        {
+        }
     }
 }

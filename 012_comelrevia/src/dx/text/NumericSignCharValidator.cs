@@ -17,5 +17,9 @@ namespace com.elrevia.dx.text
 			int num = (int)value;
 			return base.isValid((char)num) || num == 43 || num == 45 || java.lang.Character.isWhitespace((char)num);
 		}
+
+		public NumericSignCharValidator(global::com.elrevia.dx.text.ItemEditMaskRegion region, bool optional) : base(region, optional)
+		{
+		}
 	}
 }

@@ -16,5 +16,12 @@ namespace com.elrevia.dx.text {
         [global::IKVM.Attributes.HideFromJava]
         protected RangeStub(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
         }
+
+        /// <summary>
+        /// The hour 1-12 (h) field of a date edit mask: count is how many times the pattern letter is repeated.
+        /// </summary>
+        public RangeStub(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 2, optional)
+        {
+        }
     }
 }

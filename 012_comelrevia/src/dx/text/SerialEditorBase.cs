@@ -31,5 +31,12 @@ namespace com.elrevia.dx.text
 		{
 			
 		}
+
+		/// <summary>
+		/// The time zone (z) field of a date edit mask: count is how many times the pattern letter is repeated.
+		/// </summary>
+		public SerialEditorBase(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, null, optional)
+		{
+		}
 	}
 }

@@ -32,5 +32,12 @@ namespace com.elrevia.dx.text
 		{
 			
 		}
+
+		/// <summary>
+		/// The week in year (w) field of a date edit mask: count is how many times the pattern letter is repeated.
+		/// </summary>
+		public SerialValidatorBase(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 2, optional)
+		{
+		}
 	}
 }

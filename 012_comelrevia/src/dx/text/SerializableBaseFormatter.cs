@@ -32,5 +32,12 @@ namespace com.elrevia.dx.text
 		protected SerializableBaseFormatter(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
+
+		/// <summary>
+		/// The year (y): four digits, or two when the pattern has two or fewer field of a date edit mask: count is how many times the pattern letter is repeated.
+		/// </summary>
+		public SerializableBaseFormatter(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, (count > 2) ? count : ((count == 2) ? 2 : 4), optional)
+		{
+		}
 	}
 }

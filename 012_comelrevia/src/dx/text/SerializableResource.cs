@@ -23,5 +23,12 @@ namespace com.elrevia.dx.text
 		protected SerializableResource(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
+
+		/// <summary>
+		/// The AM/PM marker (a) field of a date edit mask.
+		/// </summary>
+		public SerializableResource(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, bool optional) : base(mask, patternChar, 1, "AmPmMarkers", optional)
+		{
+		}
 	}
 }

@@ -16,5 +16,12 @@ namespace com.elrevia.dx.text {
         [global::IKVM.Attributes.HideFromJava]
         protected ShadowStub(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
         }
+
+        /// <summary>
+        /// The hour 0-11 (K) field of a date edit mask: count is how many times the pattern letter is repeated.
+        /// </summary>
+        public ShadowStub(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 2, optional)
+        {
+        }
     }
 }

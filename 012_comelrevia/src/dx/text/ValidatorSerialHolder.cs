@@ -30,5 +30,12 @@ namespace com.elrevia.dx.text
 		{
 			
 		}
+
+		/// <summary>
+		/// The day of week in month (F) or week in month (W) field of a date edit mask: count is how many times the pattern letter is repeated.
+		/// </summary>
+		public ValidatorSerialHolder(global::com.elrevia.dx.text.ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 1, optional)
+		{
+		}
 	}
 }

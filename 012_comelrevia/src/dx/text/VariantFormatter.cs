@@ -22,7 +22,7 @@ namespace com.elrevia.dx.text
 			
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static VariantFormatter()
 		{
 			{
@@ -30,10 +30,10 @@ namespace com.elrevia.dx.text
 			}
 		}
 		
-		public abstract System.String format(Variant v);
+		public abstract global::System.String format(Variant v);
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
 		public virtual void  parse(Variant v, char[] charr, int i1, int i2)
 		{
 			// A zero count makes the value unassigned null without reading the array or offset, so
@@ -44,12 +44,12 @@ namespace com.elrevia.dx.text
 				return ;
 			}
 			// Takes i2 characters starting at i1, so i1 + i2 must lie within the array.
-			System.String ac = new System.String(charr, i1, i2);
+			global::System.String ac = new global::System.String(charr, i1, i2);
 			parse(ac, v);
 		}
 		
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public abstract void  parse(System.String str, Variant v);
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public abstract void  parse(global::System.String str, Variant v);
 		
 		public abstract int getVariantType();
 		
@@ -61,7 +61,7 @@ namespace com.elrevia.dx.text
 		/// Type code 6 stores a float, losing precision beyond float range and digits; every other
 		/// code stores the double unchanged.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		[Modifiers(IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Public)]
 		public static void  setFromDouble(Variant v, int i, double d)
@@ -84,7 +84,7 @@ namespace com.elrevia.dx.text
 		/// Codes 2 and 3 narrow by a plain cast, so out-of-range ints wrap, for example 300 becomes
 		/// 44 as a byte; other codes keep the full int.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		[Modifiers(IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Public)]
 		public static void  setFromInt(Variant v, int i1, int i2)
@@ -120,19 +120,19 @@ namespace com.elrevia.dx.text
 		{
 			return null;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public override Locale getLocale()
 		{
 			return Locale.getDefault();
 		}
 		
-		public override System.Object getSpecialObject(int i)
+		public override global::System.Object getSpecialObject(int i)
 		{
 			return null;
 		}
 		
-		public virtual System.Object setSpecialObject(int i, System.Object obj)
+		public virtual global::System.Object setSpecialObject(int i, global::System.Object obj)
 		{
 			return null;
 		}
@@ -141,12 +141,12 @@ namespace com.elrevia.dx.text
 		/// The pattern is handed back unchanged and not kept, so getPattern still returns null
 		/// afterwards.
 		/// </summary>
-		public override System.String setPattern(System.String str)
+		public override global::System.String setPattern(global::System.String str)
 		{
 			return str;
 		}
 		
-		public override System.String getPattern()
+		public override global::System.String getPattern()
 		{
 			return null;
 		}
@@ -155,11 +155,11 @@ namespace com.elrevia.dx.text
 		/// This overload always throws; subclasses that support an extra int argument must override
 		/// it.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public virtual void  parse(System.String str, Variant v, int i)
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public virtual void  parse(global::System.String str, Variant v, int i)
 		{
-			System.String string0 = Res.messages.getString(6);
+			global::System.String string0 = Res.messages.getString(6);
 
 			throw new InvalidFormatException(string0);
 		}
@@ -167,11 +167,11 @@ namespace com.elrevia.dx.text
 		/// When format returns null the buffer is left untouched and null is returned instead of
 		/// the buffer, so callers must check before chaining.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public virtual FastStringBuffer format(Variant v, FastStringBuffer fsb)
 		{
-			System.String string0 = format(v);
+			global::System.String string0 = format(v);
 			if (string0 != null)
 			{
 				fsb.append(string0);
@@ -182,9 +182,9 @@ namespace com.elrevia.dx.text
 		/// <summary>
 		/// Builds a fresh Variant for each call and returns it as an Object.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public override System.Object parse(System.String str)
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public override global::System.Object parse(global::System.String str)
 		{
 			Variant variant = new Variant();
 
@@ -192,15 +192,15 @@ namespace com.elrevia.dx.text
 			return variant;
 		}
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public override System.String format(System.Object obj)
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public override global::System.String format(global::System.Object obj)
 		{
 			// Anything other than a Variant, null included, fails with InvalidFormatException
 			// rather than a cast error.
 			if (!(obj is Variant))
 			{
-				System.String string0 = Res.messages.getString(8);
+				global::System.String string0 = Res.messages.getString(8);
 
 				throw new InvalidFormatException(string0);
 			}
@@ -225,13 +225,13 @@ namespace com.elrevia.dx.text
 	[SourceFile(null)]
 	internal class MaskRegionAdapter:MaskRegionBase2
 	{
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public static void  InitializeMaskAdapter()
 		{
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static MaskRegionAdapter()
 		{
 			{
@@ -240,8 +240,16 @@ namespace com.elrevia.dx.text
 		}
 
 		
+		/// <summary>
+		/// The day-of-week field (E) of a date edit mask: a day name from the locale's resources,
+		/// full from four pattern letters on, else abbreviated.
+		/// </summary>
+		public MaskRegionAdapter(ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, (count >= 4) ? "DayNames" : "DayAbbreviations", optional)
+		{
+		}
+
 		[HideFromJava]
-		 protected MaskRegionAdapter(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
+		 protected MaskRegionAdapter(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
 	}
@@ -262,13 +270,13 @@ namespace com.elrevia.dx.text
 	[SourceFile(null)]
 	internal class ItemFormatBase:MaskRegionBase
 	{
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public static void  InitializeItemFormatBase()
 		{
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static ItemFormatBase()
 		{
 			{
@@ -277,8 +285,15 @@ namespace com.elrevia.dx.text
 		}
 
 		
+		/// <summary>
+		/// The day-in-month field (d) of a date edit mask: up to two digits.
+		/// </summary>
+		public ItemFormatBase(ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 2, optional)
+		{
+		}
+
 		[HideFromJava]
-		 protected ItemFormatBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
+		 protected ItemFormatBase(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
 	}
@@ -304,17 +319,17 @@ namespace com.elrevia.dx.text
 	internal class OptionalMaskRegion:ItemEditMaskRegion
 	{
 		private bool useBaseDelete;
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public OptionalMaskRegion(ItemEditMaskStr itemEditMaskStr):base(itemEditMaskStr, true)
 		{
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public OptionalMaskRegion(ItemEditMaskStr itemEditMaskStr, int length, bool useBase):this(itemEditMaskStr)
 		{
 			this.regionLength = length;
 			this.useBaseDelete = useBase;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void  deleteCharAt(java.lang.StringBuffer stringbuffer, int i, char c)
 		{
 			if (!this.useBaseDelete)
@@ -347,7 +362,7 @@ namespace com.elrevia.dx.text
 			this.editMask.UpdateLength(stringbuffer);
 		}
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override char setCharAt(java.lang.StringBuffer stringbuffer, int i, char c)
 		{
 			char c0 = c;
@@ -380,7 +395,7 @@ namespace com.elrevia.dx.text
 			return true;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static OptionalMaskRegion()
 		{
 			{
@@ -390,10 +405,10 @@ namespace com.elrevia.dx.text
 
 		
 		[HideFromJava]
-		 protected OptionalMaskRegion(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
+		 protected OptionalMaskRegion(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		
 		public static void  InitializeOptionalMaskRegion()
@@ -429,6 +444,34 @@ namespace com.elrevia.dx.text
 		}
 
 		
+		/// <summary>
+		/// A text field of a date edit mask: the names listed under resourceKey in the locale's
+		/// resources give its length (the longest name) and how far it must be filled (the
+		/// shortest); each position takes a letter. Without a key (the time zone) it takes count
+		/// characters, at least three, of any kind, of which one must be filled.
+		/// </summary>
+		internal MaskRegionBase2(ItemEditMaskStr mask, char patternChar, int count, string resourceKey, bool optional) : base(mask, optional)
+		{
+			this.countFromEnd = false;
+			if (resourceKey != null)
+			{
+				this.extentsOfResource(resourceKey);
+				for (int i = 0; i < this.regionLength; i++)
+				{
+					this.maskElements.addElement(new LetterRegion(this, false));
+				}
+			}
+			else
+			{
+				this.regionLength = (count > 3) ? count : 3;
+				this.optionalLength = 1;
+				for (int i = 0; i < this.regionLength; i++)
+				{
+					this.maskElements.addElement(new CharRegionBase(this, false));
+				}
+			}
+		}
+
 		[HideFromJava]
 		 protected MaskRegionBase2(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
@@ -474,7 +517,7 @@ namespace com.elrevia.dx.util
 	using IKVM.Attributes;
 	using IKVM.Runtime;
     using System;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using com.elrevia.dx.dataset;
     using java.lang;
     
@@ -491,7 +534,7 @@ namespace com.elrevia.dx.util
 		[Modifiers(IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Private)]
 		private DataSourceSet dataSourceSet;
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void  changed(DataSet dataset, Column column, Variant variant)
 		{
 			// Only a change to ordinal 3 touches columns 2 and 4; edits to other columns skip this
@@ -526,7 +569,7 @@ namespace com.elrevia.dx.util
 				dataSourceSet.applyChange(dataset.getString(0), dataset);
 		}
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal DataSourceChangeAdapter(DataSourceSet dataSourceDlg):base()
 		{
 			this.dataSourceSet = dataSourceDlg;

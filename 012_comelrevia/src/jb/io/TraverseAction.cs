@@ -8,9 +8,6 @@ namespace com.elrevia.jb.io
 	/// </summary>
 	public interface TraverseAction
 	{
-		public const int ABORT_TRAVERSE = 3;
-		public const int CONTINUE_TRAVERSE = 2;
-		public const int DIVE_TRAVERSE = 1;
 
 		[Throws(new string[] { "java.lang.Exception" })]
 		int onDirEntry(java.io.File file);

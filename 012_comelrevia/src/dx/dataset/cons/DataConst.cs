@@ -7,17 +7,12 @@ namespace com.elrevia.dx.dataset.cons
 	public interface DataConst
 	{
 		// DataSet constants - status: internal use only
-		const int DEFAULT_HIDDEN_STATUS = 17;
 		/// <summary>
 		/// Status codes and data kinds are separate value sets and must not be mixed.
 		/// </summary>
-		const int DEFAULT_STATUS = 14;
 		/// <summary>
 		/// FETCH_DATA, AGG_DATA and TABLE_DATA name kinds of stored data.
 		/// </summary>
-		const int FETCH_DATA = 3;
-		const int AGG_DATA = 2;
-		const int TABLE_DATA = 1;
 		
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields

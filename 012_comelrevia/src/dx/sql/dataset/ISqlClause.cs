@@ -5,6 +5,9 @@ namespace com.elrevia.dx.sql.dataset
 	/// </summary>
 	internal interface ISqlClause
 	{
+		[global::IKVM.Attributes.HideFromJava]
+		public static class __Fields
+		{
 		public const int ORDER = 15;
 		public const int HAVING = 14;
 		public const int GROUP = 13;
@@ -21,5 +24,6 @@ namespace com.elrevia.dx.sql.dataset
 		public const int FIELD = 2;
 		public const int SELECT = 1;
 		public const int UNKNOWN = 0;
+		}
 	}
 }

@@ -6,10 +6,6 @@ namespace com.elrevia.dx.sql.dataset
 		/// <summary>
 		/// Load modes for a data set; ALL is zero, so an unset option value means load every row.
 		/// </summary>
-		public const int UNCACHED = 4;
-		public const int AS_NEEDED = 2;
-		public const int ASYNCHRONOUS = 1;
-		public const int ALL = 0;
 		/// <summary>
 		/// Mirror of the interface constants; each value must stay equal to its counterpart above.
 		/// </summary>

@@ -6,9 +6,6 @@ namespace com.elrevia.dx.sql.dataset
 	/// </summary>
 	public interface SQLDialect
 	{
-		public const int ORACLE = 3;
-		public const int INTERBASE = 2;
-		public const int UNKNOWN = 1;
 		[HideFromJava]
 		public static class __Fields
 		{

@@ -1,0 +1,15 @@
+// Plain stand-in for javax.swing.text.JTextComponent (no drawing): the text being edited.
+using System;
+
+namespace javax.swing.text
+{
+    [Serializable]
+    public class JTextComponent : javax.swing.JComponent
+    {
+        internal string text = "";
+
+        public JTextComponent() { }
+
+        public virtual string getText() => text;
+    }
+}
