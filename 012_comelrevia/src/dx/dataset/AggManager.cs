@@ -333,8 +333,8 @@ namespace com.elrevia.dx.dataset
         {
             // Reads the internal column array and its count. Only the first columnCount entries
             // are valid.
-            global::com.elrevia.dx.dataset.Column[] columns = ((ReadRow)dataSet).columnList.rb;
-            int columnCount = ((ReadRow)dataSet).columnList.qb;
+            global::com.elrevia.dx.dataset.Column[] columns = ((ReadRow)dataSet).columnList.Columns;
+            int columnCount = ((ReadRow)dataSet).columnList.ColumnCount;
             global::com.elrevia.dx.dataset.AggregateMaintainer[] columnMaintainers = null;
             global::com.elrevia.dx.dataset.PickListLookup[] lookups = null;
             bool[] calcFlags = null;

@@ -2039,5 +2039,57 @@ namespace com.elrevia.dx.dataset
 			{
 			}
 		}
+
+		/// <summary>
+		/// Renames the column. The name must not be null, and in a data set no other column may have
+		/// it (case is ignored); the data set's name lookups and the foreign keys that name the
+		/// column follow the new name.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void setColumnName(string str)
+		{
+			if (str == null)
+			{
+				DataSetException.ThrowNullColumnName();
+			}
+			string oldName = this.columnName;
+			int oldHash = this.HashCode;
+			this.columnName = str;
+			this.HashCode = Column.ComputeHash(str);
+			if (this.dataSet != null && this.OrdinalValue >= 0)
+			{
+				ColumnList columnList = this.dataSet.GetColumnList();
+				try
+				{
+					columnList.CheckDuplicateName(this.OrdinalValue, this);
+				}
+				catch (System.Exception)
+				{
+					this.columnName = oldName;
+					this.HashCode = oldHash;
+					throw;
+				}
+				columnList.ClearCache();
+				this.dataSet.RenameColumnReferences(oldName, str, true, true);
+			}
+		}
+
+		/// <summary>
+		/// Tells the column's change listener, then the data set's, that v is the column's new value
+		/// in ds; it runs after validate has accepted the value.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal void NotifyChanged(DataSet ds, Variant v)
+		{
+			if (this.ChangeListener != null)
+			{
+				this.ChangeListener.changed(ds, this, v);
+			}
+			StorageDataSet storageDataSet = (ds == null) ? null : ds.getStorageDataSet();
+			if (storageDataSet != null && storageDataSet.ColumnChangeHandler != null)
+			{
+				storageDataSet.ColumnChangeHandler.changed(ds, this, v);
+			}
+		}
 	}
 }

@@ -495,7 +495,7 @@ namespace com.elrevia.dx.dataset
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal ColumnList(StorageDataSet dataSet, ColumnList source)
 		{
-			a(dataSet, source.CopyColumns());
+			InitializeColumns(dataSet, source.CopyColumns());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -949,7 +949,7 @@ namespace com.elrevia.dx.dataset
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ColumnList(StorageDataSet sds)
 		{
-			a(null, sds.cloneColumns());
+			InitializeColumns(null, sds.cloneColumns());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -961,6 +961,22 @@ namespace com.elrevia.dx.dataset
 		public ColumnList()
 		{
 			Columns = new Column[8];
+		}
+
+		/// <summary>
+		/// Makes columns the whole list: each column is bound to dataSet (null unbinds it) and numbered
+		/// by its position.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitializeColumns(StorageDataSet dataSet, Column[] columns)
+		{
+			Columns = columns;
+			ColumnCount = columns.Length;
+			for (int index = 0; index < ColumnCount; index++)
+			{
+				columns[index].AttachToDataSet(dataSet);
+			}
+			RebuildIndexes();
 		}
 	}
 }

@@ -45,11 +45,11 @@ namespace com.elrevia.dx.dataset
 			{
 				if (columnNames != null)
 				{
-					columnList = columnList.a(columnList, columnNames, storage.GetCachedColumns());
+					columnList = columnList.CreateProjection(columnList, columnNames, storage.GetCachedColumns());
 				}
 				else
 				{
-					columnList = columnList.a(columnList, storage.GetCachedColumns());
+					columnList = columnList.CreateWithColumns(columnList, storage.GetCachedColumns());
 				}
 			}
 			InitializeVariants(shareVariants);
@@ -112,13 +112,13 @@ namespace com.elrevia.dx.dataset
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override Column[] getColumns()
 		{
-			return columnList.h();
+			return columnList.GetProjectedOrAllColumns();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override int getColumnCount()
 		{
-			return columnList.h().Length;
+			return columnList.GetProjectedOrAllColumns().Length;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

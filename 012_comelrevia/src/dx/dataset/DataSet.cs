@@ -2456,5 +2456,9 @@ namespace com.elrevia.dx.dataset {
             EnableUpdate = true;
             EnableDelete = true;
         }
+
+        [global::IKVM.Attributes.HideFromJava]
+        protected DataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
     }
 }

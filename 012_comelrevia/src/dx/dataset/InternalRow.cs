@@ -16,13 +16,13 @@ namespace com.elrevia.dx.dataset
         {
             this.matrix = sds.GetMatrix();
             this.columnList = sds.GetColumnList();
-            int columnCount = this.columnList.qb;
+            int columnCount = this.columnList.ColumnCount;
             this.variants = new RowVariant[columnCount];
             int num = 0;
             while (num < columnCount)
             {
                 RowVariant.InitializeRowStatics();
-                this.variants[num] = new RowVariant(this.columnList.rb[num].getDataType());
+                this.variants[num] = new RowVariant(this.columnList.Columns[num].getDataType());
                 num++;
             }
         }
@@ -33,7 +33,7 @@ namespace com.elrevia.dx.dataset
         /// </summary>
         internal sealed override RowVariant getVariantStorage(string str)
         {
-            int num = this.columnList.a(str);
+            int num = this.columnList.RequireOrdinal(str);
             this.matrix.getVariant(this.rowIndex, num, this.variants[num]);
             return this.variants[num];
         }

@@ -31,7 +31,7 @@ namespace com.elrevia.dx.dataset
 			// Cleared before the fetch so that a missing match leaves an unassigned null rather
 			// than a stale value.
 			paramVariant.setUnassignedNull();
-			this.pickListDataSet.Storage.FetchVariant(this.pickListDataSet, this.searchRow.columnList.g(), this.searchRow, this.displayOrdinal, paramVariant, 32);
+			this.pickListDataSet.Storage.FetchVariant(this.pickListDataSet, this.searchRow.columnList.GetVisibleColumns(), this.searchRow, this.displayOrdinal, paramVariant, 32);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -93,7 +93,7 @@ namespace com.elrevia.dx.dataset
 			paramDataSet.getDataRow(paramLong, this.destinationRow);
 			ReadRow.copyTo(this.destinationColumns, this.destinationRow, this.pickListColumns, this.searchRow);
 			paramVariant.setUnassignedNull();
-			this.pickListDataSet.Storage.FetchVariant(this.pickListDataSet, this.searchRow.columnList.g(), this.searchRow, this.displayOrdinal, paramVariant, 32);
+			this.pickListDataSet.Storage.FetchVariant(this.pickListDataSet, this.searchRow.columnList.GetVisibleColumns(), this.searchRow, this.displayOrdinal, paramVariant, 32);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -137,7 +137,7 @@ namespace com.elrevia.dx.dataset {
         /// </summary>
         private com.elrevia.dx.dataset.RowVariant _getRowVariant(string columnName) {
             EnsureReady();
-            return accessVariants[columnList.a(columnName)];
+            return accessVariants[columnList.RequireOrdinal(columnName)];
         }
     
         internal abstract int[] GetRequiredColumnIndexes();
@@ -150,8 +150,8 @@ namespace com.elrevia.dx.dataset {
         /// </summary>
         private com.elrevia.dx.dataset.RowVariant getVariantObject(int index) {
             EnsureReady();
-            if (columnList.j()) {
-                return accessVariants[columnList.h()[index].OrdinalValue];
+            if (columnList.IsProjected()) {
+                return accessVariants[columnList.GetProjectedOrAllColumns()[index].OrdinalValue];
             }
             return accessVariants[index];
         }
@@ -231,7 +231,7 @@ namespace com.elrevia.dx.dataset {
         /// Fills every stored variant from its column default and raises no change notification.
         /// </summary>
         public virtual void setDefaultValues() {
-            columnList.a(rowVariants);
+            columnList.ApplyDefaults(rowVariants);
         }
     
         public void setDefault(int index) {
@@ -606,7 +606,7 @@ namespace com.elrevia.dx.dataset {
         /// </summary>
         internal void InitializeVariants(bool separateStorage) {
             int i = separateStorage ? 1 : 0;
-            int count = columnList.qb;
+            int count = columnList.ColumnCount;
             rowVariants = new com.elrevia.dx.dataset.RowVariant[count];
             if (i != 0) {
                 accessVariants = new com.elrevia.dx.dataset.RowVariant[count];
@@ -614,9 +614,9 @@ namespace com.elrevia.dx.dataset {
                 accessVariants = rowVariants;
             }
             for (int cr = 0; cr < count; cr++) {
-                com.elrevia.dx.dataset.Column rowColumn = columnList.rb[cr];
+                com.elrevia.dx.dataset.Column rowColumn = columnList.Columns[cr];
                 if (rowColumn != null) {
-                    int ordinal = columnList.d(cr);
+                    int ordinal = columnList.GetColumnDataType(cr);
                     rowVariants[cr] = new com.elrevia.dx.dataset.RowVariant(ordinal, rowColumn, null, i != 0);
                     if (i != 0) {
                         if ((rowVariants[cr]).column.NeedsValidation) {
@@ -634,6 +634,10 @@ namespace com.elrevia.dx.dataset {
                     accessVariants[cr] = com.elrevia.dx.dataset.RowVariant.NullVariant;
                 }
             }
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        protected ReadWriteRow(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) {
         }
     }
 }

@@ -56,7 +56,7 @@ namespace com.elrevia.dx.dataset
 			{
 				this.parentVariant.setVariant(this);
 			}
-			this.column.a(dataSet, (com.elrevia.dx.dataset.Variant)this);
+			this.column.NotifyChanged(dataSet, (com.elrevia.dx.dataset.Variant)this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

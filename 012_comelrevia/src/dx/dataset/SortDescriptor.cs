@@ -479,5 +479,24 @@ namespace com.elrevia.dx.dataset
 		{
 			this.GetObjectData(p0, p1);
 		}
+
+		/// <summary>
+		/// Sorts on keys, all in one direction: descending when b2 is true; b1 makes string
+		/// comparisons case insensitive. The index is not unique and has no name or locale.
+		/// </summary>
+		public SortDescriptor(string[] strarr, bool b1, bool b2)
+			: this((string)null, strarr, SortDescriptor.AllDirections(strarr, b2), b1, false, (string)null)
+		{
+		}
+
+		private static bool[] AllDirections(string[] keys, bool descending)
+		{
+			bool[] directions = new bool[(keys == null) ? 0 : keys.Length];
+			for (int i = 0; i < directions.Length; i++)
+			{
+				directions[i] = descending;
+			}
+			return directions;
+		}
 	}
 }
