@@ -336,7 +336,7 @@ namespace com.elrevia.dx.dataset {
             }
             dataRow.validate();
             if (Storage.AggregateManager != null) {
-                Storage.AggregateManager.a((ReadRow)dataRow, (ReadWriteRow)dataRow);
+                Storage.AggregateManager.GetVariantRowData((ReadRow)dataRow, (ReadWriteRow)dataRow);
             }
             long internalRow;
             if (Storage.EditListeners == null) {
@@ -1119,7 +1119,7 @@ namespace com.elrevia.dx.dataset {
             }
             dataRow.validate();
             if (Storage.AggregateManager != null) {
-                Storage.AggregateManager.a((ReadRow)dataRow, (ReadWriteRow)dataRow);
+                Storage.AggregateManager.GetVariantRowData((ReadRow)dataRow, (ReadWriteRow)dataRow);
             }
             if (Storage.EditListeners == null) {
                 this.ApplyRowUpdate(internalRow, dataRow, columns);

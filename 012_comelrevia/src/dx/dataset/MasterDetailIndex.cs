@@ -82,7 +82,7 @@ namespace com.elrevia.dx.dataset
             }
             else
                 keys = this.detailColumns;
-            this.detailDataSet.b(new SortDescriptor((String)null, keys, sort != null ? sort.getDescending() : null, sort != null ? sort.getLocaleName() : null, sort != null ? sort.getOptions() : 0));
+            this.detailDataSet.SetSortInternal(new SortDescriptor((String)null, keys, sort != null ? sort.getDescending() : null, sort != null ? sort.getLocaleName() : null, sort != null ? sort.getOptions() : 0));
             this.storage.OpenIndex(this.detailDataSet);
             this.rowIndex = this.detailDataSet.RowIndex;
             this.detailKeyRow = new DataRow(this.detailDataSet, this.detailColumns);
@@ -149,7 +149,7 @@ namespace com.elrevia.dx.dataset
             // Only a master row with a key not yet fetched triggers loading at construction.
             if (!this.ShouldFetch((ReadRow)this.masterDataSet, this.masterColumns, true))
                 return;
-            this.d();
+            this.storage.ProvideDetailData(this.detailDataSet, this.masterDataSet);
             this.storage.AppendCopyRow();
         }
 
@@ -193,7 +193,7 @@ namespace com.elrevia.dx.dataset
             // is present yet.
             if (this.ShouldFetch((ReadRow)this.detailKeyRow, this.detailColumns, true) && start < 0L && (fetch && this.linked))
             {
-                this.d();
+                this.storage.ProvideDetailData(this.detailDataSet, this.masterDataSet);
                 if (this.fetchAsNeeded)
                     this.storage.AppendCopyRow();
                 start = this.LocateInView(this.detailKeyRow, 32);
@@ -366,7 +366,7 @@ namespace com.elrevia.dx.dataset
             if (storageDataSet.getDeletedRowCount() <= 0)
                 return;
             DataSetView dataSetView = new DataSetView();
-            storageDataSet.getDeletedRows((DataSet)dataSetView);
+            storageDataSet.getDeletedRows(dataSetView);
             DataRow dataRow = new DataRow((DataSet)dataSetView, this.detailColumns);
             this.CopyRowValues((ReadRow)this.masterDataSet, (ReadWriteRow)dataRow);
             while (dataSetView.locate((ReadRow)dataRow, 32))
@@ -431,7 +431,7 @@ namespace com.elrevia.dx.dataset
         {
             if (r.getMaster() != this.masterDataSet)
                 return;
-            this.masterDataSet.getDataRow((ReadWriteRow)this.masterRow);
+            this.masterDataSet.getDataRow(this.masterRow);
             this.CopyFromMaster((ReadWriteRow)this.detailKeyRow);
             if (this.cascadeDeletes)
             {

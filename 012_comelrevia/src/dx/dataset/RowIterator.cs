@@ -243,7 +243,7 @@ namespace com.elrevia.dx.dataset
 			}
 			// fetchVariant is reused for every read, so a returned value may be overwritten by the
 			// next read.
-			return this.dataSet.Storage.a((com.elrevia.dx.dataset.ReadRow)this, this.internalRow, q, this.fetchVariant);
+			return this.dataSet.Storage.GetRowVariantAt((com.elrevia.dx.dataset.ReadRow)this, this.internalRow, q, this.fetchVariant);
 		}
 
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
@@ -369,7 +369,7 @@ namespace com.elrevia.dx.dataset
 				this.rowVariants = this.GetView().rowVariants;
 				if (!this.editing)
 				{
-					this.dataSet.Storage.a(this.internalRow, (com.elrevia.dx.dataset.Variant[])this.rowVariants);
+					this.dataSet.Storage.GetRowData(this.internalRow, (com.elrevia.dx.dataset.Variant[])this.rowVariants);
 				}
 				return base.GetRowVariants(columns);
 			}
@@ -391,7 +391,7 @@ namespace com.elrevia.dx.dataset
 				}
 				// Searches from the current row using the columns of rr; a negative result means
 				// no match and leaves the cursor where it was.
-				long row = this.dataSet.Storage.a(this.index, this.rowNumber, rr.GetColumnList().GetProjectedOrAllColumns(), rr, i);
+				long row = this.dataSet.Storage.LocateNext(this.index, this.rowNumber, rr.GetColumnList().GetProjectedOrAllColumns(), rr, i);
 				if (row < 0L)
 				{
 					return false;
@@ -571,7 +571,7 @@ namespace com.elrevia.dx.dataset
 				return true;
 			}
 			// Only last when the storage reports no more rows to come.
-			return this.rowNumber == this.dataSet.getLongRowCount() - 1L && !this.dataSet.Storage.qb();
+			return this.rowNumber == this.dataSet.getLongRowCount() - 1L && !this.dataSet.Storage.HasMoreData();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,36 @@
+// Part 012 (com.elrevia.dx): the value formats that part 013 (DRADETECDataType) uses.
+using com.elrevia.dx.dataset;
+using com.elrevia.dx.text;
+using Xunit;
+
+public class Part012Tests
+{
+    static readonly java.util.Locale Brazil = new java.util.Locale("pt", "BR");
+
+    // DRADETECDataType.getMasked formats with new VariantFormatStr(mask, type, locale).format(variant);
+    // extractMask parses with parse(text) and takes getAsObject() of the Variant it returns.
+    [Fact]
+    public void FormatsAndParsesADoubleThroughVariantFormatStr()
+    {
+        var formatter = new VariantFormatStr("#,##0.00", 7, Brazil);
+        var variant = new Variant();
+        variant.setDouble(1234.5);
+
+        Assert.Equal("1.234,50", formatter.format(variant));
+
+        object parsed = formatter.parse("1.234,50");
+        Assert.IsType<Variant>(parsed);
+        Assert.Equal(1234.5, ((java.lang.Double)((Variant)parsed).getAsObject()).doubleValue());
+    }
+
+    [Fact]
+    public void DatePatternIsStrict()
+    {
+        var formatter = new VariantFormatStr("dd/MM/yyyy", 13, Brazil);
+        var variant = new Variant();
+        formatter.parse("25/12/2020", variant);
+        Assert.Equal("25/12/2020", formatter.format(variant));
+        // non-lenient: a 13th month is rejected instead of rolling over into the next year
+        Assert.ThrowsAny<global::System.Exception>(() => formatter.parse("01/13/2020", new Variant()));
+    }
+}
