@@ -1,5 +1,5 @@
 // Plain stand-in for java.awt.Component (no drawing, no windows): a node of a component tree with its
-// parent and its key listeners.
+// parent container and its key listeners.
 using System;
 
 namespace java.awt
@@ -11,8 +11,6 @@ namespace java.awt
         internal readonly java.util.ArrayList keyListeners = new java.util.ArrayList();
 
         public Component() { }
-
-        public virtual Container getParent() => parent;
 
         public virtual void addKeyListener(java.awt.@event.KeyListener l)
         {

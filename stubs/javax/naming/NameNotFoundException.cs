@@ -6,7 +6,6 @@ namespace javax.naming
     [Serializable]
     public class NameNotFoundException : NamingException
     {
-        public NameNotFoundException() { }
         public NameNotFoundException(string explanation) : base(explanation) { }
         protected NameNotFoundException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
     }

@@ -6,7 +6,6 @@ namespace javax.naming
     [Serializable]
     public class NamingException : java.lang.Exception
     {
-        public NamingException() { }
         public NamingException(string explanation) : base(explanation) { }
         protected NamingException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
     }
