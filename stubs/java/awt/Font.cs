@@ -1,10 +1,10 @@
-// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+// Plain stand-in for java.awt.Font (no drawing): a font value that a Column keeps for its cells.
 using System;
 
 namespace java.awt
 {
+    [Serializable]
     public class Font : java.lang.Object, java.io.Serializable.__Interface
     {
-
     }
 }

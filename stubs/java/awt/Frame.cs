@@ -1,10 +1,11 @@
-// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+// Plain stand-in for java.awt.Frame (no window is opened): the owner type of dialogs.
 using System;
 
 namespace java.awt
 {
+    [Serializable]
     public class Frame : Window
     {
-
+        public Frame() { }
     }
 }

@@ -1,10 +1,10 @@
-// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
-using System;
-
+// Stand-in for java.beans.Beans: whether beans run inside a design tool. Here they never do.
 namespace java.beans
 {
     public class Beans : java.lang.Object
     {
+        static bool designTime;
 
+        public static bool isDesignTime() => designTime;
     }
 }

@@ -201,6 +201,7 @@ namespace java.lang
         // Reflection (java.lang.reflect stand-ins over System.Reflection); the CallerID overloads are IKVM's.
         public static Class forName(string name, global::ikvm.@internal.CallerID callerID) => forName(name);
         public object newInstance(global::ikvm.@internal.CallerID callerID) => newInstance();
+        public ClassLoader getClassLoader(global::ikvm.@internal.CallerID callerID) => getClassLoader();
 
         const BindingFlags PublicMembers = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 

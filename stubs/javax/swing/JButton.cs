@@ -1,10 +1,11 @@
-// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+// Plain stand-in for javax.swing.JButton (no drawing): a push button.
 using System;
 
 namespace javax.swing
 {
+    [Serializable]
     public class JButton : AbstractButton
     {
-
+        public JButton() { }
     }
 }

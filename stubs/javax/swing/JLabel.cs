@@ -1,10 +1,18 @@
-// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+// Plain stand-in for javax.swing.JLabel (no drawing): its text and the component it labels.
 using System;
 
 namespace javax.swing
 {
+    [Serializable]
     public class JLabel : JComponent, SwingConstants
     {
+        string text = "";
+        java.awt.Component labelFor;
 
+        public JLabel() { }
+
+        public virtual void setText(string text) { this.text = text; }
+
+        public virtual void setLabelFor(java.awt.Component c) { labelFor = c; }
     }
 }

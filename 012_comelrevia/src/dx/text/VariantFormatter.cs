@@ -22,7 +22,7 @@ namespace com.elrevia.dx.text
 			
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static VariantFormatter()
 		{
 			{
@@ -30,10 +30,10 @@ namespace com.elrevia.dx.text
 			}
 		}
 		
-		public abstract System.String format(Variant v);
+		public abstract global::System.String format(Variant v);
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
 		public virtual void  parse(Variant v, char[] charr, int i1, int i2)
 		{
 			// A zero count makes the value unassigned null without reading the array or offset, so
@@ -44,12 +44,12 @@ namespace com.elrevia.dx.text
 				return ;
 			}
 			// Takes i2 characters starting at i1, so i1 + i2 must lie within the array.
-			System.String ac = new System.String(charr, i1, i2);
+			global::System.String ac = new global::System.String(charr, i1, i2);
 			parse(ac, v);
 		}
 		
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public abstract void  parse(System.String str, Variant v);
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public abstract void  parse(global::System.String str, Variant v);
 		
 		public abstract int getVariantType();
 		
@@ -61,7 +61,7 @@ namespace com.elrevia.dx.text
 		/// Type code 6 stores a float, losing precision beyond float range and digits; every other
 		/// code stores the double unchanged.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		[Modifiers(IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Public)]
 		public static void  setFromDouble(Variant v, int i, double d)
@@ -84,7 +84,7 @@ namespace com.elrevia.dx.text
 		/// Codes 2 and 3 narrow by a plain cast, so out-of-range ints wrap, for example 300 becomes
 		/// 44 as a byte; other codes keep the full int.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		[Modifiers(IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Public)]
 		public static void  setFromInt(Variant v, int i1, int i2)
@@ -120,19 +120,19 @@ namespace com.elrevia.dx.text
 		{
 			return null;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public override Locale getLocale()
 		{
 			return Locale.getDefault();
 		}
 		
-		public override System.Object getSpecialObject(int i)
+		public override global::System.Object getSpecialObject(int i)
 		{
 			return null;
 		}
 		
-		public virtual System.Object setSpecialObject(int i, System.Object obj)
+		public virtual global::System.Object setSpecialObject(int i, global::System.Object obj)
 		{
 			return null;
 		}
@@ -141,12 +141,12 @@ namespace com.elrevia.dx.text
 		/// The pattern is handed back unchanged and not kept, so getPattern still returns null
 		/// afterwards.
 		/// </summary>
-		public override System.String setPattern(System.String str)
+		public override global::System.String setPattern(global::System.String str)
 		{
 			return str;
 		}
 		
-		public override System.String getPattern()
+		public override global::System.String getPattern()
 		{
 			return null;
 		}
@@ -155,11 +155,11 @@ namespace com.elrevia.dx.text
 		/// This overload always throws; subclasses that support an extra int argument must override
 		/// it.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public virtual void  parse(System.String str, Variant v, int i)
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public virtual void  parse(global::System.String str, Variant v, int i)
 		{
-			System.String string0 = Res.messages.getString(6);
+			global::System.String string0 = Res.messages.getString(6);
 
 			throw new InvalidFormatException(string0);
 		}
@@ -167,11 +167,11 @@ namespace com.elrevia.dx.text
 		/// When format returns null the buffer is left untouched and null is returned instead of
 		/// the buffer, so callers must check before chaining.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public virtual FastStringBuffer format(Variant v, FastStringBuffer fsb)
 		{
-			System.String string0 = format(v);
+			global::System.String string0 = format(v);
 			if (string0 != null)
 			{
 				fsb.append(string0);
@@ -182,9 +182,9 @@ namespace com.elrevia.dx.text
 		/// <summary>
 		/// Builds a fresh Variant for each call and returns it as an Object.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public override System.Object parse(System.String str)
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public override global::System.Object parse(global::System.String str)
 		{
 			Variant variant = new Variant();
 
@@ -192,15 +192,15 @@ namespace com.elrevia.dx.text
 			return variant;
 		}
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		[ThrowsAttribute(new System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
-		public override System.String format(System.Object obj)
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new global::System.String[]{ "com.elrevia.dx.text.InvalidFormatException" })]
+		public override global::System.String format(global::System.Object obj)
 		{
 			// Anything other than a Variant, null included, fails with InvalidFormatException
 			// rather than a cast error.
 			if (!(obj is Variant))
 			{
-				System.String string0 = Res.messages.getString(8);
+				global::System.String string0 = Res.messages.getString(8);
 
 				throw new InvalidFormatException(string0);
 			}
@@ -225,13 +225,13 @@ namespace com.elrevia.dx.text
 	[SourceFile(null)]
 	internal class MaskRegionAdapter:MaskRegionBase2
 	{
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public static void  InitializeMaskAdapter()
 		{
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static MaskRegionAdapter()
 		{
 			{
@@ -240,8 +240,16 @@ namespace com.elrevia.dx.text
 		}
 
 		
+		/// <summary>
+		/// The day-of-week field (E) of a date edit mask: a day name from the locale's resources,
+		/// full from four pattern letters on, else abbreviated.
+		/// </summary>
+		public MaskRegionAdapter(ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, (count >= 4) ? "DayNames" : "DayAbbreviations", optional)
+		{
+		}
+
 		[HideFromJava]
-		 protected MaskRegionAdapter(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
+		 protected MaskRegionAdapter(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
 	}
@@ -262,13 +270,13 @@ namespace com.elrevia.dx.text
 	[SourceFile(null)]
 	internal class ItemFormatBase:MaskRegionBase
 	{
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		public static void  InitializeItemFormatBase()
 		{
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static ItemFormatBase()
 		{
 			{
@@ -277,8 +285,15 @@ namespace com.elrevia.dx.text
 		}
 
 		
+		/// <summary>
+		/// The day-in-month field (d) of a date edit mask: up to two digits.
+		/// </summary>
+		public ItemFormatBase(ItemEditMaskStr mask, char patternChar, int count, bool optional) : base(mask, patternChar, count, 2, optional)
+		{
+		}
+
 		[HideFromJava]
-		 protected ItemFormatBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
+		 protected ItemFormatBase(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
 	}
@@ -304,17 +319,17 @@ namespace com.elrevia.dx.text
 	internal class OptionalMaskRegion:ItemEditMaskRegion
 	{
 		private bool useBaseDelete;
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public OptionalMaskRegion(ItemEditMaskStr itemEditMaskStr):base(itemEditMaskStr, true)
 		{
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public OptionalMaskRegion(ItemEditMaskStr itemEditMaskStr, int length, bool useBase):this(itemEditMaskStr)
 		{
 			this.regionLength = length;
 			this.useBaseDelete = useBase;
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void  deleteCharAt(java.lang.StringBuffer stringbuffer, int i, char c)
 		{
 			if (!this.useBaseDelete)
@@ -347,7 +362,7 @@ namespace com.elrevia.dx.text
 			this.editMask.UpdateLength(stringbuffer);
 		}
 		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override char setCharAt(java.lang.StringBuffer stringbuffer, int i, char c)
 		{
 			char c0 = c;
@@ -380,7 +395,7 @@ namespace com.elrevia.dx.text
 			return true;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		static OptionalMaskRegion()
 		{
 			{
@@ -390,10 +405,10 @@ namespace com.elrevia.dx.text
 
 		
 		[HideFromJava]
-		 protected OptionalMaskRegion(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
+		 protected OptionalMaskRegion(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		
 		
 		public static void  InitializeOptionalMaskRegion()
@@ -429,150 +444,39 @@ namespace com.elrevia.dx.text
 		}
 
 		
+		/// <summary>
+		/// A text field of a date edit mask: the names listed under resourceKey in the locale's
+		/// resources give its length (the longest name) and how far it must be filled (the
+		/// shortest); each position takes a letter. Without a key (the time zone) it takes count
+		/// characters, at least three, of any kind, of which one must be filled.
+		/// </summary>
+		internal MaskRegionBase2(ItemEditMaskStr mask, char patternChar, int count, string resourceKey, bool optional) : base(mask, optional)
+		{
+			this.countFromEnd = false;
+			if (resourceKey != null)
+			{
+				this.extentsOfResource(resourceKey);
+				for (int i = 0; i < this.regionLength; i++)
+				{
+					this.maskElements.addElement(new LetterRegion(this, false));
+				}
+			}
+			else
+			{
+				this.regionLength = (count > 3) ? count : 3;
+				this.optionalLength = 1;
+				for (int i = 0; i < this.regionLength; i++)
+				{
+					this.maskElements.addElement(new CharRegionBase(this, false));
+				}
+			}
+		}
+
 		[HideFromJava]
 		 protected MaskRegionBase2(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}
 	}
-}
-namespace com.elrevia.dx.util
-{
-	
-	using IKVM.Attributes;
-	using IKVM.Runtime;
-	using javax.swing;
-	
-	using Throwable = java.lang.Throwable;
-
-
-	using ColumnChangeAdapter = com.elrevia.dx.dataset.ColumnChangeAdapter;
-	using Column = com.elrevia.dx.dataset.Column;
-	using DataSet = com.elrevia.dx.dataset.DataSet;
-    using Variant = com.elrevia.dx.dataset.Variant;
-
-    [Serializable]
-	[NonNestedOuterClass("com.elrevia.dx.util.DataSourceSet")]
-	[SourceFile(null)]
-	internal class PasswordCellEditor:DefaultCellEditor
-	{
-		/// <summary>
-		/// Uses a password field so cell text is masked while editing.
-		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal PasswordCellEditor():base(new JPasswordField())
-		{
-		}
-
-		[HideFromJava]
-		protected PasswordCellEditor(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
-		{
-		}
-	}
-}
-namespace com.elrevia.dx.util
-{
-	using IKVM.Attributes;
-	using IKVM.Runtime;
-    using System;
-    using System.Runtime.Serialization;
-    using com.elrevia.dx.dataset;
-    using java.lang;
-    
-    using System.Diagnostics.CodeAnalysis;
-
-    using ColumnChangeAdapter = com.elrevia.dx.dataset.ColumnChangeAdapter;
-	using Column = com.elrevia.dx.dataset.Column;
-	using DataSet = com.elrevia.dx.dataset.DataSet;
-	using Variant = com.elrevia.dx.dataset.Variant;
-	
-	[SourceFile(null)]
-	internal class DataSourceChangeAdapter:ColumnChangeAdapter
-	{
-		[Modifiers(IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Private)]
-		private DataSourceSet dataSourceSet;
-		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void  changed(DataSet dataset, Column column, Variant variant)
-		{
-			// Only a change to ordinal 3 touches columns 2 and 4; edits to other columns skip this
-			// block but still reach applyChange below.
-			if (column.getOrdinal() == 3)
-			{
-				// A null or empty value in column 3 clears columns 2 and 4 and locks them, so
-				// stale values are not kept for a source that does not use them.
-				if (variant.getString() == null || variant.getString().Length == 0)
-				{
-					dataset.setAssignedNull(2);
-					dataset.setAssignedNull(4);
-					dataset.getColumn(2).setEditable(false);
-					dataset.getColumn(4).setEditable(false);
-				}
-				else if (variant.getString().Equals("tcp")) {
-					dataset.getColumn(2).setEditable(true);
-					dataset.getColumn(4).setEditable(true);
-					// Defaults are written only when the cell is null, so a value the user already
-					// entered survives switching column 3 back to "tcp".
-					if (dataset.isNull(2))
-					{
-                        dataset.setString(2, "localhost");
-					}
-					if (dataset.isNull(4))
-						dataset.setInt(4, Integer.parseInt("2508"));
-				}
-			}
-			// Column 0 holds the name passed to applyChange as the key; a change to that column
-			// itself is not forwarded.
-			if (column.getOrdinal() != 0)
-				dataSourceSet.applyChange(dataset.getString(0), dataset);
-		}
-		
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal DataSourceChangeAdapter(DataSourceSet dataSourceDlg):base()
-		{
-			this.dataSourceSet = dataSourceDlg;
-		}
-	}
-}
-namespace com.elrevia.dx.util
-{
-	using IKVM.Runtime;
-
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.Serialization;
-    using java.util;
-    using javax.sql;
-    using IKVM.Attributes;
-    using java.sql;
-    using System.Runtime.CompilerServices;
-
-	using DataSetException = com.elrevia.dx.dataset.DataSetException;
-	
-	using Throwable = java.lang.Throwable;
-	
-    [Serializable]
-	[SourceFile(null)]
-    public class DataSourceException:DataSetException, ISerializable
-	{
-		/// <summary>
-		/// Wraps another exception under code 47, reusing its message and keeping it as the cause.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public DataSourceException(System.Exception exception):base(47, Throwable.instancehelper_getMessage(exception), exception)
-		{
-		}
-		
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public DataSourceException(System.String message):base(message)
-		{
-		}
-
-        [HideFromJava]
-        protected DataSourceException(SerializationInfo info, StreamingContext context)
-            : base(info, context)
-        {
-        }
-    }
 }
 namespace com.elrevia.dx.util
 {
@@ -656,29 +560,4 @@ using System.Runtime.Serialization;
         /// </summary>
         public abstract void addDataSource(System.String dataSourceName, DataSource ds);
     }
-}
-namespace com.elrevia.dx.util
-{
-	using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.Serialization;
-    using IKVM.Attributes;
-    using System.Runtime.CompilerServices;
-
-	using DataSetException = com.elrevia.dx.dataset.DataSetException;
-
-    [Serializable]
-	[SourceFile(null)]
-    public class DataSourceRepositoryException: DataSetException
-	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal DataSourceRepositoryException(System.String message):base(message)
-		{
-		}
-
-        [HideFromJava]
-        protected DataSourceRepositoryException(SerializationInfo info,StreamingContext context):base(info, context)
-		{
-		}
-	}
 }

@@ -8,7 +8,7 @@ namespace com.elrevia.dx.util
 	using java.io;
 	using IKVM.Attributes;
 	using IKVM.Runtime;
-	using sun.reflect;
+	using global::sun.reflect;
 
 	/// <summary>
 	/// Splits SQL script text into statements, one per call to nextToken, using the input from the

@@ -7,7 +7,7 @@ namespace com.elrevia.jb.io
 	using java.io;
 	using IKVM.Attributes;
 	using IKVM.Runtime;
-	using sun.reflect;
+	using global::sun.reflect;
 
 	/// <summary> Converts an ASCII input stream to a Java presumably UTF8-encoded input stream.</summary>
 	public class AsciiInputStream : SimpleCharInputStream

@@ -7,7 +7,7 @@ namespace com.elrevia.jb.io
 	using java.io;
 	using IKVM.Attributes;
 	using IKVM.Runtime;
-	using sun.reflect;
+	using global::sun.reflect;
 	using com.elrevia.jb.util;
 
 

@@ -8,7 +8,7 @@ namespace com.elrevia.jb.io
 	using java.io;
 	using IKVM.Attributes;
 	using IKVM.Runtime;
-	using sun.reflect;
+	using global::sun.reflect;
 
 	/// <summary> A Buffered Based File.</summary>
 	public class BufferedInputFile : java.io.BufferedInputStream

@@ -6,7 +6,7 @@ namespace com.elrevia.jb.io
 	using java.io;
 	using IKVM.Attributes;
 	using IKVM.Runtime;
-	using sun.reflect;
+	using global::sun.reflect;
 
 	/// <summary>
 	/// Drops every byte 13 ('\r') so files are written with bare '\n' line ends.

@@ -1,10 +1,15 @@
-// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+// Plain stand-in for javax.swing.text.JTextComponent (no drawing): the text being edited.
 using System;
 
 namespace javax.swing.text
 {
+    [Serializable]
     public abstract class JTextComponent : javax.swing.JComponent
     {
+        internal string text = "";
 
+        public JTextComponent() { }
+
+        public virtual string getText() => text;
     }
 }
