@@ -70,6 +70,45 @@ namespace java.security
 
         public interface Entry { }
 
+        /// <summary>Builds a KeyStore from a file, loaded with the password of a PasswordProtection.</summary>
+        public abstract class Builder : java.lang.Object
+        {
+            protected Builder() { }
+
+            public abstract KeyStore getKeyStore();
+
+            public static Builder newInstance(string type, object provider, java.io.File file, ProtectionParameter protection)
+            {
+                if (type == null || file == null || protection == null) throw new java.lang.NullPointerException();
+                if (!(protection is PasswordProtection)) throw new java.lang.IllegalArgumentException("Protection must be PasswordProtection");
+                if (!file.isFile()) throw new java.lang.IllegalArgumentException("File does not exist or it does not refer to a normal file: " + file);
+                return new FileBuilder(type, file, (PasswordProtection)protection);
+            }
+
+            sealed class FileBuilder : Builder
+            {
+                readonly string type;
+                readonly java.io.File file;
+                readonly PasswordProtection protection;
+                KeyStore keyStore;
+                internal FileBuilder(string type, java.io.File file, PasswordProtection protection) { this.type = type; this.file = file; this.protection = protection; }
+
+                public override KeyStore getKeyStore()
+                {
+                    lock (this)
+                    {
+                        if (keyStore != null) return keyStore;
+                        var ks = KeyStore.getInstance(type);
+                        var input = new java.io.FileInputStream(file);
+                        try { ks.load(input, protection.getPassword()); }
+                        catch (java.io.IOException x) { throw new KeyStoreException("KeyStore instantiation failed: " + x.getMessage()); }
+                        finally { input.close(); }
+                        return keyStore = ks;
+                    }
+                }
+            }
+        }
+
         public interface ProtectionParameter { }
 
         public class PasswordProtection : java.lang.Object, ProtectionParameter

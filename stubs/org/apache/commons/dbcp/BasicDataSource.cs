@@ -24,6 +24,7 @@ namespace org.apache.commons.dbcp
         /// <summary>A connection for the configured URL and user, from DriverManager.</summary>
         public virtual java.sql.Connection getConnection()
         {
+            if (closed) throw new java.sql.SQLException("Data source is closed");
             if (url == null) throw new java.sql.SQLException("Cannot create JDBC driver of class '' for connect URL 'null'");
             if (maxActive == 0) throw new java.sql.SQLException("Cannot get a connection, pool error: maxActive is 0");
             return username == null ? java.sql.DriverManager.getConnection(url, new java.util.Properties())
@@ -41,5 +42,10 @@ namespace org.apache.commons.dbcp
         public virtual java.util.logging.Logger getParentLogger() => throw new java.sql.SQLFeatureNotSupportedException("getParentLogger");
         public virtual object unwrap(java.lang.Class iface) => throw new java.sql.SQLException("BasicDataSource is not a wrapper.");
         public virtual bool isWrapperFor(java.lang.Class iface) => false;
+
+        bool closed;
+
+        /// <summary>Closes the data source: no more connections are handed out (connections already out stay usable until closed).</summary>
+        public virtual void close() { closed = true; }
     }
 }
