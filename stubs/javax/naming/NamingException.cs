@@ -1,12 +1,40 @@
-// Stand-in for javax.naming.NamingException, the checked exception of naming operations.
-using System;
-
+// Stand-in for javax.naming.NamingException and the subclasses the naming stand-ins throw.
 namespace javax.naming
 {
-    [Serializable]
+    [global::System.Serializable]
     public class NamingException : java.lang.Exception
     {
+        public NamingException() { }
         public NamingException(string explanation) : base(explanation) { }
-        protected NamingException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+    }
+
+    [global::System.Serializable]
+    public class NameNotFoundException : NamingException
+    {
+        public NameNotFoundException(string explanation) : base(explanation) { }
+    }
+
+    [global::System.Serializable]
+    public class NotContextException : NamingException
+    {
+        public NotContextException(string explanation) : base(explanation) { }
+    }
+
+    [global::System.Serializable]
+    public class NoInitialContextException : NamingException
+    {
+        public NoInitialContextException(string explanation) : base(explanation) { }
+    }
+
+    [global::System.Serializable]
+    public class AuthenticationException : NamingException
+    {
+        public AuthenticationException(string explanation) : base(explanation) { }
+    }
+
+    [global::System.Serializable]
+    public class CommunicationException : NamingException
+    {
+        public CommunicationException(string explanation) : base(explanation) { }
     }
 }
