@@ -153,7 +153,7 @@ namespace com
                             for (; ac < this.Count; ac++)
                             {
                                 an[0] = (byte)BitHelper.GetBit(this.Body[ac / 8], ac % 8);
-                                int af = MatchKey(this.Tree, an, 0, ((IndexHeader)this.Tree).KeyLength, aa, 0, z);
+                                int af = MatchKey(this.Tree, an, 0, ((com.Indexing.sql.ValueHolder)this.Tree).Position, aa, 0, z);
                                 // Bit 1 of MatchKey's result marks a match.
                                 if ((af & 1) != 0)
                                 {
@@ -606,7 +606,7 @@ namespace com
                     {
                         if ((object)this.Parent == null)
                         {
-                            throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((IndexHeader)this.Tree).Expression).append(": Failed to find his parent node for a child index node at:").append(this.Position).toString(), 143360);
+                            throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)this.Tree).Tag).append(": Failed to find his parent node for a child index node at:").append(this.Position).toString(), 143360);
                         }
                         // The remembered offset is checked first; if it is stale, the parent's
                         // entries are scanned, and finding none throws an error asking for a
@@ -625,7 +625,7 @@ namespace com
                             }
                             this.ParentOffset += 8;
                         }
-                        throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((IndexHeader)this.Tree).Expression).append(": Failed to find a child node at:").append(this.Position).append(" in his parent node.").toString(), 143360);
+                        throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)this.Tree).Tag).append(": Failed to find a child node at:").append(this.Position).append(" in his parent node.").toString(), 143360);
                     }
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

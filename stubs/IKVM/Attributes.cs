@@ -17,7 +17,8 @@ namespace IKVM.Attributes
     [Flags]
     public enum HideFromJavaFlags
     {
-        All = -1, None = 0, Code = 1, Reflection = 2, StackWalk = 4, StackTrace = 8
+        All = -1, None = 0, Code = 1, Reflection = 2, StackWalk = 4, StackTrace = 8,
+        Overrides = 16
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]

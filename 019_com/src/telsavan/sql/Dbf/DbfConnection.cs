@@ -1391,7 +1391,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override int ReindexWithKeys(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier, string indexName, bool unique, IndexHeader[] keys)
+		protected internal override int ReindexWithKeys(bool force, global::com.Indexing.sql.common.ObjectIdentifier identifier, string indexName, bool unique, com.Indexing.sql.ValueHolder[] keys)
 		{
 			CachedResultSet cursor = null;
 			int result;

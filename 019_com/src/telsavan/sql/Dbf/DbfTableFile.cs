@@ -59,7 +59,7 @@ namespace com.telsavan.sql.Dbf
 
 				// When this header flag is set, rows are read from last to first, so the tree is
 				// built in the reverse order.
-				if (((IndexHeader)table).@int)
+				if (((com.Indexing.sql.ValueHolder)table).Nullable)
 				{
 					store.ReadHeader((store.GetAvailable() - 1) - row, entry, 8);
 					store.ReadBody((store.GetAvailable() - 1) - row, entry, 4);
@@ -179,9 +179,9 @@ namespace com.telsavan.sql.Dbf
 			GetCurrentNode().a((long)Offset, RecordBuffer);
 			Position = ByteCodec.DecodeInt32(RecordBuffer, 4, 4);
 			freeBlockHead = ByteCodec.DecodeInt32(RecordBuffer, 8, 4);
-			((IndexHeader)this).@else = ByteCodec.DecodeInt32(RecordBuffer, 14, 2);
+			((com.Indexing.sql.ValueHolder)this).Position = ByteCodec.DecodeInt32(RecordBuffer, 14, 2);
 			// Each entry holds 8 bytes of pointers before the key bytes.
-			RecordLength = 8 + ((IndexHeader)this).@else;
+			RecordLength = 8 + ((com.Indexing.sql.ValueHolder)this).Position;
 			FieldLength = ByteCodec.DecodeInt32(RecordBuffer, 16, 2);
 			EntriesPerPage = ByteCodec.DecodeInt32(RecordBuffer, 18, 2);
 			int y;
@@ -194,16 +194,16 @@ namespace com.telsavan.sql.Dbf
 			}
 
 			if (y > 22) {
-				((IndexHeader)this).@byte = StringCodec.a(RecordBuffer, 22, y - 22, Expression);
+				((com.Indexing.sql.ValueHolder)this).Tag = StringCodec.a(RecordBuffer, 22, y - 22, Expression);
 			}
 
 			if ((RecordBuffer[278] & 1) != 0) {
-				((IndexHeader)this).@new = 2;
+				((com.Indexing.sql.ValueHolder)this).Kind = 2;
 			} else {
-				((IndexHeader)this).@new = 1;
+				((com.Indexing.sql.ValueHolder)this).Kind = 1;
 			}
 
-			((IndexHeader)this).@int = (((RecordBuffer[280] & 1) == 0 ? 0 : 1) != 0);
+			((com.Indexing.sql.ValueHolder)this).Nullable = (((RecordBuffer[280] & 1) == 0 ? 0 : 1) != 0);
 			for (y = 282; y < 538; y++) {
 				if (RecordBuffer[y] == 0) {
 					break;
@@ -211,10 +211,10 @@ namespace com.telsavan.sql.Dbf
 			}
 
 			if (y > 282) {
-				((IndexHeader)this).@long = StringCodec.a(RecordBuffer, 282, y - 282, Expression);
+				((com.Indexing.sql.ValueHolder)this).Comment = StringCodec.a(RecordBuffer, 282, y - 282, Expression);
 			}
 
-			((IndexHeader)this).a(ArrayUtils.TruncateAtByte(RecordBuffer, 538, 12, (byte)0));
+			((com.Indexing.sql.ValueHolder)this).SetRawValue(ArrayUtils.TruncateAtByte(RecordBuffer, 538, 12, (byte)0));
 			ParseExpressions(Expression, false);
 			CurrentRow = new IndexNode2(this);
 		}
@@ -223,7 +223,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			// A sentinel marks the type as not yet resolved, so the lookup runs once.
 			if (cachedKeyType == -80298029) {
-				cachedKeyType = com.telsavan.sql.common.SqlTypeMapper.GetTypeCode(((IndexHeader)this).@try);
+				cachedKeyType = com.telsavan.sql.common.SqlTypeMapper.GetTypeCode(((com.Indexing.sql.ValueHolder)this).DefaultValue);
 			}
 
 			return cachedKeyType;
@@ -491,7 +491,7 @@ namespace com.telsavan.sql.Dbf
 
 		protected internal override void Bind(SortedRecordStore y)
 		{
-			WriteIndexTree(this, y, ((IndexHeader)this).@else);
+			WriteIndexTree(this, y, ((com.Indexing.sql.ValueHolder)this).Position);
 		}
 
 		protected internal override byte[] BuildKey(int y, object z, string aa)

@@ -35,7 +35,7 @@ namespace com.telsavan.sql.Dbf
 			// The header's first field counts blocks, so it is scaled by the 512-byte block size.
 			Position = ByteCodec.DecodeInt32(RecordBuffer, 0, 4) * BlockSize;
 			nextFreeBlock = ByteCodec.DecodeInt32(RecordBuffer, 4, 4);
-			((IndexHeader)this).@else = ByteCodec.DecodeInt32(RecordBuffer, 12, 2);
+			((com.Indexing.sql.ValueHolder)this).Position = ByteCodec.DecodeInt32(RecordBuffer, 12, 2);
 			RecordLength = ByteCodec.DecodeInt32(RecordBuffer, 14, 2);
 			// Key type flag 1 means numeric keys; any other value means character keys.
 			switch (RecordBuffer[16]) {
@@ -52,9 +52,9 @@ namespace com.telsavan.sql.Dbf
 
 			RecordCount = ByteCodec.DecodeInt32(RecordBuffer, 18, 4);
 			if (RecordBuffer[23] == 64) {
-				((IndexHeader)this).@new = 2;
+				((com.Indexing.sql.ValueHolder)this).Kind = 2;
 			} else {
-				((IndexHeader)this).@new = 1;
+				((com.Indexing.sql.ValueHolder)this).Kind = 1;
 			}
 
 			int y;
@@ -65,7 +65,7 @@ namespace com.telsavan.sql.Dbf
 			}
 
 			if (y > 24) {
-				((IndexHeader)this).@byte = java.lang.String.newhelper(RecordBuffer, 24, y - 24);
+				((com.Indexing.sql.ValueHolder)this).Tag = java.lang.String.newhelper(RecordBuffer, 24, y - 24);
 			}
 
 			ParseExpressions(Expression, false);

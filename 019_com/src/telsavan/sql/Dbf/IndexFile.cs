@@ -71,16 +71,16 @@ namespace com.telsavan.sql.Dbf
             // 12 the two-byte key length, 14 the flags and 15 the language id.
             Position = ByteCodec.DecodeInt32(RecordBuffer, 0, 4);
             freeBlock = ByteCodec.DecodeInt32(RecordBuffer, 4, 4);
-            ((IndexHeader)this).@else = ByteCodec.DecodeInt32(RecordBuffer, 12, 2);
+            ((com.Indexing.sql.ValueHolder)this).Position = ByteCodec.DecodeInt32(RecordBuffer, 12, 2);
             HeaderFlags = (sbyte)RecordBuffer[14];
             // Flag 4 wins over flag 1. @new becomes 4 only for language id 5 on a header with
             // neither flag, and 4 selects IndexNode5.
             if ((HeaderFlags & 4) != 0)
-                ((IndexHeader)this).@new = 3;
+                ((com.Indexing.sql.ValueHolder)this).Kind = 3;
             else if ((HeaderFlags & 1) != 0)
-                ((IndexHeader)this).@new = 2;
+                ((com.Indexing.sql.ValueHolder)this).Kind = 2;
             else
-                ((IndexHeader)this).@new = 1;
+                ((com.Indexing.sql.ValueHolder)this).Kind = 1;
             // The highest of bits 128, 64 and 32 decides MemoType. A MemoType of 128 skips
             // expression parsing, and OpenTables reads tags from such a file.
             if ((HeaderFlags & FlagBit7) != 0)
@@ -94,12 +94,12 @@ namespace com.telsavan.sql.Dbf
             if (ParentFile == null && freeBlock == 0)
                 freeBlock = -1;
             LanguageId = (sbyte)RecordBuffer[15];
-            if (LanguageId == 5 && ((IndexHeader)this).@new == 1)
-                ((IndexHeader)this).@new = 4;
+            if (LanguageId == 5 && ((com.Indexing.sql.ValueHolder)this).Kind == 1)
+                ((com.Indexing.sql.ValueHolder)this).Kind = 4;
             if (MemoType != FlagBit7)
             {
                 RecordWidth = CollationTable.DetectCollationId(RecordBuffer, 494, Expression);
-                ((IndexHeader)this).@int = (RecordBuffer[502] & 1) != 0;
+                ((com.Indexing.sql.ValueHolder)this).Nullable = (RecordBuffer[502] & 1) != 0;
                 int forLength = ByteCodec.DecodeInt32(RecordBuffer, 506, 2);
                 int expressionLength = ByteCodec.DecodeInt32(RecordBuffer, 510, 2);
                 byte[] expressionBlock = new byte[BlockSize];
@@ -108,13 +108,13 @@ namespace com.telsavan.sql.Dbf
                 // The FOR text starts right after the key expression's stored length.
                 if (expressionLength > 1)
                 {
-                    ((IndexHeader)this).@byte = StringCodec.a(expressionBlock, 0, expressionLength - 1, Expression);
+                    ((com.Indexing.sql.ValueHolder)this).Tag = StringCodec.a(expressionBlock, 0, expressionLength - 1, Expression);
                     if (forLength > 1)
-                        ((IndexHeader)this).@long = StringCodec.a(expressionBlock, expressionLength, forLength - 1, Expression);
+                        ((com.Indexing.sql.ValueHolder)this).Comment = StringCodec.a(expressionBlock, expressionLength, forLength - 1, Expression);
                 }
                 ParseExpressions(Expression, true);
             }
-            if (((IndexHeader)this).@new == 4)
+            if (((com.Indexing.sql.ValueHolder)this).Kind == 4)
                 CurrentRow = new IndexNode5(this);
             else
                 CurrentRow = new IndexNode3(this);
@@ -128,7 +128,7 @@ namespace com.telsavan.sql.Dbf
         protected internal override int GetRecordCount()
         {
             if (typeCode == -80298029)
-                typeCode = SqlTypeMapper.GetTypeCode(((IndexHeader)this).@try);
+                typeCode = SqlTypeMapper.GetTypeCode(((com.Indexing.sql.ValueHolder)this).DefaultValue);
             return typeCode;
         }
 
@@ -470,7 +470,7 @@ namespace com.telsavan.sql.Dbf
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override byte[] BuildKey(int length, object value, string charset)
         {
-            byte[] key = EncodeKeyValue(((IndexHeader)this).@new, GetRecordCount(), value, length, charset, RecordWidth);
+            byte[] key = EncodeKeyValue(((com.Indexing.sql.ValueHolder)this).Kind, GetRecordCount(), value, length, charset, RecordWidth);
             switch (GetRecordCount())
             {
                 case -4:
@@ -480,16 +480,16 @@ namespace com.telsavan.sql.Dbf
                 case 1:
                 case 12:
                     int padLeft = 0;
-                    if (((IndexHeader)this).@try is ExpressionNode)
+                    if (((com.Indexing.sql.ValueHolder)this).DefaultValue is ExpressionNode)
                     {
-                        int function = ((ExpressionNode)((IndexHeader)this).@try).GetFunctionId();
+                        int function = ((ExpressionNode)((com.Indexing.sql.ValueHolder)this).DefaultValue).GetFunctionId();
                         padLeft = function == 61 ? 1 : 0;
                     }
                     if (padLeft != 0)
                         key = DbfIndex.PadLeft(key, length, (byte)32);
-                    else if (length == ((IndexHeader)this).@else)
+                    else if (length == ((com.Indexing.sql.ValueHolder)this).Position)
                         key = DbfIndex.PadAndReplace(key, length, (byte)32, (byte)0);
-                    else if (length != ((IndexHeader)this).@else)
+                    else if (length != ((com.Indexing.sql.ValueHolder)this).Position)
                         key = DbfIndex.PadRight(key, length, (byte)32);
                     break;
             }
@@ -512,9 +512,9 @@ namespace com.telsavan.sql.Dbf
                 case 1:
                 case 12:
                     int padLeft = 0;
-                    if (((IndexHeader)this).@try is ExpressionNode)
+                    if (((com.Indexing.sql.ValueHolder)this).DefaultValue is ExpressionNode)
                     {
-                        int function = ((ExpressionNode)((IndexHeader)this).@try).GetFunctionId();
+                        int function = ((ExpressionNode)((com.Indexing.sql.ValueHolder)this).DefaultValue).GetFunctionId();
                         padLeft = function == 61 ? 1 : 0;
                     }
                     if (padLeft != 0)
@@ -543,15 +543,15 @@ namespace com.telsavan.sql.Dbf
                 case -1:
                 case 1:
                 case 12:
-                    if (((IndexHeader)this).@try is ColumnReference)
+                    if (((com.Indexing.sql.ValueHolder)this).DefaultValue is ColumnReference)
                     {
-                        bounds[0] = DbfIndex.PadAndReplace(key, ((IndexHeader)this).@else, (byte)32, (byte)0);
-                        bounds[1] = DbfIndex.PadAndReplace(key, ((IndexHeader)this).@else, (byte)0, (byte)32);
+                        bounds[0] = DbfIndex.PadAndReplace(key, ((com.Indexing.sql.ValueHolder)this).Position, (byte)32, (byte)0);
+                        bounds[1] = DbfIndex.PadAndReplace(key, ((com.Indexing.sql.ValueHolder)this).Position, (byte)0, (byte)32);
                     }
                     else
                     {
-                        bounds[0] = DbfIndex.PadLeft(key, ((IndexHeader)this).@else, (byte)32);
-                        bounds[1] = DbfIndex.PadLeft(key, ((IndexHeader)this).@else, (byte)32);
+                        bounds[0] = DbfIndex.PadLeft(key, ((com.Indexing.sql.ValueHolder)this).Position, (byte)32);
+                        bounds[1] = DbfIndex.PadLeft(key, ((com.Indexing.sql.ValueHolder)this).Position, (byte)32);
                     }
                     break;
                 // Both entries are one array, so a write into one bound also changes the other.

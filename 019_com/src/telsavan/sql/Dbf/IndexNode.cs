@@ -38,7 +38,7 @@ namespace com.telsavan.sql.Dbf
         {
             int entrySize = ((DbtMemoFile)bO).RecordCount;
             int maxEntries = ((DbtMemoFile)bO).RecordLength;
-            BuildTree(this, store, ((IndexHeader)bO).@else, entrySize, maxEntries);
+            BuildTree(this, store, ((com.Indexing.sql.ValueHolder)bO).Position, entrySize, maxEntries);
             bO.Advance(false);
         }
 
@@ -265,7 +265,7 @@ namespace com.telsavan.sql.Dbf
             if ((object)bM == null)
             {
 
-                throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)bO).@byte + ": Failed to find his parent node for a child index node at:" + bN, 143360);
+                throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)bO).Tag + ": Failed to find his parent node for a child index node at:" + bN, 143360);
             }
 
             // Fast path: the remembered offset is used only if it is still in range and that
@@ -293,7 +293,7 @@ namespace com.telsavan.sql.Dbf
                 parentEntryOffset += entrySize;
             }
 
-            throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)bO).@byte + ": Failed to find a child node at:" + bN + " in his parent node.", 143360);
+            throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)bO).Tag + ": Failed to find a child node at:" + bN + " in his parent node.", 143360);
         }
 
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
@@ -463,7 +463,7 @@ namespace com.telsavan.sql.Dbf
                 // the child slot. Leaves take keys[0] and branches take keys[1].
                 com.telsavan.Codec.ByteCodec.CopyBytes(bJ, offset, offset + entrySize, bP * entrySize - offset);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(nodeNumber, bJ, offset + (nodeType == 1 ? 4 : 0), bQ);
-                com.telsavan.@global.ArrayUtils.CopyInto(keys[nodeType == 1 ? 0 : 1], bJ, offset + bQ + bQ, ((IndexHeader)bO).@else);
+                com.telsavan.@global.ArrayUtils.CopyInto(keys[nodeType == 1 ? 0 : 1], bJ, offset + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 bP++;
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(bP, bR, 0, 4);
                 bT = true;
@@ -504,7 +504,7 @@ namespace com.telsavan.sql.Dbf
                 com.telsavan.@global.ArrayUtils.ClearRange(bJ, splitIndex * entrySize, (int)moved * entrySize);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / nodeSize, bJ, splitIndex * entrySize, bQ);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, splitIndex * entrySize + bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + bQ + bQ, bJ, splitIndex * entrySize + bQ + bQ, ((IndexHeader)bO).@else);
+                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + bQ + bQ, bJ, splitIndex * entrySize + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 bP = splitIndex + 1;
             }
             else
@@ -520,7 +520,7 @@ namespace com.telsavan.sql.Dbf
                 com.telsavan.@global.ArrayUtils.ClearRange(bJ, (moved + 1) * entrySize, (int)(splitIndex - 1) * entrySize);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / nodeSize, bJ, 0, bQ);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (splitIndex - 1) * entrySize + bQ + bQ, bJ, bQ + bQ, ((IndexHeader)bO).@else);
+                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (splitIndex - 1) * entrySize + bQ + bQ, bJ, bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 bP = moved + 1;
             }
 
@@ -586,10 +586,10 @@ namespace com.telsavan.sql.Dbf
                 nodeType = 2;
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(leftPosition / nodeSize, bJ, 0, bQ);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, (splitIndex - 1) * entrySize + bQ + bQ, bJ, bQ + bQ, ((IndexHeader)bO).@else);
+                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, (splitIndex - 1) * entrySize + bQ + bQ, bJ, bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(siblingPosition / nodeSize, bJ, entrySize, bQ);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, entrySize + bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + bQ + bQ, bJ, entrySize + bQ + bQ, ((IndexHeader)bO).@else);
+                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + bQ + bQ, bJ, entrySize + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 com.telsavan.@global.ArrayUtils.ClearRange(bJ, 2 * entrySize, (int)(splitIndex - 2) * entrySize);
             }
             else
@@ -600,10 +600,10 @@ namespace com.telsavan.sql.Dbf
                 // this node. The sibling, whose last key is the old upper key, is inserted right
                 // after it. Each parent key equals the highest key in its child. The insert may
                 // itself split the parent.
-                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, (splitIndex - 1) * entrySize + bQ + bQ, bM.bJ, parentOffset + bQ + bQ, ((IndexHeader)bO).@else);
+                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, (splitIndex - 1) * entrySize + bQ + bQ, bM.bJ, parentOffset + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 bM.bL = true;
                 bM.@void();
-                byte[] separator = com.telsavan.@global.ArrayUtils.CopyRange(sibling, (moved - 1) * entrySize + bQ + bQ, ((IndexHeader)bO).@else);
+                byte[] separator = com.telsavan.@global.ArrayUtils.CopyRange(sibling, (moved - 1) * entrySize + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
                 byte[][] keys = new byte[][]{separator, separator
             };
                 ((IndexNode)bM).InsertEntry(parentOffset + entrySize, keys, siblingPosition / nodeSize);

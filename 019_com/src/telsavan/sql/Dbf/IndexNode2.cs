@@ -77,7 +77,7 @@ namespace com.telsavan.sql.Dbf
 			// is corrupt, so the user is asked to reindex.
 			if (position % PageSize != 0 || position < PageSize)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Failed to find a child node at:" + position + " in his parent node.", 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find a child node at:" + position + " in his parent node.", 143360);
 			}
 			this.parentSlot = slot;
 			this.Load();
@@ -147,14 +147,14 @@ namespace com.telsavan.sql.Dbf
 				{
 					// On a branch the search uses keys[1], and on a leaf it uses keys[0]. A
 					// negative result encodes the insertion point as -1 - point.
-					start = (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]));
+					start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]));
 					if (start < 0)
 					{
 						start = -1 - start;
 					}
 					// When @new is not 1, duplicates are rejected at insert. A full-length key can
 					// then match at most one entry, so only that slot needs to be visited.
-					if (((IndexHeader)this.bO).@new != 1 && start < this.bP && ((IndexHeader)this.bO).@else == keys[1].Length)
+					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP && ((com.Indexing.sql.ValueHolder)this.bO).Position == keys[1].Length)
 					{
 						end = start + 1;
 					}
@@ -212,12 +212,12 @@ namespace com.telsavan.sql.Dbf
 				int end = this.bP;
 				if (expression.Kind == 25)
 				{
-					start = (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]));
+					start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]));
 					if (start < 0)
 					{
 						start = -1 - start;
 					}
-					if (((IndexHeader)this.bO).@new != 1 && start < this.bP && ((IndexHeader)this.bO).@else == keys[0].Length)
+					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP && ((com.Indexing.sql.ValueHolder)this.bO).Position == keys[0].Length)
 					{
 						end = start + 1;
 					}
@@ -327,7 +327,7 @@ namespace com.telsavan.sql.Dbf
 						childNode.CollectKeys(list);
 					}
 					// The key is read as @else bytes, decoded with the platform default encoding.
-					list.Add(Encoding.Default.GetString(this.bJ, entry - this.bR.Length + 8, ((IndexHeader)this.bO).@else));
+					list.Add(Encoding.Default.GetString(this.bJ, entry - this.bR.Length + 8, ((com.Indexing.sql.ValueHolder)this.bO).Position));
 				}
 			}
 			int last = this.Map(this.bP);
@@ -353,13 +353,13 @@ namespace com.telsavan.sql.Dbf
 			{
 				// Deletes the entry that has both this key and these record bytes. It returns true
 				// once one is removed and false if none matched.
-				int start = (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]));
+				int start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]));
 				int end = this.bP;
 				if (start < 0)
 				{
 					start = -1 - start;
 				}
-				if (((IndexHeader)this.bO).@new != 1 && start < this.bP)
+				if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
 				{
 					end = start + 1;
 				}
@@ -372,7 +372,7 @@ namespace com.telsavan.sql.Dbf
 						int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 8, keys[0]);
 						// With @int set the comparison is reversed, so "not yet past the key"
 						// means comparison <= 0 instead of >= 0.
-						if ((!((IndexHeader)this.bO).@int && comparison >= 0) || (((IndexHeader)this.bO).@int && comparison <= 0))
+						if ((!((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison >= 0) || (((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison <= 0))
 						{
 							int child = this.ReadChildPointer(entry);
 							if (comparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 4, recordBytes) == 0)
@@ -412,7 +412,7 @@ namespace com.telsavan.sql.Dbf
 								}
 							}
 							// A key strictly past the search key means no later slot can hold it.
-							if ((!((IndexHeader)this.bO).@int && comparison > 0) || (((IndexHeader)this.bO).@int && comparison < 0))
+							if ((!((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison > 0) || (((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison < 0))
 							{
 								break;
 							}
@@ -435,13 +435,13 @@ namespace com.telsavan.sql.Dbf
 			}
 			else
 			{
-				int start = (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]));
+				int start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]));
 				int end = this.bP;
 				if (start < 0)
 				{
 					start = -1 - start;
 				}
-				if (((IndexHeader)this.bO).@new != 1 && start < this.bP)
+				if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
 				{
 					end = start + 1;
 				}
@@ -452,11 +452,11 @@ namespace com.telsavan.sql.Dbf
 					if (entry != 0)
 					{
 						int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 8, keys[0]);
-						if (!((IndexHeader)this.bO).@int && comparison > 0)
+						if (!((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison > 0)
 						{
 							break;
 						}
-						if (((IndexHeader)this.bO).@int && comparison < 0)
+						if (((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison < 0)
 						{
 							break;
 						}
@@ -549,7 +549,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			if (this.bM == null)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Failed to find its parent node for a child index node at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find its parent node for a child index node at:" + this.bN, 143360);
 			}
 			// parentSlot is only a hint. It is checked against the parent's child pointer first,
 			// and a scan of all bP + 1 slots follows if the hint is stale. Throws if this page is
@@ -570,7 +570,7 @@ namespace com.telsavan.sql.Dbf
 				}
 				this.parentSlot++;
 			}
-			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Failed to find a child node at:" + this.bN + " in his parent node.", 143360);
+			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find a child node at:" + this.bN + " in his parent node.", 143360);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -681,27 +681,27 @@ namespace com.telsavan.sql.Dbf
 			// the way is a duplicate and is rejected.
 			if (this.IsBranch())
 			{
-				int slot = ((((IndexHeader)this.bO).@new == 1) ? (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1])) : (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1])));
-				int allowed = ((((IndexHeader)this.bO).@new == 1) ? 1 : 0);
+				int slot = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1])) : (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1])));
+				int allowed = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 1 : 0);
 				if (slot < 0)
 				{
 					slot = -1 - slot;
 					allowed = 1;
 				}
-				if (allowed == 0 && ((IndexHeader)this.bO).@new != 1)
+				if (allowed == 0 && ((com.Indexing.sql.ValueHolder)this.bO).Kind != 1)
 				{
 					throw com.telsavan.@global.SQLState.SQLException("Failed to insert a duplicate key of Record " + recordNumber, 143360);
 				}
 				return IndexNode2.GetChild(this, this.ReadChildPointer(this.Map(slot)), slot).Insert(keys, recordNumber);
 			}
-			int leafSlot = ((((IndexHeader)this.bO).@new == 1) ? (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0])) : (((IndexHeader)this.bO).@int ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0])));
-			int leafAllowed = ((((IndexHeader)this.bO).@new == 1) ? 1 : 0);
+			int leafSlot = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0])) : (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0])));
+			int leafAllowed = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 1 : 0);
 			if (leafSlot < 0)
 			{
 				leafSlot = -1 - leafSlot;
 				leafAllowed = 1;
 			}
-			if (leafAllowed == 0 && ((IndexHeader)this.bO).@new != 1)
+			if (leafAllowed == 0 && ((com.Indexing.sql.ValueHolder)this.bO).Kind != 1)
 			{
 				throw com.telsavan.@global.SQLState.SQLException("Failed to insert a duplicate key of Record " + recordNumber, 143360);
 			}

@@ -33,7 +33,7 @@ namespace com.telsavan.sql.Dbf
 
 		protected internal virtual void Build(com.telsavan.Aggregation.SortedRecordStore store)
 		{
-			IndexNode3.BuildTree(this, store, ((IndexHeader)this.bO).@else);
+			IndexNode3.BuildTree(this, store, ((com.Indexing.sql.ValueHolder)this.bO).Position);
 			this.bO.Advance(false);
 		}
 
@@ -118,7 +118,7 @@ namespace com.telsavan.sql.Dbf
 				// plus counts of bytes shared with the previous key (duplicates) and trailing zero
 				// bytes. The stored middle bytes are packed from the end of the data area toward
 				// the front.
-				byte[] key = new byte[((IndexHeader)this.bO).@else];
+				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 				int entryOffset = -this.bQ;
 				int keyOffset = this.bJ.Length;
 				// Record-number bytes are rounded up and capped at 4 so decoding fits an int.
@@ -135,7 +135,7 @@ namespace com.telsavan.sql.Dbf
 					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
 					// Key bytes actually present for this entry. Example: key length 10, 3 shared,
 					// 2 trailing gives 5 bytes.
-					int stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 					keyOffset -= stored;
 					this.CheckLeafEntry(entryOffset, stored, keyOffset);
 					for (int k = 0; k < stored; k++)
@@ -148,7 +148,7 @@ namespace com.telsavan.sql.Dbf
 					{
 						key[k] = 0;
 					}
-					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(key, 0, ((IndexHeader)this.bO).@else, keys[0]);
+					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(key, 0, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[0]);
 					// Leaf keys are ascending, so once a larger key is seen no later entry can
 					// match.
 					if (comparison > 0)
@@ -165,7 +165,7 @@ namespace com.telsavan.sql.Dbf
 			{
 				// Interior entries are fixed width: key, a 4-byte record number, then a child
 				// block of bQ bytes.
-				int entryLength = ((IndexHeader)this.bO).@else + 4 + this.bQ;
+				int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 				int end = this.bP;
 				int start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.bJ, 0, this.bP, entryLength, keys[1]);
 				if (start < 0)
@@ -174,20 +174,20 @@ namespace com.telsavan.sql.Dbf
 				}
 				// Unless the index allows duplicates (@new == 1), only the single child whose key
 				// bounds the search can hold the key.
-				if (((IndexHeader)this.bO).@new != 1 && start < this.bP)
+				if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
 				{
 					end = start + 1;
 				}
 				int offset = start * entryLength;
 				for (int i = start; i < end; i++)
 				{
-					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset, ((IndexHeader)this.bO).@else, keys[1]);
+					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[1]);
 					// A child whose last key is smaller than the search key cannot contain it. On
 					// an equal separator the search goes on to the next child, because duplicates
 					// may span siblings.
 					if (comparison >= 0)
 					{
-						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 						IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 						int found = child.SearchKey(keys);
 						if (found > 0)
@@ -278,12 +278,12 @@ namespace com.telsavan.sql.Dbf
 				// space larger than the data area.
 				if (this.bP < 0 || this.recordNumberBits + this.duplicateBits + this.trailingBits > 8 * this.bQ || this.freeSpace + this.bP * this.bQ > this.bJ.Length)
 				{
-					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Found some corrupted information at:" + this.bN, 143360);
+					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
 				}
 			}
-			else if (this.bP < 0 || this.bP * (((IndexHeader)this.bO).@else + 4 + this.bQ) > this.bJ.Length)
+			else if (this.bP < 0 || this.bP * (((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ) > this.bJ.Length)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Found some corrupted information at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
 			}
 		}
 
@@ -364,10 +364,10 @@ namespace com.telsavan.sql.Dbf
 			{
 				for (int i = 0; i < this.bP; i++)
 				{
-					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 					IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 					child.CollectAll(list);
-					offset += ((IndexHeader)this.bO).@else + 4 + this.bQ;
+					offset += ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 				}
 			}
 		}
@@ -381,7 +381,7 @@ namespace com.telsavan.sql.Dbf
 			int offset = 0;
 			if ((this.nodeAttributes & 2) != 0)
 			{
-				byte[] key = new byte[((IndexHeader)this.bO).@else];
+				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 				int entryOffset = -this.bQ;
 				int keyOffset = this.bJ.Length;
 				for (int i = 0; i < this.bP; i++)
@@ -389,10 +389,10 @@ namespace com.telsavan.sql.Dbf
 					entryOffset += this.bQ;
 					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
 					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-					int stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 					if (stored < 0)
 					{
-						throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Found some corrupted information at:" + this.bN, 143360);
+						throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
 					}
 					keyOffset -= stored;
 					this.CheckLeafEntry(entryOffset, stored, keyOffset);
@@ -411,10 +411,10 @@ namespace com.telsavan.sql.Dbf
 			{
 				for (int i = 0; i < this.bP; i++)
 				{
-					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 					IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 					child.CollectKeys(list);
-					offset += ((IndexHeader)this.bO).@else + 4 + this.bQ;
+					offset += ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 				}
 			}
 		}
@@ -442,7 +442,7 @@ namespace com.telsavan.sql.Dbf
 			int offset = 0;
 			if ((this.nodeAttributes & 2) != 0)
 			{
-				byte[] key = new byte[((IndexHeader)this.bO).@else];
+				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 				int entryOffset = -this.bQ;
 				int keyOffset = this.bJ.Length;
 				int recordBytes = this.recordNumberBits / 8 + ((this.recordNumberBits % 8 != 0) ? 1 : 0);
@@ -455,7 +455,7 @@ namespace com.telsavan.sql.Dbf
 					entryOffset += this.bQ;
 					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
 					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-					int stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 					keyOffset -= stored;
 					this.CheckLeafEntry(entryOffset, stored, keyOffset);
 					for (int k = 0; k < stored; k++)
@@ -483,7 +483,7 @@ namespace com.telsavan.sql.Dbf
 			}
 			else
 			{
-				int entryLength = ((IndexHeader)this.bO).@else + 4 + this.bQ;
+				int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 				int start = 0;
 				int end = this.bP;
 				// Only condition kind 25 narrows the start by binary search. Other kinds scan
@@ -497,7 +497,7 @@ namespace com.telsavan.sql.Dbf
 					}
 					// Restricting to one child also needs the search key to be the full entry
 					// width.
-					if (((IndexHeader)this.bO).@new != 1 && start < this.bP && entryLength == keys[1].Length)
+					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP && entryLength == keys[1].Length)
 					{
 						end = start + 1;
 					}
@@ -508,7 +508,7 @@ namespace com.telsavan.sql.Dbf
 					int match = IndexNodeBase.a(this.bO, this.bJ, offset, option, keys, 1, condition);
 					if ((match & 4) == 0)
 					{
-						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 						IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 						child.CollectMatches(collector, condition, keys, option);
 						if ((match & 2) != 0)
@@ -538,7 +538,7 @@ namespace com.telsavan.sql.Dbf
 					this.cachedKeyOffset = this.bJ.Length;
 					if (this.cachedKey == null)
 					{
-						this.cachedKey = new byte[((IndexHeader)this.bO).@else];
+						this.cachedKey = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 					}
 				}
 				else
@@ -553,7 +553,7 @@ namespace com.telsavan.sql.Dbf
 					this.cachedEntryOffset += this.bQ;
 					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, this.cachedEntryOffset + this.duplicateByteOffset, this.duplicateBitShift);
 					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, this.cachedEntryOffset + this.trailingByteOffset, this.trailingBitShift);
-					int stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 					this.cachedKeyOffset -= stored;
 					this.CheckLeafEntry(this.cachedEntryOffset, stored, this.cachedKeyOffset);
 					for (int k = 0; k < stored; k++)
@@ -588,7 +588,7 @@ namespace com.telsavan.sql.Dbf
 			int stored = keys[0].Length - duplicates - trailing;
 			if (stored < 0)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Found some corrupted information at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
 			}
 			int needed = this.bQ + stored;
 			int bits = IndexNode3.BitLength(recordNumber);
@@ -788,9 +788,9 @@ namespace com.telsavan.sql.Dbf
 							leftLast = keys;
 							leftLastRecord = recordNumber;
 						}
-						com.telsavan.@global.ArrayUtils.CopyInto(leftLast[1], this.bM.bJ, slot, ((IndexHeader)this.bO).@else);
-						com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.bM.bJ, slot + ((IndexHeader)this.bO).@else, 4);
-						((IndexNode3)this.bM).InsertInteriorEntry(slot + ((IndexHeader)this.bO).@else + 4 + this.bM.bQ, rightLast[1], lastRecord, newBlock);
+						com.telsavan.@global.ArrayUtils.CopyInto(leftLast[1], this.bM.bJ, slot, ((com.Indexing.sql.ValueHolder)this.bO).Position);
+						com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.bM.bJ, slot + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+						((IndexNode3)this.bM).InsertInteriorEntry(slot + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bM.bQ, rightLast[1], lastRecord, newBlock);
 					}
 					else
 					{
@@ -1017,7 +1017,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			if (stored < 0 || entryOffset < 0 || entryOffset + this.bQ > keyOffset)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Found some corrupted information at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
 			}
 		}
 
@@ -1039,14 +1039,14 @@ namespace com.telsavan.sql.Dbf
 
 		private bool InsertIntoLeaf(byte[][] keys, int recordNumber)
 		{
-			if (keys[0].Length > ((IndexHeader)this.bO).@else)
+			if (keys[0].Length > ((com.Indexing.sql.ValueHolder)this.bO).Position)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("An unknown error when insert: keyLength is " + ((IndexHeader)this.bO).@else + " but the value length is " + keys[0].Length, 139264);
+				throw com.telsavan.@global.SQLState.SQLException("An unknown error when insert: keyLength is " + ((com.Indexing.sql.ValueHolder)this.bO).Position + " but the value length is " + keys[0].Length, 139264);
 			}
-			int mode = (((IndexHeader)this.bO).@new == 1) ? 27 : 29;
-			byte[] previousKey = new byte[((IndexHeader)this.bO).@else];
+			int mode = (((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 27 : 29;
+			byte[] previousKey = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 			int previousTrailing = 0;
-			byte[] key = new byte[((IndexHeader)this.bO).@else];
+			byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 			int entryOffset = -this.bQ;
 			int keyOffset = this.bJ.Length;
 			int stored = 0;
@@ -1058,10 +1058,10 @@ namespace com.telsavan.sql.Dbf
 				entryOffset += this.bQ;
 				duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
 				trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-				stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 				if (stored < 0)
 				{
-					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Found some corrupted information at:" + this.bN, 143360);
+					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
 				}
 				keyOffset -= stored;
 				this.CheckLeafEntry(entryOffset, stored, keyOffset);
@@ -1076,9 +1076,9 @@ namespace com.telsavan.sql.Dbf
 				int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(key, keys[0]);
 				if ((KeyComparer.@do(comparison, mode) & 1) != 0)
 				{
-					if (((IndexHeader)this.bO).@new != 1 && (comparison == 0 || comparison == int.MaxValue || comparison == int.MinValue))
+					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && (comparison == 0 || comparison == int.MaxValue || comparison == int.MinValue))
 					{
-						if (((IndexHeader)this.bO).@new == 2)
+						if (((com.Indexing.sql.ValueHolder)this.bO).Kind == 2)
 						{
 							return false;
 						}
@@ -1144,14 +1144,14 @@ namespace com.telsavan.sql.Dbf
 			node.rightSibling = -1;
 			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.rightSibling, node.bR, 8, 4);
 			int offset = 0;
-			com.telsavan.@global.ArrayUtils.CopyBytes(leftKey, leftKeyOffset, node.bJ, offset, ((IndexHeader)node.bO).@else);
-			offset += ((IndexHeader)node.bO).@else;
+			com.telsavan.@global.ArrayUtils.CopyBytes(leftKey, leftKeyOffset, node.bJ, offset, ((com.Indexing.sql.ValueHolder)node.bO).Position);
+			offset += ((com.Indexing.sql.ValueHolder)node.bO).Position;
 			com.telsavan.@global.BinaryCodec.WriteInt(leftRecord, node.bJ, offset, 4);
 			offset += 4;
 			com.telsavan.@global.BinaryCodec.WriteInt(leftBlock, node.bJ, offset, node.bQ);
 			offset += node.bQ;
-			com.telsavan.@global.ArrayUtils.CopyBytes(rightKey, rightKeyOffset, node.bJ, offset, ((IndexHeader)node.bO).@else);
-			offset += ((IndexHeader)node.bO).@else;
+			com.telsavan.@global.ArrayUtils.CopyBytes(rightKey, rightKeyOffset, node.bJ, offset, ((com.Indexing.sql.ValueHolder)node.bO).Position);
+			offset += ((com.Indexing.sql.ValueHolder)node.bO).Position;
 			com.telsavan.@global.BinaryCodec.WriteInt(rightRecord, node.bJ, offset, 4);
 			offset += 4;
 			com.telsavan.@global.BinaryCodec.WriteInt(rightBlock, node.bJ, offset, node.bQ);
@@ -1166,9 +1166,9 @@ namespace com.telsavan.sql.Dbf
 		{
 			if (this.bM == null)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Failed to find his parent node for a child index node at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find his parent node for a child index node at:" + this.bN, 143360);
 			}
-			if (this.parentOffset < this.bM.bP && this.bN == com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bM.bJ, this.parentOffset + ((IndexHeader)this.bO).@else + 4, this.bM.bQ))
+			if (this.parentOffset < this.bM.bP && this.bN == com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bM.bJ, this.parentOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bM.bQ))
 			{
 				return this.parentOffset;
 			}
@@ -1176,13 +1176,13 @@ namespace com.telsavan.sql.Dbf
 			this.parentOffset = 0;
 			for (int i = 0; i < this.bM.bP; i++)
 			{
-				if (com.telsavan.@global.ArrayUtils.CompareBytes(this.bM.bJ, this.parentOffset + ((IndexHeader)this.bO).@else + 4, this.bM.bQ, block) == 0)
+				if (com.telsavan.@global.ArrayUtils.CompareBytes(this.bM.bJ, this.parentOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bM.bQ, block) == 0)
 				{
 					return this.parentOffset;
 				}
-				this.parentOffset += ((IndexHeader)this.bO).@else + 4 + this.bM.bQ;
+				this.parentOffset += ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bM.bQ;
 			}
-			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((IndexHeader)this.bO).@byte + ": Failed to find a child node at:" + this.bN + " in his parent node.", 143360);
+			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find a child node at:" + this.bN + " in his parent node.", 143360);
 		}
 
 		/// <summary>
@@ -1191,14 +1191,14 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private void InsertInteriorEntry(int offset, byte[] key, int recordNumber, int block)
 		{
-			int entryLength = ((IndexHeader)this.bO).@else + 4 + this.bQ;
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 			int capacity = this.bJ.Length / entryLength;
 			if (capacity > this.bP)
 			{
 				com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, offset, offset + entryLength, this.bP * entryLength - offset);
-				com.telsavan.@global.ArrayUtils.CopyInto(key, this.bJ, offset, ((IndexHeader)this.bO).@else);
-				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((IndexHeader)this.bO).@else, 4);
-				com.telsavan.@global.BinaryCodec.WriteInt(block, this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+				com.telsavan.@global.ArrayUtils.CopyInto(key, this.bJ, offset, ((com.Indexing.sql.ValueHolder)this.bO).Position);
+				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+				com.telsavan.@global.BinaryCodec.WriteInt(block, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 				this.bP++;
 				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
 			}
@@ -1234,17 +1234,17 @@ namespace com.telsavan.sql.Dbf
 					int splitOffset = (split - 1) * entryLength;
 					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, splitOffset, newData, 0, newCount * entryLength);
 					com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, offset, offset + entryLength, splitOffset - offset);
-					com.telsavan.@global.ArrayUtils.CopyInto(key, this.bJ, offset, ((IndexHeader)this.bO).@else);
-					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((IndexHeader)this.bO).@else, 4);
-					com.telsavan.@global.BinaryCodec.WriteInt(block, this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+					com.telsavan.@global.ArrayUtils.CopyInto(key, this.bJ, offset, ((com.Indexing.sql.ValueHolder)this.bO).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+					com.telsavan.@global.BinaryCodec.WriteInt(block, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 				}
 				else
 				{
 					int splitOffset = split * entryLength;
 					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, splitOffset, newData, 0, offset - splitOffset);
-					com.telsavan.@global.ArrayUtils.CopyInto(key, newData, offset - splitOffset, ((IndexHeader)this.bO).@else);
-					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, newData, offset - splitOffset + ((IndexHeader)this.bO).@else, 4);
-					com.telsavan.@global.BinaryCodec.WriteInt(block, newData, offset - splitOffset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+					com.telsavan.@global.ArrayUtils.CopyInto(key, newData, offset - splitOffset, ((com.Indexing.sql.ValueHolder)this.bO).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, newData, offset - splitOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+					com.telsavan.@global.BinaryCodec.WriteInt(block, newData, offset - splitOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, offset, newData, offset - splitOffset + entryLength, this.bP * entryLength - offset);
 				}
 				int isRoot = ((this.nodeAttributes & 1) != 0) ? 1 : 0;
@@ -1278,21 +1278,21 @@ namespace com.telsavan.sql.Dbf
 				{
 					this.bO.GetCurrentNode().a((long)otherBlock, this.bR, this.bJ);
 					int leftLastOffset = (split - 1) * entryLength;
-					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, leftLastOffset + ((IndexHeader)this.bO).@else, 4);
+					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, leftLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
 					int rightLastOffset = (newCount - 1) * entryLength;
-					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((IndexHeader)this.bO).@else, 4);
+					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
 					IndexNode3.MakeRoot(this, this.bJ, leftLastOffset, leftLastRecord, otherBlock, newData, rightLastOffset, rightLastRecord, newBlock);
 				}
 				else
 				{
 					int leftLastOffset = (split - 1) * entryLength;
-					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, leftLastOffset + ((IndexHeader)this.bO).@else, 4);
+					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, leftLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
 					int slot = this.FindParentOffset();
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, leftLastOffset, this.bM.bJ, slot, ((IndexHeader)this.bO).@else);
-					com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.bM.bJ, slot + ((IndexHeader)this.bO).@else, 4);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, leftLastOffset, this.bM.bJ, slot, ((com.Indexing.sql.ValueHolder)this.bO).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.bM.bJ, slot + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
 					int rightLastOffset = (newCount - 1) * entryLength;
-					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((IndexHeader)this.bO).@else, 4);
-					((IndexNode3)this.bM).InsertInteriorEntry(slot + ((IndexHeader)this.bO).@else + 4 + this.bM.bQ, com.telsavan.@global.ArrayUtils.CopyRange(newData, rightLastOffset, ((IndexHeader)this.bO).@else), rightLastRecord, newBlock);
+					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+					((IndexNode3)this.bM).InsertInteriorEntry(slot + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bM.bQ, com.telsavan.@global.ArrayUtils.CopyRange(newData, rightLastOffset, ((com.Indexing.sql.ValueHolder)this.bO).Position), rightLastRecord, newBlock);
 				}
 			}
 			this.bT = true;
@@ -1563,7 +1563,7 @@ namespace com.telsavan.sql.Dbf
 		private IndexNode3 CreateChildLeaf(int offset)
 		{
 			byte[] header = new byte[bS];
-			int keyBits = IndexNode3.BitLength(((IndexHeader)this.bO).@else);
+			int keyBits = IndexNode3.BitLength(((com.Indexing.sql.ValueHolder)this.bO).Position);
 			IndexNode3.WriteHeaderExtended(header, 2, 0, 488, -1, -1, keyBits, 3);
 			int block = this.bO.GetRecordNumber();
 			this.bO.GetCurrentNode().@if((long)block, header);
@@ -1581,9 +1581,9 @@ namespace com.telsavan.sql.Dbf
 			{
 				return this.InsertIntoLeaf(keys, recordNumber);
 			}
-			int entryLength = ((IndexHeader)this.bO).@else + 4 + this.bQ;
-			int position = (((IndexHeader)this.bO).@new == 1) ? com.telsavan.@global.ArrayUtils.BinarySearchRecords(this.bJ, 0, this.bP, entryLength, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchRecords3(this.bJ, 0, this.bP, entryLength, keys[1]);
-			int found = (((IndexHeader)this.bO).@new == 1) ? 1 : 0;
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
+			int position = (((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? com.telsavan.@global.ArrayUtils.BinarySearchRecords(this.bJ, 0, this.bP, entryLength, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchRecords3(this.bJ, 0, this.bP, entryLength, keys[1]);
+			int found = (((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 1 : 0;
 			if (position < 0)
 			{
 				position = -1 - position;
@@ -1593,9 +1593,9 @@ namespace com.telsavan.sql.Dbf
 			int previousComparison = -1;
 			// With duplicates allowed, an equal preceding separator may mean the key belongs to
 			// the earlier child.
-			if (position > 0 && ((IndexHeader)this.bO).@new == 1)
+			if (position > 0 && ((com.Indexing.sql.ValueHolder)this.bO).Kind == 1)
 			{
-				previousComparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset - entryLength, ((IndexHeader)this.bO).@else, keys[1]);
+				previousComparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset - entryLength, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[1]);
 				if (position == this.bP)
 				{
 					found = previousComparison;
@@ -1615,7 +1615,7 @@ namespace com.telsavan.sql.Dbf
 			{
 				position += -1;
 				offset -= entryLength;
-				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((IndexHeader)this.bO).@else, 4);
+				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
 				this.bL = true;
 				this.@void();
 			}
@@ -1623,12 +1623,12 @@ namespace com.telsavan.sql.Dbf
 			int block;
 			if (position < this.bP)
 			{
-				block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+				block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 				child = IndexNode3.GetChild(this, block, offset);
-				if (found > 0 && previousComparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(child.bJ, 0, ((IndexHeader)this.bO).@else, keys[1]) > 0)
+				if (found > 0 && previousComparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(child.bJ, 0, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[1]) > 0)
 				{
 					offset -= entryLength;
-					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 					child = IndexNode3.GetChild(this, block, offset);
 				}
 			}
@@ -1637,12 +1637,12 @@ namespace com.telsavan.sql.Dbf
 				child = this;
 				do
 				{
-					offset = (child.bP - 1) * (((IndexHeader)this.bO).@else + 4 + child.bQ);
-					com.telsavan.@global.ArrayUtils.CopyInto(keys[1], child.bJ, offset, ((IndexHeader)child.bO).@else);
-					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, child.bJ, offset + ((IndexHeader)this.bO).@else, 4);
+					offset = (child.bP - 1) * (((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + child.bQ);
+					com.telsavan.@global.ArrayUtils.CopyInto(keys[1], child.bJ, offset, ((com.Indexing.sql.ValueHolder)child.bO).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, child.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
 					child.bL = true;
 					child.@void();
-					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(child.bJ, offset + ((IndexHeader)this.bO).@else + 4, child.bQ);
+					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(child.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, child.bQ);
 					child = IndexNode3.GetChild(child, block, offset);
 				}
 				while (child.bP > 0 && (child.nodeAttributes & 2) == 0);
@@ -1658,7 +1658,7 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private void RemoveInteriorEntry(int offset)
 		{
-			int entryLength = ((IndexHeader)this.bO).@else + 4 + this.bQ;
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 			com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, offset + entryLength, offset, (this.bP - 1) * entryLength - offset);
 			this.bP--;
 			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
@@ -1682,14 +1682,14 @@ namespace com.telsavan.sql.Dbf
 			{
 				return this.DeleteFromLeaf(keys, recordNumber);
 			}
-			int entryLength = ((IndexHeader)this.bO).@else + 4 + this.bQ;
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
 			int start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.bJ, 0, this.bP, entryLength, keys[1]);
 			int end = this.bP;
 			if (start < 0)
 			{
 				start = -1 - start;
 			}
-			if (((IndexHeader)this.bO).@new != 1 && start < this.bP)
+			if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
 			{
 				end = start + 1;
 			}
@@ -1699,7 +1699,7 @@ namespace com.telsavan.sql.Dbf
 				int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset, keys[1]);
 				if (comparison >= 0)
 				{
-					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((IndexHeader)this.bO).@else + 4, this.bQ);
+					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
 					IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 					if (child.DeleteFromNode(keys, recordBytes, recordNumber))
 					{
@@ -1723,9 +1723,9 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private bool DeleteFromLeaf(byte[][] keys, int recordNumber)
 		{
-			byte[] previousKey = new byte[((IndexHeader)this.bO).@else];
+			byte[] previousKey = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 			int previousTrailing = 0;
-			byte[] key = new byte[((IndexHeader)this.bO).@else];
+			byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
 			int entryOffset = -this.bQ;
 			int keyOffset = this.bJ.Length;
 			int stored = 0;
@@ -1740,7 +1740,7 @@ namespace com.telsavan.sql.Dbf
 				entryOffset += this.bQ;
 				int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
 				int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-				stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 				keyOffset -= stored;
 				this.CheckLeafEntry(entryOffset, stored, keyOffset);
 				for (int k = 0; k < stored; k++)
@@ -1784,7 +1784,7 @@ namespace com.telsavan.sql.Dbf
 				com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, entryOffset + this.bQ, entryOffset, (this.bP - position - 1) * this.bQ);
 				int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
 				int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-				stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 				keyOffset -= stored;
 				this.CheckLeafEntry(entryOffset, stored, keyOffset);
 				for (int k = 0; k < stored; k++)
@@ -1804,7 +1804,7 @@ namespace com.telsavan.sql.Dbf
 					duplicates = IndexNode3.CommonPrefixLength(previousKey, key, key.Length - trailing);
 				}
 				released += stored;
-				stored = ((IndexHeader)this.bO).@else - duplicates - trailing;
+				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
 				released -= stored;
 				// Closes the gap in the key area by shifting the bytes before it toward the end by
 				// the freed amount.

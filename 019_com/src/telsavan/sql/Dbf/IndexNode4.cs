@@ -29,8 +29,8 @@ namespace com.telsavan.sql.Dbf
                     {
                         break;
                     }
-                    cmp = com.telsavan.global.ArrayUtils.CompareBytes(Data, position, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, keys[0]);
-                    position += ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength;
+                    cmp = com.telsavan.global.ArrayUtils.CompareBytes(Data, position, ((com.Indexing.sql.ValueHolder)Index).Position, keys[0]);
+                    position += ((com.Indexing.sql.ValueHolder)Index).Position;
                     // Leaf entries are sorted, so the first larger key means the key is absent.
                     if (cmp > 0)
                     {
@@ -55,14 +55,14 @@ namespace com.telsavan.sql.Dbf
                     {
                         break;
                     }
-                    cmp = com.telsavan.global.ArrayUtils.CompareBytes(Data, position, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, keys[1]);
+                    cmp = com.telsavan.global.ArrayUtils.CompareBytes(Data, position, ((com.Indexing.sql.ValueHolder)Index).Position, keys[1]);
                     // A branch key is the highest key of its child subtree. The first separator
                     // that is greater than or equal to the key names the child to search.
                     // Separators equal to the key continue to the next child, because duplicates
                     // may straddle a boundary.
                     if (cmp >= 0)
                     {
-                        int childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                        int childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                         com.telsavan.sql.Dbf.IndexNode4 child = GetChild(this, childOffset, position);
                         int found = child.Search(keys);
                         if (found > 0)
@@ -83,7 +83,7 @@ namespace com.telsavan.sql.Dbf
 
         protected internal virtual void LoadFrom(com.telsavan.Aggregation.SortedRecordStore store)
         {
-            BuildTree(this, store, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
+            BuildTree(this, store, ((com.Indexing.sql.ValueHolder)Index).Position);
             Index.Advance(false);
         }
 
@@ -164,7 +164,7 @@ namespace com.telsavan.sql.Dbf
                     {
                         break;
                     }
-                    pointer = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                    pointer = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                     if (pointer > 0)
                     {
                         list.Step(pointer);
@@ -182,7 +182,7 @@ namespace com.telsavan.sql.Dbf
                     {
                         break;
                     }
-                    pointer = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                    pointer = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                     com.telsavan.sql.Dbf.IndexNode4 child = GetChild(this, pointer, position);
                     child.Walk(list);
                     position += ((com.telsavan.sql.Dbf.IndexFile) (System.Object) Index).EntryLength;
@@ -211,7 +211,7 @@ namespace com.telsavan.sql.Dbf
                         break;
                     }
                     match = com.telsavan.sql.Dbf.IndexNodeBase.MatchEntry(Index, Data, position, mode, keys, 0, expression);
-                    position += ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength;
+                    position += ((com.Indexing.sql.ValueHolder)Index).Position;
                     if ((match & 2) != 0)
                     {
                         break;
@@ -240,7 +240,7 @@ namespace com.telsavan.sql.Dbf
                     match = com.telsavan.sql.Dbf.IndexNodeBase.MatchEntry(Index, Data, position, mode, keys, 1, expression);
                     if ((match & 4) == 0)
                     {
-                        pointer = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                        pointer = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                         com.telsavan.sql.Dbf.IndexNode4 child = GetChild(this, pointer, position);
                         child.CollectMatches(stepper, expression, keys, mode);
                         if ((match & 2) != 0)
@@ -367,9 +367,9 @@ namespace com.telsavan.sql.Dbf
                 // key. The right half's highest key is then inserted just after it, pointing at
                 // rightOffset.
                 int slot = FindParentSlot();
-                com.telsavan.global.ArrayUtils.CopyBytes(Data, (leftCount - 1) * entryLength, Parent.Data, slot, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
+                com.telsavan.global.ArrayUtils.CopyBytes(Data, (leftCount - 1) * entryLength, Parent.Data, slot, ((com.Indexing.sql.ValueHolder)Index).Position);
                 byte[][] keys = new byte[2][];
-                byte[] key = com.telsavan.global.ArrayUtils.CopyRange(rightData, (rightCount - 1) * entryLength, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
+                byte[] key = com.telsavan.global.ArrayUtils.CopyRange(rightData, (rightCount - 1) * entryLength, ((com.Indexing.sql.ValueHolder)Index).Position);
                 keys[1] = key;
                 keys[0] = key;
                 ((com.telsavan.sql.Dbf.IndexNode4) (System.Object) Parent).InsertAt(slot + entryLength, keys, rightOffset);
@@ -386,7 +386,7 @@ namespace com.telsavan.sql.Dbf
             int isLeaf = (nodeFlags & 2) == 0?0:1;
             // The compare mode passed to Classify depends on UniqueMode and decides whether the
             // scan stops on an equal key or continues past it.
-            int compareMode = ((com.telsavan.sql.Dbf.IndexHeader) Index).UniqueMode == 1?27:29;
+            int compareMode = ((com.Indexing.sql.ValueHolder)Index).Kind == 1?27:29;
             int cmp = -1;
             int position = 0;
             int previousCmp = -1;
@@ -398,7 +398,7 @@ namespace com.telsavan.sql.Dbf
                 {
                     break;
                 }
-                cmp = com.telsavan.global.ArrayUtils.CompareBytes(Data, position, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, isLeaf == 0?keys[1]:keys[0]);
+                cmp = com.telsavan.global.ArrayUtils.CompareBytes(Data, position, ((com.Indexing.sql.ValueHolder)Index).Position, isLeaf == 0?keys[1]:keys[0]);
                 result = com.telsavan.sql.Dbf.KeyComparer.Classify(cmp, compareMode);
                 if ((result & 1) != 0)
                 {
@@ -412,9 +412,9 @@ namespace com.telsavan.sql.Dbf
             {
                 // cmp is also tested against the int extremes, which CompareBytes can return,
                 // alongside the plain equal result.
-                if (((com.telsavan.sql.Dbf.IndexHeader) Index).UniqueMode != 1 && (cmp == 0 || cmp == 2147483647 || cmp == System.Int32.MinValue))
+                if (((com.Indexing.sql.ValueHolder)Index).Kind != 1 && (cmp == 0 || cmp == 2147483647 || cmp == System.Int32.MinValue))
                 {
-                    if (((com.telsavan.sql.Dbf.IndexHeader) Index).UniqueMode == 2)
+                    if (((com.Indexing.sql.ValueHolder)Index).Kind == 2)
                     {
                         return false;
                     }
@@ -443,14 +443,14 @@ namespace com.telsavan.sql.Dbf
             com.telsavan.sql.Dbf.IndexNode4 child;
             if (index < Count)
             {
-                childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                 child = GetChild(this, childOffset, position);
                 // If the previous separator equalled the key and this child's first key is already
                 // larger, the key belongs at the end of the previous child.
-                if (cmp > 0 && previousCmp == 0 && com.telsavan.global.ArrayUtils.CompareBytes(child.Data, 0, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, keys[1]) > 0)
+                if (cmp > 0 && previousCmp == 0 && com.telsavan.global.ArrayUtils.CompareBytes(child.Data, 0, ((com.Indexing.sql.ValueHolder)Index).Position, keys[1]) > 0)
                 {
                     position -= entryLength;
-                    childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                    childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                     child = GetChild(this, childOffset, position);
                 }
             }
@@ -459,11 +459,11 @@ namespace com.telsavan.sql.Dbf
                 child = this;
                 do 
                 {
-                    position = (child.Count - 1) * (((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength + child.PointerSize);
-                    com.telsavan.global.ArrayUtils.CopyInto(keys[1], child.Data, position, ((com.telsavan.sql.Dbf.IndexHeader) child.Index).KeyLength);
+                    position = (child.Count - 1) * (((com.Indexing.sql.ValueHolder)Index).Position + child.PointerSize);
+                    com.telsavan.global.ArrayUtils.CopyInto(keys[1], child.Data, position, ((com.Indexing.sql.ValueHolder)child.Index).Position);
                     child.Dirty = true;
                     child.Save();
-                    childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(child.Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, child.PointerSize);
+                    childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(child.Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, child.PointerSize);
                     child = GetChild(child, childOffset, position);
                 }
                 while (child.Count > 0 && (child.nodeFlags & 2) == 0);
@@ -497,9 +497,9 @@ namespace com.telsavan.sql.Dbf
         {
             if ((System.Object) Parent == null)
             {
-                throw com.telsavan.global.SQLState.SQLException(new System.Text.StringBuilder().Append("Please reindex index expression ").Append(((com.telsavan.sql.Dbf.IndexHeader) Index).Expression).Append(": Failed to find his parent node for a child index node at:").Append(Offset).ToString(), 143360);
+                throw com.telsavan.global.SQLState.SQLException(new System.Text.StringBuilder().Append("Please reindex index expression ").Append(((com.Indexing.sql.ValueHolder)Index).Tag).Append(": Failed to find his parent node for a child index node at:").Append(Offset).ToString(), 143360);
             }
-            if (parentSlot < Parent.Count && Offset == com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Parent.Data, parentSlot + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, Parent.PointerSize))
+            if (parentSlot < Parent.Count && Offset == com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Parent.Data, parentSlot + ((com.Indexing.sql.ValueHolder)Index).Position, Parent.PointerSize))
             {
                 return parentSlot;
             }
@@ -512,14 +512,14 @@ namespace com.telsavan.sql.Dbf
                 {
                     break;
                 }
-                if (com.telsavan.global.ArrayUtils.CompareBytes(Parent.Data, parentSlot + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, Parent.PointerSize, offsetBytes) == 0)
+                if (com.telsavan.global.ArrayUtils.CompareBytes(Parent.Data, parentSlot + ((com.Indexing.sql.ValueHolder)Index).Position, Parent.PointerSize, offsetBytes) == 0)
                 {
                     return parentSlot;
                 }
-                parentSlot += ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength + Parent.PointerSize;
+                parentSlot += ((com.Indexing.sql.ValueHolder)Index).Position + Parent.PointerSize;
                 index++;
             }
-            throw com.telsavan.global.SQLState.SQLException(new System.Text.StringBuilder().Append("Please reindex index expression ").Append(((com.telsavan.sql.Dbf.IndexHeader) Index).Expression).Append(": Failed to find a child node at:").Append(Offset).Append(" in his parent node.").ToString(), 143360);
+            throw com.telsavan.global.SQLState.SQLException(new System.Text.StringBuilder().Append("Please reindex index expression ").Append(((com.Indexing.sql.ValueHolder)Index).Tag).Append(": Failed to find a child node at:").Append(Offset).Append(" in his parent node.").ToString(), 143360);
         }
 
         /// <summary>
@@ -562,15 +562,15 @@ namespace com.telsavan.sql.Dbf
                 newCount = remaining;
                 if ((System.Object) Parent == null || maxEntries == Parent.Count)
                 {
-                    com.telsavan.global.ArrayUtils.CopyBytes(newData, (remaining - 1) * entryLength, Data, splitIndex * entryLength, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
-                    com.telsavan.global.BinaryCodec.WriteInt(newOffset, Data, splitIndex * entryLength + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                    com.telsavan.global.ArrayUtils.CopyBytes(newData, (remaining - 1) * entryLength, Data, splitIndex * entryLength, ((com.Indexing.sql.ValueHolder)Index).Position);
+                    com.telsavan.global.BinaryCodec.WriteInt(newOffset, Data, splitIndex * entryLength + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                     Count = splitIndex + 1;
                 }
                 else
                 {
-                    com.telsavan.global.ArrayUtils.CopyBytes(Data, (splitIndex - 1) * entryLength, Parent.Data, FindParentSlot(), ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
+                    com.telsavan.global.ArrayUtils.CopyBytes(Data, (splitIndex - 1) * entryLength, Parent.Data, FindParentSlot(), ((com.Indexing.sql.ValueHolder)Index).Position);
                     keys = new byte[2][];
-                    key = com.telsavan.global.ArrayUtils.CopyRange(newData, (remaining - 1) * entryLength, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
+                    key = com.telsavan.global.ArrayUtils.CopyRange(newData, (remaining - 1) * entryLength, ((com.Indexing.sql.ValueHolder)Index).Position);
                     keys[1] = key;
                     keys[0] = key;
                     ((com.telsavan.sql.Dbf.IndexNode4) (System.Object) Parent).InsertAt(FindParentSlot() + entryLength, keys, newOffset);
@@ -589,7 +589,7 @@ namespace com.telsavan.sql.Dbf
                 {
                     com.telsavan.Codec.ByteCodec.CopyBytes(Data, (splitIndex - 1) * entryLength, 0, (remaining + 1) * entryLength);
                     com.telsavan.global.ArrayUtils.ClearRange(Data, (remaining + 1) * entryLength, (splitIndex - 1) * entryLength);
-                    com.telsavan.global.BinaryCodec.WriteInt(newOffset, Data, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                    com.telsavan.global.BinaryCodec.WriteInt(newOffset, Data, ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                     Count = remaining + 1;
                     position = entryLength;
                 }
@@ -600,7 +600,7 @@ namespace com.telsavan.sql.Dbf
                     Count = remaining;
                     position = 0;
                     keys = new byte[2][];
-                    key = com.telsavan.global.ArrayUtils.CopyRange(newData, (splitIndex - 1) * entryLength, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
+                    key = com.telsavan.global.ArrayUtils.CopyRange(newData, (splitIndex - 1) * entryLength, ((com.Indexing.sql.ValueHolder)Index).Position);
                     keys[1] = key;
                     keys[0] = key;
                     ((com.telsavan.sql.Dbf.IndexNode4) (System.Object) Parent).InsertAt(FindParentSlot(), keys, newOffset);
@@ -638,12 +638,12 @@ namespace com.telsavan.sql.Dbf
             node.rightSibling = -1;
             com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.rightSibling, node.Header, 8, 4);
             int position = 0;
-            com.telsavan.global.ArrayUtils.CopyBytes(leftData, leftPosition, node.Data, position, ((com.telsavan.sql.Dbf.IndexHeader) node.Index).KeyLength);
-            position += ((com.telsavan.sql.Dbf.IndexHeader) node.Index).KeyLength;
+            com.telsavan.global.ArrayUtils.CopyBytes(leftData, leftPosition, node.Data, position, ((com.Indexing.sql.ValueHolder)node.Index).Position);
+            position += ((com.Indexing.sql.ValueHolder)node.Index).Position;
             com.telsavan.global.BinaryCodec.WriteInt(leftOffset, node.Data, position, node.PointerSize);
             position += node.PointerSize;
-            com.telsavan.global.ArrayUtils.CopyBytes(rightData, rightPosition, node.Data, position, ((com.telsavan.sql.Dbf.IndexHeader) node.Index).KeyLength);
-            position += ((com.telsavan.sql.Dbf.IndexHeader) node.Index).KeyLength;
+            com.telsavan.global.ArrayUtils.CopyBytes(rightData, rightPosition, node.Data, position, ((com.Indexing.sql.ValueHolder)node.Index).Position);
+            position += ((com.Indexing.sql.ValueHolder)node.Index).Position;
             com.telsavan.global.BinaryCodec.WriteInt(rightOffset, node.Data, position, node.PointerSize);
         }
 
@@ -668,8 +668,8 @@ namespace com.telsavan.sql.Dbf
                 {
                     keyIndex = 1;
                 }
-                com.telsavan.global.ArrayUtils.CopyInto(keys[keyIndex], Data, position, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
-                com.telsavan.global.BinaryCodec.WriteInt(pointer, Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                com.telsavan.global.ArrayUtils.CopyInto(keys[keyIndex], Data, position, ((com.Indexing.sql.ValueHolder)Index).Position);
+                com.telsavan.global.BinaryCodec.WriteInt(pointer, Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                 Count++;
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(Count, Header, 2, 2);
                 Changed = true;
@@ -873,8 +873,8 @@ namespace com.telsavan.sql.Dbf
             WriteHeader(block, flags, count, previous, next);
             if (key != null)
             {
-                com.telsavan.global.ArrayUtils.CopyInto(key, block, 12, ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength);
-                com.telsavan.global.BinaryCodec.WriteInt(pointer, block, 12 + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                com.telsavan.global.ArrayUtils.CopyInto(key, block, 12, ((com.Indexing.sql.ValueHolder)Index).Position);
+                com.telsavan.global.BinaryCodec.WriteInt(pointer, block, 12 + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
             }
             int nodeOffset = Index.GetRecordNumber();
             Index.GetCurrentNode().Write((long) nodeOffset, block);
@@ -940,7 +940,7 @@ namespace com.telsavan.sql.Dbf
                     {
                         return false;
                     }
-                    if (cmp == 0 && com.telsavan.global.ArrayUtils.CompareBytes(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, pointer) == 0)
+                    if (cmp == 0 && com.telsavan.global.ArrayUtils.CompareBytes(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, pointer) == 0)
                     {
                         RemoveEntry(position);
                         return true;
@@ -948,7 +948,7 @@ namespace com.telsavan.sql.Dbf
                 }
                 else if (cmp >= 0)
                 {
-                    int childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.telsavan.sql.Dbf.IndexHeader) Index).KeyLength, PointerSize);
+                    int childOffset = com.telsavan.global.BinaryCodec.ReadBigEndianUnsigned(Data, position + ((com.Indexing.sql.ValueHolder)Index).Position, PointerSize);
                     com.telsavan.sql.Dbf.IndexNode4 child = GetChild(this, childOffset, position);
                     if (child.RemoveKey(keys, pointer, recordNo))
                     {

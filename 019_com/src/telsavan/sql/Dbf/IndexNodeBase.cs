@@ -44,7 +44,7 @@ namespace com.telsavan.sql.Dbf
             int result = !(index is DbfIndexFile) ? ArrayUtils.CompareBytes(key, offset, length, bound) : CompareKey(index, key, offset, length, bound);
             // This is 1 only for a DbfTableFile whose @int flag is set. BuildKeyBuffer sorts under
             // the opposite test.
-            int descending = !((IndexHeader)index).@int || !(index is DbfTableFile) ? 0 : 1;
+            int descending = !((com.Indexing.sql.ValueHolder)index).Nullable || !(index is DbfTableFile) ? 0 : 1;
             switch (condition.Kind)
             {
                 // Walks upward through the slots while the key is at or above the bound. A compare
@@ -85,14 +85,14 @@ namespace com.telsavan.sql.Dbf
                     return 0;
                 case 33:
                     // Equal bytes over the full key length is an immediate match.
-                    if (result == 0 && length == ((IndexHeader)index).@else)
+                    if (result == 0 && length == ((com.Indexing.sql.ValueHolder)index).Position)
                         return 1;
                     if (result == 0 || result == int.MaxValue)
                     {
                         // On a prefix match the stored key is turned back into text for MatchLike.
                         // Only record widths 0 to 2 are translated. Any other width is accepted
                         // without running the pattern.
-                        byte[] text = ArrayUtils.CopyRange(key, offset, ((IndexHeader)index).@else);
+                        byte[] text = ArrayUtils.CopyRange(key, offset, ((com.Indexing.sql.ValueHolder)index).Position);
                         if (index is IndexFile)
                         {
                             IndexFile file = (IndexFile)index;
@@ -200,7 +200,7 @@ namespace com.telsavan.sql.Dbf
             // A child at its parent's own block, or nesting deeper than 512 levels, means a loop
             // in the file. The exception asks for a reindex instead of recursing without end.
             if (recordNumber == parent.RecordNumber || depth > MaxDepth)
-                throw SQLState.SQLException("Please reindex index expression " + ((IndexHeader)OwnerFile).@byte + ": Found some recursive information at:" + parent.RecordNumber, 143360);
+                throw SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)OwnerFile).Tag + ": Found some recursive information at:" + parent.RecordNumber, 143360);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -239,7 +239,7 @@ namespace com.telsavan.sql.Dbf
             IntArrayList list = new IntArrayList(20);
             FillBuffer(list);
             // Sorts only for indexes that have the @int flag and are not a DbfTableFile.
-            if (((IndexHeader)OwnerFile).@int && !(OwnerFile is DbfTableFile))
+            if (((com.Indexing.sql.ValueHolder)OwnerFile).Nullable && !(OwnerFile is DbfTableFile))
                 list.SortAll();
             return list;
         }

@@ -308,7 +308,7 @@ namespace com.telsavan.sql.Dbf
 			int entrySize = ((DbfIndexFile)bO).aC;
 			if (bM == null)
 			{
-				throw com.telsavan.@global.SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((IndexHeader)bO).@byte).append(": Failed to find his parent node for a child index node at:").append(bN)
+				throw com.telsavan.@global.SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)bO).Tag).append(": Failed to find his parent node for a child index node at:").append(bN)
 					.toString(), 143360);
 			}
 			// The remembered offset is tried first; only on a mismatch is the parent scanned,
@@ -332,7 +332,7 @@ namespace com.telsavan.sql.Dbf
 				parentOffset += entrySize;
 				index++;
 			}
-			throw com.telsavan.@global.SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((IndexHeader)bO).@byte).append(": Failed to find a child node at:")
+			throw com.telsavan.@global.SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)bO).Tag).append(": Failed to find a child node at:")
 				.append(bN)
 				.append(" in his parent node.")
 				.toString(), 143360);
@@ -353,7 +353,7 @@ namespace com.telsavan.sql.Dbf
 				ByteCodec.CopyBytes(bJ, offset, offset + entrySize, bP * entrySize - offset);
 			}
 			ByteCodec.WriteInt32Bytes(pageNumber, bJ, offset, bQ);
-			ArrayUtils.CopyInto(key, bJ, offset + bQ, ((IndexHeader)bO).@else);
+			ArrayUtils.CopyInto(key, bJ, offset + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
 			bP++;
 			ByteCodec.WriteInt32Bytes(bP, bR, 0, 4);
 			bT = true;
@@ -408,9 +408,9 @@ namespace com.telsavan.sql.Dbf
 			{
 				bO.GetCurrentNode().a((long)newPosition, bR, bJ);
 				ByteCodec.WriteInt32Bytes(oldPosition / blockSize, bJ, 0, bQ);
-				ArrayUtils.CopyBytes(oldData, (splitCount - 1) * entrySize + bQ, bJ, bQ, ((IndexHeader)bO).@else);
+				ArrayUtils.CopyBytes(oldData, (splitCount - 1) * entrySize + bQ, bJ, bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
 				ByteCodec.WriteInt32Bytes(newPosition / blockSize, bJ, entrySize, bQ);
-				ArrayUtils.ClearRange(bJ, entrySize + bQ, (bP - 2) * entrySize + ((IndexHeader)bO).@else);
+				ArrayUtils.ClearRange(bJ, entrySize + bQ, (bP - 2) * entrySize + ((com.Indexing.sql.ValueHolder)bO).Position);
 				bN = bO.GetRecordNumber();
 				((DbfIndexFile)bO).@void(bN);
 				bP = 1;
@@ -424,7 +424,7 @@ namespace com.telsavan.sql.Dbf
 			{
 				// The last key kept in the old half becomes the separator; the parent's pointer is
 				// redirected to the new page and the old page is inserted before it.
-				byte[] separator = ArrayUtils.CopyRange(oldData, (splitCount - 1) * entrySize + bQ, ((IndexHeader)bO).@else);
+				byte[] separator = ArrayUtils.CopyRange(oldData, (splitCount - 1) * entrySize + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
 				int parentPosition = FindParentOffset();
 				bN = newPosition;
 				ByteCodec.WriteInt32Bytes(bN / blockSize, ((IndexPage)bM).bJ, parentPosition, bQ);
@@ -442,12 +442,12 @@ namespace com.telsavan.sql.Dbf
 			int entrySize = ((DbfIndexFile)bO).aC;
 			int maxEntries = ((DbfIndexFile)bO).aI;
 			// Non-unique indexes keep scanning past equal keys so duplicates are added after them.
-			int mode = ((((IndexHeader)bO).@new == 1) ? 27 : 29);
+			int mode = ((((com.Indexing.sql.ValueHolder)bO).Kind == 1) ? 27 : 29);
 			int compare = -1;
 			int offset = 0;
 			for (int i = 0; i < bP; i++)
 			{
-				compare = IndexNodeBase.a(bO, bJ, offset + bQ, ((IndexHeader)bO).@else, keys[0]);
+				compare = IndexNodeBase.a(bO, bJ, offset + bQ, ((com.Indexing.sql.ValueHolder)bO).Position, keys[0]);
 				if ((KeyComparer.@do(compare, mode) & 1) != 0)
 				{
 					break;
@@ -456,14 +456,14 @@ namespace com.telsavan.sql.Dbf
 			}
 			if (nodeType == 1)
 			{
-				if (((IndexHeader)bO).@new != 1)
+				if (((com.Indexing.sql.ValueHolder)bO).Kind != 1)
 				{
 					// Max and min values from the comparer are treated as equal keys for duplicate
 					// checking.
 					if (compare == 0 || compare == int.MaxValue || compare == int.MinValue)
 					{
 						// Mode 2 silently rejects a duplicate; other unique modes raise an error.
-						if (((IndexHeader)bO).@new == 2)
+						if (((com.Indexing.sql.ValueHolder)bO).Kind == 2)
 						{
 							return false;
 						}
@@ -571,7 +571,7 @@ namespace com.telsavan.sql.Dbf
 			}
 			else
 			{
-				byte[] separator = ArrayUtils.CopyRange(bJ, (splitCount - 1) * entrySize + bQ, ((IndexHeader)bO).@else);
+				byte[] separator = ArrayUtils.CopyRange(bJ, (splitCount - 1) * entrySize + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
 				ByteCodec.CopyBytes(bJ, splitCount * entrySize, 0, remaining * entrySize + bQ);
 				ArrayUtils.ClearRange(bJ, remaining * entrySize + bQ, splitCount * entrySize);
 				IndexPage parent = (IndexPage)bM;
