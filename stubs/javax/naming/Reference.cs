@@ -104,15 +104,4 @@ namespace javax.naming
     public interface Name
     {
     }
-
-    public interface Context
-    {
-    }
-
-    [Serializable]
-    public class NamingException : java.lang.Exception
-    {
-        public NamingException() { }
-        public NamingException(string explanation) : base(explanation) { }
-    }
 }

@@ -8,7 +8,7 @@ namespace ikvm.extensions
 
         public static string toUpperCase(this string s) => s.ToUpperInvariant();
 
-        public static string trim(this string s) => s.Trim(' ', '\t', '\n', '\r', '\f', '\v', '\0');
+        public static string trim(this string s) => java.lang.String.instancehelper_trim(s);
 
         public static bool equalsIgnoreCase(this string s, string other) => other != null && string.Equals(s, other, System.StringComparison.OrdinalIgnoreCase);
     }
