@@ -69,8 +69,6 @@ namespace com.sun.rowset
 
 		private global::javax.sql.rowset.spi.SyncProvider provider;
 
-		private global::javax.sql.rowset.RowSetWarning rowsetWarning;
-
 		private global::java.sql.SQLWarning sqlWarning;
 
 		/// <summary>The connection the reader opened, while it is in use.</summary>
@@ -1152,9 +1150,10 @@ namespace com.sun.rowset
 			sqlWarning = null;
 		}
 
+		/// <summary>Null: nothing this row set does gives a row set warning.</summary>
 		public virtual global::javax.sql.rowset.RowSetWarning getRowSetWarnings()
 		{
-			return rowsetWarning;
+			return null;
 		}
 
 		public virtual string getCursorName()
@@ -1961,7 +1960,9 @@ namespace com.sun.rowset
 					}
 					catch (global::System.Exception e)
 					{
-						throw new global::java.sql.SQLException("Invalid URL: " + s, e);
+						global::java.sql.SQLException ex = new global::java.sql.SQLException("Invalid URL: " + s);
+						ex.initCause(e);
+						throw ex;
 					}
 				default:
 					throw Conversion(v, "URL");
@@ -2222,6 +2223,600 @@ namespace com.sun.rowset
 		public virtual void updateArray(string str, global::java.sql.Array a)
 		{
 			updateArray(findColumn(str), a);
+		}
+
+		#endregion
+	}
+}
+
+namespace com.sun.rowset
+{
+	public partial class CachedRowSetImpl2
+	{
+		#region Copies and views
+
+		/// <summary>A new row set with this one's properties and columns (a copy of them), no rows.</summary>
+		private CachedRowSetImpl2 CopyProperties()
+		{
+			CachedRowSetImpl2 c = new CachedRowSetImpl2();
+			if (getCommand() != null)
+			{
+				c.setCommand(getCommand());
+			}
+			if (getUrl() != null)
+			{
+				c.setUrl(getUrl());
+			}
+			else if (getDataSourceName() != null)
+			{
+				c.setDataSourceName(getDataSourceName());
+			}
+			c.setUsername(getUsername());
+			c.setPassword(getPassword());
+			c.setType(getType());
+			c.setConcurrency(getConcurrency());
+			c.setReadOnly(isReadOnly());
+			c.setTransactionIsolation(getTransactionIsolation());
+			c.setTypeMap(getTypeMap());
+			c.setMaxFieldSize(getMaxFieldSize());
+			c.setMaxRows(getMaxRows());
+			c.setFetchSize(getFetchSize());
+			c.setPageSize(getPageSize());
+			c.setQueryTimeout(getQueryTimeout());
+			c.setEscapeProcessing(getEscapeProcessing());
+			c.setShowDeleted(getShowDeleted());
+			c.tableName = tableName;
+			c.keyCols = keyCols == null ? null : (int[])keyCols.Clone();
+			c.provider = provider;
+			c.meta = meta == null ? null : Columns.CopyOf(meta);
+			c.ClearInsertRow();
+			return c;
+		}
+
+		/// <summary>An independent copy: the rows with their original values and marks.</summary>
+		public virtual global::javax.sql.rowset.CachedRowSet createCopy()
+		{
+			CachedRowSetImpl2 c = CopyProperties();
+			foreach (Row r in rows)
+			{
+				c.rows.Add(r.Copy());
+			}
+			return c;
+		}
+
+		/// <summary>As createCopy: this row set keeps no constraints beyond its rows.</summary>
+		public virtual global::javax.sql.rowset.CachedRowSet createCopyNoConstraints()
+		{
+			return createCopy();
+		}
+
+		/// <summary>An empty row set with the same properties and columns.</summary>
+		public virtual global::javax.sql.rowset.CachedRowSet createCopySchema()
+		{
+			return CopyProperties();
+		}
+
+		/// <summary>A row set over the same rows with a cursor of its own.</summary>
+		public virtual global::javax.sql.RowSet createShared()
+		{
+			CachedRowSetImpl2 c = CopyProperties();
+			c.meta = meta;
+			c.rows = rows;
+			c.ClearInsertRow();
+			return c;
+		}
+
+		/// <summary>The original values of every row not inserted, before the first row.</summary>
+		public virtual global::java.sql.ResultSet getOriginal()
+		{
+			CachedRowSetImpl2 c = CopyProperties();
+			foreach (Row r in rows)
+			{
+				if (!r.inserted)
+				{
+					c.rows.Add(new Row((object[])r.orig.Clone()));
+				}
+			}
+			return c;
+		}
+
+		/// <summary>The original values of the current row, as a one-row set before its row.</summary>
+		public virtual global::java.sql.ResultSet getOriginalRow()
+		{
+			Row r = CurrentRowNotInsert();
+			CachedRowSetImpl2 c = CopyProperties();
+			c.rows.Add(new Row((object[])r.orig.Clone()));
+			return c;
+		}
+
+		/// <summary>The rows shown, each as a list of its values.</summary>
+		public virtual global::java.util.Collection toCollection()
+		{
+			global::java.util.ArrayList list = new global::java.util.ArrayList();
+			foreach (Row r in rows)
+			{
+				if (Visible(r))
+				{
+					global::java.util.ArrayList row = new global::java.util.ArrayList();
+					for (int i = 0; i < r.cur.Length; i++)
+					{
+						row.add(r.cur[i]);
+					}
+					list.add(row);
+				}
+			}
+			return list;
+		}
+
+		/// <summary>The values of column i of the rows shown.</summary>
+		public virtual global::java.util.Collection toCollection(int i)
+		{
+			CheckColumn(i);
+			global::java.util.ArrayList list = new global::java.util.ArrayList();
+			foreach (Row r in rows)
+			{
+				if (Visible(r))
+				{
+					list.add(r.cur[i - 1]);
+				}
+			}
+			return list;
+		}
+
+		public virtual global::java.util.Collection toCollection(string str)
+		{
+			return toCollection(findColumn(str));
+		}
+
+		#endregion
+
+		#region Writing back
+
+		/// <summary>Writes the changes through a connection from the row set's url.</summary>
+		public virtual void acceptChanges()
+		{
+			global::java.sql.Connection con = OpenConnection();
+			try
+			{
+				acceptChanges(con);
+			}
+			finally
+			{
+				con.close();
+			}
+		}
+
+		/// <summary>Writes the inserted, updated and deleted rows to the table (getTableName, else the
+		/// table of the first column), finding rows by the key columns (else by every column) with
+		/// their original values, then makes the current values the original ones. When con does
+		/// not commit by itself the changes are committed, or rolled back on an error.</summary>
+		public virtual void acceptChanges(global::java.sql.Connection con)
+		{
+			if (onInsertRow)
+			{
+				moveToCurrentRow();
+			}
+			string table = tableName;
+			if ((table == null || table.Length == 0) && meta != null && meta.Count > 0)
+			{
+				table = meta.Col(1).table;
+			}
+			if (table == null || table.Length == 0)
+			{
+				throw new global::javax.sql.rowset.spi.SyncProviderException("No table name to write the changes to");
+			}
+			int n = ColumnCount();
+			int[] keys = keyCols != null && keyCols.Length > 0 ? keyCols : null;
+			if (keys == null)
+			{
+				keys = new int[n];
+				for (int i = 0; i < n; i++)
+				{
+					keys[i] = i + 1;
+				}
+			}
+			bool auto = con.getAutoCommit();
+			try
+			{
+				foreach (Row r in rows)
+				{
+					if (r.deleted)
+					{
+						if (!r.inserted)
+						{
+							List<object> args = new List<object>();
+							Execute(con, "DELETE FROM " + table + Where(keys, r.orig, args), args);
+						}
+					}
+					else if (r.inserted)
+					{
+						global::System.Text.StringBuilder cols = new global::System.Text.StringBuilder();
+						global::System.Text.StringBuilder marks = new global::System.Text.StringBuilder();
+						List<object> args = new List<object>();
+						for (int i = 1; i <= n; i++)
+						{
+							if (r.cur[i - 1] == null && meta.Col(i).autoIncrement)
+							{
+								continue;
+							}
+							cols.Append(cols.Length > 0 ? ", " : "").Append(ColumnName(i));
+							marks.Append(marks.Length > 0 ? ", ?" : "?");
+							args.Add(r.cur[i - 1]);
+						}
+						Execute(con, "INSERT INTO " + table + " (" + cols + ") VALUES (" + marks + ")", args);
+					}
+					else if (r.updated || r.AnyChanged())
+					{
+						global::System.Text.StringBuilder set = new global::System.Text.StringBuilder();
+						List<object> args = new List<object>();
+						for (int i = 1; i <= n; i++)
+						{
+							if (r.changed[i - 1])
+							{
+								set.Append(set.Length > 0 ? ", " : "").Append(ColumnName(i)).Append(" = ?");
+								args.Add(r.cur[i - 1]);
+							}
+						}
+						if (set.Length > 0)
+						{
+							Execute(con, "UPDATE " + table + " SET " + set + Where(keys, r.orig, args), args);
+						}
+					}
+				}
+				if (!auto)
+				{
+					con.commit();
+				}
+			}
+			catch (global::java.sql.SQLException e)
+			{
+				if (!auto)
+				{
+					con.rollback();
+				}
+				global::javax.sql.rowset.spi.SyncProviderException spe = new global::javax.sql.rowset.spi.SyncProviderException(e.getMessage());
+				spe.setNextException(e);
+				throw spe;
+			}
+			for (int i = rows.Count - 1; i >= 0; i--)
+			{
+				if (rows[i].deleted)
+				{
+					rows.RemoveAt(i);
+					if (cursor > i)
+					{
+						cursor--;
+					}
+				}
+				else
+				{
+					rows[i].Accept();
+				}
+			}
+			cursor = global::System.Math.Min(cursor, rows.Count);
+		}
+
+		private string ColumnName(int i)
+		{
+			string name = meta.Col(i).name;
+			return name == null || name.Length == 0 ? meta.Col(i).label : name;
+		}
+
+		/// <summary>" WHERE k1 = ? AND k2 IS NULL ...", its values added to args.</summary>
+		private string Where(int[] keys, object[] values, List<object> args)
+		{
+			global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder(" WHERE ");
+			for (int k = 0; k < keys.Length; k++)
+			{
+				if (k > 0)
+				{
+					sb.Append(" AND ");
+				}
+				object v = values[keys[k] - 1];
+				sb.Append(ColumnName(keys[k])).Append(v == null ? " IS NULL" : " = ?");
+				if (v != null)
+				{
+					args.Add(v);
+				}
+			}
+			return sb.ToString();
+		}
+
+		private static void Execute(global::java.sql.Connection con, string sql, List<object> args)
+		{
+			global::java.sql.PreparedStatement ps = con.prepareStatement(sql);
+			try
+			{
+				for (int i = 0; i < args.Count; i++)
+				{
+					ps.setObject(i + 1, args[i]);
+				}
+				if (ps.executeUpdate() < 1)
+				{
+					throw new global::java.sql.SQLException("No row changed by: " + sql);
+				}
+			}
+			finally
+			{
+				ps.close();
+			}
+		}
+
+		/// <summary>Commits the connection the row set is reading through, if any.</summary>
+		public virtual void commit()
+		{
+			if (conn != null)
+			{
+				conn.commit();
+			}
+		}
+
+		/// <summary>Rolls back the connection the row set is reading through, if any.</summary>
+		public virtual void rollback()
+		{
+			if (conn != null)
+			{
+				conn.rollback();
+			}
+		}
+
+		#endregion
+
+		#region Column descriptions
+
+		/// <summary>The columns of the row set: a copy of the metadata it was populated from.</summary>
+		private sealed class Columns : global::java.lang.Object, global::javax.sql.RowSetMetaData
+		{
+			internal sealed class Column
+			{
+				internal string label = "";
+				internal string name = "";
+				internal int type = global::java.sql.Types.VARCHAR;
+				internal string typeName = "";
+				internal string className = "java.lang.String";
+				internal int displaySize;
+				internal int precision;
+				internal int scale;
+				internal string schema = "";
+				internal string table = "";
+				internal string catalog = "";
+				internal bool autoIncrement;
+				internal bool caseSensitive;
+				internal bool currency;
+				internal int nullable = 2;
+				internal bool searchable;
+				internal bool signed;
+				internal bool readOnly;
+				internal bool writable = true;
+				internal bool definitelyWritable;
+			}
+
+			private readonly Column[] cols;
+
+			private Columns(int n)
+			{
+				cols = new Column[n];
+				for (int i = 0; i < n; i++)
+				{
+					cols[i] = new Column();
+				}
+			}
+
+			internal int Count
+			{
+				get { return cols.Length; }
+			}
+
+			internal Column Col(int i)
+			{
+				if (i < 1 || i > cols.Length)
+				{
+					throw new global::java.sql.SQLException("Invalid column index: " + i);
+				}
+				return cols[i - 1];
+			}
+
+			private delegate T Getter<T>();
+
+			private static T Try<T>(Getter<T> get, T fallback)
+			{
+				try
+				{
+					return get();
+				}
+				catch (global::System.Exception)
+				{
+					return fallback;
+				}
+			}
+
+			/// <summary>A copy of md; a property md cannot tell keeps its default.</summary>
+			internal static Columns CopyOf(global::java.sql.ResultSetMetaData md)
+			{
+				Columns c = new Columns(md.getColumnCount());
+				for (int i = 1; i <= c.Count; i++)
+				{
+					int k = i;
+					Column d = c.cols[i - 1];
+					d.name = Try(() => md.getColumnName(k), d.name);
+					d.label = Try(() => md.getColumnLabel(k), d.name) ?? d.name;
+					d.type = Try(() => md.getColumnType(k), d.type);
+					d.typeName = Try(() => md.getColumnTypeName(k), d.typeName);
+					d.className = Try(() => md.getColumnClassName(k), d.className);
+					d.displaySize = Try(() => md.getColumnDisplaySize(k), d.displaySize);
+					d.precision = Try(() => md.getPrecision(k), d.precision);
+					d.scale = Try(() => md.getScale(k), d.scale);
+					d.schema = Try(() => md.getSchemaName(k), d.schema);
+					d.table = Try(() => md.getTableName(k), d.table);
+					d.catalog = Try(() => md.getCatalogName(k), d.catalog);
+					d.autoIncrement = Try(() => md.isAutoIncrement(k), d.autoIncrement);
+					d.caseSensitive = Try(() => md.isCaseSensitive(k), d.caseSensitive);
+					d.currency = Try(() => md.isCurrency(k), d.currency);
+					d.nullable = Try(() => md.isNullable(k), d.nullable);
+					d.searchable = Try(() => md.isSearchable(k), d.searchable);
+					d.signed = Try(() => md.isSigned(k), d.signed);
+					d.readOnly = Try(() => md.isReadOnly(k), d.readOnly);
+					d.writable = Try(() => md.isWritable(k), d.writable);
+					d.definitelyWritable = Try(() => md.isDefinitelyWritable(k), d.definitelyWritable);
+				}
+				return c;
+			}
+
+			/// <summary>Columns named names; a type not given (int.MinValue or types null) comes from the
+			/// first value of the column that is not null.</summary>
+			internal static Columns ForValues(string[] names, int[] types, List<object[]> values)
+			{
+				Columns c = new Columns(names.Length);
+				for (int i = 0; i < names.Length; i++)
+				{
+					Column d = c.cols[i];
+					d.label = names[i];
+					d.name = names[i];
+					object sample = null;
+					foreach (object[] row in values)
+					{
+						if (i < row.Length && row[i] != null)
+						{
+							sample = row[i];
+							break;
+						}
+					}
+					d.type = types != null && i < types.Length && types[i] != int.MinValue ? types[i] : TypeOf(sample);
+					d.typeName = TypeName(d.type);
+					d.className = sample == null ? d.className : (sample is string ? "java.lang.String" : sample.GetType().FullName);
+					d.signed = d.type == global::java.sql.Types.INTEGER || d.type == global::java.sql.Types.BIGINT || d.type == global::java.sql.Types.SMALLINT || d.type == global::java.sql.Types.TINYINT || d.type == global::java.sql.Types.NUMERIC || d.type == global::java.sql.Types.DECIMAL || d.type == global::java.sql.Types.DOUBLE || d.type == global::java.sql.Types.FLOAT || d.type == global::java.sql.Types.REAL;
+					d.nullable = 1;
+				}
+				return c;
+			}
+
+			private static int TypeOf(object v)
+			{
+				switch (v)
+				{
+					case null:
+					case string _:
+						return global::java.sql.Types.VARCHAR;
+					case global::java.lang.Integer _:
+						return global::java.sql.Types.INTEGER;
+					case global::java.lang.Long _:
+						return global::java.sql.Types.BIGINT;
+					case global::java.lang.Short _:
+						return global::java.sql.Types.SMALLINT;
+					case global::java.lang.Byte _:
+						return global::java.sql.Types.TINYINT;
+					case global::java.lang.Double _:
+						return global::java.sql.Types.DOUBLE;
+					case global::java.lang.Float _:
+						return global::java.sql.Types.REAL;
+					case global::java.math.BigDecimal _:
+						return global::java.sql.Types.DECIMAL;
+					case global::java.lang.Boolean _:
+						return global::java.sql.Types.BOOLEAN;
+					case global::java.sql.Date _:
+						return global::java.sql.Types.DATE;
+					case global::java.sql.Time _:
+						return global::java.sql.Types.TIME;
+					case global::java.util.Date _:
+						return global::java.sql.Types.TIMESTAMP;
+					case byte[] _:
+						return global::java.sql.Types.VARBINARY;
+					default:
+						return global::java.sql.Types.JAVA_OBJECT;
+				}
+			}
+
+			private static string TypeName(int type)
+			{
+				switch (type)
+				{
+					case global::java.sql.Types.VARCHAR:
+						return "VARCHAR";
+					case global::java.sql.Types.CHAR:
+						return "CHAR";
+					case global::java.sql.Types.INTEGER:
+						return "INTEGER";
+					case global::java.sql.Types.BIGINT:
+						return "BIGINT";
+					case global::java.sql.Types.SMALLINT:
+						return "SMALLINT";
+					case global::java.sql.Types.TINYINT:
+						return "TINYINT";
+					case global::java.sql.Types.DOUBLE:
+						return "DOUBLE";
+					case global::java.sql.Types.REAL:
+						return "REAL";
+					case global::java.sql.Types.DECIMAL:
+						return "DECIMAL";
+					case global::java.sql.Types.NUMERIC:
+						return "NUMERIC";
+					case global::java.sql.Types.BOOLEAN:
+						return "BOOLEAN";
+					case global::java.sql.Types.DATE:
+						return "DATE";
+					case global::java.sql.Types.TIME:
+						return "TIME";
+					case global::java.sql.Types.TIMESTAMP:
+						return "TIMESTAMP";
+					case global::java.sql.Types.VARBINARY:
+						return "VARBINARY";
+					default:
+						return "OTHER";
+				}
+			}
+
+			public int getColumnCount() { return cols.Length; }
+			public string getCatalogName(int i) { return Col(i).catalog; }
+			public string getColumnClassName(int i) { return Col(i).className; }
+			public int getColumnDisplaySize(int i) { return Col(i).displaySize; }
+			public string getColumnLabel(int i) { return Col(i).label; }
+			public string getColumnName(int i) { return Col(i).name; }
+			public int getColumnType(int i) { return Col(i).type; }
+			public string getColumnTypeName(int i) { return Col(i).typeName; }
+			public int getPrecision(int i) { return Col(i).precision; }
+			public int getScale(int i) { return Col(i).scale; }
+			public string getSchemaName(int i) { return Col(i).schema; }
+			public string getTableName(int i) { return Col(i).table; }
+			public bool isAutoIncrement(int i) { return Col(i).autoIncrement; }
+			public bool isCaseSensitive(int i) { return Col(i).caseSensitive; }
+			public bool isCurrency(int i) { return Col(i).currency; }
+			public bool isDefinitelyWritable(int i) { return Col(i).definitelyWritable; }
+			public int isNullable(int i) { return Col(i).nullable; }
+			public bool isReadOnly(int i) { return Col(i).readOnly; }
+			public bool isSearchable(int i) { return Col(i).searchable; }
+			public bool isSigned(int i) { return Col(i).signed; }
+			public bool isWritable(int i) { return Col(i).writable; }
+
+			public void setAutoIncrement(int i, bool b) { Col(i).autoIncrement = b; }
+			public void setCaseSensitive(int i, bool b) { Col(i).caseSensitive = b; }
+			public void setSearchable(int i, bool b) { Col(i).searchable = b; }
+			public void setCurrency(int i, bool b) { Col(i).currency = b; }
+			public void setNullable(int i, int n) { Col(i).nullable = n; }
+			public void setSigned(int i, bool b) { Col(i).signed = b; }
+			public void setColumnDisplaySize(int i, int n) { Col(i).displaySize = n; }
+			public void setColumnLabel(int i, string s) { Col(i).label = s; }
+			public void setColumnName(int i, string s) { Col(i).name = s; }
+			public void setSchemaName(int i, string s) { Col(i).schema = s; }
+			public void setPrecision(int i, int n) { Col(i).precision = n; }
+			public void setScale(int i, int n) { Col(i).scale = n; }
+			public void setTableName(int i, string s) { Col(i).table = s; }
+			public void setCatalogName(int i, string s) { Col(i).catalog = s; }
+			public void setColumnType(int i, int n) { Col(i).type = n; }
+			public void setColumnTypeName(int i, string s) { Col(i).typeName = s; }
+
+			public object unwrap(global::java.lang.Class c)
+			{
+				if (c != null && c.isInstance(this))
+				{
+					return this;
+				}
+				throw new global::java.sql.SQLException("Not a wrapper for the class given");
+			}
+
+			public bool isWrapperFor(global::java.lang.Class c)
+			{
+				return c != null && c.isInstance(this);
+			}
 		}
 
 		#endregion
