@@ -19,12 +19,12 @@ namespace dradetec.web
 		
 		private const long serialVersionUID = 3956319911221254389L;
 		 
-		protected override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void doGet(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
 		
-		protected override void  doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doPost(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			process(hsr1, hsr2);
 		}
@@ -83,7 +83,7 @@ namespace dradetec.web
 			}
 		}
 		
-		protected override void  doTrace(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doTrace(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			// TRACE is refused when the config flag is set; otherwise the default servlet handling
 			// runs.
@@ -93,7 +93,7 @@ namespace dradetec.web
 			base.doTrace(hsr1, hsr2);
 		}
 		
-		protected override void  doOptions(HttpServletRequest hsr1, HttpServletResponse hsr2)
+		protected internal override void  doOptions(HttpServletRequest hsr1, HttpServletResponse hsr2)
 		{
 			// OPTIONS is refused when the config flag is set; otherwise the default servlet
 			// handling runs.
@@ -161,7 +161,7 @@ namespace dradetec.web
 			catch (dradetec.exceptions.DRADETECMustChangePassword wmcp)
 			{
 				// The message is stored under a key, and only the key is sent to the client.
-				string key = dradetec.sys.DRADETECLoader.bel.put(wmcp.getShowMessage(resources));
+				string key = dradetec.sys.DRADETECLoader.errorMessagesManager.put(wmcp.getShowMessage(resources));
 				string changePasswordFormCode = null;
 				string aux = a.getSystem().getProperty(dradetec.sys.HTMLInterface.ComponentProperty.avu);
 			    // An empty code or "0" counts as unset. The component property wins over the
@@ -208,7 +208,7 @@ namespace dradetec.web
 				if (a.getSystem().getSerialForm() != null)
 				{
 					dradetec.sys.HTMLInterface.HTMLForm form;
-					string key = dradetec.sys.DRADETECLoader.bel.put(exptd.getShowMessage(resources));
+					string key = dradetec.sys.DRADETECLoader.errorMessagesManager.put(exptd.getShowMessage(resources));
 					try
 					{
 						
