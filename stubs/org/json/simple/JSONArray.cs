@@ -9,5 +9,13 @@ namespace org.json.simple
         public virtual string toJSONString() => JSONValue.ListToJSON(this);
 
         public override string toString() => toJSONString();
+
+        /// <summary>A shallow copy: a new array with the same elements.</summary>
+        public new virtual object clone()
+        {
+            var copy = (JSONArray)__clone();
+            copy.items = new global::System.Collections.Generic.List<object>(items);
+            return copy;
+        }
     }
 }
