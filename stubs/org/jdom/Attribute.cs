@@ -14,17 +14,10 @@ namespace org.jdom
         }
 
         public virtual string getName() => name;
-        public virtual string getQualifiedName() => prefix.Length == 0 ? name : prefix + ":" + name;
+        internal string getQualifiedName() => prefix.Length == 0 ? name : prefix + ":" + name;
         public virtual string getValue() => value;
         public virtual Attribute setValue(string value) { this.value = value ?? ""; return this; }
         public virtual Element getParent() => parent;
-        public virtual Document getDocument() => parent?.getDocument();
-
-        public virtual int getIntValue()
-        {
-            try { return java.lang.Integer.parseInt(value.Trim()); }
-            catch (java.lang.NumberFormatException) { throw new DataConversionException(name, "int"); }
-        }
 
         public new virtual object clone()
         {

@@ -15,12 +15,6 @@ namespace org.jdom
             return (parent as Element)?.getDocument();
         }
 
-        public virtual Content detach()
-        {
-            parent?.removeContent(this);
-            return this;
-        }
-
         /// <summary>The XPath string value of this node.</summary>
         public abstract string getValue();
 

@@ -14,7 +14,7 @@ namespace org.jdom
 
         public Document(Element rootElement) { setRootElement(rootElement); }
 
-        public virtual bool hasRootElement() => RootIndex >= 0;
+        internal bool hasRootElement() => RootIndex >= 0;
 
         int RootIndex
         {

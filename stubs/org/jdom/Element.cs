@@ -103,8 +103,6 @@ namespace org.jdom
 
         public virtual string getAttributeValue(string name) => getAttribute(name)?.value;
 
-        public virtual string getAttributeValue(string name, string def) => getAttribute(name)?.value ?? def;
-
         public virtual Element setAttribute(string name, string value)
         {
             var a = getAttribute(name);
@@ -132,15 +130,6 @@ namespace org.jdom
             return this;
         }
 
-        public virtual bool removeAttribute(string name)
-        {
-            var a = getAttribute(name);
-            if (a == null) return false;
-            attributes.Remove(a);
-            a.parent = null;
-            return true;
-        }
-
         // ---- content ----
 
         void Adopt(Content child, int index)
@@ -157,15 +146,6 @@ namespace org.jdom
         public virtual Element addContent(Content child)
         {
             Adopt(child, content.Count);
-            return this;
-        }
-
-        public virtual Element addContent(string str) => addContent(new Text(str));
-
-        public virtual Element addContent(int index, Content child)
-        {
-            if (index < 0 || index > content.Count) throw new java.lang.IndexOutOfBoundsException("Index: " + index + " Size: " + content.Count);
-            Adopt(child, index);
             return this;
         }
 
@@ -188,15 +168,6 @@ namespace org.jdom
         }
 
         public virtual int indexOf(Content child) => content.IndexOf(child);
-
-        public virtual java.util.List getContent()
-        {
-            var list = new java.util.ArrayList();
-            foreach (var c in content) list.add(c);
-            return list;
-        }
-
-        public virtual bool isRootElement() => parent is Document;
 
         /// <summary>All the nodes below this one, in document order, that the filter matches.</summary>
         public virtual java.util.Iterator getDescendants(filter.Filter filter)

@@ -1,4 +1,4 @@
-// Stand-in for org.jdom.JDOMException and DataConversionException: errors of JDOM.
+// Stand-in for org.jdom.JDOMException: errors of JDOM.
 namespace org.jdom
 {
     public class JDOMException : java.lang.Exception
@@ -6,10 +6,5 @@ namespace org.jdom
         public JDOMException() { }
         public JDOMException(string message) : base(message) { }
         public JDOMException(string message, global::System.Exception cause) : base(message, cause) { }
-    }
-
-    public class DataConversionException : JDOMException
-    {
-        public DataConversionException(string name, string dataType) : base("The data \"" + name + "\" could not be converted to " + dataType) { }
     }
 }

@@ -7,8 +7,6 @@ namespace org.jdom
 
         public Text(string str) { value = str ?? ""; }
 
-        public virtual string getText() => value;
-        public virtual Text setText(string str) { value = str ?? ""; return this; }
         public override string getValue() => value;
         public override string toString() => "[Text: " + value + "]";
     }
@@ -25,7 +23,6 @@ namespace org.jdom
 
         public Comment(string text) { this.text = text ?? ""; }
 
-        public virtual string getText() => text;
         public override string getValue() => text;
         public override string toString() => "[Comment: <!--" + text + "-->]";
     }
@@ -36,8 +33,6 @@ namespace org.jdom
 
         public ProcessingInstruction(string target, string data) { this.target = target; this.data = data ?? ""; }
 
-        public virtual string getTarget() => target;
-        public virtual string getData() => data;
         public override string getValue() => data;
     }
 }

@@ -6,7 +6,6 @@ namespace com.google.gson
     public abstract class JsonElement : java.lang.Object
     {
         public virtual bool isJsonArray() => this is JsonArray;
-        public virtual bool isJsonObject() => this is JsonObject;
         public virtual bool isJsonPrimitive() => this is JsonPrimitive;
         public virtual bool isJsonNull() => this is JsonNull;
 
@@ -67,7 +66,7 @@ namespace com.google.gson
 
         public bool isBoolean() => boolean.HasValue;
         public bool isNumber() => number;
-        public bool isString() => !boolean.HasValue && !number;
+        internal bool isString() => !boolean.HasValue && !number;
 
         public override string getAsString() => boolean.HasValue ? (boolean.Value ? "true" : "false") : text;
         public override bool getAsBoolean() => boolean ?? java.lang.Boolean.parseBoolean(text);

@@ -13,9 +13,6 @@ namespace org.apache.axis
             faultCode = code;
             this.faultString = faultString;
         }
-
-        public virtual string getFaultString() => faultString;
-        public virtual javax.xml.@namespace.QName getFaultCode() => faultCode;
     }
 
     public class NoEndPointException : AxisFault

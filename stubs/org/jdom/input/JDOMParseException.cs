@@ -3,15 +3,12 @@ namespace org.jdom.input
 {
     public class JDOMParseException : JDOMException
     {
-        readonly int line, column;
+        internal readonly int line, column;
 
         public JDOMParseException(string message, global::System.Exception cause, int line, int column) : base(message, cause)
         {
             this.line = line;
             this.column = column;
         }
-
-        public virtual int getLineNumber() => line;
-        public virtual int getColumnNumber() => column;
     }
 }

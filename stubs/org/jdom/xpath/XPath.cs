@@ -54,8 +54,6 @@ namespace org.jdom.xpath
             return (string)result;
         }
 
-        public virtual string getXPath() => expression;
-
         object Evaluate(object context)
         {
             JDOMNavigator nav = JDOMNavigator.For(context);
