@@ -61,10 +61,9 @@ namespace org.apache.axis.client
         string BuildEnvelope(object[] args)
         {
             string env = soapVersion.getEnvelopeURI();
-            var sb = new StringBuilder();
+            var ms = new global::System.IO.MemoryStream();
             var settings = new XmlWriterSettings { OmitXmlDeclaration = false, Encoding = new UTF8Encoding(false) };
-            using (var sw = new global::System.IO.StringWriter(sb))
-            using (var w = XmlWriter.Create(sw, settings))
+            using (var w = XmlWriter.Create(ms, settings))
             {
                 w.WriteStartDocument();
                 w.WriteStartElement("soapenv", "Envelope", env);
@@ -86,7 +85,7 @@ namespace org.apache.axis.client
                 w.WriteEndElement();
                 w.WriteEndDocument();
             }
-            return sb.ToString();
+            return Encoding.UTF8.GetString(ms.ToArray());
         }
 
         void WriteValue(XmlWriter w, string name, object value, QName type)
