@@ -5,5 +5,6 @@ namespace oracle.jdbc
     {
         oracle.jdbc.@internal.OracleConnection physicalConnectionWithin();
         string getSessionTimeZone();
+        string getDatabaseTimeZone();
     }
 }

@@ -1442,5 +1442,13 @@ namespace oracle.sql
 			this.activePrefetch = false;
 			this.dilCharacterSet = null;
 		}
+
+		// Deserialization constructor for the [Serializable] type (NCLOB's calls it): the state is
+		// restored through the DatumWithConnection base.
+		[HideFromJava]
+		protected CLOB(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
 	}
 }
