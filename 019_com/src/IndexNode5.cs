@@ -49,7 +49,7 @@ namespace com
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-                    protected internal override void LoadHeader()
+                    protected internal virtual void LoadHeader()
                     {
                         // The first two bytes are read alone, because the flags decide how large
                         // the header and body are.
@@ -124,7 +124,7 @@ namespace com
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-                    protected internal override void CollectMatches(IStepper y, SqlExpression z, byte[][] aa, int ab)
+                    protected internal virtual void CollectMatches(IStepper y, SqlExpression z, byte[][] aa, int ab)
                     {
                         if ((this.Flags & 2) != 0)
                         {
@@ -179,7 +179,7 @@ namespace com
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-                    protected internal override void VisitAll(IntArrayList y)
+                    protected internal virtual void VisitAll(IntArrayList y)
                     {
                         if ((this.Flags & 2) != 0)
                         {
@@ -205,7 +205,7 @@ namespace com
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
-                    protected internal override bool UpdateEntry(byte[][] y, int z)
+                    protected internal virtual bool UpdateEntry(byte[][] y, int z)
                     {
                         int aa;
                         if ((this.Flags & 2) != 0)
@@ -638,6 +638,27 @@ namespace com
                         this.BaseRecord = 0;
                         this.LoadHeader();
                     }
+
+		// IndexNodeBase's abstract members, joined to the names this class declares them under
+		protected internal sealed override void FillBuffer(com.telsavan.@global.IntArrayList list)
+		{
+			VisitAll(list);
+		}
+
+		protected internal override void Prepare()
+		{
+			LoadHeader();
+		}
+
+		protected internal override void Load(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] bounds, int side)
+		{
+			CollectMatches(visitor, condition, bounds, side);
+		}
+
+		protected internal override bool Delete(byte[][] keys, int recordNumber)
+		{
+			return UpdateEntry(keys, recordNumber);
+		}
                 }
             }
         }

@@ -14,7 +14,7 @@ namespace com.Indexing.sql
 	/// by shape, and forwards row changes to registered row buffers. The empty byte buffer key
 	/// stands for the whole-table header lock.
 	/// </summary>
-	public abstract class LockingTable : __WorkaroundBaseClass__.com.telsavan.sql.StatementBase
+	public abstract class LockingTable : global::com.telsavan.sql.StatementBase
 	{
 		private ChainedHashTable rowLocks;
 

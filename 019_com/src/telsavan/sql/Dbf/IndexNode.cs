@@ -46,7 +46,7 @@ namespace com.telsavan.sql.Dbf
         [Throws(new string[] {
     "java.sql.SQLException"
 })]
-        protected internal override void Load()
+        protected internal virtual void Load()
         {
             bR = new byte[4];
             bJ = new byte[nodeSize - 4];
@@ -123,7 +123,7 @@ namespace com.telsavan.sql.Dbf
         [Throws(new string[] {
     "java.sql.SQLException"
 })]
-        protected internal override void Search(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int keyCount)
+        protected internal virtual void Search(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int keyCount)
         {
             int offset;
             int entrySize = ((DbtMemoFile)bO).RecordCount;
@@ -180,7 +180,7 @@ namespace com.telsavan.sql.Dbf
         [Throws(new string[] {
     "java.sql.SQLException"
 })]
-        protected internal sealed override void Traverse(com.telsavan.@global.IntArrayList list)
+        protected internal virtual void Traverse(com.telsavan.@global.IntArrayList list)
         {
             int entrySize = ((DbtMemoFile)bO).RecordCount;
             int offset = 0;
@@ -620,10 +620,31 @@ namespace com.telsavan.sql.Dbf
         [Throws(new string[] {
     "java.sql.SQLException"
 })]
-        protected internal override bool Add(byte[][] keys, int recordNumber)
+        protected internal virtual bool Add(byte[][] keys, int recordNumber)
         {
             // The record number is passed both encoded as bytes and as an int.
             return this.@if(keys, com.telsavan.Codec.ByteCodec.EncodeInt32(recordNumber), recordNumber);
         }
+
+		// IndexNodeBase's abstract members, joined to the names this class declares them under
+		protected internal sealed override void FillBuffer(com.telsavan.@global.IntArrayList list)
+		{
+			Traverse(list);
+		}
+
+		protected internal override void Prepare()
+		{
+			Load();
+		}
+
+		protected internal override void Load(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] bounds, int side)
+		{
+			Search(visitor, condition, bounds, side);
+		}
+
+		protected internal override bool Delete(byte[][] keys, int recordNumber)
+		{
+			return Add(keys, recordNumber);
+		}
     }
 }

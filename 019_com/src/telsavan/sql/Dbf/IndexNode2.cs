@@ -59,7 +59,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override void Load()
+		protected internal virtual void Load()
 		{
 			this.bR = new byte[2];
 			this.bJ = new byte[1022];
@@ -134,7 +134,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal override void Visit(com.telsavan.@global.IStepper stepper, com.telsavan.Aggregation.SqlExpression expression, byte[][] keys, int mode)
+		protected internal virtual void Visit(com.telsavan.@global.IStepper stepper, com.telsavan.Aggregation.SqlExpression expression, byte[][] keys, int mode)
 		{
 			// Walks the subtree in key order and passes matching record numbers to stepper. In the
 			// flags returned by IndexNodeBase.a, bit 4 skips the child subtree, bit 2 ends the
@@ -256,7 +256,7 @@ namespace com.telsavan.sql.Dbf
 		{
 			"java.sql.SQLException"
 		})]
-		protected internal sealed override void ForEach(com.telsavan.@global.IntArrayList list)
+		protected internal virtual void ForEach(com.telsavan.@global.IntArrayList list)
 		{
 			// Lists every record number in key order: the left subtree, then the entry, and
 			// finally the rightmost child.
@@ -960,6 +960,22 @@ namespace com.telsavan.sql.Dbf
 		{
 			// The record number is compared as its 4 encoded bytes against entry bytes 4 to 7.
 			return this.RemoveKey(keys, com.telsavan.Codec.ByteCodec.EncodeInt32(recordNumber), recordNumber);
+		}
+
+		// IndexNodeBase's abstract members, joined to the names this class declares them under
+		protected internal sealed override void FillBuffer(com.telsavan.@global.IntArrayList list)
+		{
+			ForEach(list);
+		}
+
+		protected internal override void Prepare()
+		{
+			Load();
+		}
+
+		protected internal override void Load(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] bounds, int side)
+		{
+			Visit(visitor, condition, bounds, side);
 		}
 	}
 }

@@ -209,7 +209,7 @@ namespace com.telsavan.sql.Dbf
 		/// Loads the header and data area of block bN. Leaf blocks have a 24-byte header and 488
 		/// data bytes; interior blocks have 12 and 500, so every node uses 512 bytes.
 		/// </summary>
-		protected internal override void ReadHeader()
+		protected internal virtual void ReadHeader()
 		{
 			byte[] attributes = new byte[2];
 			this.bO.GetCurrentNode().a((long)this.bN, attributes);
@@ -340,7 +340,7 @@ namespace com.telsavan.sql.Dbf
 		/// Appends every positive record number under this node in key order. Zero record numbers
 		/// are skipped.
 		/// </summary>
-		protected internal sealed override void CollectAll(com.telsavan.@global.IntArrayList list)
+		protected internal virtual void CollectAll(com.telsavan.@global.IntArrayList list)
 		{
 			int offset = 0;
 			if ((this.nodeAttributes & 2) != 0)
@@ -437,7 +437,7 @@ namespace com.telsavan.sql.Dbf
 		/// Streams the record numbers matching a condition. Bit 2 of the match result stops the
 		/// scan, bit 1 accepts the entry, and in interior nodes bit 4 skips the child.
 		/// </summary>
-		protected internal override void CollectMatches(com.telsavan.@global.IStepper collector, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int option)
+		protected internal virtual void CollectMatches(com.telsavan.@global.IStepper collector, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int option)
 		{
 			int offset = 0;
 			if ((this.nodeAttributes & 2) != 0)
@@ -1832,9 +1832,30 @@ namespace com.telsavan.sql.Dbf
 			return true;
 		}
 
-		protected internal override bool DeleteKey(byte[][] keys, int recordNumber)
+		protected internal virtual bool DeleteKey(byte[][] keys, int recordNumber)
 		{
 			return this.DeleteFromNode(keys, com.telsavan.@global.BinaryCodec.IntToBytes(recordNumber), recordNumber);
+		}
+
+		// IndexNodeBase's abstract members, joined to the names this class declares them under
+		protected internal sealed override void FillBuffer(com.telsavan.@global.IntArrayList list)
+		{
+			CollectAll(list);
+		}
+
+		protected internal override void Prepare()
+		{
+			ReadHeader();
+		}
+
+		protected internal override void Load(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] bounds, int side)
+		{
+			CollectMatches(visitor, condition, bounds, side);
+		}
+
+		protected internal override bool Delete(byte[][] keys, int recordNumber)
+		{
+			return DeleteKey(keys, recordNumber);
 		}
 	}
 }

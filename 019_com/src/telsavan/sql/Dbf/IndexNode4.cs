@@ -98,7 +98,7 @@ namespace com.telsavan.sql.Dbf
             ReadHeader();
         }
 
-        protected internal override void ReadHeader()
+        protected internal virtual void ReadHeader()
         {
             Header = new byte[12];
             Data = new byte[500];
@@ -150,7 +150,7 @@ namespace com.telsavan.sql.Dbf
         /// Appends every positive record pointer in key order, recursing depth-first through branch
         /// entries.
         /// </summary>
-        protected internal sealed override void Walk(com.telsavan.global.IntArrayList list)
+        protected internal virtual void Walk(com.telsavan.global.IntArrayList list)
         {
             int position = 0;
             int index;
@@ -195,7 +195,7 @@ namespace com.telsavan.sql.Dbf
         /// Feeds matching record numbers to the stepper. In the MatchEntry result, bit 1 marks a
         /// match, bit 2 stops the scan, and in branches bit 4 skips that child.
         /// </summary>
-        protected internal override void CollectMatches(com.telsavan.global.IStepper stepper, com.telsavan.Aggregation.SqlExpression expression, byte[][] keys, int mode)
+        protected internal virtual void CollectMatches(com.telsavan.global.IStepper stepper, com.telsavan.Aggregation.SqlExpression expression, byte[][] keys, int mode)
         {
             int position = 0;
             int index;
@@ -965,9 +965,30 @@ namespace com.telsavan.sql.Dbf
             return false;
         }
 
-        protected internal override bool Remove(byte[][] keys, int recordNo)
+        protected internal virtual bool Remove(byte[][] keys, int recordNo)
         {
             return RemoveKey(keys, com.telsavan.global.BinaryCodec.IntToBytes(recordNo), recordNo);
         }
+
+		// IndexNodeBase's abstract members, joined to the names this class declares them under
+		protected internal sealed override void FillBuffer(com.telsavan.@global.IntArrayList list)
+		{
+			Walk(list);
+		}
+
+		protected internal override void Prepare()
+		{
+			ReadHeader();
+		}
+
+		protected internal override void Load(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] bounds, int side)
+		{
+			CollectMatches(visitor, condition, bounds, side);
+		}
+
+		protected internal override bool Delete(byte[][] keys, int recordNumber)
+		{
+			return Remove(keys, recordNumber);
+		}
     }
 }

@@ -280,9 +280,9 @@ namespace com.telsavan.sql.Dbf
 
         protected internal abstract void Load(IStepper visitor, SqlExpression condition, byte[][] bounds, int side);
 
-        protected internal abstract bool IsAbove(byte[][] bounds, int side);
+        protected internal abstract bool Insert(byte[][] bounds, int side);
 
-        protected internal abstract bool IsBelow(byte[][] bounds, int side);
+        protected internal abstract bool Delete(byte[][] bounds, int side);
 
         protected internal DbfIndex OwnerFile;
         protected internal IndexNodeBase Parent;

@@ -46,7 +46,7 @@ namespace com.telsavan.sql.Dbf
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal override void Load()
+		protected internal virtual void Load()
 		{
 			bR = new byte[8];
 			// The body is the whole page minus the 8-byte header; with blockCount 2 and blockSize
@@ -142,7 +142,7 @@ namespace com.telsavan.sql.Dbf
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal override void Visit(IStepper stepper, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int length)
+		protected internal virtual void Visit(IStepper stepper, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int length)
 		{
 			int entrySize = ((DbfIndexFile)bO).aC;
 			int offset = 0;
@@ -186,7 +186,7 @@ namespace com.telsavan.sql.Dbf
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		protected internal sealed override void CollectKeys(IntArrayList list)
+		protected internal virtual void CollectKeys(IntArrayList list)
 		{
 			int entrySize = ((DbfIndexFile)bO).aC;
 			int offset = 0;
@@ -589,9 +589,30 @@ namespace com.telsavan.sql.Dbf
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override bool Add(byte[][] keys, int recordNumber)
+		protected internal virtual bool Add(byte[][] keys, int recordNumber)
 		{
 			return @int(keys, ByteCodec.EncodeInt32(recordNumber), recordNumber);
+		}
+
+		// IndexNodeBase's abstract members, joined to the names this class declares them under
+		protected internal sealed override void FillBuffer(com.telsavan.@global.IntArrayList list)
+		{
+			CollectKeys(list);
+		}
+
+		protected internal override void Prepare()
+		{
+			Load();
+		}
+
+		protected internal override void Load(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] bounds, int side)
+		{
+			Visit(visitor, condition, bounds, side);
+		}
+
+		protected internal override bool Delete(byte[][] keys, int recordNumber)
+		{
+			return Add(keys, recordNumber);
 		}
 	}
 }

@@ -1,0 +1,6 @@
+namespace com.Indexing.sql
+{
+	public class ConnectionContext : java.lang.Object
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.Indexing.sql
+{
+	public class DriverConnection : java.lang.Object
+	{
+	}
+}

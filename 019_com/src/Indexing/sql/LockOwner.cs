@@ -1,0 +1,6 @@
+namespace com.Indexing.sql
+{
+	public class LockOwner : java.lang.Object
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.Indexing.sql
+{
+	public class LogicalConnection : java.lang.Object
+	{
+	}
+}

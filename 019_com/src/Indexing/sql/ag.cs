@@ -1,0 +1,6 @@
+namespace com.Indexing.sql
+{
+	public class ag : java.lang.Object
+	{
+	}
+}

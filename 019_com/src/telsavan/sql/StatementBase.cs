@@ -1,0 +1,6 @@
+namespace com.telsavan.sql
+{
+	public abstract class StatementBase : java.lang.Object
+	{
+	}
+}
