@@ -24,6 +24,8 @@ namespace java.lang
         Class(global::System.Type type) { Type = type; }
 
         public static Class FromType(global::System.Type type) => type == null ? null : classes.GetOrAdd(type, t => new Class(t));
+        /// <summary>IKVM lets a System.Type stand where a java.lang.Class is expected.</summary>
+        public static implicit operator Class(global::System.Type type) => FromType(type);
 
         public static Class forName(string name) => forName(name, true, null);
 
