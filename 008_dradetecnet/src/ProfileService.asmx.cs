@@ -4,7 +4,6 @@ using dradetec.exceptions;
 using dradetec.net.bridge;
 using dradetec.rules;
 using dradetec.sys;
-using dradetec.xml;
 
 /// <summary>
 /// Summary description for ProfileService

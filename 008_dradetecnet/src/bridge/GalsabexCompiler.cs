@@ -3,8 +3,6 @@ using java.io;
 using javax.servlet;
 using dradetec.util;
 using dradetec.web;
-using dradetec.secure;
-using dradetec.image;
 using System.Collections.Generic;
 using java.sql;
 using System.IO;
@@ -12,7 +10,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 using dradetec.net.bridge.factory;
-using dradetec.http;
 
 namespace dradetec.net.bridge {
 
@@ -157,7 +154,7 @@ namespace dradetec.net.bridge {
 
                     java.io.StringWriter writer_target = new java.io.StringWriter();
                     PrintWriter pw = new PrintWriter(writer_target, true);
-                    int retorno = com.sun.tools.javac.Main.compile(arguments.ToArray(), pw);
+                    int retorno = global::com.sun.tools.javac.Main.compile(arguments.ToArray(), pw);
 
                     // A javac failure in anything other than the functions library is only printed
                     // in debug mode, and IKVM still runs on whatever class files are present.

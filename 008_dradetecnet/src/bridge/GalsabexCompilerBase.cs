@@ -43,7 +43,7 @@ namespace dradetec.net.bridge
         /// </summary>
         protected virtual string GetPackageDirPart(string filePath)
         {
-            filePath = dradetec.util.FunctionsDotNet.adjustPath(filePath);
+            filePath = global::dradetec.net.bridge.FunctionsDotNet.adjustPath(filePath);
 
             string filePathLower = filePath.ToLowerInvariant();
             string mainFolder = String.Empty;

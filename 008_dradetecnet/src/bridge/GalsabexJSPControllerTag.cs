@@ -1,5 +1,4 @@
 using dradetec.util;
-using dradetec.core.cfg;
 using System;
 using javax.servlet.jsp;
 using javax.servlet.jsp.tagext;
@@ -8,10 +7,8 @@ using javax.servlet;
 using java.io;
 using dradetec.web.actions;
 using javax.servlet.http;
-using dradetec.web.beans;
 using javax.servlet.jsp.el;
 using java.net;
-using dradetec.web.templates;
 using System.Web;
 
 namespace dradetec.net.bridge {

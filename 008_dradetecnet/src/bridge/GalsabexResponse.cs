@@ -282,7 +282,8 @@ namespace dradetec.net.bridge
             throw new System.NotImplementedException();
         }
 
-        java.io.PrintWriter ServletResponse.getWriter()
+        // The stand-in's ServletResponse.getWriter is the JspWriter above (a PrintWriter); this plain one stays for the bridge.
+        internal java.io.PrintWriter getPrintWriter()
         {
             if (printWriter == null) printWriter = new PrintWriter(new GalsabexWriter(response));
             return printWriter;

@@ -4,11 +4,9 @@ using dradetec.util;
 using dradetec.web;
 using Microsoft.Win32;
 using System.IO;
-using dradetec.core.cfg;
 using java.text;
 using java.util;
 using dradetec.web.actions;
-using dradetec.web.beans;
 
 namespace dradetec.net.bridge
 {

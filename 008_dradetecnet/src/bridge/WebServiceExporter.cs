@@ -13,6 +13,7 @@ using System;
 using System.IO;
 using System.Web;
 using System.Text;
+using StringBuilder = System.Text.StringBuilder;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Runtime.Remoting;
@@ -134,7 +135,7 @@ namespace dradetec.net.bridge
 
 					// The method is named after the rule class's simple name, so two rules with
 					// the same simple name would produce duplicate methods.
-					str.Append(IDENT + IDENT).Append("public " + returnDeclaration + " ").Append(((java.lang.Object)rule).getClass().getSimpleName()).Append("(" + parameterList.ToString() + ")").Append("\n");
+					str.Append(IDENT + IDENT).Append("public " + returnDeclaration + " ").Append(java.lang.Object.instancehelper_getClass(rule).getSimpleName()).Append("(" + parameterList.ToString() + ")").Append("\n");
 					str.Append(IDENT + IDENT).Append("{\n");
 					str.Append(IDENT + IDENT + IDENT);
 

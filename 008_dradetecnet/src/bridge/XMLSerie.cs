@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Data;
 using dradetec.net.bridge;
-using dradetec.security;
-using dradetec.web.beans;
 
 namespace dradetec.net.bridge
 {
