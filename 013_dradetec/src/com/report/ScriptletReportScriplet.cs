@@ -21,8 +21,8 @@ namespace dradetec.com.report
 	using HashMap = java.util.HashMap;
 	using Locale = java.util.Locale;
 	using Map = java.util.Map;
-	using Variant = com.elrevia.dx.dataset.Variant;
-	using VariantFormatStr = com.elrevia.dx.text.VariantFormatStr;
+	using Variant = global::com.elrevia.dx.dataset.Variant;
+	using VariantFormatStr = global::com.elrevia.dx.text.VariantFormatStr;
 	using JRDefaultScriptlet = net.sf.jasperreports.engine.JRDefaultScriptlet;
 	using JRScriptletException = net.sf.jasperreports.engine.JRScriptletException;
 
