@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="dradetec.net.bridge.DRADETECCoreServlet" %>
