@@ -11,5 +11,25 @@ namespace ikvm.extensions
         public static string trim(this string s) => java.lang.String.instancehelper_trim(s);
 
         public static bool equalsIgnoreCase(this string s, string other) => other != null && string.Equals(s, other, System.StringComparison.OrdinalIgnoreCase);
+
+        public static int length(this string s) => java.lang.String.instancehelper_length(s);
+
+        public static bool isEmpty(this string s) => java.lang.String.instancehelper_isEmpty(s);
+
+        public static string substring(this string s, int begin, int end) => java.lang.String.instancehelper_substring(s, begin, end);
+
+        public static bool contains(this string s, string t) => s.IndexOf(t, System.StringComparison.Ordinal) >= 0;
+
+        public static bool startsWith(this string s, string p) => java.lang.String.instancehelper_startsWith(s, p);
+
+        public static bool endsWith(this string s, string p) => java.lang.String.instancehelper_endsWith(s, p);
+
+        public static string replace(this string s, string a, string b) => s.Replace(a, b);
+
+        public static string replaceAll(this string s, string regex, string replacement) => java.lang.String.instancehelper_replaceAll(s, regex, replacement);
+
+        public static string replaceFirst(this string s, string regex, string replacement) => java.lang.String.instancehelper_replaceFirst(s, regex, replacement);
+
+        public static string[] split(this string s, string regex) => java.lang.String.instancehelper_split(s, regex);
     }
 }

@@ -547,7 +547,7 @@ namespace dradetec.rules {
         protected internal Variant ebfGetSessionAttribute(Variant v1, Variant v2) {
             if (this.manager.getSys() is CommandLineSystem)
             {
-                v2 = Variant.aju;
+                v2 = Variant.VARIANT_TRUE;
             }
             Variant variant;
             if (v2.getBoolean().booleanValue())
@@ -558,7 +558,7 @@ namespace dradetec.rules {
             {
                 variant = VariantPool.get(this.client.getAttribute(v1.toString()));
             }
-            return (variant != null) ? variant : Variant.ajw;
+            return (variant != null) ? variant : Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -567,7 +567,7 @@ namespace dradetec.rules {
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
         public static Variant getGlobalSessionAttribute(Variant v) {
             Variant result = (Variant) DRADETECRule.globalVars.get(v.toString());
-            return (result != null) ? result : Variant.ajw;
+            return (result != null) ? result : Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -966,7 +966,7 @@ namespace dradetec.rules {
                 105, 105, 141, 136, 102, 97, 98, 140})]
         protected internal Variant execute(bool b, params Variant[] varr) {
             int num = b ? 1 : 0;
-            Variant variant = Variant.ajw;
+            Variant variant = Variant.VARIANT_NULL;
             this.resources = Resources.getThreadResources();
             this.request = (HttpServletRequest) global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
             this.response = (HttpServletResponse) global::dradetec.sys.HTMLInterface.HTMLInterface.bcw.get();
@@ -1064,7 +1064,7 @@ namespace dradetec.rules {
         protected internal Variant ebfSetSessionAttribute(Variant v1, Variant v2, Variant v3) {
             if (this.manager.getSys() is CommandLineSystem)
             {
-                v3 = Variant.aju;
+                v3 = Variant.VARIANT_TRUE;
             }
             string key = v1.toString();
             Variant result = this.ebfGetSessionAttribute(v1, v3);
@@ -1076,7 +1076,7 @@ namespace dradetec.rules {
             {
                 this.client.setAttribute(key, v2.getObject());
             }
-            return (result != null) ? result : Variant.ajw;
+            return (result != null) ? result : Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1087,7 +1087,7 @@ namespace dradetec.rules {
             string key = v1.toString();
             Variant result = DRADETECRule.getGlobalSessionAttribute(v1);
             DRADETECRule.globalVars.put(key, v2);
-            return (result != null) ? result : Variant.ajw;
+            return (result != null) ? result : Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1104,7 +1104,7 @@ namespace dradetec.rules {
             {
                 this.client.removeAttribute(v1.getString());
             }
-            return (result != null) ? result : Variant.ajw;
+            return (result != null) ? result : Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1114,7 +1114,7 @@ namespace dradetec.rules {
         public static Variant removeGlobalSessionAttribute(Variant v) {
             Variant result = DRADETECRule.getGlobalSessionAttribute(v);
             DRADETECRule.globalVars.remove(v.toString());
-            return (result != null) ? result : Variant.ajw;
+            return (result != null) ? result : Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1132,7 +1132,7 @@ namespace dradetec.rules {
         [LineNumberTable(new byte[] {
                 161, 44, 107, 114, 109, 109, 191, 52})]
         protected internal Variant ebfGridSetPagination(Variant v1, Variant v2, Variant v3) {
-            if (v1 != Variant.ajw)
+            if (v1 != Variant.VARIANT_NULL)
             {
                 DRADETECForm formByGuid = this.getSystem().getFormByGuid(v1.getString());
                 DRADETECComponent componentByName = formByGuid.getComponentByName(v2.getString());
@@ -1141,7 +1141,7 @@ namespace dradetec.rules {
                     ((HttpServletRequest)global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get()).getSession().setAttribute("paging_" + formByGuid.getGuid() + "_" + componentByName.getName(), v3.getObject());
                 }
             }
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1289,10 +1289,10 @@ namespace dradetec.rules {
                 DRADETECRule root = this.getRoot();
                 if (this.getDebugManager().existsBreakPoint(root.getRID(), this.ruleName, v1.toString()))
                 {
-                    this.breakPoint(Variant.ajw, v1);
+                    this.breakPoint(Variant.VARIANT_NULL, v1);
                 }
             }
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         public string getStatus() {
@@ -1594,7 +1594,7 @@ namespace dradetec.rules {
                 165, 213, 134, 103, 99, 102, 135, 105,
                 100, 165, 167})]
         protected internal virtual Variant getFromDate(Variant v, int i) {
-            Variant result = Variant.ajw;
+            Variant result = Variant.VARIANT_NULL;
             Date date = v.getDate();
             if (date != null)
             {
@@ -1633,7 +1633,7 @@ namespace dradetec.rules {
                 103, 108, 98, 203, 103, 103, 3, 130,
                 130})]
         protected internal Variant ebfSQLFieldCloseRS(Variant v1, Variant v2) {
-            Variant result = Variant.ajw;
+            Variant result = Variant.VARIANT_NULL;
             global::java.sql.ResultSet resultSet = null;
             try
             {
@@ -1814,7 +1814,7 @@ namespace dradetec.rules {
                 167, 22, 113})]
         protected internal Variant ebfDataExportToDBF(Variant v1, Variant v2) {
             Functions.exportResultSetToDBF(v1.getResultSet(), v2.getString());
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1842,7 +1842,7 @@ namespace dradetec.rules {
             }
             stringBuilder.append(");");
             this.client.executeJavascript(stringBuilder.toString());
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1851,7 +1851,7 @@ namespace dradetec.rules {
                 167, 59, 134, 103, 135, 104, 162, 110,
                 242, 69})]
         protected internal Variant ebfTCPIPConnection(Variant v1, Variant v2) {
-            Variant result = Variant.ajw;
+            Variant result = Variant.VARIANT_NULL;
             string trimString = v1.getTrimString();
             string trimString2 = v2.getTrimString();
             if (String.instancehelper_length(trimString) == 0)
@@ -1876,7 +1876,7 @@ namespace dradetec.rules {
             {
                 ((GalsabexSocket)@object).write(Object.instancehelper_toString(object2));
             }
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1889,7 +1889,7 @@ namespace dradetec.rules {
             {
                 return VariantPool.get((object) ((GalsabexSocket)@object).readChar());
             }
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1902,7 +1902,7 @@ namespace dradetec.rules {
             {
                 return VariantPool.get(((GalsabexSocket)@object).readLine());
             }
-            return Variant.ajw;
+            return Variant.VARIANT_NULL;
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

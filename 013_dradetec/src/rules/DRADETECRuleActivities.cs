@@ -13,25 +13,25 @@ namespace dradetec.rules
     public static Variant ActWarningMessage(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.showWarning(varr[0].getString());
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public static Variant ActShowProgressBar(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.showProgressBar(varr[0].getString());
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public static Variant ActIncProgressBar(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.incProgressBar(varr[0].getDouble().doubleValue());
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public static Variant ActSetTextProgressBar(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.setTextProgressBar(varr[0].getString());
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     /// <summary>
@@ -40,7 +40,7 @@ namespace dradetec.rules
     public static Variant ActCloseProgressBar(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd)
     {
       wfrrc.closeProgressBar();
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     /// <summary>
@@ -59,13 +59,13 @@ namespace dradetec.rules
     public static Variant ActNewWarningMessage(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.showWarning(varr[0].getString(), varr[1].getString(), varr[2].getLong().intValue(), varr[3].getString());
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public static Variant ActNewSuccessMessage(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.showSuccess(varr[0].getString(), varr[1].getString(), varr[2].getLong().intValue(), varr[3].getString());
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public static Variant ActNewErrorMessage(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
@@ -86,13 +86,13 @@ namespace dradetec.rules
       // Indexes 4 and 6 are passed as raw Variants, not strings, so their type is left to the
       // client.
       wfrrc.showPrompt(varr[0].getString(), varr[1].getString(), varr[2].getString(), varr[3].getString(), varr[4], varr[5].getString(), varr[6]);
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public static Variant ActNewInteractionConfirmMessage(DRADETECRuleManager wfrrm, DBConnection dbc, DRADETECRuleClient wfrrc, DRADETECFormData wfrfd, params Variant[] varr)
     {
       wfrrc.showInteractionComfirm(varr[0].getString(), varr[1].getString(), varr[2].getString(), varr[3], varr[4].getString(), varr[5]);
-      return Variant.ajw;
+      return Variant.VARIANT_NULL;
     }
     
     public DRADETECRuleActivities()

@@ -620,7 +620,7 @@ append(Functions.formatMessage("<userAgent>{0}</userAgent>\n", new object[] { de
                 {
                     if (j != 0 || s1 == null)
                     {
-                        wfrrule.setVariableValue(s, Variant.NULL);
+                        wfrrule.setVariableValue(s, Variant.VARIANT_NULL);
                     }
                     else if ("text/base64".Equals(s3) && s1 != null)
                     {
@@ -695,7 +695,7 @@ append(Functions.formatMessage("<userAgent>{0}</userAgent>\n", new object[] { de
                     }
                 }
             }
-            return Variant.VOID.getXMLString();
+            return Variant.VARIANT_NULL.getXMLString();
         }
         public virtual void setHost(string s)
         {

@@ -2476,5 +2476,14 @@ namespace dradetec.rules
                 this.owner = v;
             }
         }
+
+        /// <summary>
+        /// The class-initialization step emitted before a new Variant (Java's &lt;clinit&gt;): it makes
+        /// sure the static initializer (the shared constant Variants) has run.
+        /// </summary>
+        public static void ajz()
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Variant).TypeHandle);
+        }
     }
 }

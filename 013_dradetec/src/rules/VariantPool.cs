@@ -86,13 +86,13 @@ namespace dradetec.rules
         {
             if (b == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             if (b.booleanValue())
             {
-                return Variant.TRUE_VARIANT;
+                return Variant.VARIANT_TRUE;
             }
-            return Variant.FALSE_VARIANT;
+            return Variant.VARIANT_FALSE;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
@@ -109,7 +109,7 @@ namespace dradetec.rules
         {
             if (l == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             // Lookup uses Long.equals, so keys only match when they are both Long and have the
             // same value.
@@ -133,7 +133,7 @@ namespace dradetec.rules
         {
             if (d == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             // Double.equals compares bit patterns, so 0.0 and -0.0 get different entries, while
             // every NaN with the same bits shares one.
@@ -154,7 +154,7 @@ namespace dradetec.rules
         {
             if (f == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             // Floats are widened and share the Double pool. For example, 0.1f becomes
             // 0.10000000149011612 and does not hit the entry for 0.1.
@@ -166,7 +166,7 @@ namespace dradetec.rules
         {
             if (d == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             // Date keys use the millisecond value for equality. If a caller mutates a Date after
             // it has been pooled, the entry becomes unreachable under its new value.
@@ -187,7 +187,7 @@ namespace dradetec.rules
         {
             if (sb == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             return new Variant(sb);
         }
@@ -197,7 +197,7 @@ namespace dradetec.rules
         {
             if (sb == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             // Copies the buffer's current text into a new StringBuilder. Later changes to the
             // StringBuffer are not seen by the Variant.
@@ -209,7 +209,7 @@ namespace dradetec.rules
         {
             if (str == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             return new Variant(str);
         }
@@ -238,7 +238,7 @@ namespace dradetec.rules
         {
             if (rs == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             return new Variant(rs);
         }
@@ -248,7 +248,7 @@ namespace dradetec.rules
         {
             if (obj == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             if (obj is Variant)
             {
@@ -263,7 +263,7 @@ namespace dradetec.rules
         {
             if (v == null)
             {
-                return Variant.UNDEFINED_VARIANT;
+                return Variant.VARIANT_NULL;
             }
             return v;
         }

@@ -141,7 +141,7 @@ namespace dradetec.sys
 									array = new Variant[rule.getMetaData().size()];
 									for (int i = 0;i < array.Length;i++)
 									{
-										array[i] = Variant.vNull;
+										array[i] = Variant.VARIANT_NULL;
 									}
 								}
 								else
@@ -167,7 +167,7 @@ namespace dradetec.sys
 										// reads a stored field. An entry matching none of them
 										// passes null.
 										Matcher matcher = DRADETECFormData.LITERAL_PATTERN.matcher(CharSequence.Cast(list2.get(i)));
-										Variant variant = Variant.vNull;
+										Variant variant = Variant.VARIANT_NULL;
 										if (matcher.find() == true)
 										{
 											variant = VariantPool.get(matcher.group(1));
@@ -198,7 +198,7 @@ namespace dradetec.sys
 												}
 												if (obj == null)
 												{
-													variant = Variant.vNull;
+													variant = Variant.VARIANT_NULL;
 												}
 												else
 												{
@@ -242,7 +242,7 @@ namespace dradetec.sys
 					}
 				}
 			}
-			return Variant.vNull;
+			return Variant.VARIANT_NULL;
 		}
 
 		public virtual string getInsertSQL()

@@ -1,4 +1,5 @@
 using System;
+using ikvm.extensions;
 using java.io;
 using java.sql;
 using org.json;

@@ -646,7 +646,7 @@ namespace dradetec.web
             FileInputStream fis = null;
             str = str.ToLower();
             string outPath = this.ebfFileTempDir() + "/result_" + Math.round(Math.random() * 9999.0) + "." + str;
-            Variant workBookExcel = DRADETECOffice.createExcel(new Variant(outPath), Variant.ajw);
+            Variant workBookExcel = DRADETECOffice.createExcel(new Variant(outPath), Variant.VARIANT_NULL);
             XSSFWorkbook xwb = (XSSFWorkbook)workBookExcel.getObject();
             XSSFSheet sheet = xwb.getSheetAt(0);
             int excelRow = sheet.getLastRowNum() != 0 ? (sheet.getLastRowNum() + 1) : 0;

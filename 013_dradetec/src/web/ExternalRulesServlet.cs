@@ -200,7 +200,7 @@ namespace dradetec.web
 				{
 					if (null == variants[i])
 					{
-						variants[i] = dradetec.rules.Variant.NULL_VARIANT;
+						variants[i] = dradetec.rules.Variant.VARIANT_NULL;
 					}
 				}
 				

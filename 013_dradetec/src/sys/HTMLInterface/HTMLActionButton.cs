@@ -61,9 +61,9 @@ namespace dradetec.sys.HTMLInterface
 				// Each mode button is also hidden at the one access level where it would not
 				// change the mode. Project and manager modes are both hidden at one level.
 				bool num = !(restricted
-					|| String.instancehelper_equalsIgnoreCase(action, "ModoNormal") && htmli.getAccess() == AccessType.ams
-					|| String.instancehelper_equalsIgnoreCase(action, "ModoGerente") && htmli.getAccess() == AccessType.amu
-					|| (String.instancehelper_equalsIgnoreCase(action, "ModoGerente") || String.instancehelper_equalsIgnoreCase(action, "ModoProjeto")) && htmli.getAccess() == AccessType.amt);
+					|| String.instancehelper_equalsIgnoreCase(action, "ModoNormal") && htmli.getAccess() == AccessType.NORMAL
+					|| String.instancehelper_equalsIgnoreCase(action, "ModoGerente") && htmli.getAccess() == AccessType.DEVELOPMENT
+					|| (String.instancehelper_equalsIgnoreCase(action, "ModoGerente") || String.instancehelper_equalsIgnoreCase(action, "ModoProjeto")) && htmli.getAccess() == AccessType.PERMISSION);
 				boolean = Boolean.valueOf(num);
 			}
 			return boolean.booleanValue();

@@ -246,7 +246,7 @@ namespace dradetec.sys.HTMLInterface
 			// Properties are loaded on first registration, and are also reloaded on every request
 			// when the system is reloadable and the interface access is amu, so designer edits
 			// take effect without a restart.
-			if (cci == null || cda.getSystem().isReloadable() && cda.getHtmlInterface() != null && cda.getHtmlInterface().getAccess().Equals(AccessType.amu)) {
+			if (cci == null || cda.getSystem().isReloadable() && cda.getHtmlInterface() != null && cda.getHtmlInterface().getAccess().Equals(AccessType.DEVELOPMENT)) {
 				if (cci == null) {
 					cci = cManager.registerInstance(instanceId, instance);
 				}

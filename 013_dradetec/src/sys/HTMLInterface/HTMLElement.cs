@@ -314,7 +314,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual bool accessReadOnly()
 		{
 			int result = 0;
-			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt && this.perm != null)
+			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION && this.perm != null)
 			{
 				result = (this.perm.getReadOnly() ? 1 : 0);
 			}
@@ -334,7 +334,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual bool accessVisible()
 		{
 			int result = 1;
-			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt && this.perm != null)
+			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION && this.perm != null)
 			{
 				result = (this.perm.getVisible() ? 1 : 0);
 			}
@@ -354,7 +354,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual bool accessEnabled()
 		{
 			int result = 1;
-			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt && this.perm != null)
+			if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION && this.perm != null)
 			{
 				result = (this.perm.getEnabled() ? 1 : 0);
 			}
@@ -702,14 +702,14 @@ namespace dradetec.sys.HTMLInterface
 			this.setDecoration();
 			this.setFontDecoration();
 			this.designJsMask();
-			if (this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt)
+			if (this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION)
 			{
 				string s17 = string.Concat(new object[]
 				{
 					"d.c_",
 					this.com.getCode(),
 					".permissionMode = ",
-					(this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt) ? "true" : "false",
+					(this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION) ? "true" : "false",
 					";"
 				});
 				this.@out.println(s17);
@@ -727,7 +727,7 @@ namespace dradetec.sys.HTMLInterface
 				this.@out.println(s18);
 			}
 			this.setZIndexJS();
-			if (this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amu)
+			if (this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.DEVELOPMENT)
 			{
 				string s19 = string.Concat(new object[]
 				{
@@ -860,7 +860,7 @@ namespace dradetec.sys.HTMLInterface
 			bool result;
 			try
 			{
-				if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt)
+				if (this.htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION)
 				{
 					int num = 0;
 					if (this.rs != null && this.data.hasData(this.rs) && this.com.isDBAware())
@@ -973,7 +973,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual bool isVisible()
 		{
-			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt || (this.accessVisible() && this.com.isVisible());
+			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION || (this.accessVisible() && this.com.isVisible());
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -986,7 +986,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual bool isEnabled()
 		{
-			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt || (this.accessEnabled() && this.com.isEnabled());
+			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION || (this.accessEnabled() && this.com.isEnabled());
 		}
 
 		public virtual bool isReport()
@@ -1260,7 +1260,7 @@ namespace dradetec.sys.HTMLInterface
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool hasRestrictions()
 		{
-			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt && this.sys.getAccess().hasComRestrictions(this.com.getForm().getCodeStr(), this.com.getCodeStr());
+			return this.htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION && this.sys.getAccess().hasComRestrictions(this.com.getForm().getCodeStr(), this.com.getCodeStr());
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -438,9 +438,9 @@ namespace dradetec.sys.HTMLInterface
 			}
 			((PrintWriter)@out).println("d.n.design(d.lay);");
 			((PrintWriter)@out).print("d.n.setMainImages(");
-			((PrintWriter)@out).print((!(!getFormPermission().getInclude() || !form.getIMGInclude()) || htmli.getAccess() == AccessType.FULL) ? 1 : (-1));
+			((PrintWriter)@out).print((!(!getFormPermission().getInclude() || !form.getIMGInclude()) || htmli.getAccess() == AccessType.PERMISSION) ? 1 : (-1));
 			((PrintWriter)@out).print(", ");
-			((PrintWriter)@out).print((!(getFormPermission().getReadOnly() || !form.getIMGAlter()) || htmli.getAccess() == AccessType.FULL) ? 1 : (-1));
+			((PrintWriter)@out).print((!(getFormPermission().getReadOnly() || !form.getIMGAlter()) || htmli.getAccess() == AccessType.PERMISSION) ? 1 : (-1));
 			((PrintWriter)@out).print(", ");
 			((PrintWriter)@out).print(form.getIMGFirst() ? 1 : (-1));
 			((PrintWriter)@out).print(", ");
@@ -450,7 +450,7 @@ namespace dradetec.sys.HTMLInterface
 			((PrintWriter)@out).print(", ");
 			((PrintWriter)@out).print((!form.getIMGLast() || (string.Equals(form.getProperty(ComponentProperty.HIDE_LAST_RECORD), "true", System.StringComparison.OrdinalIgnoreCase) && !Functions.stringToBoolean(sys.getAdvancedProperty("ForcarUltimoRegistro")))) ? (-1) : 1);
 			((PrintWriter)@out).print(", ");
-			((PrintWriter)@out).print((!(!getFormPermission().getDelete() || !form.getIMGDelete()) || htmli.getAccess() == AccessType.FULL) ? 1 : (-1));
+			((PrintWriter)@out).print((!(!getFormPermission().getDelete() || !form.getIMGDelete()) || htmli.getAccess() == AccessType.PERMISSION) ? 1 : (-1));
 			((PrintWriter)@out).print(", ");
 			((PrintWriter)@out).print(form.getIMGUpdate() ? 1 : (-1));
 			((PrintWriter)@out).print(", ");

@@ -256,7 +256,7 @@ namespace dradetec.sys.HTMLInterface {
         /// </summary>
         public HTMLForm(HTMLInterface htmli, dradetec.com.DRADETECSystem system, string name, DRADETECData formData, java.io.PrintWriter writer, string filterText, bool firstFlag, bool secondFlag, bool thirdFlag, javax.servlet.http.HttpServletRequest request)
         {
-            this.access = AccessType.ams;
+            this.access = AccessType.NORMAL;
             this.browseMode = true;
             this.filter = Criteria.aml;
             this.url = "";
@@ -269,7 +269,7 @@ namespace dradetec.sys.HTMLInterface {
 
         public HTMLForm(HTMLInterface htmli, dradetec.com.DRADETECSystem system, string name, DRADETECData formData, java.io.PrintWriter writer, Criteria criteria, bool firstFlag, bool secondFlag, bool thirdFlag, javax.servlet.http.HttpServletRequest request)
         {
-            this.access = AccessType.ams;
+            this.access = AccessType.NORMAL;
             this.browseMode = true;
             this.filter = Criteria.aml;
             this.url = "";

@@ -269,7 +269,7 @@ namespace dradetec.sys.HTMLInterface
             }
             // In access mode amt the permission-form script is emitted, and it is designed before
             // the components.
-            if (access == AccessType.amt)
+            if (access == AccessType.PERMISSION)
             {
                 @out.println("var pf = new HTMLPermissionForm('" + sys.getCode() + "', '" + form.getCodeStr() + "', '" + form.getWidth() + "', '" + form.getHeight() + "', '" + Functions.stringToJs(form.getDescription()) + "');");
                 if (java.lang.String.instancehelper_equalsIgnoreCase(form.getProperty(ComponentProperty.axs), "false"))
@@ -329,7 +329,7 @@ namespace dradetec.sys.HTMLInterface
                 this.printNavigation();
             }
             // This runs after the navigation and tab scripts, which come before it in the output.
-            if (access == AccessType.amt)
+            if (access == AccessType.PERMISSION)
                 @out.println("d.t.edit();");
             this.finalScriptGalsabexLoadComponents();
             this.designOnload();
@@ -398,7 +398,7 @@ namespace dradetec.sys.HTMLInterface
         /// </summary>
         public virtual bool getShowPerm(string str)
         {
-            if (this.htmli.getAccess() != AccessType.amt)
+            if (this.htmli.getAccess() != AccessType.PERMISSION)
             {
                 DRADETECAccessPermission perm = this.getPerm(str);
                 return perm.getVisible() && !perm.getReadOnly() && perm.getEnabled();

@@ -770,13 +770,13 @@ namespace dradetec.sys.HTMLInterface
 				@out.print(new global::java.lang.StringBuilder().append("d.c_").append(com.getCode()).append(".setMainImages(").toString());
 				// Each image flag is -1 to hide and 1 to show. Permission limits do not apply to
 				// the access type amt.
-				bool flag = (!getFormPermission().getInclude() || !form.getIMGInclude()) && htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt;
+				bool flag = (!getFormPermission().getInclude() || !form.getIMGInclude()) && htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION;
 				@out.print(flag ? -1 : 1);
 				@out.print(", ");
-				bool flag2 = (getFormPermission().getReadOnly() || !form.getIMGAlter()) && htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt;
+				bool flag2 = (getFormPermission().getReadOnly() || !form.getIMGAlter()) && htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION;
 				@out.print(flag2 ? -1 : 1);
 				@out.print(", ");
-				bool flag3 = (!getFormPermission().getDelete() || !form.getIMGDelete()) && htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.amt;
+				bool flag3 = (!getFormPermission().getDelete() || !form.getIMGDelete()) && htmli.getAccess() != global::dradetec.sys.HTMLInterface.AccessType.PERMISSION;
 				@out.print(flag3 ? -1 : 1);
 				@out.print(", ");
 				@out.print(!form.getIMGUpdate() ? -1 : 1);
@@ -2440,7 +2440,7 @@ namespace dradetec.sys.HTMLInterface
 			@out.println(new global::java.lang.StringBuilder().append("d.c_").append(com.getCode()).append(".setTotalRows(").append(totalRows).append(");")
 			    .toString());
 			
-			if (htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt)
+			if (htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION)
 			{
 				@out.println(new global::java.lang.StringBuilder().append("d.c_").append(com.getCode()).append(".permissionDescription = '").append(global::dradetec.util.Functions.stringToJs(com.getDescription())).append("';")
 				    .toString());
@@ -2483,7 +2483,7 @@ namespace dradetec.sys.HTMLInterface
 			if (!forInner)
 			{
 				
-				if (htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.amt)
+				if (htmli.getAccess() == global::dradetec.sys.HTMLInterface.AccessType.PERMISSION)
 				{
 					@out.println(new global::java.lang.StringBuilder().append("d.c_").append(com.getCode()).append(".formName = '").append(form.getDescription()).append("';")
 					    .toString());

@@ -550,7 +550,7 @@ namespace dradetec.sys.HTMLInterface
 				.append("';")
 				.ToString());
 			// The permission description is written only for the amt access type.
-			if (htmli.getAccess() == AccessType.amt)
+			if (htmli.getAccess() == AccessType.PERMISSION)
 			{
 				@out.println(new StringBuilder().append("d.c_").append(this.com.getCode()).append(".permissionDescription = '")
 					.append(Functions.stringToJs(this.com.getDescription()))

@@ -1,6 +1,7 @@
 namespace dradetec.sys.HTMLInterface
 {
 	using System;
+	using ikvm.extensions;
 	using ikvm.@internal;
 	using dradetec.rules;
 	using dradetec.util;
@@ -40,7 +41,7 @@ namespace dradetec.sys.HTMLInterface
 			// Only a reloadable system opened with amu access, or with no interface at all, skips
 			// the cache; that flag forces the framed page to be rewritten on every render and adds
 			// a timestamp query to its script and style links.
-			skipCache = wfrs.isReloadable() && (htmli == null || htmli.getAccess() == AccessType.amu);
+			skipCache = wfrs.isReloadable() && (htmli == null || htmli.getAccess() == AccessType.DEVELOPMENT);
 		}
 		
 		public static JSONObject getUncompressedParsedStructure(System.String str)

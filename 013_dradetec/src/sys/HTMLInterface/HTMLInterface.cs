@@ -137,7 +137,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
             return false;
         }
 
-        return getAccess() == AccessType.amu || dradetec.rules.DebugManager.getGlobalDebugManager(sys).isActive() ||
+        return getAccess() == AccessType.DEVELOPMENT || dradetec.rules.DebugManager.getGlobalDebugManager(sys).isActive() ||
                dradetec.rules.ProfileManager.getGlobalProfileManager(sys).isActive();
     }
 
@@ -314,7 +314,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
         user = "";
         password = "";
         tries = 0;
-        access = AccessType.ams;
+        access = AccessType.NORMAL;
         orders = new java.util.HashMap();
         accessuser = dradetec.com.DRADETECAccessUser.ff;
         ipColumnExist = dradetec.com.DRADETECAccess.existColumnLogIp;
@@ -594,7 +594,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
             dradetec.rules.Variant[] array = new dradetec.rules.Variant[ruleClass.getInputNames().Length];
             for (int i = 0; i < array.Length; i++)
             {
-                array[i] = dradetec.rules.Variant.ajw;
+                array[i] = dradetec.rules.Variant.VARIANT_NULL;
             }
 
             for (int i = 0; i < input.size(); i++)
@@ -625,7 +625,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
 
                         if (value == null)
                         {
-                            array[i] = dradetec.rules.Variant.ajw;
+                            array[i] = dradetec.rules.Variant.VARIANT_NULL;
                         }
                         else
                         {
@@ -642,7 +642,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
 
                             if (value2 == null)
                             {
-                                array[i] = dradetec.rules.Variant.ajw;
+                                array[i] = dradetec.rules.Variant.VARIANT_NULL;
                             }
                             else if (value2 is Data)
                             {
@@ -780,7 +780,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
                 }
 
                 var dataTemp = data;
-                data = sys!.logon(str1, str2, str3, num != 0, hsr1.getRemoteHost(), hsr1.getRemoteAddr(), getAccess() == AccessType.amu,
+                data = sys!.logon(str1, str2, str3, num != 0, hsr1.getRemoteHost(), hsr1.getRemoteAddr(), getAccess() == AccessType.DEVELOPMENT,
                     pw, hsr1, this);
                 if (dataTemp != null)
                 {
@@ -792,7 +792,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
                 accessuser = data.getUser();
                 isinternal = accessuser.isInternal();
                 skin = null;
-                access = AccessType.ams;
+                access = AccessType.NORMAL;
                 if (!this.sys!.getProperty(ComponentProperty.ayw).Equals("false", StringComparison.OrdinalIgnoreCase) ||
                     !str1.Equals("GALSABEX_DEFAULT") || !str2.Equals("GALSABEX_DEFAULT"))
                 {
@@ -1098,8 +1098,8 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
     public virtual void setAccess(AccessType at)
     {
         access = at;
-        dradetec.rules.DebugManager.getMyDebugManager(sessionID, sys).setDevelopmentMode(at == AccessType.amu);
-        dradetec.rules.ProfileManager.getMyProfileManager(sys, sessionID).setDevelopmentMode(at == AccessType.amu);
+        dradetec.rules.DebugManager.getMyDebugManager(sessionID, sys).setDevelopmentMode(at == AccessType.DEVELOPMENT);
+        dradetec.rules.ProfileManager.getMyProfileManager(sys, sessionID).setDevelopmentMode(at == AccessType.DEVELOPMENT);
     }
 
     public virtual void setWebModule(bool b)

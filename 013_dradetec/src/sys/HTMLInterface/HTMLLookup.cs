@@ -505,8 +505,8 @@ namespace dradetec.sys.HTMLInterface
 					array[0] = dradetec.rules.VariantPool.get((long)type);
 					if (criteria == null || criteria.size() == 0)
 					{
-						array[1] = dradetec.rules.Variant.VT_NULL;
-						array[2] = dradetec.rules.Variant.VT_NULL;
+						array[1] = dradetec.rules.Variant.VARIANT_NULL;
+						array[2] = dradetec.rules.Variant.VARIANT_NULL;
 					}
 					else
 					{

@@ -31,7 +31,7 @@ namespace dradetec.sys.HTMLInterface
         }
 
         /// <summary>
-        /// Set before design; when AccessType.amt, entries open permission editing instead of their
+        /// Set before design; when AccessType.PERMISSION, entries open permission editing instead of their
         /// forms or reports, and hidden or disabled entries are still written.
         /// </summary>
         public virtual void setAccess(AccessType at)
@@ -81,13 +81,13 @@ namespace dradetec.sys.HTMLInterface
                     vis = 0;
                 }
 
-                if (wfrm.getAccessMode() && access != AccessType.amt)
+                if (wfrm.getAccessMode() && access != AccessType.PERMISSION)
                 {
                     vis = 0;
                 }
 
                 // In access mode the visibility result is ignored and every entry is written.
-                if (vis == 1 || access == AccessType.amt)
+                if (vis == 1 || access == AccessType.PERMISSION)
                 {
                     int desabilitado = 0;
                     string corfonte = "#000000";
@@ -97,7 +97,7 @@ namespace dradetec.sys.HTMLInterface
                     // access mode they stay fully active so their permissions can be set.
                     if (!wfrap.getEnabled() || wfrap.getReadOnly())
                     {
-                        if (access != AccessType.amt)
+                        if (access != AccessType.PERMISSION)
                         {
                             desabilitado = 1;
                             corfonte = "#999999";
@@ -106,13 +106,13 @@ namespace dradetec.sys.HTMLInterface
 
                     // In access mode, green marks entries that already carry restrictions; it
                     // overrides the grey colour.
-                    if (access == AccessType.amt && system.getAccess().hasMenuRestrictions(wfrm.getCode()))
+                    if (access == AccessType.PERMISSION && system.getAccess().hasMenuRestrictions(wfrm.getCode()))
                     {
                         corfonte = "#009966";
                     }
 
                     string url = "";
-                    if (access == AccessType.amt)
+                    if (access == AccessType.PERMISSION)
                     {
                         url = getAccessURL(wfrm);
                     }
@@ -184,12 +184,12 @@ namespace dradetec.sys.HTMLInterface
                     vis = 0;
                 }
 
-                if (wfrm.getAccessMode() && access != AccessType.amt)
+                if (wfrm.getAccessMode() && access != AccessType.PERMISSION)
                 {
                     vis = 0;
                 }
 
-                if (vis == 1 || access == AccessType.amt)
+                if (vis == 1 || access == AccessType.PERMISSION)
                 {
                     if (!createbp)
                     {
@@ -205,14 +205,14 @@ namespace dradetec.sys.HTMLInterface
 
                     if (!wfrap.getEnabled() || wfrap.getReadOnly())
                     {
-                        if (access != AccessType.amt)
+                        if (access != AccessType.PERMISSION)
                         {
                             desabilitado = 1;
                             corfonte = "#999999";
                         }
                     }
 
-                    if (access == AccessType.amt && system.getAccess().hasMenuRestrictions(wfrm.getCode()))
+                    if (access == AccessType.PERMISSION && system.getAccess().hasMenuRestrictions(wfrm.getCode()))
                     {
                         corfonte = "#009966";
                     }
@@ -235,7 +235,7 @@ namespace dradetec.sys.HTMLInterface
                                 {
                                     url = "";
                                 }
-                                if (access == AccessType.amt)
+                                if (access == AccessType.PERMISSION)
                                 {
                                     url = getAccessURL(wfrmi);
                                 }
@@ -247,7 +247,7 @@ namespace dradetec.sys.HTMLInterface
                         else
                         {
                             string url = "";
-                            if (access == AccessType.amt)
+                            if (access == AccessType.PERMISSION)
                             {
                                 url = getAccessURL(wfrmi);
                             }
@@ -276,7 +276,7 @@ namespace dradetec.sys.HTMLInterface
                             {
                                 url = "";
                             }
-                            if (access == AccessType.amt)
+                            if (access == AccessType.PERMISSION)
                             {
                                 url = getAccessURL(wfrmr);
                             }
@@ -285,7 +285,7 @@ namespace dradetec.sys.HTMLInterface
                         else
                         {
                             string url = "";
-                            if (access == AccessType.amt)
+                            if (access == AccessType.PERMISSION)
                             {
                                 // Report entries with children open the general access editor with
                                 // -1 instead of the menu access editor; rel_menu_code is always
@@ -313,7 +313,7 @@ namespace dradetec.sys.HTMLInterface
                             {
                                 url = "";
                             }
-                            if (access == AccessType.amt)
+                            if (access == AccessType.PERMISSION)
                             {
                                 url = getAccessURL(wfrmr);
                             }
@@ -322,7 +322,7 @@ namespace dradetec.sys.HTMLInterface
                         else
                         {
                             string url = "";
-                            if (access == AccessType.amt)
+                            if (access == AccessType.PERMISSION)
                             {
                                 url = "javascript:openComAccess('" + system.getCode() + "', '-1', '" + rel_menu_code + wfrmr.getCode() + "', '', 'Menu Relatório " + stringToJs(wfrmr.getDescription()) + "', '')";
                             }

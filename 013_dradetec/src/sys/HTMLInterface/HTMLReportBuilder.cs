@@ -191,7 +191,7 @@ namespace dradetec.sys.HTMLInterface
 			}));
 			@out.println("left: 0px; top: 0px;'>");
 			@out.println("<script type=\"text/javascript\">");
-			if (access == AccessType.amt)
+			if (access == AccessType.PERMISSION)
 			{
 				@out.print(string.Concat(new object[]
 				{

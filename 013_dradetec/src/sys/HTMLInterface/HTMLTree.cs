@@ -59,19 +59,19 @@ namespace dradetec.sys.@HTMLInterface
                 int isVisible = permission.getVisible() ? 1 : 0;
                 if (menu.getManager() && !htmli.isManager())
                     isVisible = 0;
-                if (menu.getAccessMode() && access != AccessType.amt)
+                if (menu.getAccessMode() && access != AccessType.PERMISSION)
                     isVisible = 0;
-                if (isVisible != 0 || access == AccessType.amt) {
+                if (isVisible != 0 || access == AccessType.PERMISSION) {
 
                     int isDisabled = 0;
                     // Disabled or read-only entries are still drawn, but their children are not;
                     // amt access never disables.
                     if (!permission.getEnabled() || permission.getReadOnly()) {
-                        if (access != AccessType.amt) {
+                        if (access != AccessType.PERMISSION) {
                             isDisabled = 1;
                         }
                     }
-                    if (access == AccessType.amt && this.sys.getAccess().hasMenuRestrictions(menu.getCode())) {
+                    if (access == AccessType.PERMISSION && this.sys.getAccess().hasMenuRestrictions(menu.getCode())) {
 
                     }
 
@@ -157,13 +157,13 @@ namespace dradetec.sys.@HTMLInterface
                 if (item.getManager() && !htmli.isManager())
                     isVisible = 0;
 
-                if (item.getAccessMode() && access != AccessType.amt )
+                if (item.getAccessMode() && access != AccessType.PERMISSION )
                     isVisible = 0;
 
-                if (isVisible != 0 || access == AccessType.amt) {
+                if (isVisible != 0 || access == AccessType.PERMISSION) {
                     int isDisabled = 0;
                     if (!permission.getEnabled() || permission.getReadOnly()) {
-                        if (access != AccessType.amt) {
+                        if (access != AccessType.PERMISSION) {
                             isDisabled = 1;
                         }
                     }

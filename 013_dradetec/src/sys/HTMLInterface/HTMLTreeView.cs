@@ -370,7 +370,7 @@ namespace dradetec.sys.HTMLInterface
 		public override void  designJsInit(System.String str)
 		{
 			@out.println("d.c_" + this.com.getCode() + ".border = " + (this.com.getPropertyAsBool(ComponentProperty.aoc) ? "true" : "false") + ";");
-			if (this.htmli.getAccess() == AccessType.amt)
+			if (this.htmli.getAccess() == AccessType.PERMISSION)
 			{
 				@out.println("d.c_" + this.com.getCode() + ".permissionDescription = '" + Functions.stringToJs(this.com.getDescription()) + "';");
 			}

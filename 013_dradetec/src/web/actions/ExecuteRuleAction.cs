@@ -239,7 +239,7 @@ namespace dradetec.web.actions
 						string argument = (string)treeMap.get(java.lang.Integer.valueOf(j));
 						if ("NULL".Equals(argument))
 						{
-							arguments[j] = Variant.ajw;
+							arguments[j] = Variant.VARIANT_NULL;
 						}
 						else
 						{
@@ -248,7 +248,7 @@ namespace dradetec.web.actions
 					}
 					else
 					{
-						arguments[j] = Variant.ajw;
+						arguments[j] = Variant.VARIANT_NULL;
 					}
 				}
 				// The rule runs inside a transaction that is committed only after it returns; the
