@@ -105,7 +105,7 @@ namespace dradetec {
 				{
 					DOUBLE = new DRADETECRuleType("DOUBLE", 0, ikvm.@internal.ClassLiteral<java.lang.Double>.Value, "Fracionado");
 					LONG = new DRADETECRuleType("LONG", 1, ikvm.@internal.ClassLiteral<java.lang.Long>.Value, "Inteiro");
-					STRING = new DRADETECRuleType("STRING", 2, ikvm.@internal.ClassLiteral<java.lang.String>.Value, "Letras");
+					STRING = new DRADETECRuleType("STRING", 2, ikvm.@internal.ClassLiteral<string>.Value, "Letras");
 					DATE = new DRADETECRuleType("DATE", 3, ikvm.@internal.ClassLiteral<java.util.Date>.Value, "Data");
 					RESULTSET = new DRADETECRuleType("RESULTSET", 4, ikvm.@internal.ClassLiteral<java.sql.ResultSet>.Value, "Tabela");
 					BOOLEAN = new DRADETECRuleType("BOOLEAN", 5, ikvm.@internal.ClassLiteral<java.lang.Boolean>.Value, "Lógico");

@@ -1374,5 +1374,13 @@ namespace dradetec.com
 			// comes from the serialised stream.
 			Serialization.readObject(this, A_1);
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECComponent have run.
+		/// </summary>
+		public static void fk()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECComponent).TypeHandle);
+		}
 	}
 }

@@ -1702,5 +1702,13 @@ namespace dradetec.com
 			// stored by setRegularExpression.
 			DRADETECDataType.regularExpressionPattern = Pattern.compile("^\\{(.+)\\}$");
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECDataType have run.
+		/// </summary>
+		public static void fn()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECDataType).TypeHandle);
+		}
 	}
 }

@@ -399,7 +399,7 @@ namespace dradetec.com
 						{
 							reportParameters.put(parameter.getName(), variant.getBoolean());
 						}
-						else if (global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value.isAssignableFrom(parameter.getValueClass()))
+						else if (global::ikvm.@internal.ClassLiteral<string>.Value.isAssignableFrom(parameter.getValueClass()))
 						{
 							reportParameters.put(parameter.getName(), variant.getString());
 						}

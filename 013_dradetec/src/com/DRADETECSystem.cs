@@ -760,5 +760,13 @@ namespace dradetec.com
 				}
 			}
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECSystem have run.
+		/// </summary>
+		public static void ik()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECSystem).TypeHandle);
+		}
 	}
 }

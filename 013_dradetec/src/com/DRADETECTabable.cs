@@ -188,5 +188,13 @@ namespace dradetec.com
 			stream.alias("tabable-components", ClassLiteral<ArrayList>.Value);
 			stream.alias("component", ClassLiteral<DRADETECTabableField>.Value);
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECTabable have run.
+		/// </summary>
+		public static void iu()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECTabable).TypeHandle);
+		}
 	}
 }

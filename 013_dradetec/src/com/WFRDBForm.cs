@@ -215,5 +215,13 @@ namespace dradetec.com
         }//createComponentsList 
 
 
+        /// <summary>
+        /// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+        /// it makes sure the static initializers of WFRDBForm have run.
+        /// </summary>
+        public static void fo()
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WFRDBForm).TypeHandle);
+        }
     }
 }

@@ -42,5 +42,13 @@ namespace dradetec.exceptions
 		public DRADETECException(ExceptionMessage em, params ExceptionMessage[] emarr) : base(em, emarr)
 		{
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECException have run.
+		/// </summary>
+		public static void ais()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECException).TypeHandle);
+		}
 	}
 }

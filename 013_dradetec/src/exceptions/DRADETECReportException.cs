@@ -27,5 +27,13 @@ namespace dradetec.exceptions
 		public DRADETECReportException(Exception t) : base(t)
 		{
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECReportException have run.
+		/// </summary>
+		public static void aiu()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECReportException).TypeHandle);
+		}
 	}
 }

@@ -23,5 +23,13 @@ namespace dradetec.exceptions
 		public SystemNotFoundException(ExceptionMessage em, string str) : base(em, str)
 		{
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of SystemNotFoundException have run.
+		/// </summary>
+		public static void ail()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(SystemNotFoundException).TypeHandle);
+		}
 	}
 }

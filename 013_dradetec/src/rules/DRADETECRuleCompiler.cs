@@ -725,5 +725,13 @@ namespace dradetec.rules {
         base.parseReference(e, str, sb);
       }
     }
+      /// <summary>
+      /// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+      /// it makes sure the static initializers of DRADETECRuleCompiler have run.
+      /// </summary>
+      public static void alk()
+      {
+          global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECRuleCompiler).TypeHandle);
+      }
   }
 }

@@ -134,7 +134,7 @@ namespace dradetec.rules
             {
                 boolean1 = vbool;
             }
-            else if (type == DRADETECRuleType.TABLE)
+            else if (type == DRADETECRuleType.RESULTSET)
             {
                 throw new DRADETECRuleException(ExceptionMessage.INVALID_BOOLEAN_CONVERSION, new ExceptionMessage[] { ExceptionMessage.TABLE });
             }
@@ -234,7 +234,7 @@ namespace dradetec.rules
                 }
                 str1 = Object.instancehelper_toString(vobject);
             }
-            else if (type == DRADETECRuleType.TABLE)
+            else if (type == DRADETECRuleType.RESULTSET)
             {
                 str1 = "[Tabela]";
             }
@@ -278,7 +278,7 @@ namespace dradetec.rules
             {
                 long1 = Long.valueOf(!vbool.booleanValue() ? 0L : 1L);
             }
-            else if (type == DRADETECRuleType.TABLE)
+            else if (type == DRADETECRuleType.RESULTSET)
             {
                 throw new DRADETECRuleException(ExceptionMessage.INVALID_NUMBER, new ExceptionMessage[] { ExceptionMessage.TABLE });
             }
@@ -334,7 +334,7 @@ namespace dradetec.rules
             {
                 date = vdate;
             }
-            else if (type == DRADETECRuleType.TABLE)
+            else if (type == DRADETECRuleType.RESULTSET)
             {
                 throw new DRADETECRuleException(ExceptionMessage.INVALID_NUMBER, new ExceptionMessage[] { ExceptionMessage.TABLE });
             }
@@ -387,7 +387,7 @@ namespace dradetec.rules
             {
                 double1 = Double.valueOf((double)(!vbool.booleanValue() ? 0.0f : 1f));
             }
-            else if (type == DRADETECRuleType.TABLE)
+            else if (type == DRADETECRuleType.RESULTSET)
             {
                 throw new DRADETECRuleException(ExceptionMessage.INVALID_NUMBER, new ExceptionMessage[] { ExceptionMessage.TABLE });
             }
@@ -640,7 +640,7 @@ namespace dradetec.rules
 
         public virtual java.sql.ResultSet getResultSet()
         {
-            if (this.type != DRADETECRuleType.TABLE)
+            if (this.type != DRADETECRuleType.RESULTSET)
                 throw new DRADETECRuleException(ExceptionMessage.NOT_A_TABLE);
             else
                 return this.vrset;
@@ -655,7 +655,7 @@ namespace dradetec.rules
             else
             {
                 this.vrset = a;
-                this.type = DRADETECRuleType.TABLE;
+                this.type = DRADETECRuleType.RESULTSET;
             }
         }
 
@@ -1196,7 +1196,7 @@ namespace dradetec.rules
                         str1 = this.getString();
                     }
                 }
-                else if (type == DRADETECRuleType.TABLE)
+                else if (type == DRADETECRuleType.RESULTSET)
                 {
                     string xmlResultSetCurrentRow = this.getXMLResultSetCurrentRow();
                     if (xmlResultSetCurrentRow != null)
@@ -1291,7 +1291,7 @@ namespace dradetec.rules
         public virtual string getXMLResultSetCurrentRow()
         {
             string str1 = null;
-            if (this.type == DRADETECRuleType.TABLE && this.vrset != null)
+            if (this.type == DRADETECRuleType.RESULTSET && this.vrset != null)
             {
                 bool hasData = dradetec.database.DBConnection.resultSetHasData(this.vrset);
                 java.lang.StringBuilder stringBuilder1 = new java.lang.StringBuilder();
@@ -1449,7 +1449,7 @@ namespace dradetec.rules
                 {
                     reducedInfo.value = v.getString();
                 }
-                else if (vtype == DRADETECRuleType.TABLE)
+                else if (vtype == DRADETECRuleType.RESULTSET)
                 {
                     reducedInfo.value = "[Table]";
                     reducedInfo.reduced = true;
@@ -1510,7 +1510,7 @@ namespace dradetec.rules
                 return this.getString();
             if (type == DRADETECRuleType.DATE)
                 return this.getDate();
-            if (type == DRADETECRuleType.TABLE)
+            if (type == DRADETECRuleType.RESULTSET)
                 return this.getResultSet();
             if (type == DRADETECRuleType.OBJECT)
                 return this.vobject;
@@ -1850,7 +1850,7 @@ namespace dradetec.rules
                     stringBuilder.append("'");
                 }
             }
-            else if (type == DRADETECRuleType.TABLE)
+            else if (type == DRADETECRuleType.RESULTSET)
             {
                 // Only the current row is written, as a column-name map. HashMap order is not
                 // stable, and repeated column names keep the last value.
@@ -1934,7 +1934,7 @@ namespace dradetec.rules
                             num = -1;
                         }
                     }
-                    else if (type == DRADETECRuleType.TABLE)
+                    else if (type == DRADETECRuleType.RESULTSET)
                     {
                         num = this.vrset != v.getResultSet() ? -1 : 0;
                     }
@@ -2020,7 +2020,7 @@ namespace dradetec.rules
                     this.setValue(v.getStringBuilder());
                 else if (vtype == DRADETECRuleType.DATE)
                     this.setValue(v.getDate());
-                else if (vtype == DRADETECRuleType.TABLE)
+                else if (vtype == DRADETECRuleType.RESULTSET)
                     this.setValue(v.getResultSet());
                 else if (vtype == DRADETECRuleType.BOOLEAN)
                     this.setValue(v.getBoolean());
@@ -2288,7 +2288,7 @@ namespace dradetec.rules
             else
             {
                 this.vrset = rs;
-                this.type = DRADETECRuleType.TABLE;
+                this.type = DRADETECRuleType.RESULTSET;
             }
         }
 

@@ -542,8 +542,8 @@ namespace dradetec.rules
 				{
 					Object.instancehelper_getClass(service).getMethod("setEndpointAddress", new Class[]
 					{
-						ikvm.@internal.ClassLiteral<String>.Value,
-						ikvm.@internal.ClassLiteral<String>.Value
+						ikvm.@internal.ClassLiteral<string>.Value,
+						ikvm.@internal.ClassLiteral<string>.Value
 					}, getCallerId()).invoke(service, new object[]
 					{
 						strPortName,

@@ -304,8 +304,8 @@ namespace dradetec.rules
                 {
                     java.lang.Object.instancehelper_getClass(_locator).getMethod("setEndpointAddress", new java.lang.Class[]
                     {
-                        ClassLiteral<java.lang.String>.Value,
-                        ClassLiteral<java.lang.String>.Value
+                        ClassLiteral<string>.Value,
+                        ClassLiteral<string>.Value
                     }).invoke(_locator, new object[]
                     {
                         _service,

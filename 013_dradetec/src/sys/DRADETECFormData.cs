@@ -714,5 +714,13 @@ namespace dradetec.sys
 				this.autoinc = b;
 			}
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECFormData have run.
+		/// </summary>
+		public static void bei()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECFormData).TypeHandle);
+		}
 	}
 }

@@ -122,6 +122,14 @@ namespace dradetec.sys
 		{
 			logger = Logger.getLogger(ClassLiteral<DRADETECNavigation>.Value);
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of DRADETECNavigation have run.
+		/// </summary>
+		public static void ben()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECNavigation).TypeHandle);
+		}
 	}
 }
 #pragma warning restore 1591

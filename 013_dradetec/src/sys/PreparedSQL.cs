@@ -416,5 +416,13 @@ namespace dradetec.sys
 		private java.util.List values;
 
 		private DRADETECData data;
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of PreparedSQL have run.
+		/// </summary>
+		public static void bed()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PreparedSQL).TypeHandle);
+		}
 	}
 }

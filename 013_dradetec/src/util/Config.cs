@@ -293,5 +293,13 @@ namespace dradetec.util
       public virtual string getFile() {
         return file; }
     
+         /// <summary>
+         /// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+         /// it makes sure the static initializers of Config have run.
+         /// </summary>
+         public static void bfd()
+         {
+             global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Config).TypeHandle);
+         }
      }
 }

@@ -837,5 +837,13 @@ namespace dradetec.sys.HTMLInterface
 		{
 			Serialization.readObject(this, info);
 		}
+		/// <summary>
+		/// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+		/// it makes sure the static initializers of HTMLAction have run.
+		/// </summary>
+		public static void bat()
+		{
+		    global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(HTMLAction).TypeHandle);
+		}
 	}
 }

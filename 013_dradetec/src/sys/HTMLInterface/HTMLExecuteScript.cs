@@ -165,5 +165,13 @@ namespace dradetec.sys.HTMLInterface
             // encoding may be misread.
             return executeScript(java.lang.String.newhelper(Functions.getBytesFromFile(local)));
         }
+        /// <summary>
+        /// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+        /// it makes sure the static initializers of HTMLExecuteScript have run.
+        /// </summary>
+        public static void bce()
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(HTMLExecuteScript).TypeHandle);
+        }
     }
 }

@@ -159,20 +159,20 @@ namespace dradetec.sys.HTMLInterface
 				{
 					if (element.getChild("type").getValue().Equals("SISTEMA"))
 					{
-						dradeTecShortcut.setType(DRADETECShortcutType.hr);
+						dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 					}
 					else if (element.getChild("type").getValue().Equals("FORM"))
 					{
-						dradeTecShortcut.setType(DRADETECShortcutType.hp);
+						dradeTecShortcut.setType(DRADETECShortcutType.FORM);
 					}
 					else if (element.getChild("type").getValue().Equals("RELATORIO"))
 					{
-						dradeTecShortcut.setType(DRADETECShortcutType.hq);
+						dradeTecShortcut.setType(DRADETECShortcutType.RELATORIO);
 					}
 				}
 				else
 				{
-					dradeTecShortcut.setType(DRADETECShortcutType.hr);
+					dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 				}
 				arrayList.add(dradeTecShortcut);
 			}
@@ -269,7 +269,7 @@ namespace dradetec.sys.HTMLInterface
 						}
 						DRADETECForm form = this.htmli.getSystem().getForm(text, this.htmli.getData().connection());
 						dradeTecShortcut.setLink(HTMLForm.getFormOpenCommand(form, ""));
-						dradeTecShortcut.setType(DRADETECShortcutType.hr);
+						dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 						this.put(dradeTecShortcut);
 					}
 					else
@@ -329,7 +329,7 @@ namespace dradetec.sys.HTMLInterface
 						}
 						DRADETECForm form = this.htmli.getSystem().getForm(text, this.htmli.getData().connection());
 						dradeTecShortcut.setLink(HTMLForm.getFormOpenCommand(form, ""));
-						dradeTecShortcut.setType(DRADETECShortcutType.hr);
+						dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 						this.put(dradeTecShortcut);
 					}
 					else
@@ -372,7 +372,7 @@ namespace dradetec.sys.HTMLInterface
 					dradeTecShortcut.setImageSource("ico_serial_define_sc.gif");
 					dradeTecShortcut.setDescription(this.getDescription(ExceptionMessage.ago));
 					dradeTecShortcut.setLink(new StringBuilder().append("document.location = 'serial").append(Settings.PAGES_EXTENSION).append("?sys=").append(this.htmli.getSystem().getCode()).append("'").toString());
-					dradeTecShortcut.setType(DRADETECShortcutType.hr);
+					dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 					this.put(dradeTecShortcut);
 					this.setNextProperties();
 				}
@@ -426,7 +426,7 @@ namespace dradetec.sys.HTMLInterface
 							DRADETECForm form = this.htmli.getSystem().getForm(text, this.htmli.getData().connection());
 							dradeTecShortcut.setLink(HTMLForm.getFormOpenCommand(form, ""));
 						}
-						dradeTecShortcut.setType(DRADETECShortcutType.hr);
+						dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 						this.put(dradeTecShortcut);
 					}
 					else
@@ -490,7 +490,7 @@ namespace dradetec.sys.HTMLInterface
 							DRADETECForm form = this.htmli.getSystem().getForm(text, this.htmli.getData().connection());
 							dradeTecShortcut.setLink(HTMLForm.getFormOpenCommand(form, ""));
 						}
-						dradeTecShortcut.setType(DRADETECShortcutType.hr);
+						dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 						this.put(dradeTecShortcut);
 					}
 					else
@@ -560,7 +560,7 @@ namespace dradetec.sys.HTMLInterface
 							DRADETECForm form = this.htmli.getSystem().getForm(text, this.htmli.getData().connection());
 							dradeTecShortcut.setLink(HTMLForm.getFormOpenCommand(form, ""));
 						}
-						dradeTecShortcut.setType(DRADETECShortcutType.hr);
+						dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 						this.put(dradeTecShortcut);
 					}
 					else
@@ -599,7 +599,7 @@ namespace dradetec.sys.HTMLInterface
 					dradeTecShortcut.setImageSource("ico_sql_script_execute_sc.gif");
 					dradeTecShortcut.setDescription(this.getDescription(ExceptionMessage.abp));
 					dradeTecShortcut.setLink(new StringBuilder().append("openWFRSQLScriptExecute('").append(this.htmli.getSystem().getCode()).append("')").toString());
-					dradeTecShortcut.setType(DRADETECShortcutType.hr);
+					dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 					this.put(dradeTecShortcut);
 				}
 				else
@@ -626,7 +626,7 @@ namespace dradetec.sys.HTMLInterface
 					dradeTecShortcut.setImageSource("ico_reload_system_sc.gif");
 					dradeTecShortcut.setDescription(this.getDescription(ExceptionMessage.afw));
 					dradeTecShortcut.setLink(new StringBuilder().append("shortcutReloadSystem('").append(this.htmli.getSystem().getCode()).append("')").toString());
-					dradeTecShortcut.setType(DRADETECShortcutType.hr);
+					dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 					this.put(dradeTecShortcut);
 				}
 				else
@@ -653,7 +653,7 @@ namespace dradetec.sys.HTMLInterface
 					dradeTecShortcut.setImageSource("ico_configure_subconnections_sc.gif");
 					dradeTecShortcut.setDescription(this.getDescription(ExceptionMessage.aaf));
 					dradeTecShortcut.setLink(new StringBuilder().append("openDRADETECConfigureSubconnections('").append(this.htmli.getSystem().getCode()).append("')").toString());
-					dradeTecShortcut.setType(DRADETECShortcutType.hr);
+					dradeTecShortcut.setType(DRADETECShortcutType.SISTEMA);
 					this.put(dradeTecShortcut);
 				}
 				else
@@ -790,11 +790,11 @@ namespace dradetec.sys.HTMLInterface
 							continue;
 						}
 						string text = "";
-						if (dradeTecShortcut.getType() == DRADETECShortcutType.hr)
+						if (dradeTecShortcut.getType() == DRADETECShortcutType.SISTEMA)
 						{
 							text = dradeTecShortcut.getLink();
 						}
-						else if (dradeTecShortcut.getType() == DRADETECShortcutType.hp)
+						else if (dradeTecShortcut.getType() == DRADETECShortcutType.FORM)
 						{
 							try
 							{
@@ -817,7 +817,7 @@ namespace dradetec.sys.HTMLInterface
 								continue;
 							}
 						}
-						else if (dradeTecShortcut.getType() == DRADETECShortcutType.hq)
+						else if (dradeTecShortcut.getType() == DRADETECShortcutType.RELATORIO)
 						{
 							try
 							{

@@ -100,7 +100,7 @@ namespace dradetec.web.actions
 			wfrshortcut.setDescription(Functions.stringToHTMLString(parameter6));
 			wfrshortcut.setLink(Functions.stringToHTMLString(parameter7));
 			wfrshortcut.setForManager(num != 0);
-			if (wfrshortcut.getType() != DRADETECShortcutType.hr)
+			if (wfrshortcut.getType() != DRADETECShortcutType.SISTEMA)
 			{
 				string text = java.lang.String.instancehelper_split(parameter7, ",")[1];
 				Matcher matcher = codePattern.matcher(java.lang.CharSequence.Cast(text));

@@ -137,36 +137,36 @@ namespace dradetec.web.generated
 		    operationDesc.setName("callRuleWithoutParams");
 		    // The byte 1 is the Axis IN parameter mode. Names use the empty namespace to match the
 		    // unqualified element names on the wire.
-		    global::org.apache.axis.description.ParameterDesc parameter1 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "system"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    global::org.apache.axis.description.ParameterDesc parameter1 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "system"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter1);
-		    global::org.apache.axis.description.ParameterDesc parameter2 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "user"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    global::org.apache.axis.description.ParameterDesc parameter2 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "user"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter2);
-		    global::org.apache.axis.description.ParameterDesc parameter3 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "password"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    global::org.apache.axis.description.ParameterDesc parameter3 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "password"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter3);
-		    global::org.apache.axis.description.ParameterDesc parameter4 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "ruleName"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    global::org.apache.axis.description.ParameterDesc parameter4 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "ruleName"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter4);
 		    operationDesc.setReturnType(new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"));
-		    operationDesc.setReturnClass(global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value);
+		    operationDesc.setReturnClass(global::ikvm.@internal.ClassLiteral<string>.Value);
 		    operationDesc.setReturnQName(new global::javax.xml.@namespace.QName("", "callRuleWithoutParamsReturn"));
 		    operationDesc.setStyle(global::org.apache.axis.constants.Style.RPC);
 		    operationDesc.setUse(global::org.apache.axis.constants.Use.ENCODED);
 		    _operations[0] = operationDesc;
 		    operationDesc = new global::org.apache.axis.description.OperationDesc();
 		    operationDesc.setName("callRule");
-		    parameter1 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "system"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    parameter1 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "system"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter1);
-		    parameter2 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "user"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    parameter2 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "user"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter2);
-		    parameter3 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "password"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    parameter3 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "password"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter3);
-		    parameter4 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "ruleName"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, false, false);
+		    parameter4 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "ruleName"), (byte) 1, new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"), global::ikvm.@internal.ClassLiteral<string>.Value, false, false);
 		    operationDesc.addParameter(parameter4);
 		    // Uses the same ArrayOf_xsd_string QName and string[] class as the mapping registered
 		    // in the constructor.
 		    global::org.apache.axis.description.ParameterDesc parameter5 = new global::org.apache.axis.description.ParameterDesc(new global::javax.xml.@namespace.QName("", "params"), (byte) 1, new global::javax.xml.@namespace.QName("http://web.dradetec", "ArrayOf_xsd_string"), global::ikvm.@internal.ClassLiteral<string[]>.Value, false, false);
 		    operationDesc.addParameter(parameter5);
 		    operationDesc.setReturnType(new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"));
-		    operationDesc.setReturnClass(global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value);
+		    operationDesc.setReturnClass(global::ikvm.@internal.ClassLiteral<string>.Value);
 		    operationDesc.setReturnQName(new global::javax.xml.@namespace.QName("", "callRuleReturn"));
 		    operationDesc.setStyle(global::org.apache.axis.constants.Style.RPC);
 		    operationDesc.setUse(global::org.apache.axis.constants.Use.ENCODED);
@@ -175,7 +175,7 @@ namespace dradetec.web.generated
 		    operationDesc = new global::org.apache.axis.description.OperationDesc();
 		    operationDesc.setName("test");
 		    operationDesc.setReturnType(new global::javax.xml.@namespace.QName("http://www.w3.org/2001/XMLSchema", "string"));
-		    operationDesc.setReturnClass(global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value);
+		    operationDesc.setReturnClass(global::ikvm.@internal.ClassLiteral<string>.Value);
 		    operationDesc.setReturnQName(new global::javax.xml.@namespace.QName("", "testReturn"));
 		    operationDesc.setStyle(global::org.apache.axis.constants.Style.RPC);
 		    operationDesc.setUse(global::org.apache.axis.constants.Use.ENCODED);
@@ -229,7 +229,7 @@ namespace dradetec.web.generated
 		    }
 		    catch (global::System.InvalidCastException)
 		    {
-			    return (global::System.String) global::org.apache.axis.utils.JavaUtils.convert((object) obj, global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value);
+			    return (global::System.String) global::org.apache.axis.utils.JavaUtils.convert((object) obj, global::ikvm.@internal.ClassLiteral<string>.Value);
 		    }
 		}
 
@@ -267,7 +267,7 @@ namespace dradetec.web.generated
 		    }
 		    catch (global::System.InvalidCastException)
 		    {
-			    return (global::System.String) global::org.apache.axis.utils.JavaUtils.convert((object) obj, global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value);
+			    return (global::System.String) global::org.apache.axis.utils.JavaUtils.convert((object) obj, global::ikvm.@internal.ClassLiteral<string>.Value);
 		    }
 		}
 
@@ -297,7 +297,7 @@ namespace dradetec.web.generated
 		    }
 		    catch (global::System.InvalidCastException)
 		    {
-			    return (global::System.String) global::org.apache.axis.utils.JavaUtils.convert((object) obj, global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value);
+			    return (global::System.String) global::org.apache.axis.utils.JavaUtils.convert((object) obj, global::ikvm.@internal.ClassLiteral<string>.Value);
 		    }
 		}
 
