@@ -99,5 +99,8 @@ namespace java.net
             if (addr == null) throw new UnknownHostException(hostname);
             return new IPEndPoint(addr.ip, port);
         }
+
+        /// <summary>The host name given, else the address literal (Java's getHostString), for the TLS stand-ins' server name.</summary>
+        internal string HostString() => hostname ?? addr?.getHostAddress();
     }
 }

@@ -33,6 +33,24 @@ namespace javax.net.ssl
         {
             public override java.net.Socket createSocket(string host, int port)
                 => throw new SSLException("SSL sockets are not available in this runtime");
+
+            public override java.net.Socket createSocket()
+                => throw new SSLException("SSL sockets are not available in this runtime");
+
+            public override java.net.Socket createSocket(string host, int port, java.net.InetAddress localHost, int localPort)
+                => throw new SSLException("SSL sockets are not available in this runtime");
+
+            public override java.net.Socket createSocket(java.net.Socket s, string host, int port, bool autoClose)
+                => throw new SSLException("SSL sockets are not available in this runtime");
         }
+
+        /// <summary>An unconnected socket; TLS starts on first input or output after connect.</summary>
+        public abstract java.net.Socket createSocket();
+
+        /// <summary>A socket bound to the local address and port, connected to host:port.</summary>
+        public abstract java.net.Socket createSocket(string host, int port, java.net.InetAddress localHost, int localPort);
+
+        /// <summary>TLS layered over a socket that is already connected to host:port; with autoClose, closing it closes s.</summary>
+        public abstract java.net.Socket createSocket(java.net.Socket s, string host, int port, bool autoClose);
     }
 }
