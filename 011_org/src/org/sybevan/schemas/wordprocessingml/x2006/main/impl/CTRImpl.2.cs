@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// document fails at once instead of reading or writing a store that no longer
 				// belongs to the tree.
 				this.check_orphaned();
-				return this.store.count_elements(ahwh);
+				return this.store.count_elements(DAYSHORT_QNAME);
 			}
 		}
 		
@@ -32,7 +32,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctearr, ahwh);
+				this.arraySetterHelper(ctearr, DAYSHORT_QNAME);
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// find_element_user returns null when i is past the last entry, so null is the
 				// out-of-range signal here rather than a missing value.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwh, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(DAYSHORT_QNAME, i);
 				if (target == null)
 				{
 					// The Java exception type is kept so callers written against the Java API see
@@ -73,7 +73,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(ahwh, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(DAYSHORT_QNAME, i);
 				return target;
 			}
 		}
@@ -89,7 +89,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(ahwh);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(DAYSHORT_QNAME);
 				return target;
 			}
 		}
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(ahwh, i);
+				this.get_store().remove_element(DAYSHORT_QNAME, i);
 			}
 		}
 		
@@ -121,7 +121,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The list is backed by the store, so reads and writes through it see the current
 				// document rather than a copy taken here.
-				return (global::java.util.List)arws(this);
+				return (global::java.util.List)new MonthShortList(this);
 			}
 		}
 		
@@ -139,7 +139,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// Collects matches in document order into a temporary list, which is then sized
 				// into an exact array; with no entries the result is an empty array, never null.
-				this.get_store().find_all_element_users(ahwi, targetList);
+				this.get_store().find_all_element_users(MONTHSHORT_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
 				// Passing an array of exactly the list size makes toArray fill that array in place
 				// instead of allocating a new one.
@@ -158,7 +158,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwi, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(MONTHSHORT_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -173,7 +173,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.get_store().count_elements(ahwi);
+				return this.get_store().count_elements(MONTHSHORT_QNAME);
 			}
 		}
 		
@@ -187,7 +187,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctearr, ahwi);
+				this.arraySetterHelper(ctearr, MONTHSHORT_QNAME);
 			}
 		}
 		
@@ -201,7 +201,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwi, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(MONTHSHORT_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -221,7 +221,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(ahwi, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(MONTHSHORT_QNAME, i);
 				return target;
 			}
 		}
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(ahwi);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(MONTHSHORT_QNAME);
 				return target;
 			}
 		}
@@ -247,7 +247,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(ahwi, i);
+				this.get_store().remove_element(MONTHSHORT_QNAME, i);
 			}
 		}
 		
@@ -262,7 +262,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return (global::java.util.List)arwt(this);
+				return (global::java.util.List)new YearShortList(this);
 			}
 		}
 		
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.get_store().find_all_element_users(ahwj, targetList);
+				this.get_store().find_all_element_users(YEARSHORT_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -293,7 +293,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwj, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(YEARSHORT_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -308,7 +308,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.get_store().count_elements(ahwj);
+				return this.get_store().count_elements(YEARSHORT_QNAME);
 			}
 		}
 		
@@ -321,7 +321,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctearr, ahwj);
+				this.arraySetterHelper(ctearr, YEARSHORT_QNAME);
 			}
 		}
 		
@@ -335,7 +335,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwj, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(YEARSHORT_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(ahwj, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(YEARSHORT_QNAME, i);
 				return target;
 			}
 		}
@@ -366,7 +366,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(ahwj);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(YEARSHORT_QNAME);
 				return target;
 			}
 		}
@@ -380,7 +380,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(ahwj, i);
+				this.get_store().remove_element(YEARSHORT_QNAME, i);
 			}
 		}
 		
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return (global::java.util.List)arwu(this);
+				return (global::java.util.List)new DayLongList(this);
 			}
 		}
 		
@@ -409,7 +409,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.get_store().find_all_element_users(ahwk, targetList);
+				this.get_store().find_all_element_users(DAYLONG_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -426,7 +426,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwk, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(DAYLONG_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -441,7 +441,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.get_store().count_elements(ahwk);
+				return this.get_store().count_elements(DAYLONG_QNAME);
 			}
 		}
 		
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctearr, ahwk);
+				this.arraySetterHelper(ctearr, DAYLONG_QNAME);
 			}
 		}
 		
@@ -468,7 +468,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwk, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(DAYLONG_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -487,7 +487,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(ahwk, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(DAYLONG_QNAME, i);
 				return target;
 			}
 		}
@@ -499,7 +499,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(ahwk);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(DAYLONG_QNAME);
 				return target;
 			}
 		}
@@ -513,7 +513,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(ahwk, i);
+				this.get_store().remove_element(DAYLONG_QNAME, i);
 			}
 		}
 		
@@ -527,7 +527,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return (global::java.util.List)arwv(this);
+				return (global::java.util.List)new MonthLongList(this);
 			}
 		}
 		
@@ -541,7 +541,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.get_store().find_all_element_users(ahwl, targetList);
+				this.get_store().find_all_element_users(MONTHLONG_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -555,7 +555,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwl, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(MONTHLONG_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.get_store().count_elements(ahwl);
+				return this.get_store().count_elements(MONTHLONG_QNAME);
 			}
 		}
 		
@@ -583,7 +583,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctearr, ahwl);
+				this.arraySetterHelper(ctearr, MONTHLONG_QNAME);
 			}
 		}
 		
@@ -597,7 +597,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(ahwl, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().find_element_user(MONTHLONG_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -616,7 +616,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(ahwl, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().insert_element_user(MONTHLONG_QNAME, i);
 				return target;
 			}
 		}
@@ -628,7 +628,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(ahwl);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.get_store().add_element_user(MONTHLONG_QNAME);
 				return target;
 			}
 		}
@@ -642,7 +642,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(ahwl, i);
+				this.get_store().remove_element(MONTHLONG_QNAME, i);
 			}
 		}
 		
@@ -656,7 +656,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return (global::java.util.List)arww(this);
+				return (global::java.util.List)new YearLongList(this);
 			}
 		}
 		
@@ -670,7 +670,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.get_store().find_all_element_users(ahwm, targetList);
+				this.get_store().find_all_element_users(YEARLONG_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
 				targetList.toArray(result);
 				return result;

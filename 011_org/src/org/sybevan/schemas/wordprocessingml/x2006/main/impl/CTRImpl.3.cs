@@ -20,7 +20,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // find_element_user gives null for an index with no matching element, negative or
                 // past the end, and that null becomes an IndexOutOfBoundsException rather than a
                 // null return.
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwm, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(YEARLONG_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -38,7 +38,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The count covers only year-long date fields; the other mark kinds are keyed
                 // separately (ahwn, ahwo, ahwp, ahwq) and are counted on their own.
-                return store.count_elements(ahwm);
+                return store.count_elements(YEARLONG_QNAME);
             }
         }
 
@@ -50,7 +50,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The whole set of year-long fields is replaced by the given array, in its order;
                 // with an empty array none are left.
-                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ahwm);
+                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, YEARLONG_QNAME);
             }
         }
 
@@ -60,7 +60,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwm, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(YEARLONG_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -80,7 +80,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The new element goes before the one now at index i, shifting later ones up by
                 // one; with three fields, inserting at 1 leaves the old index-1 field at index 2.
-                CTEmpty target = (CTEmpty)store.insert_element_user(ahwm, i);
+                CTEmpty target = (CTEmpty)store.insert_element_user(YEARLONG_QNAME, i);
                 return target;
             }
         }
@@ -93,7 +93,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Appends after the last year-long field and returns the new, empty element for
                 // the caller to fill.
-                CTEmpty target = (CTEmpty)store.add_element_user(ahwm);
+                CTEmpty target = (CTEmpty)store.add_element_user(YEARLONG_QNAME);
                 return target;
             }
         }
@@ -106,7 +106,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Later elements shift down by one, so removing index 0 from three fields leaves
                 // two, at indexes 0 and 1.
-                store.remove_element(ahwm, i);
+                store.remove_element(YEARLONG_QNAME, i);
             }
         }
 
@@ -123,8 +123,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The check runs before the view is created, so a failure here leaves nothing
                 // created.
-                ByteCodeHelper.DynamicNewCheckOnly(arvs());
-                result = arwx(this);
+                ByteCodeHelper.DynamicNewCheckOnly(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(AnnotationRefList).TypeHandle));
+                result = new AnnotationRefList(this);
             }
 
             java.util.List list = result as java.util.List;
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The array is a snapshot: it is filled while the lock is held, so later inserts
                 // or removals do not change it, unlike the list returned by getAnnotationRefList.
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                store.find_all_element_users(ahwn, (java.util.List)arrayList);
+                store.find_all_element_users(ANNOTATIONREF_QNAME, (java.util.List)arrayList);
                 // Sizing the array from the collected list means that with no annotation reference
                 // marks the result is an empty array, never null.
                 CTEmpty[] array = new CTEmpty[((java.util.List)arrayList).size()];
@@ -164,7 +164,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Same bounds rule as the year-long lookup: a missing index throws instead of
                 // returning null.
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwn, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(ANNOTATIONREF_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -180,7 +180,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ahwn);
+                return store.count_elements(ANNOTATIONREF_QNAME);
             }
         }
 
@@ -192,7 +192,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Replaces all annotation reference marks at once; the array length becomes the
                 // new count.
-                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ahwn);
+                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ANNOTATIONREF_QNAME);
             }
         }
 
@@ -202,7 +202,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwn, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(ANNOTATIONREF_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -221,7 +221,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Inserts before index i; later marks move up by one.
-                CTEmpty target = (CTEmpty)store.insert_element_user(ahwn, i);
+                CTEmpty target = (CTEmpty)store.insert_element_user(ANNOTATIONREF_QNAME, i);
                 return target;
             }
         }
@@ -232,7 +232,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.add_element_user(ahwn);
+                CTEmpty target = (CTEmpty)store.add_element_user(ANNOTATIONREF_QNAME);
                 return target;
             }
         }
@@ -245,7 +245,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Removing shifts later annotation reference marks down by one, so indexes held
                 // from before the call may now point to a different mark.
-                store.remove_element(ahwn, i);
+                store.remove_element(ANNOTATIONREF_QNAME, i);
             }
         }
 
@@ -259,8 +259,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Same pattern as the annotation reference list: check, then create the live view
                 // under the lock.
-                ByteCodeHelper.DynamicNewCheckOnly(arvt());
-                result = arwy(this);
+                ByteCodeHelper.DynamicNewCheckOnly(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(FootnoteRefList).TypeHandle));
+                result = new FootnoteRefList(this);
             }
 
             java.util.List list = result as java.util.List;
@@ -281,7 +281,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // A snapshot of the footnote reference marks; with none present the result is an
                 // empty array.
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                store.find_all_element_users(ahwo, (java.util.List)arrayList);
+                store.find_all_element_users(FOOTNOTEREF_QNAME, (java.util.List)arrayList);
                 CTEmpty[] array = new CTEmpty[((java.util.List)arrayList).size()];
                 ((java.util.List)arrayList).toArray((object[])array);
                 return array;
@@ -294,7 +294,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwo, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(FOOTNOTEREF_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -310,7 +310,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ahwo);
+                return store.count_elements(FOOTNOTEREF_QNAME);
             }
         }
 
@@ -321,7 +321,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The footnote reference marks become exactly the given array, in order.
-                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ahwo);
+                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, FOOTNOTEREF_QNAME);
             }
         }
 
@@ -331,7 +331,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwo, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(FOOTNOTEREF_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -348,7 +348,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Inserts before index i, shifting later footnote reference marks up by one.
-                CTEmpty target = (CTEmpty)store.insert_element_user(ahwo, i);
+                CTEmpty target = (CTEmpty)store.insert_element_user(FOOTNOTEREF_QNAME, i);
                 return target;
             }
         }
@@ -359,7 +359,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.add_element_user(ahwo);
+                CTEmpty target = (CTEmpty)store.add_element_user(FOOTNOTEREF_QNAME);
                 return target;
             }
         }
@@ -371,7 +371,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later footnote reference marks shift down after removal.
-                store.remove_element(ahwo, i);
+                store.remove_element(FOOTNOTEREF_QNAME, i);
             }
         }
 
@@ -385,8 +385,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The live endnote reference view is created under the lock; its type is checked
                 // after the lock is released.
-                ByteCodeHelper.DynamicNewCheckOnly(arvu());
-                result = arwz(this);
+                ByteCodeHelper.DynamicNewCheckOnly(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(EndnoteRefList).TypeHandle));
+                result = new EndnoteRefList(this);
             }
 
             java.util.List list = result as java.util.List;
@@ -406,7 +406,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // A snapshot of the endnote reference marks, filled under the lock.
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                store.find_all_element_users(ahwp, (java.util.List)arrayList);
+                store.find_all_element_users(ENDNOTEREF_QNAME, (java.util.List)arrayList);
                 CTEmpty[] array = new CTEmpty[((java.util.List)arrayList).size()];
                 ((java.util.List)arrayList).toArray((object[])array);
                 return array;
@@ -419,7 +419,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwp, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(ENDNOTEREF_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -435,7 +435,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ahwp);
+                return store.count_elements(ENDNOTEREF_QNAME);
             }
         }
 
@@ -446,7 +446,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The endnote reference marks become exactly the given array.
-                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ahwp);
+                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ENDNOTEREF_QNAME);
             }
         }
 
@@ -456,7 +456,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwp, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(ENDNOTEREF_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -473,7 +473,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Inserts before index i, shifting later endnote reference marks up.
-                CTEmpty target = (CTEmpty)store.insert_element_user(ahwp, i);
+                CTEmpty target = (CTEmpty)store.insert_element_user(ENDNOTEREF_QNAME, i);
                 return target;
             }
         }
@@ -484,7 +484,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.add_element_user(ahwp);
+                CTEmpty target = (CTEmpty)store.add_element_user(ENDNOTEREF_QNAME);
                 return target;
             }
         }
@@ -496,7 +496,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later endnote reference marks shift down after removal.
-                store.remove_element(ahwp, i);
+                store.remove_element(ENDNOTEREF_QNAME, i);
             }
         }
 
@@ -509,8 +509,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The live separator view is created under the lock in the same way.
-                ByteCodeHelper.DynamicNewCheckOnly(arvv());
-                result = arxa(this);
+                ByteCodeHelper.DynamicNewCheckOnly(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(SeparatorList).TypeHandle));
+                result = new SeparatorList(this);
             }
 
             java.util.List list = result as java.util.List;
@@ -530,7 +530,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 java.util.ArrayList arrayList = new java.util.ArrayList();
                 // A snapshot of separator marks; it is empty, not null, when there are none.
-                store.find_all_element_users(ahwq, (java.util.List)arrayList);
+                store.find_all_element_users(SEPARATOR_QNAME, (java.util.List)arrayList);
                 CTEmpty[] array = new CTEmpty[((java.util.List)arrayList).size()];
                 ((java.util.List)arrayList).toArray((object[])array);
                 return array;
@@ -543,7 +543,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwq, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(SEPARATOR_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -559,7 +559,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ahwq);
+                return store.count_elements(SEPARATOR_QNAME);
             }
         }
 
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The separator marks become exactly the given array.
-                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, ahwq);
+                arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctearr, SEPARATOR_QNAME);
             }
         }
 
@@ -580,7 +580,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.find_element_user(ahwq, i);
+                CTEmpty target = (CTEmpty)store.find_element_user(SEPARATOR_QNAME, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -597,7 +597,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Inserts before index i, shifting later separator marks up.
-                CTEmpty target = (CTEmpty)store.insert_element_user(ahwq, i);
+                CTEmpty target = (CTEmpty)store.insert_element_user(SEPARATOR_QNAME, i);
                 return target;
             }
         }
@@ -608,7 +608,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTEmpty target = (CTEmpty)store.add_element_user(ahwq);
+                CTEmpty target = (CTEmpty)store.add_element_user(SEPARATOR_QNAME);
                 return target;
             }
         }
@@ -620,7 +620,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later separator marks shift down after removal.
-                store.remove_element(ahwq, i);
+                store.remove_element(SEPARATOR_QNAME, i);
             }
         }
 
@@ -634,8 +634,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The continuation separator view follows the same rules: created under the lock,
                 // type-checked after, null passed through.
-                ByteCodeHelper.DynamicNewCheckOnly(arvw());
-                result = arxb(this);
+                ByteCodeHelper.DynamicNewCheckOnly(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(ContinuationSeparatorList).TypeHandle));
+                result = new ContinuationSeparatorList(this);
             }
 
             java.util.List list = result as java.util.List;

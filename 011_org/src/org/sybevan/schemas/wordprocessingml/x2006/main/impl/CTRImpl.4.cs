@@ -14,7 +14,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // owns.
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(ahwr, targetList);
+                this.store.find_all_element_users(CONTINUATIONSEPARATOR_QNAME, targetList);
                 // The array is sized from the list just filled, so toArray copies into it in place
                 // and no second array is allocated.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
@@ -32,7 +32,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwr, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(CONTINUATIONSEPARATOR_QNAME, i);
                 // A missing child is reported as IndexOutOfBoundsException rather than a null
                 // return, so callers never receive null for an index at or past the count or below
                 // zero.
@@ -51,7 +51,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfContinuationSeparatorArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ahwr);
+                return this.store.count_elements(CONTINUATIONSEPARATOR_QNAME);
             }
         }
         
@@ -63,7 +63,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setContinuationSeparatorArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] ctearr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctearr, ahwr);
+                this.arraySetterHelper(ctearr, CONTINUATIONSEPARATOR_QNAME);
             }
         }
         
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwr, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(CONTINUATIONSEPARATOR_QNAME, i);
                 // Checked before set so an out-of-range index fails without changing the run.
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -95,7 +95,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(ahwr, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(CONTINUATIONSEPARATOR_QNAME, i);
                 return target;
             }
         }
@@ -109,7 +109,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(ahwr);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(CONTINUATIONSEPARATOR_QNAME);
                 return target;
             }
         }
@@ -122,7 +122,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeContinuationSeparator(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(ahwr, i);
+                this.store.remove_element(CONTINUATIONSEPARATOR_QNAME, i);
             }
         }
         
@@ -137,7 +137,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::java.util.List getSymList() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return (global::java.util.List)arxc(this);
+                return (global::java.util.List)new SymList(this);
             }
         }
         
@@ -149,7 +149,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(ahws, targetList);
+                this.store.find_all_element_users(SYM_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -165,7 +165,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.find_element_user(ahws, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.find_element_user(SYM_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -181,7 +181,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfSymArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ahws);
+                return this.store.count_elements(SYM_QNAME);
             }
         }
         
@@ -192,7 +192,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setSymArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym[] ctsarr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctsarr, ahws);
+                this.arraySetterHelper(ctsarr, SYM_QNAME);
             }
         }
         
@@ -204,7 +204,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.find_element_user(ahws, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.find_element_user(SYM_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.insert_element_user(ahws, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.insert_element_user(SYM_QNAME, i);
                 return target;
             }
         }
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.add_element_user(ahws);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSym)this.store.add_element_user(SYM_QNAME);
                 return target;
             }
         }
@@ -245,7 +245,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeSym(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(ahws, i);
+                this.store.remove_element(SYM_QNAME, i);
             }
         }
         
@@ -259,7 +259,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::java.util.List getPgNumList() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return (global::java.util.List)arxd(this);
+                return (global::java.util.List)new PgNumList(this);
             }
         }
         
@@ -271,7 +271,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(ahwt, targetList);
+                this.store.find_all_element_users(PGNUM_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -287,7 +287,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwt, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(PGNUM_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -302,7 +302,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfPgNumArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ahwt);
+                return this.store.count_elements(PGNUM_QNAME);
             }
         }
         
@@ -313,7 +313,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setPgNumArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] ctearr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctearr, ahwt);
+                this.arraySetterHelper(ctearr, PGNUM_QNAME);
             }
         }
         
@@ -326,7 +326,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwt, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(PGNUM_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -342,7 +342,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(ahwt, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(PGNUM_QNAME, i);
                 return target;
             }
         }
@@ -355,7 +355,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(ahwt);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(PGNUM_QNAME);
                 return target;
             }
         }
@@ -367,7 +367,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removePgNum(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(ahwt, i);
+                this.store.remove_element(PGNUM_QNAME, i);
             }
         }
         
@@ -381,7 +381,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::java.util.List getCrList() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return (global::java.util.List)arxe(this);
+                return (global::java.util.List)new CrList(this);
             }
         }
         
@@ -393,7 +393,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(ahwu, targetList);
+                this.store.find_all_element_users(CR_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -408,7 +408,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwu, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(CR_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -423,7 +423,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCrArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ahwu);
+                return this.store.count_elements(CR_QNAME);
             }
         }
         
@@ -434,7 +434,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCrArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] ctearr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctearr, ahwu);
+                this.arraySetterHelper(ctearr, CR_QNAME);
             }
         }
         
@@ -447,7 +447,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwu, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(CR_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -463,7 +463,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(ahwu, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(CR_QNAME, i);
                 return target;
             }
         }
@@ -476,7 +476,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(ahwu);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(CR_QNAME);
                 return target;
             }
         }
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeCr(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(ahwu, i);
+                this.store.remove_element(CR_QNAME, i);
             }
         }
         
@@ -502,7 +502,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::java.util.List getTabList() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return (global::java.util.List)arxf(this);
+                return (global::java.util.List)new TabList(this);
             }
         }
         
@@ -514,7 +514,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(ahwv, targetList);
+                this.store.find_all_element_users(TAB_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -529,7 +529,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwv, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(TAB_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -544,7 +544,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfTabArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ahwv);
+                return this.store.count_elements(TAB_QNAME);
             }
         }
         
@@ -555,7 +555,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setTabArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty[] ctearr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctearr, ahwv);
+                this.arraySetterHelper(ctearr, TAB_QNAME);
             }
         }
         
@@ -567,7 +567,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(ahwv, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.find_element_user(TAB_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -583,7 +583,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(ahwv, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.insert_element_user(TAB_QNAME, i);
                 return target;
             }
         }
@@ -596,7 +596,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(ahwv);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty)this.store.add_element_user(TAB_QNAME);
                 return target;
             }
         }
@@ -608,7 +608,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeTab(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(ahwv, i);
+                this.store.remove_element(TAB_QNAME, i);
             }
         }
     }

@@ -27,7 +27,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         // Returns a list bound to this run instead of a snapshot; it is created under the lock,
         // but its later reads and writes go through its own path.
-        return (List) createObjectList(this);
+        return (List) new ObjectList(this);
       }
     }
 
@@ -41,7 +41,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         // not appear in the returned array. With no matching children the result is an empty
         // array, not null.
         var arrayList = new ArrayList();
-        store.find_all_element_users(ahww, (List) arrayList);
+        store.find_all_element_users(OBJECT_QNAME, (List) arrayList);
         // The array is sized from the gathered list so toArray fills it exactly; three matching
         // children give a length-3 array.
         var array = new CTObject[((List) arrayList).size()];
@@ -56,7 +56,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctObject = (CTObject) store.find_element_user(ahww, i);
+        var ctObject = (CTObject) store.find_element_user(OBJECT_QNAME, i);
         // The store returns null for an index with no element, and that is turned into
         // IndexOutOfBoundsException, so callers see a range error for a negative index or one at
         // or past sizeOfObjectArray().
@@ -74,7 +74,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return store.count_elements(ahww);
+        return store.count_elements(OBJECT_QNAME);
       }
     }
 
@@ -86,7 +86,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         // Replaces the whole group of children with the given array, so the count afterwards
         // equals the array length.
-        arraySetterHelper(ctoarr, ahww);
+        arraySetterHelper(ctoarr, OBJECT_QNAME);
       }
     }
 
@@ -98,7 +98,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         // Only an existing position can be overwritten; this setter never grows the group, so
         // index 0 on an empty run throws.
-        var ctObject = (CTObject) store.find_element_user(ahww, i);
+        var ctObject = (CTObject) store.find_element_user(OBJECT_QNAME, i);
         if (ctObject == null)
         {
           throw new IndexOutOfBoundsException();
@@ -117,7 +117,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         // The store creates and places the new child at position i, shifting later children up by
         // one; inserting at 2 in a group of 3 makes the old index 2 become 3.
-        var ctObject = (CTObject) store.insert_element_user(ahww, i);
+        var ctObject = (CTObject) store.insert_element_user(OBJECT_QNAME, i);
         return ctObject;
       }
     }
@@ -130,7 +130,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         // Appends after the last existing child of this kind and returns the new empty element for
         // the caller to fill.
-        var ctObject = (CTObject) store.add_element_user(ahww);
+        var ctObject = (CTObject) store.add_element_user(OBJECT_QNAME);
         return ctObject;
       }
     }
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         // Removal shifts later children down, so removing several by index from low to high skips
         // elements; go from high to low instead.
-        store.remove_element(ahww, i);
+        store.remove_element(OBJECT_QNAME, i);
       }
     }
 
@@ -155,7 +155,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Same live-list behaviour as getObjectList, for pictures.
-        return (List) createPictList(this);
+        return (List) new PictList(this);
       }
     }
 
@@ -167,7 +167,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         var arrayList = new ArrayList();
         // Pictures are gathered under ahwx; the copy rules match getObjectArray.
-        store.find_all_element_users(ahwx, (List) arrayList);
+        store.find_all_element_users(PICT_QNAME, (List) arrayList);
         var array = new CTPicture[((List) arrayList).size()];
         ((List) arrayList).toArray(array);
         return array;
@@ -181,7 +181,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Null from the store means no picture at i and becomes IndexOutOfBoundsException.
-        var ctPicture = (CTPicture) store.find_element_user(ahwx, i);
+        var ctPicture = (CTPicture) store.find_element_user(PICT_QNAME, i);
         if (ctPicture == null)
         {
           throw new IndexOutOfBoundsException();
@@ -196,7 +196,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return store.count_elements(ahwx);
+        return store.count_elements(PICT_QNAME);
       }
     }
 
@@ -206,7 +206,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        arraySetterHelper(ctparr, ahwx);
+        arraySetterHelper(ctparr, PICT_QNAME);
       }
     }
 
@@ -216,7 +216,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctPicture = (CTPicture) store.find_element_user(ahwx, i);
+        var ctPicture = (CTPicture) store.find_element_user(PICT_QNAME, i);
         if (ctPicture == null)
         {
           throw new IndexOutOfBoundsException();
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Inserts at i and shifts later pictures up by one.
-        var ctPicture = (CTPicture) store.insert_element_user(ahwx, i);
+        var ctPicture = (CTPicture) store.insert_element_user(PICT_QNAME, i);
         return ctPicture;
       }
     }
@@ -244,7 +244,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctPicture = (CTPicture) store.add_element_user(ahwx);
+        var ctPicture = (CTPicture) store.add_element_user(PICT_QNAME);
         return ctPicture;
       }
     }
@@ -256,7 +256,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Later pictures shift down after removal.
-        store.remove_element(ahwx, i);
+        store.remove_element(PICT_QNAME, i);
       }
     }
 
@@ -267,7 +267,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return (List) createFldCharList(this);
+        return (List) new FldCharList(this);
       }
     }
 
@@ -279,7 +279,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         var arrayList = new ArrayList();
         // Field markers are gathered under ahwy into a fresh array.
-        store.find_all_element_users(ahwy, (List) arrayList);
+        store.find_all_element_users(FLDCHAR_QNAME, (List) arrayList);
         var array = new CTFldChar[((List) arrayList).size()];
         ((List) arrayList).toArray(array);
         return array;
@@ -293,7 +293,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // A missing field marker at i becomes IndexOutOfBoundsException.
-        var ctFldChar = (CTFldChar) store.find_element_user(ahwy, i);
+        var ctFldChar = (CTFldChar) store.find_element_user(FLDCHAR_QNAME, i);
         if (ctFldChar == null)
         {
           throw new IndexOutOfBoundsException();
@@ -308,7 +308,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return store.count_elements(ahwy);
+        return store.count_elements(FLDCHAR_QNAME);
       }
     }
 
@@ -318,7 +318,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        arraySetterHelper(ctfcarr, ahwy);
+        arraySetterHelper(ctfcarr, FLDCHAR_QNAME);
       }
     }
 
@@ -328,7 +328,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctFldChar = (CTFldChar) store.find_element_user(ahwy, i);
+        var ctFldChar = (CTFldChar) store.find_element_user(FLDCHAR_QNAME, i);
         if (ctFldChar == null)
         {
           throw new IndexOutOfBoundsException();
@@ -345,7 +345,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Inserting at i moves each following field marker one position up.
-        var ctFldChar = (CTFldChar) store.insert_element_user(ahwy, i);
+        var ctFldChar = (CTFldChar) store.insert_element_user(FLDCHAR_QNAME, i);
         return ctFldChar;
       }
     }
@@ -356,7 +356,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctFldChar = (CTFldChar) store.add_element_user(ahwy);
+        var ctFldChar = (CTFldChar) store.add_element_user(FLDCHAR_QNAME);
         return ctFldChar;
       }
     }
@@ -368,7 +368,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Removing shifts the later field markers down by one.
-        store.remove_element(ahwy, i);
+        store.remove_element(FLDCHAR_QNAME, i);
       }
     }
 
@@ -379,7 +379,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return (List) createRubyList(this);
+        return (List) new RubyList(this);
       }
     }
 
@@ -391,7 +391,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         var arrayList = new ArrayList();
         // Ruby annotations are gathered under ahwz into a fresh array.
-        store.find_all_element_users(ahwz, (List) arrayList);
+        store.find_all_element_users(RUBY_QNAME, (List) arrayList);
         var array = new CTRuby[((List) arrayList).size()];
         ((List) arrayList).toArray(array);
         return array;
@@ -405,7 +405,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // A missing ruby at i becomes IndexOutOfBoundsException.
-        var ctRuby = (CTRuby) store.find_element_user(ahwz, i);
+        var ctRuby = (CTRuby) store.find_element_user(RUBY_QNAME, i);
         if (ctRuby == null)
         {
           throw new IndexOutOfBoundsException();
@@ -420,7 +420,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return store.count_elements(ahwz);
+        return store.count_elements(RUBY_QNAME);
       }
     }
 
@@ -430,7 +430,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        arraySetterHelper(ctrarr, ahwz);
+        arraySetterHelper(ctrarr, RUBY_QNAME);
       }
     }
 
@@ -440,7 +440,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctRuby = (CTRuby) store.find_element_user(ahwz, i);
+        var ctRuby = (CTRuby) store.find_element_user(RUBY_QNAME, i);
         if (ctRuby == null)
         {
           throw new IndexOutOfBoundsException();
@@ -457,7 +457,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Inserts at i and shifts the later ruby entries up.
-        var ctRuby = (CTRuby) store.insert_element_user(ahwz, i);
+        var ctRuby = (CTRuby) store.insert_element_user(RUBY_QNAME, i);
         return ctRuby;
       }
     }
@@ -468,7 +468,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctRuby = (CTRuby) store.add_element_user(ahwz);
+        var ctRuby = (CTRuby) store.add_element_user(RUBY_QNAME);
         return ctRuby;
       }
     }
@@ -480,7 +480,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Later ruby entries shift down after removal.
-        store.remove_element(ahwz, i);
+        store.remove_element(RUBY_QNAME, i);
       }
     }
 
@@ -491,7 +491,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return (List) createFootnoteReferenceList(this);
+        return (List) new FootnoteReferenceList(this);
       }
     }
 
@@ -503,7 +503,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         check_orphaned();
         var arrayList = new ArrayList();
         // Footnote references are gathered under ahxa into a fresh array.
-        store.find_all_element_users(ahxa, (List) arrayList);
+        store.find_all_element_users(FOOTNOTEREFERENCE_QNAME, (List) arrayList);
         var array = new CTFtnEdnRef[((List) arrayList).size()];
         ((List) arrayList).toArray(array);
         return array;
@@ -517,7 +517,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // A missing footnote reference at i becomes IndexOutOfBoundsException.
-        var ctFtnEdnRef = (CTFtnEdnRef) store.find_element_user(ahxa, i);
+        var ctFtnEdnRef = (CTFtnEdnRef) store.find_element_user(FOOTNOTEREFERENCE_QNAME, i);
         if (ctFtnEdnRef == null)
         {
           throw new IndexOutOfBoundsException();
@@ -532,7 +532,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        return store.count_elements(ahxa);
+        return store.count_elements(FOOTNOTEREFERENCE_QNAME);
       }
     }
 
@@ -542,7 +542,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        arraySetterHelper(ctferarr, ahxa);
+        arraySetterHelper(ctferarr, FOOTNOTEREFERENCE_QNAME);
       }
     }
 
@@ -552,7 +552,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctFtnEdnRef = (CTFtnEdnRef) store.find_element_user(ahxa, i);
+        var ctFtnEdnRef = (CTFtnEdnRef) store.find_element_user(FOOTNOTEREFERENCE_QNAME, i);
         if (ctFtnEdnRef == null)
         {
           throw new IndexOutOfBoundsException();
@@ -569,7 +569,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         check_orphaned();
         // Inserts at i, moving later references up by one.
-        var ctFtnEdnRef = (CTFtnEdnRef) store.insert_element_user(ahxa, i);
+        var ctFtnEdnRef = (CTFtnEdnRef) store.insert_element_user(FOOTNOTEREFERENCE_QNAME, i);
         return ctFtnEdnRef;
       }
     }
@@ -580,7 +580,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       lock (monitor())
       {
         check_orphaned();
-        var ctFtnEdnRef = (CTFtnEdnRef) store.add_element_user(ahxa);
+        var ctFtnEdnRef = (CTFtnEdnRef) store.add_element_user(FOOTNOTEREFERENCE_QNAME);
         return ctFtnEdnRef;
       }
     }
