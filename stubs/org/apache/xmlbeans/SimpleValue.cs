@@ -7,5 +7,7 @@ namespace org.apache.xmlbeans
         void setStringValue(string value);
         StringEnumAbstractBase getEnumValue();
         void setEnumValue(StringEnumAbstractBase value);
+        byte[] getByteArrayValue();
+        void setByteArrayValue(byte[] value);
     }
 }

@@ -244,5 +244,23 @@ namespace org.apache.xmlbeans.impl.values
         public void save(global::java.io.Writer w, XmlOptions options) => save(w);
 
         public void dump() => global::System.Console.WriteLine(xmlText());
+
+        // Binary text: hex digits for xs:hexBinary types (written upper case), base64 otherwise.
+        public byte[] getByteArrayValue()
+        {
+            string text = getStringValue().Trim();
+            if (!(this is XmlHexBinary)) return global::System.Convert.FromBase64String(text);
+            if (text.Length % 2 != 0) throw new global::java.lang.IllegalArgumentException("odd number of hex digits: " + text);
+            byte[] value = new byte[text.Length / 2];
+            for (int i = 0; i < value.Length; i++)
+                value[i] = global::System.Convert.ToByte(text.Substring(2 * i, 2), 16);
+            return value;
+        }
+
+        public void setByteArrayValue(byte[] value)
+        {
+            if (value == null) { setStringValue(null); return; }
+            setStringValue(this is XmlHexBinary ? global::System.BitConverter.ToString(value).Replace("-", "") : global::System.Convert.ToBase64String(value));
+        }
     }
 }

@@ -1,7 +1,7 @@
 #nullable enable
 namespace org.sybevan.schemas.wordprocessingml.x2006.main {
   [global::IKVM.Attributes.SourceFile(@"CTSdtDocPart.java")]
-  [global::IKVM.Attributes.Implements("org.apache.xmlbeans.XmlObject")]
+  [global::IKVM.Attributes.Implements(new string[] {"org.apache.xmlbeans.XmlObject"})]
   public interface CTSdtDocPart : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
     /// <summary>
     /// The schema type that the factory passes to the loader on every call, identifying this

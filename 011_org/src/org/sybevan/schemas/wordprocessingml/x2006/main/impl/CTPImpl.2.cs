@@ -15,7 +15,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing at i shifts every later element of this kind down by one. Removing
 				// several by index therefore has to go from the highest index to the lowest.
-				store.remove_element(ahlr, i);
+				store.remove_element(PERMSTART_QNAME, i);
 			}
 		}
 		
@@ -43,7 +43,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// the array is a snapshot. It is zero-length when the paragraph has none, never
 				// null.
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ahls, targetList);
+				store.find_all_element_users(PERMEND_QNAME, targetList);
 				// Sizing the array to the list first lets toArray fill it in place. For example,
 				// with 3 matches toArray writes into this 3-slot typed array instead of allocating
 				// an untyped one.
@@ -63,7 +63,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The store answers null for an index past the end rather than throwing. The null
 				// check turns that into the index exception callers expect from a list.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.find_element_user(ahls, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.find_element_user(PERMEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -81,7 +81,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The count is only valid while no other call changes the paragraph. Use it with
 				// an index-based call inside one outer lock on the same monitor if both must
 				// agree.
-				return store.count_elements(ahls);
+				return store.count_elements(PERMEND_QNAME);
 			}
 		}
 		
@@ -95,7 +95,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// array of XML objects fails with a cast exception before the store is touched.
 				// arraySetterHelper rewrites the whole run of elements held under ahls to match
 				// the array.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, ahls);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, PERMEND_QNAME);
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The element must already exist at i. Unlike insertNewPermEnd, this never grows
 				// the list, so i has to be below sizeOfPermEndArray.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.find_element_user(ahls, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.find_element_user(PERMEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new empty element goes in at position i, and the one that was there and all
 				// after it move up by one. i equal to the current count appends.
-				object o = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.insert_element_user(ahls, i);
+				object o = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.insert_element_user(PERMEND_QNAME, i);
 				return o;
 			}
 		}
@@ -140,7 +140,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new element always goes after the last existing one of this kind, and the
 				// returned element is the live node in the tree.
-				object o = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.add_element_user(ahls);
+				object o = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPerm)store.add_element_user(PERMEND_QNAME);
 				return o;
 			}
 		}
@@ -151,7 +151,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ahls, i);
+				store.remove_element(PERMEND_QNAME, i);
 			}
 		}
 		
@@ -177,7 +177,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// The result is an empty array when the paragraph holds no bookmark starts.
-				store.find_all_element_users(ahlt, targetList);
+				store.find_all_element_users(BOOKMARKSTART_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -192,7 +192,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The array replaces all bookmark starts at once. Passing an empty array removes
 				// them all.
-				arraySetterHelper(ctbarr, ahlt);
+				arraySetterHelper(ctbarr, BOOKMARKSTART_QNAME);
 			}
 		}
 		
@@ -204,7 +204,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Bookmark starts can only be appended here. No index-based insert, get or remove
 				// for them is defined in this part of the class.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)store.add_element_user(ahlt);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)store.add_element_user(BOOKMARKSTART_QNAME);
 				return target;
 			}
 		}
@@ -227,7 +227,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ahlu, targetList);
+				store.find_all_element_users(BOOKMARKEND_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -242,7 +242,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The store returns null for an index out of range, and that null is reported as
 				// an index exception.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(ahlu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -257,7 +257,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahlu);
+				return store.count_elements(BOOKMARKEND_QNAME);
 			}
 		}
 		
@@ -267,7 +267,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmrarr, ahlu);
+				arraySetterHelper(ctmrarr, BOOKMARKEND_QNAME);
 			}
 		}
 		
@@ -279,7 +279,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Only an existing bookmark end can be overwritten, and an index equal to the
 				// count throws instead of appending.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(ahlu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -296,7 +296,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// This shifts later bookmark ends up by one. The index may equal the count, which
 				// appends.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.insert_element_user(ahlu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.insert_element_user(BOOKMARKEND_QNAME, i);
 				return target;
 			}
 		}
@@ -307,7 +307,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.add_element_user(ahlu);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.add_element_user(BOOKMARKEND_QNAME);
 				return target;
 			}
 		}
@@ -319,7 +319,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later bookmark ends shift down by one after the removal.
-				store.remove_element(ahlu, i);
+				store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 		}
 		
@@ -343,7 +343,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// The result is a snapshot taken under the lock, and it is empty rather than null
 				// when nothing matches.
-				store.find_all_element_users(ahlv, targetList);
+				store.find_all_element_users(MOVEFROMRANGESTART_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -358,7 +358,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null from the store means no element exists at i, and it is turned into an
 				// index exception.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.find_element_user(ahlv, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -373,7 +373,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahlv);
+				return store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -385,7 +385,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// This replaces every moved-from range start with the array's contents, and an
 				// empty array clears them.
-				arraySetterHelper(ctmbarr, ahlv);
+				arraySetterHelper(ctmbarr, MOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -396,7 +396,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The index must name an existing element, because this does not append.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.find_element_user(ahlv, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The element at i and all later ones shift up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.insert_element_user(ahlv, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -423,7 +423,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.add_element_user(ahlv);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.add_element_user(MOVEFROMRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -436,7 +436,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Later elements shift down, so remove from the highest index first when removing
 				// several.
-				store.remove_element(ahlv, i);
+				store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -460,7 +460,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// The result is a snapshot taken under the lock, and it is empty rather than null
 				// when nothing matches.
-				store.find_all_element_users(ahlw, targetList);
+				store.find_all_element_users(MOVEFROMRANGEEND_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// A null from the store for an out-of-range index becomes an index exception.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(ahlw, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -489,7 +489,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahlw);
+				return store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -501,7 +501,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The array replaces all moved-from range ends, and an empty array removes every
 				// one.
-				arraySetterHelper(ctmrarr, ahlw);
+				arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -513,7 +513,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// This overwrites an existing element only, so i must be below
 				// sizeOfMoveFromRangeEndArray.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(ahlw, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -529,7 +529,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// This shifts later ends up by one, and i equal to the count appends.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.insert_element_user(ahlw, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.insert_element_user(MOVEFROMRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -540,7 +540,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.add_element_user(ahlw);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.add_element_user(MOVEFROMRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -552,7 +552,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later ends shift down by one after the removal.
-				store.remove_element(ahlw, i);
+				store.remove_element(MOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 	}

@@ -21,7 +21,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 java.util.ArrayList targetList = new java.util.ArrayList();
                 // Collects every child with the ahlx name in document order, so the array index
                 // matches the index taken by the indexed getter, setter, insert and remove.
-                store.find_all_element_users(ahlx, targetList);
+                store.find_all_element_users(MOVETORANGESTART_QNAME, targetList);
                 // Sizing the array exactly to the found count makes toArray fill it in place; with
                 // no matching children the result is an empty array, never null.
                 CTMoveBookmark[] result = new CTMoveBookmark[targetList.size()];
@@ -36,7 +36,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // find_element_user returns null when the index is past the last matching child,
                 // and the null check turns that into an out-of-range error instead of handing back
                 // null.
-                CTMoveBookmark target = (CTMoveBookmark)store.find_element_user(ahlx, i);
+                CTMoveBookmark target = (CTMoveBookmark)store.find_element_user(MOVETORANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -47,7 +47,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(ahlx);
+                return store.count_elements(MOVETORANGESTART_QNAME);
             }
         }
 
@@ -58,14 +58,14 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(CTMoveBookmark[] ctmbarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(ctmbarr, ahlx);
+                arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME);
             }
         }
 
         public virtual void setMoveToRangeStartArray(int i, CTMoveBookmark ctmb) {
             lock (monitor()) {
                 check_orphaned();
-                CTMoveBookmark target = (CTMoveBookmark)store.find_element_user(ahlx, i);
+                CTMoveBookmark target = (CTMoveBookmark)store.find_element_user(MOVETORANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -80,7 +80,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Creates an empty child at position i among the ahlx children and shifts the ones
                 // at i and after up by one; the new node is returned for the caller to fill.
-                return (CTMoveBookmark)store.insert_element_user(ahlx, i);
+                return (CTMoveBookmark)store.insert_element_user(MOVETORANGESTART_QNAME, i);
             }
         }
 
@@ -89,7 +89,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Appends after the last existing ahlx child; unlike the insert above it takes no
                 // index, so it cannot fail on range.
-                return (CTMoveBookmark)store.add_element_user(ahlx);
+                return (CTMoveBookmark)store.add_element_user(MOVETORANGESTART_QNAME);
             }
         }
 
@@ -98,7 +98,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Removing shifts later ahlx children down by one, so indexes held from before the
                 // call refer to different elements afterwards.
-                store.remove_element(ahlx, i);
+                store.remove_element(MOVETORANGESTART_QNAME, i);
             }
         }
 
@@ -119,7 +119,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 java.util.ArrayList targetList = new java.util.ArrayList();
                 // Document order here too, so array positions line up with the ahly index used by
                 // the other end-mark methods.
-                store.find_all_element_users(ahly, targetList);
+                store.find_all_element_users(MOVETORANGEEND_QNAME, targetList);
                 CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -129,7 +129,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange getMoveToRangeEndArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                CTMarkupRange target = (CTMarkupRange)store.find_element_user(ahly, i);
+                CTMarkupRange target = (CTMarkupRange)store.find_element_user(MOVETORANGEEND_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -140,7 +140,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(ahly);
+                return store.count_elements(MOVETORANGEEND_QNAME);
             }
         }
 
@@ -150,14 +150,14 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // The whole-array replace for end marks touches only ahly children; start marks
                 // under ahlx keep their count, so the two sets can differ in length after this
                 // call.
-                arraySetterHelper(ctmrarr, ahly);
+                arraySetterHelper(ctmrarr, MOVETORANGEEND_QNAME);
             }
         }
 
         public virtual void setMoveToRangeEndArray(int i, CTMarkupRange ctmr) {
             lock (monitor()) {
                 check_orphaned();
-                CTMarkupRange target = (CTMarkupRange)store.find_element_user(ahly, i);
+                CTMarkupRange target = (CTMarkupRange)store.find_element_user(MOVETORANGEEND_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -168,21 +168,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange insertNewMoveToRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                return (CTMarkupRange)store.insert_element_user(ahly, i);
+                return (CTMarkupRange)store.insert_element_user(MOVETORANGEEND_QNAME, i);
             }
         }
 
         public virtual CTMarkupRange addNewMoveToRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                return (CTMarkupRange)store.add_element_user(ahly);
+                return (CTMarkupRange)store.add_element_user(MOVETORANGEEND_QNAME);
             }
         }
 
         public virtual void removeMoveToRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                store.remove_element(ahly, i);
+                store.remove_element(MOVETORANGEEND_QNAME, i);
             }
         }
 
@@ -201,7 +201,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                store.find_all_element_users(ahlz, targetList);
+                store.find_all_element_users(COMMENTRANGESTART_QNAME, targetList);
                 CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -211,7 +211,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange getCommentRangeStartArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                CTMarkupRange target = (CTMarkupRange)store.find_element_user(ahlz, i);
+                CTMarkupRange target = (CTMarkupRange)store.find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -222,7 +222,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(ahlz);
+                return store.count_elements(COMMENTRANGESTART_QNAME);
             }
         }
 
@@ -231,14 +231,14 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Only ahlz children are replaced; comment end marks under ahma are left as they
                 // are.
-                arraySetterHelper(ctmrarr, ahlz);
+                arraySetterHelper(ctmrarr, COMMENTRANGESTART_QNAME);
             }
         }
 
         public virtual void setCommentRangeStartArray(int i, CTMarkupRange ctmr) {
             lock (monitor()) {
                 check_orphaned();
-                CTMarkupRange target = (CTMarkupRange)store.find_element_user(ahlz, i);
+                CTMarkupRange target = (CTMarkupRange)store.find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -249,21 +249,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange insertNewCommentRangeStart(int i) {
             lock (monitor()) {
                 check_orphaned();
-                return (CTMarkupRange)store.insert_element_user(ahlz, i);
+                return (CTMarkupRange)store.insert_element_user(COMMENTRANGESTART_QNAME, i);
             }
         }
 
         public virtual CTMarkupRange addNewCommentRangeStart() {
             lock (monitor()) {
                 check_orphaned();
-                return (CTMarkupRange)store.add_element_user(ahlz);
+                return (CTMarkupRange)store.add_element_user(COMMENTRANGESTART_QNAME);
             }
         }
 
         public virtual void removeCommentRangeStart(int i) {
             lock (monitor()) {
                 check_orphaned();
-                store.remove_element(ahlz, i);
+                store.remove_element(COMMENTRANGESTART_QNAME, i);
             }
         }
 
@@ -282,7 +282,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                store.find_all_element_users(ahma, targetList);
+                store.find_all_element_users(COMMENTRANGEEND_QNAME, targetList);
                 CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -292,7 +292,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange getCommentRangeEndArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                CTMarkupRange target = (CTMarkupRange)store.find_element_user(ahma, i);
+                CTMarkupRange target = (CTMarkupRange)store.find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -303,21 +303,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(ahma);
+                return store.count_elements(COMMENTRANGEEND_QNAME);
             }
         }
 
         public virtual void setCommentRangeEndArray(CTMarkupRange[] ctmrarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(ctmrarr, ahma);
+                arraySetterHelper(ctmrarr, COMMENTRANGEEND_QNAME);
             }
         }
 
         public virtual void setCommentRangeEndArray(int i, CTMarkupRange ctmr) {
             lock (monitor()) {
                 check_orphaned();
-                CTMarkupRange target = (CTMarkupRange)store.find_element_user(ahma, i);
+                CTMarkupRange target = (CTMarkupRange)store.find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -328,21 +328,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange insertNewCommentRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                return (CTMarkupRange)store.insert_element_user(ahma, i);
+                return (CTMarkupRange)store.insert_element_user(COMMENTRANGEEND_QNAME, i);
             }
         }
 
         public virtual CTMarkupRange addNewCommentRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                return (CTMarkupRange)store.add_element_user(ahma);
+                return (CTMarkupRange)store.add_element_user(COMMENTRANGEEND_QNAME);
             }
         }
 
         public virtual void removeCommentRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                store.remove_element(ahma, i);
+                store.remove_element(COMMENTRANGEEND_QNAME, i);
             }
         }
 
@@ -363,7 +363,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // The result is in document order and has the same indexing as
                 // getCustomXmlInsRangeStartArray(int) and setCustomXmlInsRangeStartArray(int,
                 // CTTrackChange).
-                store.find_all_element_users(ahmb, targetList);
+                store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, targetList);
                 CTTrackChange[] result = new CTTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -373,7 +373,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTTrackChange getCustomXmlInsRangeStartArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                CTTrackChange target = (CTTrackChange)store.find_element_user(ahmb, i);
+                CTTrackChange target = (CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -384,21 +384,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlInsRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(ahmb);
+                return store.count_elements(CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
 
         public virtual void setCustomXmlInsRangeStartArray(CTTrackChange[] cttcarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(cttcarr, ahmb);
+                arraySetterHelper(cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
 
         public virtual void setCustomXmlInsRangeStartArray(int i, CTTrackChange cttc) {
             lock (monitor()) {
                 check_orphaned();
-                CTTrackChange target = (CTTrackChange)store.find_element_user(ahmb, i);
+                CTTrackChange target = (CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }

@@ -23,7 +23,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		    lock (monitor())
 		    {
 		        check_orphaned();
-		        return get_store().count_elements(ahmp);
+		        return get_store().count_elements(FLDSIMPLE_QNAME);
 		    }
 		}
 
@@ -35,7 +35,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every fldSimple child with copies of the array's elements; an empty
 				// array removes them all.
-				arraySetterHelper(ctsfarr, ahmp);
+				arraySetterHelper(ctsfarr, FLDSIMPLE_QNAME);
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// A missing element at index i means i is outside the current count, so the setter
 				// throws rather than appending; use insertNewFldSimple or addNewFldSimple to grow
 				// the list.
-				CTSimpleField ctsf2 = (CTSimpleField)get_store().find_element_user(ahmp, i);
+				CTSimpleField ctsf2 = (CTSimpleField)get_store().find_element_user(FLDSIMPLE_QNAME, i);
 				if (ctsf2 == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -68,7 +68,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserts a new empty element before the current element at index i and returns it
 				// for the caller to fill in; later elements shift up by one.
-				CTSimpleField ctsf = (CTSimpleField)get_store().insert_element_user(ahmp, i);
+				CTSimpleField ctsf = (CTSimpleField)get_store().insert_element_user(FLDSIMPLE_QNAME, i);
 				return ctsf;
 			}
 		}
@@ -81,7 +81,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appends after the last existing fldSimple element and returns the new, empty
 				// element.
-				CTSimpleField ctsf = (CTSimpleField)get_store().add_element_user(ahmp);
+				CTSimpleField ctsf = (CTSimpleField)get_store().add_element_user(FLDSIMPLE_QNAME);
 				return ctsf;
 			}
 		}
@@ -94,7 +94,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing shifts the indices of every later fldSimple element down by one, so
 				// loops that remove by index should run from the end.
-				get_store().remove_element(ahmp, i);
+				get_store().remove_element(FLDSIMPLE_QNAME, i);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Collects matches in document order into a fresh array, so changing the array
 				// afterwards does not alter the paragraph; with no hyperlinks the result is an
 				// empty array, not null.
-				get_store().find_all_element_users(ahmq, arrayList);
+				get_store().find_all_element_users(HYPERLINK_QNAME, arrayList);
 				CTHyperlink[] array = new CTHyperlink[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -139,7 +139,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null lookup means the index is out of range, reported as an exception rather
 				// than a null return.
-				CTHyperlink cth = (CTHyperlink)get_store().find_element_user(ahmq, i);
+				CTHyperlink cth = (CTHyperlink)get_store().find_element_user(HYPERLINK_QNAME, i);
 				if (cth == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -154,7 +154,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(ahmq);
+				return get_store().count_elements(HYPERLINK_QNAME);
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctharr, ahmq);
+				arraySetterHelper(ctharr, HYPERLINK_QNAME);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Same rule as for simple fields: only an existing index can be replaced, never
 				// extended.
-				CTHyperlink cth2 = (CTHyperlink)get_store().find_element_user(ahmq, i);
+				CTHyperlink cth2 = (CTHyperlink)get_store().find_element_user(HYPERLINK_QNAME, i);
 				if (cth2 == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -191,7 +191,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTHyperlink cth = (CTHyperlink)get_store().insert_element_user(ahmq, i);
+				CTHyperlink cth = (CTHyperlink)get_store().insert_element_user(HYPERLINK_QNAME, i);
 				return cth;
 			}
 		}
@@ -202,7 +202,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTHyperlink cth = (CTHyperlink)get_store().add_element_user(ahmq);
+				CTHyperlink cth = (CTHyperlink)get_store().add_element_user(HYPERLINK_QNAME);
 				return cth;
 			}
 		}
@@ -213,7 +213,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(ahmq, i);
+				get_store().remove_element(HYPERLINK_QNAME, i);
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				ArrayList arrayList = new ArrayList();
 				// A snapshot copy in document order; an empty array when no subDoc is present.
-				get_store().find_all_element_users(ahmr, arrayList);
+				get_store().find_all_element_users(SUBDOC_QNAME, arrayList);
 				CTRel[] array = new CTRel[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTRel ctr = (CTRel)get_store().find_element_user(ahmr, i);
+				CTRel ctr = (CTRel)get_store().find_element_user(SUBDOC_QNAME, i);
 				if (ctr == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -268,7 +268,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(ahmr);
+				return get_store().count_elements(SUBDOC_QNAME);
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctrarr, ahmr);
+				arraySetterHelper(ctrarr, SUBDOC_QNAME);
 			}
 		}
 
@@ -289,7 +289,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Replacement requires an existing subDoc at index i, otherwise it throws.
-				CTRel ctr2 = (CTRel)get_store().find_element_user(ahmr, i);
+				CTRel ctr2 = (CTRel)get_store().find_element_user(SUBDOC_QNAME, i);
 				if (ctr2 == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTRel ctr = (CTRel)get_store().insert_element_user(ahmr, i);
+				CTRel ctr = (CTRel)get_store().insert_element_user(SUBDOC_QNAME, i);
 				return ctr;
 			}
 		}
@@ -315,7 +315,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTRel ctr = (CTRel)get_store().add_element_user(ahmr);
+				CTRel ctr = (CTRel)get_store().add_element_user(SUBDOC_QNAME);
 				return ctr;
 			}
 		}
@@ -326,7 +326,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(ahmr, i);
+				get_store().remove_element(SUBDOC_QNAME, i);
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Returns null when the attribute is absent, so callers can tell "not set" apart
 				// from any stored value.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahms);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDRPR_QNAME);
 				if (simpleValue == null)
 				{
 					return null;
@@ -355,7 +355,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Gives the typed attribute object itself, or null when the attribute is absent,
 				// without converting to bytes.
-				STLongHexNumber stlhn = (STLongHexNumber)get_store().find_attribute_user(ahms);
+				STLongHexNumber stlhn = (STLongHexNumber)get_store().find_attribute_user(RSIDRPR_QNAME);
 				return stlhn;
 			}
 		}
@@ -367,7 +367,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Presence test only; it reads no value.
-				return get_store().find_attribute_user(ahms) != null;
+				return get_store().find_attribute_user(RSIDRPR_QNAME) != null;
 			}
 		}
 
@@ -379,10 +379,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Reuses the existing attribute when present and creates it only when absent, so
 				// repeated calls never add a duplicate attribute.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahms);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDRPR_QNAME);
 				if (simpleValue == null)
 				{
-					simpleValue = (SimpleValue)get_store().add_attribute_user(ahms);
+					simpleValue = (SimpleValue)get_store().add_attribute_user(RSIDRPR_QNAME);
 				}
 				simpleValue.setByteArrayValue(barr);
 			}
@@ -395,10 +395,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Creates the attribute on first use, then copies the typed value into it.
-				STLongHexNumber stlhn2 = (STLongHexNumber)get_store().find_attribute_user(ahms);
+				STLongHexNumber stlhn2 = (STLongHexNumber)get_store().find_attribute_user(RSIDRPR_QNAME);
 				if (stlhn2 == null)
 				{
-					stlhn2 = (STLongHexNumber)get_store().add_attribute_user(ahms);
+					stlhn2 = (STLongHexNumber)get_store().add_attribute_user(RSIDRPR_QNAME);
 				}
 				stlhn2.set(stlhn);
 			}
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removes the attribute; afterwards getRsidRPr returns null and isSetRsidRPr
 				// returns false.
-				get_store().remove_attribute(ahms);
+				get_store().remove_attribute(RSIDRPR_QNAME);
 			}
 		}
 
@@ -424,7 +424,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// rsidR follows the same pattern: null when the attribute is absent, otherwise its
 				// bytes.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahmt);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDR_QNAME);
 				if (simpleValue == null)
 				{
 					return null;
@@ -439,7 +439,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				STLongHexNumber stlhn = (STLongHexNumber)get_store().find_attribute_user(ahmt);
+				STLongHexNumber stlhn = (STLongHexNumber)get_store().find_attribute_user(RSIDR_QNAME);
 				return stlhn;
 			}
 		}
@@ -450,7 +450,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return get_store().find_attribute_user(ahmt) != null;
+				return get_store().find_attribute_user(RSIDR_QNAME) != null;
 			}
 		}
 
@@ -461,10 +461,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Find-or-create keeps at most one rsidR attribute on the element.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahmt);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDR_QNAME);
 				if (simpleValue == null)
 				{
-					simpleValue = (SimpleValue)get_store().add_attribute_user(ahmt);
+					simpleValue = (SimpleValue)get_store().add_attribute_user(RSIDR_QNAME);
 				}
 				simpleValue.setByteArrayValue(barr);
 			}
@@ -476,10 +476,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				STLongHexNumber stlhn2 = (STLongHexNumber)get_store().find_attribute_user(ahmt);
+				STLongHexNumber stlhn2 = (STLongHexNumber)get_store().find_attribute_user(RSIDR_QNAME);
 				if (stlhn2 == null)
 				{
-					stlhn2 = (STLongHexNumber)get_store().add_attribute_user(ahmt);
+					stlhn2 = (STLongHexNumber)get_store().add_attribute_user(RSIDR_QNAME);
 				}
 				stlhn2.set(stlhn);
 			}
@@ -492,7 +492,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// After removal getRsidR returns null and isSetRsidR is false.
-				get_store().remove_attribute(ahmt);
+				get_store().remove_attribute(RSIDR_QNAME);
 			}
 		}
 
@@ -503,7 +503,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// rsidDel reads null when the attribute is absent.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahmu);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDDEL_QNAME);
 				if (simpleValue == null)
 				{
 					return null;
@@ -518,7 +518,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				STLongHexNumber stlhn = (STLongHexNumber)get_store().find_attribute_user(ahmu);
+				STLongHexNumber stlhn = (STLongHexNumber)get_store().find_attribute_user(RSIDDEL_QNAME);
 				return stlhn;
 			}
 		}
@@ -529,7 +529,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return get_store().find_attribute_user(ahmu) != null;
+				return get_store().find_attribute_user(RSIDDEL_QNAME) != null;
 			}
 		}
 
@@ -540,10 +540,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Find-or-create keeps a single rsidDel attribute.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahmu);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDDEL_QNAME);
 				if (simpleValue == null)
 				{
-					simpleValue = (SimpleValue)get_store().add_attribute_user(ahmu);
+					simpleValue = (SimpleValue)get_store().add_attribute_user(RSIDDEL_QNAME);
 				}
 				simpleValue.setByteArrayValue(barr);
 			}
@@ -555,10 +555,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				STLongHexNumber stlhn2 = (STLongHexNumber)get_store().find_attribute_user(ahmu);
+				STLongHexNumber stlhn2 = (STLongHexNumber)get_store().find_attribute_user(RSIDDEL_QNAME);
 				if (stlhn2 == null)
 				{
-					stlhn2 = (STLongHexNumber)get_store().add_attribute_user(ahmu);
+					stlhn2 = (STLongHexNumber)get_store().add_attribute_user(RSIDDEL_QNAME);
 				}
 				stlhn2.set(stlhn);
 			}
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_attribute(ahmu);
+				get_store().remove_attribute(RSIDDEL_QNAME);
 			}
 		}
 
@@ -581,7 +581,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// rsidP reads null when the attribute is absent.
-				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(ahmv);
+				SimpleValue simpleValue = (SimpleValue)get_store().find_attribute_user(RSIDP_QNAME);
 				if (simpleValue == null)
 				{
 					return null;

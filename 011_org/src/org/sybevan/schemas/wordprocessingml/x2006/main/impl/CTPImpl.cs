@@ -7,7 +7,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			// Every accessor checks for orphaning first, inside the lock, so no store call runs on
 			// an element that has been detached from its document.
 			check_orphaned();
-			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun ctstr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.find_element_user(ahln, i);
+			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun ctstr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.find_element_user(SMARTTAG_QNAME, i);
 			// find_element_user returns null when no smart tag exists at index i, and that null is
 			// turned into IndexOutOfBoundsException so callers never receive a null element.
 			if (ctstr == null)
@@ -24,7 +24,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Counts only smart tags; runs, content controls and other children are not included.
-			return store.count_elements(ahln);
+			return store.count_elements(SMARTTAG_QNAME);
 		}
 	}
 	
@@ -34,7 +34,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Replaces the full smart-tag sequence with the given array through the shared helper.
-			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctstrarr, ahln);
+			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctstrarr, SMARTTAG_QNAME);
 		}
 	}
 	
@@ -44,7 +44,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.find_element_user(ahln, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.find_element_user(SMARTTAG_QNAME, i);
 			if (target == null)
 			{
 				throw new global::java.lang.IndexOutOfBoundsException();
@@ -63,7 +63,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun target = null;
 			// The new smart tag is created in the store at position i and returned empty; the
 			// caller fills it in after this returns.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.insert_element_user(ahln, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.insert_element_user(SMARTTAG_QNAME, i);
 			return target;
 		}
 	}
@@ -76,7 +76,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun target = null;
 			// Appends a new empty smart tag after any existing ones and returns it for the caller
 			// to populate.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.add_element_user(ahln);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSmartTagRun) store.add_element_user(SMARTTAG_QNAME);
 			return target;
 		}
 	}
@@ -87,7 +87,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Removes the smart tag at index i; later smart tags shift down by one.
-			store.remove_element(ahln, i);
+			store.remove_element(SMARTTAG_QNAME, i);
 		}
 	}
 	
@@ -99,7 +99,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			// The list is built over this paragraph, so changes through it act on the stored
 			// content controls.
-			return (global::java.util.List) createSdtList(this);
+			return (global::java.util.List) new SdtList(this);
 		}
 	}
 	
@@ -112,7 +112,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			// copies them into an array sized to the count found; with none, the result is an
 			// empty array, not null.
 			global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-			store.find_all_element_users(ahlo, targetList);
+			store.find_all_element_users(SDT_QNAME, targetList);
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun[targetList.size()];
 			targetList.toArray(result);
 			return result;
@@ -124,7 +124,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun ctsr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.find_element_user(ahlo, i);
+			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun ctsr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.find_element_user(SDT_QNAME, i);
 			// An index with no content control at that position throws IndexOutOfBoundsException
 			// instead of returning null.
 			if (ctsr == null)
@@ -140,7 +140,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			return store.count_elements(ahlo);
+			return store.count_elements(SDT_QNAME);
 		}
 	}
 	
@@ -149,7 +149,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctsrarr, ahlo);
+			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctsrarr, SDT_QNAME);
 		}
 	}
 	
@@ -159,7 +159,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.find_element_user(ahlo, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.find_element_user(SDT_QNAME, i);
 			if (target == null)
 			{
 				throw new global::java.lang.IndexOutOfBoundsException();
@@ -177,7 +177,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun target = null;
 			// Creates an empty content control at position i and returns it.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.insert_element_user(ahlo, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.insert_element_user(SDT_QNAME, i);
 			return target;
 		}
 	}
@@ -188,7 +188,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.add_element_user(ahlo);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtRun) store.add_element_user(SDT_QNAME);
 			return target;
 		}
 	}
@@ -199,7 +199,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Removes the content control at index i; later ones shift down.
-			store.remove_element(ahlo, i);
+			store.remove_element(SDT_QNAME, i);
 		}
 	}
 	
@@ -211,7 +211,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			// The returned list is tied to this paragraph, so reads and edits go through the
 			// store.
-			return (global::java.util.List) createRList(this);
+			return (global::java.util.List) new RList(this);
 		}
 	}
 	
@@ -223,7 +223,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			// Collects every text run into a new list and copies it into an exactly sized array; a
 			// paragraph with no runs yields an empty array.
 			global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-			store.find_all_element_users(ahlp, targetList);
+			store.find_all_element_users(R_QNAME, targetList);
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR[targetList.size()];
 			targetList.toArray(result);
 			return result;
@@ -235,7 +235,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR ctr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.find_element_user(ahlp, i);
+			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR ctr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.find_element_user(R_QNAME, i);
 			// Asking for a run past the last one throws IndexOutOfBoundsException rather than
 			// giving null.
 			if (ctr == null)
@@ -251,7 +251,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			return store.count_elements(ahlp);
+			return store.count_elements(R_QNAME);
 		}
 	}
 	
@@ -261,7 +261,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Replaces the whole run sequence with the given array through the shared helper.
-			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctrarr, ahlp);
+			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctrarr, R_QNAME);
 		}
 	}
 	
@@ -271,7 +271,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.find_element_user(ahlp, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.find_element_user(R_QNAME, i);
 			if (target == null)
 			{
 				throw new global::java.lang.IndexOutOfBoundsException();
@@ -289,7 +289,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR target = null;
 			// Inserts a new empty run at position i and returns it.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.insert_element_user(ahlp, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.insert_element_user(R_QNAME, i);
 			return target;
 		}
 	}
@@ -301,7 +301,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR target = null;
 			// Appends a new empty run at the end and returns it.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.add_element_user(ahlp);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTR) store.add_element_user(R_QNAME);
 			return target;
 		}
 	}
@@ -312,7 +312,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Removes the run at index i; runs after it move down by one.
-			store.remove_element(ahlp, i);
+			store.remove_element(R_QNAME, i);
 		}
 	}
 	
@@ -322,7 +322,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			return (global::java.util.List) createProofErrList(this);
+			return (global::java.util.List) new ProofErrList(this);
 		}
 	}
 	
@@ -334,7 +334,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 			// Collects all proofing-error marks and copies them into an array sized to match; none
 			// gives an empty array.
-			store.find_all_element_users(ahlq, targetList);
+			store.find_all_element_users(PROOFERR_QNAME, targetList);
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr[targetList.size()];
 			targetList.toArray(result);
 			return result;
@@ -346,7 +346,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr ctpe = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.find_element_user(ahlq, i);
+			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr ctpe = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.find_element_user(PROOFERR_QNAME, i);
 			// A missing proofing-error mark at index i throws IndexOutOfBoundsException.
 			if (ctpe == null)
 			{
@@ -361,7 +361,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			return store.count_elements(ahlq);
+			return store.count_elements(PROOFERR_QNAME);
 		}
 	}
 	
@@ -370,7 +370,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctpearr, ahlq);
+			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctpearr, PROOFERR_QNAME);
 		}
 	}
 	
@@ -380,7 +380,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.find_element_user(ahlq, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.find_element_user(PROOFERR_QNAME, i);
 			if (target == null)
 			{
 				throw new global::java.lang.IndexOutOfBoundsException();
@@ -398,7 +398,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr target = null;
 			// Creates an empty proofing-error mark at position i and returns it.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.insert_element_user(ahlq, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.insert_element_user(PROOFERR_QNAME, i);
 			return target;
 		}
 	}
@@ -409,7 +409,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.add_element_user(ahlq);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr) store.add_element_user(PROOFERR_QNAME);
 			return target;
 		}
 	}
@@ -420,7 +420,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			// Removes the proofing-error mark at index i; later marks shift down.
-			store.remove_element(ahlq, i);
+			store.remove_element(PROOFERR_QNAME, i);
 		}
 	}
 	
@@ -430,7 +430,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			return (global::java.util.List) createPermStartList(this);
+			return (global::java.util.List) new PermStartList(this);
 		}
 	}
 	
@@ -442,7 +442,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 			// Builds a permission-start array of exactly the count found, then hands it back typed
 			// as object.
-			store.find_all_element_users(ahlr, targetList);
+			store.find_all_element_users(PERMSTART_QNAME, targetList);
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart[targetList.size()];
 			targetList.toArray(result);
 			return result;
@@ -454,7 +454,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart ctps = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.find_element_user(ahlr, i);
+			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart ctps = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.find_element_user(PERMSTART_QNAME, i);
 			if (ctps == null)
 			{
 				throw new global::java.lang.IndexOutOfBoundsException();
@@ -470,7 +470,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			// Counts permission-start elements only, leaving other children of the paragraph out
 			// of the total.
-			return store.count_elements(ahlr);
+			return store.count_elements(PERMSTART_QNAME);
 		}
 	}
 	
@@ -483,7 +483,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		lock(monitor())
 		{
 			check_orphaned();
-			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctpsarray, ahlr);
+			arraySetterHelper((org.apache.xmlbeans.XmlObject[]) ctpsarray, PERMSTART_QNAME);
 		}
 	}
 	
@@ -496,7 +496,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 		{
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart target = null;
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.find_element_user(ahlr, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.find_element_user(PERMSTART_QNAME, i);
 			if (target == null)
 			{
 				throw new global::java.lang.IndexOutOfBoundsException();
@@ -512,7 +512,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			check_orphaned();
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart target = null;
 			// Inserts an empty permission start at position i and returns it as object.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.insert_element_user(ahlr, i);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.insert_element_user(PERMSTART_QNAME, i);
 			return target;
 		}
 	}
@@ -525,7 +525,7 @@ public partial class CTPImpl : org.apache.xmlbeans.impl.values.XmlComplexContent
 			global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart target = null;
 			// Appends an empty permission start and returns it as object; callers cast to the
 			// element type.
-			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.add_element_user(ahlr);
+			target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTPermStart) store.add_element_user(PERMSTART_QNAME);
 			return target;
 		}
 	}
