@@ -19,4 +19,20 @@ public class Part011Tests
         Assert.Equal("Novo Texto", ctr.getTArray(0).getStringValue());
         Assert.Equal("<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:rPr><w:b /></w:rPr><w:t>Novo Texto</w:t></w:r>", ctr.xmlText());
     }
+
+    [Fact]
+    public void RunFootnoteReferencesAreAListBoundToTheRun()
+    {
+        // The live list behind getFootnoteReferenceList (CTRImpl.5) adds and removes
+        // w:footnoteReference children in place.
+        CTR ctr = CTR.Factory.parse("<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:footnoteReference/><w:t>x</w:t></w:r>");
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl run = (org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl)ctr;
+        java.util.List refs = run.getFootnoteReferenceList();
+        Assert.Equal(1, refs.size());
+        run.addNewFootnoteReference();
+        Assert.Equal(2, refs.size());
+        Assert.IsAssignableFrom<CTFtnEdnRef>(refs.remove(0));
+        Assert.Equal(1, run.sizeOfFootnoteReferenceArray());
+        Assert.Equal(1, ctr.sizeOfTArray());
+    }
 }

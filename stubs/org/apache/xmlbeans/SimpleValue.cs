@@ -9,5 +9,7 @@ namespace org.apache.xmlbeans
         void setEnumValue(StringEnumAbstractBase value);
         byte[] getByteArrayValue();
         void setByteArrayValue(byte[] value);
+        global::java.math.BigInteger getBigIntegerValue();
+        void setBigIntegerValue(global::java.math.BigInteger value);
     }
 }

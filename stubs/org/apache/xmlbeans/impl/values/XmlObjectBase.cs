@@ -262,5 +262,10 @@ namespace org.apache.xmlbeans.impl.values
             if (value == null) { setStringValue(null); return; }
             setStringValue(this is XmlHexBinary ? global::System.BitConverter.ToString(value).Replace("-", "") : global::System.Convert.ToBase64String(value));
         }
+
+        // Integer text (xs:integer and its restrictions); surrounding whitespace is collapsed.
+        public global::java.math.BigInteger getBigIntegerValue() => new global::java.math.BigInteger(getStringValue().Trim());
+
+        public void setBigIntegerValue(global::java.math.BigInteger value) => setStringValue(value?.toString());
     }
 }
