@@ -201,7 +201,7 @@ namespace com.elrevia.dx.dataset {
         
         public virtual bool close() {
             CloseProvider();
-            return this.CloseDataSet(false, 7, true);
+            return this.closeData(false, 7, true);
         }
         
         public bool locate(ReadRow values, int options) {
@@ -1843,7 +1843,7 @@ namespace com.elrevia.dx.dataset {
                         try {
                             int reason = accessEvent.getReason();
                             // Reason 7 is the same reason close() uses.
-                            this.CloseDataSet(true, reason, reason == 7);
+                            this.closeData(true, reason, reason == 7);
                         }
                         catch (DataSetException ex) {
                             accessEvent.appendException(ex);

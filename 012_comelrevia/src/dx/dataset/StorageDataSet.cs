@@ -1065,7 +1065,7 @@ namespace com.elrevia.dx.dataset
 				{
 					this.provider.close(this, false);
 				}
-				this.a(operation, closeStore);
+				this.closeData(true, operation, closeStore);
 				this.schemaStoreName = null;
 				return true;
 			}
@@ -1324,7 +1324,7 @@ namespace com.elrevia.dx.dataset
 				// they are set up before loading so loaded rows get their calculated values.
 				if (!this.CheckRecalc() && this.calcColumns == null && this.AggregateManager == null)
 				{
-					this.rb();
+					this.initCalcs();
 				}
 				this.defaultLoadStatus = i;
 				this.validateOnLoad = b3;
@@ -1354,7 +1354,7 @@ namespace com.elrevia.dx.dataset
 					{
 						int state = this.PrepareRestructure();
 						this.DropColumns(true, keepMatching, columns);
-						this.a(columns, columns, true, true);
+						this.addUniqueColumns(columns, columns, true, true);
 						this.EndStructureChange(state);
 					}
 					if (this.matrix == null)
@@ -2107,7 +2107,7 @@ namespace com.elrevia.dx.dataset
 				if (target != this)
 				{
 					target.RenameReferencedTableIn(oldName, newName, referenced);
-					target.a(7, true);
+					target.closeData(true, 7, true);
 				}
 				else if (referenced)
 				{
@@ -2450,7 +2450,7 @@ namespace com.elrevia.dx.dataset
 				this.restructureCount++;
 				if (this.matrix != null && (state & 64) != 0)
 				{
-					this.a(7, true);
+					this.closeData(true, 7, true);
 				}
 			}
 		}
@@ -2496,7 +2496,7 @@ namespace com.elrevia.dx.dataset
 								target.RenameColumnReferences(oldName, newName, !referencing, false);
 								if (target != this)
 								{
-									target.a(7, true);
+									target.closeData(true, 7, true);
 								}
 							}
 						}
@@ -2685,7 +2685,7 @@ namespace com.elrevia.dx.dataset
 				}
 				else if (this.matrix != null && (state & 64) != 0)
 				{
-					this.a(7, true);
+					this.closeData(true, 7, true);
 				}
 			}
 		}
@@ -2761,7 +2761,7 @@ namespace com.elrevia.dx.dataset
 					this.IndexCopy.close();
 				}
 				this.IndexCopy = null;
-				this.a(8, true);
+				this.closeData(true, 8, true);
 				StorageDataSet[] emptied = this.GetStoreInternals().empty(this);
 				this.SetMatrix(null);
 				this.storeMayExist = true;
@@ -2953,7 +2953,7 @@ namespace com.elrevia.dx.dataset
 						}
 						if (referenced != this)
 						{
-							referenced.a(7, true);
+							referenced.closeData(true, 7, true);
 						}
 					}
 				}
@@ -3016,7 +3016,7 @@ namespace com.elrevia.dx.dataset
 					}
 					if (referenced != this)
 					{
-						referenced.a(7, true);
+						referenced.closeData(true, 7, true);
 					}
 				}
 				// The inverse keys are registered on the referenced tables only after every key
@@ -3279,7 +3279,7 @@ namespace com.elrevia.dx.dataset
 			{
 				this.DropColumns(false, true, carr);
 			}
-			this.a(carr, carr, true, false);
+			this.addUniqueColumns(carr, carr, true, false);
 			for (int i = 0; i < this.columnList.ColumnCount; i++)
 			{
 				this.columnList.Columns[i].setPersist(true);
