@@ -33,4 +33,37 @@ public class Part012Tests
         // non-lenient: a 13th month is rejected instead of rolling over into the next year
         Assert.ThrowsAny<global::System.Exception>(() => formatter.parse("01/13/2020", new Variant()));
     }
+
+    // A StorageDataSet with two columns keeps its rows in memory: rows inserted out of order come
+    // back in key order once a sort is set, and locate finds a row by a column value.
+    [Fact]
+    public void StorageDataSetInsertsSortsAndLocates()
+    {
+        var table = new TableDataSet();
+        table.setColumns(new[] { new Column("ID", "Id", Variant.INT), new Column("NAME", "Name", Variant.STRING) });
+        table.open();
+        foreach (var (id, name) in new[] { (3, "Carla"), (1, "Ana"), (2, "Bruno") })
+        {
+            table.insertRow(false);
+            table.setInt("ID", id);
+            table.setString("NAME", name);
+            table.post();
+        }
+        Assert.Equal(3, table.getRowCount());
+
+        table.setSort(new SortDescriptor(new[] { "ID" }));
+        table.first();
+        Assert.Equal("Ana", table.getString("NAME"));
+        table.last();
+        Assert.Equal("Carla", table.getString("NAME"));
+
+        var key = new DataRow(table, "NAME");
+        key.setString("NAME", "Bruno");
+        Assert.True(table.locate(key, 32));
+        Assert.Equal(2, table.getInt("ID"));
+        Assert.Equal(1, table.getRow());
+
+        Assert.True(table.close());
+        Assert.False(table.isOpen());
+    }
 }

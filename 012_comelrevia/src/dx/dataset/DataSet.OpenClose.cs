@@ -19,6 +19,7 @@ namespace com.elrevia.dx.dataset
                     if (storage == null) {
                         DataSetException.ThrowNeedStorageDataSet();
                     }
+                    storage.ReplaceColumnList();
                     if (!storage.IsActive()) {
                         // Opening the storage sends the open event to the views registered with
                         // it, which may include this set; then it is open already.
@@ -30,8 +31,13 @@ namespace com.elrevia.dx.dataset
                     if (openListener != null) {
                         openListener.opening(this);
                     }
+                    // The row buffers follow the storage's current columns.
+                    columnList = storage.GetColumnList();
+                    SetColumnList(columnList);
+                    InitializeVariants(true);
+                    originalValues = null;
+                    CurrentDataRow = new DataRow(this);
                     if ((object)storage != (object)this) {
-                        columnList = storage.GetColumnList();
                         storage.RemoveAccessListener(this);
                         storage.AddAccessListener(this);
                     }
