@@ -60,7 +60,8 @@ namespace javax.net.ssl
             java.security.cert.X509Certificate[] peer = TlsPeer.Chain(certificate, chain);
             try { trust.checkServerTrusted(peer, TlsPeer.AuthType(peer[0])); }
             catch (Exception x) { handshakeFailure = x.Message; return false; }
-            if ((errors & SslPolicyErrors.RemoteCertificateNameMismatch) != 0)
+            // The host name is checked here (the runtime's own check does not cover IP literals everywhere).
+            if (!HostnameCheck.Matches(host, PkixTrustManager.ToNet(peer[0])))
             {
                 bool accepted;
                 try { accepted = hostnameVerifier != null && hostnameVerifier.verify(host, new PeerSession(host, peer)); }
