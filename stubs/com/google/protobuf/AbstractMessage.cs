@@ -86,6 +86,15 @@ namespace com.google.protobuf
                     CodedInputStream.newInstance(other.toByteArray()), ExtensionRegistryLite.getEmptyRegistry());
                 return this;
             }
+
+            // The generated builder declares these with its own types; the interface reaches them by name.
+            Message Message.Builder.build() => (Message)GeneratedMessageV3.Call(this, "build", global::System.Type.EmptyTypes);
+            Message Message.Builder.buildPartial() => (Message)GeneratedMessageV3.Call(this, "buildPartial", global::System.Type.EmptyTypes);
+            Message.Builder Message.Builder.clear() => (Message.Builder)GeneratedMessageV3.Call(this, "clear", global::System.Type.EmptyTypes);
+            Message.Builder Message.Builder.clone() => (Message.Builder)GeneratedMessageV3.Call(this, "clone", global::System.Type.EmptyTypes);
+            Message.Builder Message.Builder.mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+                => (Message.Builder)GeneratedMessageV3.Call(this, "mergeFrom", new[] { typeof(CodedInputStream), typeof(ExtensionRegistryLite) }, input, extensionRegistry);
+            Message.Builder Message.Builder.mergeFrom(Message other) => mergeFrom(other);
         }
     }
 }

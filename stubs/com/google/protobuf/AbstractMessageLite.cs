@@ -50,6 +50,14 @@ namespace com.google.protobuf
 
             // The message type's default instance: generated builders are nested in their message class.
             MessageLite MessageLiteOrBuilder.getDefaultInstanceForType() => (MessageLite)GeneratedMessageV3.CallStatic(GetType().DeclaringType, "getDefaultInstance");
+
+            // The generated builder declares these with its own types; the interface reaches them by name.
+            MessageLite MessageLite.Builder.build() => (MessageLite)GeneratedMessageV3.Call(this, "build", global::System.Type.EmptyTypes);
+            MessageLite MessageLite.Builder.buildPartial() => (MessageLite)GeneratedMessageV3.Call(this, "buildPartial", global::System.Type.EmptyTypes);
+            MessageLite.Builder MessageLite.Builder.clear() => (MessageLite.Builder)GeneratedMessageV3.Call(this, "clear", global::System.Type.EmptyTypes);
+            MessageLite.Builder MessageLite.Builder.clone() => (MessageLite.Builder)GeneratedMessageV3.Call(this, "clone", global::System.Type.EmptyTypes);
+            MessageLite.Builder MessageLite.Builder.mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry)
+                => (MessageLite.Builder)GeneratedMessageV3.Call(this, "mergeFrom", new[] { typeof(CodedInputStream), typeof(ExtensionRegistryLite) }, input, extensionRegistry);
         }
     }
 }

@@ -9,5 +9,10 @@ namespace com.google.protobuf
 
         public static new ExtensionRegistry newInstance() => new ExtensionRegistry();
         public static new ExtensionRegistry getEmptyRegistry() => Empty;
+
+        /// <summary>Options are not interpreted here (see Descriptors.FileDescriptor.internalUpdateFileDescriptor), so nothing is kept.</summary>
+        public void add(Extension extension)
+        {
+        }
     }
 }

@@ -6,6 +6,12 @@ namespace com.google.protobuf
         /// <summary>Builder of a message with descriptors.</summary>
         public new interface Builder : MessageLite.Builder, MessageOrBuilder
         {
+            new Message build();
+            new Message buildPartial();
+            new Builder clear();
+            new Builder clone();
+            new Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry);
+            Builder mergeFrom(Message other);
         }
     }
 }

@@ -12,6 +12,11 @@ namespace com.google.protobuf
         /// <summary>Builder of a lite message.</summary>
         public interface Builder : MessageLiteOrBuilder
         {
+            MessageLite build();
+            MessageLite buildPartial();
+            Builder clear();
+            Builder clone();
+            Builder mergeFrom(CodedInputStream input, ExtensionRegistryLite extensionRegistry);
         }
     }
 }
