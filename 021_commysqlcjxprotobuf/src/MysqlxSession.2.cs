@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace com.mysql.cj.x.protobuf
 {
-	public sealed partial class MysqlxSession : global::System.Object
+	public sealed partial class MysqlxSession : global::java.lang.Object
 	{
 		public sealed partial class Close : global::com.google.protobuf.GeneratedMessageV3, global::com.mysql.cj.x.protobuf.MysqlxSession.CloseOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
@@ -296,7 +296,7 @@ namespace com.mysql.cj.x.protobuf
 					return global::com.mysql.cj.x.protobuf.MysqlxSession.ckk();
 				}
 
-				protected override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+				protected internal override global::com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
 				{
 					// Maps the descriptor's fields to accessors on Close and its Builder for
 					// reflective get and set; this must happen before any reflective field access.

@@ -27,7 +27,7 @@ namespace com.mysql.cj.x.protobuf
 					"java.io.IOException"
 				})]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
+				global::com.google.protobuf.Message.Builder global::com.google.protobuf.Message.Builder.mergeFrom(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
 				{
 					// These bridge methods only forward to the typed methods, so callers that hold
 					// the builder through a base interface or base class get the same behaviour.
@@ -39,7 +39,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.Message.Builder __n5a29863c39811c002e3c2751()
+				global::com.google.protobuf.Message.Builder global::com.google.protobuf.Message.Builder.clone()
 				{
 					return clone();
 				}
@@ -48,7 +48,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message __ne4c47f9d09c996befe36e085()
+				global::com.google.protobuf.Message global::com.google.protobuf.Message.Builder.buildPartial()
 				{
 					return buildPartial();
 				}
@@ -57,7 +57,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.Message __n54dadc30d9a157bc2a2072c3()
+				global::com.google.protobuf.Message global::com.google.protobuf.Message.Builder.build()
 				{
 					return build();
 				}
@@ -66,7 +66,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.Message.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.Message m)
+				global::com.google.protobuf.Message.Builder global::com.google.protobuf.Message.Builder.mergeFrom(global::com.google.protobuf.Message m)
 				{
 					return mergeFrom(m);
 				}
@@ -75,7 +75,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.Message.Builder __ncf3599c2f6a0d24b1ef6a699()
+				global::com.google.protobuf.Message.Builder global::com.google.protobuf.Message.Builder.clear()
 				{
 					return clear();
 				}
@@ -88,7 +88,7 @@ namespace com.mysql.cj.x.protobuf
 					"java.io.IOException"
 				})]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.MessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
+				global::com.google.protobuf.MessageLite.Builder global::com.google.protobuf.MessageLite.Builder.mergeFrom(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -97,7 +97,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.MessageLite.Builder __n5a29863c39811c002e3c2751()
+				global::com.google.protobuf.MessageLite.Builder global::com.google.protobuf.MessageLite.Builder.clone()
 				{
 					return clone();
 				}
@@ -106,7 +106,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.MessageLite __ne4c47f9d09c996befe36e085()
+				global::com.google.protobuf.MessageLite global::com.google.protobuf.MessageLite.Builder.buildPartial()
 				{
 					return buildPartial();
 				}
@@ -115,7 +115,7 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public global::com.google.protobuf.MessageLite __n54dadc30d9a157bc2a2072c3()
+				global::com.google.protobuf.MessageLite global::com.google.protobuf.MessageLite.Builder.build()
 				{
 					return build();
 				}
@@ -124,11 +124,15 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.MessageLite.Builder __ncf3599c2f6a0d24b1ef6a699()
+				global::com.google.protobuf.MessageLite.Builder global::com.google.protobuf.MessageLite.Builder.clear()
 				{
 					return clear();
 				}
 
+#if IKVM_RETURN_TYPE_OVERLOADS
+				// C# cannot overload on the return type alone: this MessageLite form of the bridge has the same name and
+				// parameters as the Message form below; the explicit MessageLiteOrBuilder.getDefaultInstanceForType further
+				// down answers for it.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,6 +141,7 @@ namespace com.mysql.cj.x.protobuf
 				{
 					return getDefaultInstanceForType();
 				}
+#endif
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(2634)]
@@ -155,7 +160,7 @@ namespace com.mysql.cj.x.protobuf
 					"java.io.IOException"
 				})]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
+				public global::com.google.protobuf.AbstractMessageLite.Builder __n6de6e4907d57b2d872625f2f(global::com.google.protobuf.CodedInputStream cis, global::com.google.protobuf.ExtensionRegistryLite erl)
 				{
 					return mergeFrom(cis, erl);
 				}
@@ -164,11 +169,15 @@ namespace com.mysql.cj.x.protobuf
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public override global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
+				public global::com.google.protobuf.AbstractMessageLite.Builder __n5a29863c39811c002e3c2751()
 				{
 					return clone();
 				}
 
+#if IKVM_RETURN_TYPE_OVERLOADS
+				// C# cannot overload on the return type alone: this object form of the clone bridge has the same name and
+				// parameters as the AbstractMessageLite.Builder form above, and java.lang.Object.clone cannot be overridden
+				// beside the typed clone().
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(2634)]
 				[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
@@ -183,6 +192,7 @@ namespace com.mysql.cj.x.protobuf
 					// java.lang.Object. It declares CloneNotSupportedException but only forwards.
 					return clone();
 				}
+#endif
 
 				/// <summary>
 				/// Explicit interface members forward to the class's own methods, so calls made
