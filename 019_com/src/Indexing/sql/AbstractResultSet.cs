@@ -259,7 +259,7 @@ namespace com.Indexing.sql
 			for (int i2 = 0; i2 < source.GetColumnCount(); i2++)
 			{
 				ColumnExpression column = source.GetColumn(i2);
-				if (!LockOwner.a(((QualifiedColumn)column).GetName(), str3))
+				if (!LockOwner.MatchesPattern(((QualifiedColumn)column).GetName(), str3))
 				{
 					continue;
 				}
@@ -312,7 +312,7 @@ namespace com.Indexing.sql
 			}
 			// The virtual row id is listed only for a non-null pattern other than "%", so a
 			// wildcard column listing leaves it out.
-			if (str3 != null && !"%".Equals(str3) && LockOwner.a("_rowid_", str3))
+			if (str3 != null && !"%".Equals(str3) && LockOwner.MatchesPattern("_rowid_", str3))
 			{
 				switch (i)
 				{

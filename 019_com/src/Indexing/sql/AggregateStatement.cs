@@ -185,7 +185,7 @@ namespace com.Indexing.sql
 			// that the plan is released and set to null.
 			if (this.cachedResult == null)
 			{
-				com.Indexing.sql.common.AbstractResultSet rows = StatementCompiler.ExecuteUpdate(false, this.plan, false, this.plan.parent.owner.@goto.jF, this.plan.parent.owner.@goto.bm().@try);
+				com.Indexing.sql.common.AbstractResultSet rows = StatementCompiler.ExecuteUpdate(false, this.plan, false, this.plan.parent.owner.@goto.jF, this.plan.parent.owner.@goto.GetSettings().CharSet);
 				com.telsavan.@global.ObjectArrayList rowList = new com.telsavan.@global.ObjectArrayList();
 				int columnCount = GetColumnCount();
 				int sourceColumnCount = rows.@if();
@@ -243,7 +243,7 @@ namespace com.Indexing.sql
 				}
 				rows.close();
 				com.telsavan.sql.common.MemoryResultSet.InitializeResultStatics();
-				this.cachedResult = new com.telsavan.sql.common.MemoryResultSet(this.pivotColumns, rowList, this.plan.parent.owner.@goto.bm().@try);
+				this.cachedResult = new com.telsavan.sql.common.MemoryResultSet(this.pivotColumns, rowList, this.plan.parent.owner.@goto.GetSettings().CharSet);
 				try
 				{
 					// The plan is dropped after release even if the release throws, so

@@ -124,7 +124,7 @@ namespace com.Indexing.sql
                         if (scanner.@goto != null) {
                             scanner.@goto.a();
                         }
-                        com.Indexing.sql.StatementCompiler.BuildOrderedResult(scanner, scanner.@long.@if, this.sources, scanner.@long.a, scanner.@goto, scanner.Position, this.keepDeletedRows, ((com.Indexing.sql.LockOwner) this.bkt.getConnection()).bm(), this.fetchLimit, base.@case());
+                        com.Indexing.sql.StatementCompiler.BuildOrderedResult(scanner, scanner.@long.@if, this.sources, scanner.@long.a, scanner.@goto, scanner.Position, this.keepDeletedRows, ((com.Indexing.sql.LockOwner) this.bkt.getConnection()).GetSettings(), this.fetchLimit, base.@case());
                     }
                     if (this.rowSource.@new != null) {
                         limit = com.Indexing.sql.StatementCompiler.CountCombinations(this.sources, this.rowSource, true) * this.rowSource.@new[(int) 1] / 100;

@@ -110,7 +110,7 @@ namespace com.Indexing.sql
 		{
 			if ((object)result == null)
 			{
-				AbstractResultSet rows = StatementCompiler.a(false, cursor, false, cursor.ahk.@int.@goto.jF, cursor.ahk.@int.@goto.bm().@try);
+				AbstractResultSet rows = StatementCompiler.a(false, cursor, false, cursor.ahk.@int.@goto.jF, cursor.ahk.@int.@goto.GetSettings().CharSet);
 				ObjectArrayList values = new ObjectArrayList();
 				int columnCount = GetColumnCount();
 				int rowLength = rows.GetRowLength();
@@ -141,7 +141,7 @@ namespace com.Indexing.sql
 				// Rows are built once. The cursor is then released and nulled, so FindColumn can
 				// add no more columns.
 				rows.close();
-				result = new MemoryResultSet(columns, values, cursor.ahk.@int.@goto.bm().@try);
+				result = new MemoryResultSet(columns, values, cursor.ahk.@int.@goto.GetSettings().CharSet);
 				try
 				{
 					cursor.Release(-1);

@@ -57,13 +57,13 @@ namespace com.Indexing.sql
 			string key = com.Indexing.sql.TableBase.BuildKeyPrefix(file, connection.GetDatabaseId());
 			try
 			{
-				if (!TryAcquireLock(states, key, connection.GetFileStore().LockTimeout))
+				if (!TryAcquireLock(states, key, connection.GetSettings().LockTimeout))
 				{
 					throw com.telsavan.global.SQLState.SQLException("Failed to create sequence " + file + " because it's open.", 4097);
 				}
 				// The header is written before the definition bytes. Those bytes go at offset 0 of
 				// the stream opened in mode 1.
-				com.telsavan.concurrent.FileStreamFactory.WriteHeader(file, (byte[])null, connection.GetDatabaseId(), connection.GetFileStore());
+				com.telsavan.concurrent.FileStreamFactory.WriteHeader(file, (byte[])null, connection.GetDatabaseId(), connection.GetSettings());
 				com.telsavan.concurrent.BinaryStream stream = com.telsavan.concurrent.FileStreamFactory.OpenStream(file, 1, connection.GetDatabaseId(), new com.telsavan.concurrent.TempFileStore(0, null, null, null));
 				try
 				{
@@ -104,7 +104,7 @@ namespace com.Indexing.sql
 			string key = com.Indexing.sql.TableBase.BuildKeyPrefix(file, connection.GetDatabaseId());
 			try
 			{
-				if (!TryAcquireLock(states, key, connection.GetFileStore().LockTimeout))
+				if (!TryAcquireLock(states, key, connection.GetSettings().LockTimeout))
 				{
 					throw com.telsavan.global.SQLState.SQLException("Failed to drop sequence " + file + " because it's open.", 4097);
 				}
@@ -133,7 +133,7 @@ namespace com.Indexing.sql
 			string key = com.Indexing.sql.TableBase.BuildKeyPrefix(file, connection.GetDatabaseId());
 			try
 			{
-				if (!TryAcquireLock(states, key, connection.GetFileStore().LockTimeout))
+				if (!TryAcquireLock(states, key, connection.GetSettings().LockTimeout))
 				{
 					throw com.telsavan.global.SQLState.SQLException("Failed to alter sequence " + file + " because it's open.", 4097);
 				}
@@ -201,7 +201,7 @@ namespace com.Indexing.sql
 		[Throws(new string[] { "java.sql.SQLException" })]
 		protected internal static com.telsavan.concurrent.DbFile GetSequenceFile(com.Indexing.sql.LockOwner connection, com.Indexing.sql.common.ObjectIdentifier name)
 		{
-			com.telsavan.concurrent.DbFile folder = connection.GetFileStore().Owner;
+			com.telsavan.concurrent.DbFile folder = connection.GetSettings().Owner;
 			// A connection bound to a single file resolves sequences in that file's parent
 			// directory.
 			if ((object)folder != null && folder.IsPlainFile())

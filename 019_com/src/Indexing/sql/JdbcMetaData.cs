@@ -1440,7 +1440,7 @@ namespace com.Indexing.sql
 			MemoryResultSet.InitializeResultStatics();
 			// Only this row query also receives the source name. The type filter array is passed
 			// through as given, including null.
-			return new MemoryResultSet(columns, this.connection.GetTableRows(str1, str2, str3, strarr, this.sourceName), this.sourceName);
+			return new MemoryResultSet(columns, this.connection.GetIndexInfo(str1, str2, str3, strarr, this.sourceName), this.sourceName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[]
@@ -1468,7 +1468,7 @@ namespace com.Indexing.sql
 			QualifiedColumn.InitStatics();
 			columns[0] = new QualifiedColumn(null, 0, "TABLE_CAT", 12, 1, 128, 0, 0, this.sourceName);
 			MemoryResultSet.InitializeResultStatics();
-			return new MemoryResultSet(columns, this.connection.GetCatalogRows(), this.sourceName);
+			return new MemoryResultSet(columns, this.connection.GetCatalogSeparator(), this.sourceName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[]
@@ -1531,7 +1531,7 @@ namespace com.Indexing.sql
 			columns[17] = new QualifiedColumn(null, 17, "IS_NULLABLE", 12, 1, 128, 0, 0, this.sourceName);
 			// The rows are fetched before the result-set statics are initialised. If the query
 			// throws, no result set is made.
-			ObjectArrayList rows = this.connection.GetColumnRows(str1, str2, str3, str4);
+			ObjectArrayList rows = this.connection.GetTableNames(str1, str2, str3, str4);
 			MemoryResultSet.InitializeResultStatics();
 			return new MemoryResultSet(columns, rows, this.sourceName);
 		}
@@ -1562,7 +1562,7 @@ namespace com.Indexing.sql
 			QualifiedColumn.InitStatics();
 			columns[7] = new QualifiedColumn(null, 7, "IS_GRANTABLE", 12, 1, 3, 0, 0, this.sourceName);
 			MemoryResultSet.InitializeResultStatics();
-			return new MemoryResultSet(columns, this.connection.GetColumnPrivilegeRows(str1, str2, str3, str4), this.sourceName);
+			return new MemoryResultSet(columns, this.connection.GetPrimaryKeys(str1, str2, str3, str4), this.sourceName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[]
@@ -1620,7 +1620,7 @@ namespace com.Indexing.sql
 			MemoryResultSet.InitializeResultStatics();
 			// The scope and nullable flags are passed to the connection unchanged. They are not
 			// checked here.
-			return new MemoryResultSet(columns, this.connection.GetBestRowIdentifierRows(str1, str2, str3, i, b), this.sourceName);
+			return new MemoryResultSet(columns, this.connection.GetColumnDescriptions(str1, str2, str3, i, b), this.sourceName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[]
@@ -1671,7 +1671,7 @@ namespace com.Indexing.sql
 			columns[5] = new QualifiedColumn(null, 5, "PK_NAME", 12, 1, 128, 0, 0, this.sourceName);
 			// The rows are fetched first, so a failing key query throws before any result set is
 			// built.
-			ObjectArrayList rows = this.connection.GetPrimaryKeyRows(str1, str2, str3);
+			ObjectArrayList rows = this.connection.GetColumns(str1, str2, str3);
 			MemoryResultSet.InitializeResultStatics();
 			return new MemoryResultSet(columns, rows, this.sourceName);
 		}
@@ -1684,7 +1684,7 @@ namespace com.Indexing.sql
 		{
 			// Imported, exported and cross-reference keys share CreateKeyColumns, so their rows
 			// must use the same 14-column order.
-			ObjectArrayList rows = this.connection.GetImportedKeyRows(str1, str2, str3);
+			ObjectArrayList rows = this.connection.GetImportedKeys(str1, str2, str3);
 			MemoryResultSet.InitializeResultStatics();
 			return new MemoryResultSet(JdbcMetaData.CreateKeyColumns(this.sourceName), rows, this.sourceName);
 		}
@@ -1695,7 +1695,7 @@ namespace com.Indexing.sql
 		})]
 		public virtual java.sql.ResultSet getExportedKeys(string str1, string str2, string str3)
 		{
-			ObjectArrayList rows = this.connection.GetExportedKeyRows(str1, str2, str3);
+			ObjectArrayList rows = this.connection.GetExportedKeys(str1, str2, str3);
 			MemoryResultSet.InitializeResultStatics();
 			return new MemoryResultSet(JdbcMetaData.CreateKeyColumns(this.sourceName), rows, this.sourceName);
 		}
@@ -1706,7 +1706,7 @@ namespace com.Indexing.sql
 		})]
 		public virtual java.sql.ResultSet getCrossReference(string str1, string str2, string str3, string str4, string str5, string str6)
 		{
-			ObjectArrayList rows = this.connection.GetCrossReferenceRows(str1, str2, str3, str4, str5, str6);
+			ObjectArrayList rows = this.connection.GetFunctionColumns(str1, str2, str3, str4, str5, str6);
 			MemoryResultSet.InitializeResultStatics();
 			return new MemoryResultSet(JdbcMetaData.CreateKeyColumns(this.sourceName), rows, this.sourceName);
 		}
@@ -1757,7 +1757,7 @@ namespace com.Indexing.sql
 			QualifiedColumn.InitStatics();
 			columns[17] = new QualifiedColumn(null, 17, "NUM_PREC_RADIX", 4, 1, 11, 0, 0, this.sourceName);
 			MemoryResultSet.InitializeResultStatics();
-			return new MemoryResultSet(columns, this.connection.GetTypeInfoRows(), this.sourceName);
+			return new MemoryResultSet(columns, this.connection.GetTypeInfo(), this.sourceName);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining), Throws(new string[]
@@ -1795,7 +1795,7 @@ namespace com.Indexing.sql
 			columns[11] = new QualifiedColumn(null, 11, "PAGES", 4, 1, 11, 0, 0, this.sourceName);
 			QualifiedColumn.InitStatics();
 			columns[12] = new QualifiedColumn(null, 12, "FILTER_CONDITION", 12, 1, 128, 0, 0, this.sourceName);
-			ObjectArrayList rows = this.connection.GetIndexInfoRows(str1, str2, str3, b1, b2);
+			ObjectArrayList rows = this.connection.GetTablePrivileges(str1, str2, str3, b1, b2);
 			MemoryResultSet.InitializeResultStatics();
 			return new MemoryResultSet(columns, rows, this.sourceName);
 		}
@@ -1824,7 +1824,7 @@ namespace com.Indexing.sql
 			QualifiedColumn.InitStatics();
 			columns[6] = new QualifiedColumn(null, 6, "BASE_TYPE", 12, 0, 128, 0, 0, this.sourceName);
 			MemoryResultSet.InitializeResultStatics();
-			return new MemoryResultSet(columns, this.connection.GetUdtRows(str1, str2, str3, iarr), this.sourceName);
+			return new MemoryResultSet(columns, this.connection.GetVersionColumns(str1, str2, str3, iarr), this.sourceName);
 		}
 
 		[Throws(new string[]

@@ -604,7 +604,7 @@ namespace com.Indexing.sql
                     if (sorting.Slots != null && sorting.Slots.Length == 1 && sorting.Pending == null && sorting.@char == null)
                     {
                         string label = SqlFunctions.AppendValue(new java.lang.StringBuffer(), sorting.Slots[0]).toString();
-                        if (context.blocks[0].SetParameter(76, label, new object[] { sorting.Slots[0], context.owner.@goto.bm() }) > 0)
+                        if (context.blocks[0].SetParameter(76, label, new object[] { sorting.Slots[0], context.owner.@goto.GetSettings() }) > 0)
                         {
                             // With no WHERE clause, a synthetic sort condition is built only so
                             // that BuildFilter attaches the index. The sort is dropped only if
@@ -654,7 +654,7 @@ namespace com.Indexing.sql
                     else if (sorting.@char != null && sorting.@char.Length == 1 && sorting.Pending == null && sorting.Slots == null && context.@long == null && context.blocks[0] is ColumnBinding)
                     {
                         string label = SqlFunctions.AppendValue(new java.lang.StringBuffer(), sorting.@char[0]).toString();
-                        if (context.blocks[0].SetParameter(82, label, new object[] { sorting.@char[0], context.owner.@goto.bm() }) > 0)
+                        if (context.blocks[0].SetParameter(82, label, new object[] { sorting.@char[0], context.owner.@goto.GetSettings() }) > 0)
                         {
                             int connector = !context.blocks[0].ContainsColumn(label) ? 82 : 76;
                             if (filter.Conditions == null)
@@ -749,7 +749,7 @@ namespace com.Indexing.sql
             }
             // Conditions used for index lookups are marked IsLocked, except when the connection's
             // lock setting p equals 4096.
-            if (filter.Groups != null && context.owner.@goto.bm().p != 4096)
+            if (filter.Groups != null && context.owner.@goto.GetSettings().p != 4096)
             {
                 for (int group = 0; group < filter.Groups.Length; group++)
                 {
@@ -1190,7 +1190,7 @@ namespace com.Indexing.sql
             }
             finally
             {
-                ResetQuietly(resultSet, statement.@goto.bm().m);
+                ResetQuietly(resultSet, statement.@goto.GetSettings().m);
             }
         }
 
@@ -1983,7 +1983,7 @@ namespace com.Indexing.sql
                         break;
                     }
                 case 67:
-                    function.@int(((LockOwner)records.owner.getConnection()).bm().@byte);
+                    function.@int(((LockOwner)records.owner.getConnection()).GetSettings().@byte);
                     break;
                 case 107:
                     function.@int(((LockOwner)records.owner.getConnection()).getCatalog());
@@ -2820,7 +2820,7 @@ namespace com.Indexing.sql
                             {
                                 records.blocks[tableIndex].SetAlias(alias);
                             }
-                            info.Counts[k] = records.blocks[tableIndex].SetParameter(kind, info.Names[k], flags == 0 ? null : new object[] { info.Values[k], records.owner.@goto.bm() });
+                            info.Counts[k] = records.blocks[tableIndex].SetParameter(kind, info.Names[k], flags == 0 ? null : new object[] { info.Values[k], records.owner.@goto.GetSettings() });
                         }
                     }
                 }

@@ -55,7 +55,7 @@ namespace com.Indexing.sql
         for (int index = 1; index <= this.ColumnMetaData.getColumnCount(); ++index)
         {
           string columnLabel = this.ColumnMetaData.getColumnLabel(index);
-          if (LockOwner.a(columnLabel, columnPattern))
+          if (LockOwner.MatchesPattern(columnLabel, columnPattern))
           {
             // Result columns use column type 3 and nullability 1, and precision and length both
             // take the display size.
@@ -85,7 +85,7 @@ namespace com.Indexing.sql
         // This cast requires the parameter metadata to be a TelsavanParameterMetaData; any other
         // implementation throws InvalidCastException.
         string parameterName = ((TelsavanParameterMetaData) this.Parameters).getParameterName(index);
-        if (LockOwner.a(parameterName, columnPattern))
+        if (LockOwner.MatchesPattern(parameterName, columnPattern))
         {
           // Parameter rows use column type 1 and nullability 2 and carry no thirteenth column-name
           // element.

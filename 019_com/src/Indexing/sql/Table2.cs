@@ -48,12 +48,12 @@ namespace com.Indexing.sql
 				owner,
 				identifier,
 				metadata
-			}, 6, owner.bm())) == null)
+			}, 6, owner.GetSettings())) == null)
 			{
-				throw SQLState.SQLException(new java.lang.StringBuffer().append("Timeout Interrupted Exception: beyond ").append(owner.bm().@goto).append(" msecs to open a table of ").append(identifier.GetName()).append(".").toString(), 721152);
+				throw SQLState.SQLException(new java.lang.StringBuffer().append("Timeout Interrupted Exception: beyond ").append(owner.GetSettings().LockTimeout).append(" msecs to open a table of ").append(identifier.GetName()).append(".").toString(), 721152);
 			}
 
-			return new StatementResultSet(identifier, (Table2)table, owner.bm().@try);
+			return new StatementResultSet(identifier, (Table2)table, owner.GetSettings().CharSet);
 		}
 
 		/// <summary>
