@@ -152,7 +152,7 @@ namespace com.Indexing.sql
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [ThrowsAttribute(typeof(global::java.sql.SQLException))]
-        public override int CountRows(bool b) {
+        public override int GetRowCount(bool b) {
             int exact = b ? 1 : 0;
             if (this.bufferedCount < 0) {
                 return this.rows.Size();
@@ -371,7 +371,7 @@ namespace com.Indexing.sql
                     // bkw 200 and 30 rows gives 230; larger jumps ask CountRows for the exact
                     // figure.
                     if (this.bufferedCount < fetchCount) {
-                        this.knownRowCount = offset > 1 ? this.CountRows(true) : this.bkw + this.bufferedCount;
+                        this.knownRowCount = offset > 1 ? this.GetRowCount(true) : this.bkw + this.bufferedCount;
                         this.fetchState = 2;
                     }
                     else {
@@ -535,7 +535,7 @@ namespace com.Indexing.sql
             // After-last means cursorIndex equals the buffer size and bkw equals the total row
             // count.
             this.cursorIndex = this.GetBufferedCount();
-            this.bkw = this.CountRows(true);
+            this.bkw = this.GetRowCount(true);
             base.b = null;
         }
 
@@ -685,7 +685,7 @@ namespace com.Indexing.sql
         public com.telsavan.sql.common.MemoryResultSet TryCreateCachedCopy() {
             com.telsavan.sql.common.MemoryResultSet copy = null;
             if (this.getConcurrency() == 1007) {
-                int count = this.CountRows(false);
+                int count = this.GetRowCount(false);
                 if (count < 50 || count < 200 && (object) this.rowSource is com.Indexing.sql.TableScanner) {
                     copy = this.ToCachedRowSet();
                 }
@@ -846,7 +846,7 @@ namespace com.Indexing.sql
                 i = i - 1;
             }
             else {
-                i = this.CountRows(true) + i;
+                i = this.GetRowCount(true) + i;
             }
             // Targets outside the result park the cursor before first or after last and return
             // false.

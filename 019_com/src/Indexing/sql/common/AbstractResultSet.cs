@@ -76,10 +76,10 @@ namespace com.Indexing.sql.common
 		public abstract void deleteRow();
 
 		[global::IKVM.Attributes.Throws(new global::System.String[] { "java.sql.SQLException" })]
-		public abstract void SetRowWithFlags(global::System.Boolean[] array, global::System.Object[] array2);
+		public abstract void UpdateChangedColumns(global::System.Boolean[] array, global::System.Object[] array2);
 
 		[global::IKVM.Attributes.Throws(new global::System.String[] { "java.sql.SQLException" })]
-		public abstract void SetRow(global::System.Object[] array);
+		public abstract void InsertRowValues(global::System.Object[] array);
 
 		[global::IKVM.Attributes.HideFromJava]
 		public abstract global::System.Boolean rowDeleted();
@@ -109,7 +109,7 @@ namespace com.Indexing.sql.common
 		public abstract global::System.Boolean relative(global::System.Int32 p0);
 
 		[global::IKVM.Attributes.Throws(new global::System.String[] { "java.sql.SQLException" })]
-		public abstract global::System.Int32 GetTypeCode(global::System.Boolean b);
+		public abstract global::System.Int32 GetRowCount(global::System.Boolean b);
 
 		[global::IKVM.Attributes.HideFromJava]
 		public abstract global::System.Int32 getConcurrency();

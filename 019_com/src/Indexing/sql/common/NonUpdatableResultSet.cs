@@ -18,14 +18,14 @@ namespace com.Indexing.sql.common
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public override void SetRowValuesChecked(bool[] barr, object[] objarr)
+		public override void UpdateChangedColumns(bool[] barr, object[] objarr)
 		{
 			throw SQLState.SQLException("ResultSet is not updatable.", 139264);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public override void SetRowValues(object[] objarr)
+		public override void InsertRowValues(object[] objarr)
 		{
 			throw SQLState.SQLException("ResultSet is not updatable.", 139264);
 		}
