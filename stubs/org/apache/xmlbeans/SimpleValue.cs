@@ -7,5 +7,9 @@ namespace org.apache.xmlbeans
         void setStringValue(string value);
         StringEnumAbstractBase getEnumValue();
         void setEnumValue(StringEnumAbstractBase value);
+        byte[] getByteArrayValue();
+        void setByteArrayValue(byte[] value);
+        global::java.math.BigInteger getBigIntegerValue();
+        void setBigIntegerValue(global::java.math.BigInteger value);
     }
 }
