@@ -1,7 +1,7 @@
 namespace oracle.jdbc.@internal
 {
     /// <summary>The driver-internal view of a physical Oracle connection.</summary>
-    public interface OracleConnection : oracle.jdbc.OracleConnection
+    public partial interface OracleConnection : oracle.jdbc.OracleConnection
     {
         bool getTimestamptzInGmt();
         bool getUse1900AsYearForTime();
@@ -10,9 +10,6 @@ namespace oracle.jdbc.@internal
         oracle.jdbc.OracleConnection getWrapper();
         bool isDataInLocatorEnabled();
         bool isLobStreamPosStandardCompliant();
-        oracle.sql.ClobDBAccess createClobDBAccess();
-        oracle.sql.BlobDBAccess createBlobDBAccess();
-        oracle.sql.BfileDBAccess createBfileDBAccess();
 
         /// <summary>Properties of the database instance a connection can report (getInstanceProperty).</summary>
         public sealed class InstanceProperty : global::java.lang.Enum
