@@ -303,7 +303,7 @@ namespace dradetec.code
                 GalsabexProperties componentProperties = dradeTecComponent.getComponentProperties();
                 // The system component stores flow names one per line under these two properties.
                 // Each name is added as a rule.
-                object obj = componentProperties.get(HTMLInterface.ComponentProperty.avi.getDescription());
+                object obj = componentProperties.get(dradetec.sys.HTMLInterface.ComponentProperty.avi.getDescription());
                 if (obj != null)
                 {
                     string text = Object.instancehelper_toString(obj);
@@ -319,7 +319,7 @@ namespace dradetec.code
                     }
                 }
 
-                object obj2 = componentProperties.get(HTMLInterface.ComponentProperty.avh.getDescription());
+                object obj2 = componentProperties.get(dradetec.sys.HTMLInterface.ComponentProperty.avh.getDescription());
                 if (obj2 != null)
                 {
                     List list2 = Functions.stringToList(Object.instancehelper_toString(obj2), "\n");
@@ -564,8 +564,8 @@ namespace dradetec.code
                 DRADETECComponent dradeTecComponent = (DRADETECComponent)iterator2.next();
                 // The component's SQL property and its conditional color property are both scanned
                 // for rule references.
-                this.getDependencesFromSQL(dradeTecComponent.getProperty(HTMLInterface.ComponentProperty.aze));
-                this.getDependencesFromCondicionalColor(dradeTecComponent.getProperty(HTMLInterface.ComponentProperty.aqo));
+                this.getDependencesFromSQL(dradeTecComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.aze));
+                this.getDependencesFromCondicionalColor(dradeTecComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.aqo));
                 this.generateRuleDependenceList(dradeTecComponent);
             }
         }
@@ -584,8 +584,8 @@ namespace dradetec.code
                         // A component with a form reference may name forms in two properties.
                         // addForm(string) ignores null or empty codes, so either property may be
                         // absent.
-                        this.addForm(dradeTecComponent.getProperty(HTMLInterface.ComponentProperty.apn));
-                        this.addForm(dradeTecComponent.getProperty(HTMLInterface.ComponentProperty.avw));
+                        this.addForm(dradeTecComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.apn));
+                        this.addForm(dradeTecComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.avw));
                     }
                 }
             }

@@ -297,7 +297,7 @@ namespace dradetec.com
                     {
                         String sessionid = "";
 
-                        HttpServletRequest req = (HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.request.get();
+                        HttpServletRequest req = (HttpServletRequest)dradetec.sys.HTMLInterface.HTMLInterface.CURRENT_REQUEST.get();
                         int debug = 0;
                         int profile = 0;
 

@@ -60,11 +60,11 @@ namespace dradetec.com
         }
         public virtual void checkAPIVersion()
         {
-            string apiv = getProperty(HTMLInterface.ComponentProperty.APIVERSION);
+            string apiv = getProperty(dradetec.sys.HTMLInterface.ComponentProperty.APIVERSION);
             // getProperty must not return null here, since Trim would throw.
             if (apiv.Trim().Length > 0)
             {
-                checkAPIVersion(apiVersionType, getProperty(HTMLInterface.ComponentProperty.APIVERSION));
+                checkAPIVersion(apiVersionType, getProperty(dradetec.sys.HTMLInterface.ComponentProperty.APIVERSION));
             }
 
         }

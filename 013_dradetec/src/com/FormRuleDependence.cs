@@ -108,8 +108,8 @@ namespace dradetec.com
 			while (iterator2.hasNext())
 			{
 				DRADETECComponent a_DRADETECComponent = (DRADETECComponent)iterator2.next();
-				this.getDependencesFromSQL(a_DRADETECComponent.getProperty(HTMLInterface.ComponentProperty.aze));
-				this.getDependencesFromCondicionalColor(a_DRADETECComponent.getProperty(HTMLInterface.ComponentProperty.aqo));
+				this.getDependencesFromSQL(a_DRADETECComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.aze));
+				this.getDependencesFromCondicionalColor(a_DRADETECComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.aqo));
 				this.generateRuleDependenceList(a_DRADETECComponent);
 			}
 		}
@@ -124,8 +124,8 @@ namespace dradetec.com
 					DRADETECComponent dradeTecComponent = (DRADETECComponent)iterator.next();
 					if (dradeTecComponent.hasFormReference())
 					{
-						this.addForm(dradeTecComponent.getProperty(HTMLInterface.ComponentProperty.apn));
-						this.addForm(dradeTecComponent.getProperty(HTMLInterface.ComponentProperty.avw));
+						this.addForm(dradeTecComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.apn));
+						this.addForm(dradeTecComponent.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.avw));
 					}
 				}
 			}

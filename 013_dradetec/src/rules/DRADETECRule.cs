@@ -197,7 +197,7 @@ namespace dradetec.rules {
         public Variant start(params Variant[] varr) {
             Resources.setThreadResources(resources);
             global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.set(request);
-            global::dradetec.sys.HTMLInterface.HTMLInterface.bcw.set(response);
+            global::dradetec.sys.HTMLInterface.HTMLInterface.CURRENT_RESPONSE.set(response);
             stackLevel++;
             logger.info("SYSTEM", getSystem().getCode(), "Regra iniciada [" + stackLevel + "]: " + getRuleName(), ("Inicio: " + new Date()));
             try
@@ -969,7 +969,7 @@ namespace dradetec.rules {
             Variant variant = Variant.VARIANT_NULL;
             this.resources = Resources.getThreadResources();
             this.request = (HttpServletRequest) global::dradetec.sys.HTMLInterface.HTMLInterface.currentRequest.get();
-            this.response = (HttpServletResponse) global::dradetec.sys.HTMLInterface.HTMLInterface.bcw.get();
+            this.response = (HttpServletResponse) global::dradetec.sys.HTMLInterface.HTMLInterface.CURRENT_RESPONSE.get();
             this.setInputs(varr);
             if (num != 0)
             {

@@ -394,6 +394,9 @@ namespace dradetec.util {
 									false);
 		}
 
+		// The caller ID handed to caller-sensitive calls (Class.forName, getMethod, ...), made once.
+		private static ikvm.@internal.CallerID bfl;
+
 		internal static ikvm.@internal.CallerID getCallerID() {
 			if (Functions.bfl == null) {
 				Functions.bfl = new Functions.CallerIDImpl();

@@ -26,7 +26,7 @@ namespace dradetec.util
   {
     public static void exportResultSetToDBF(ResultSet rs, string str)  {
       str = String.instancehelper_replace(String.instancehelper_replace(str, '\\', global::java.io.File.separatorChar), '/', global::java.io.File.separatorChar);
-      Class.forName("com.telsavan.sql.dbf.DBFDriver", bfn());
+      Class.forName("com.telsavan.sql.dbf.DBFDriver", getCallerID());
       global::java.io.File file = new global::java.io.File(str);
 
       global::java.io.File directory = new global::java.io.File(file.getParent());
@@ -42,9 +42,9 @@ namespace dradetec.util
       global::java.sql.Connection connection;
 
       if (isLinux()) {
-        connection = DriverManager.getConnection(new StringBuilder().append("jdbc:dbf:///").append(file.getParent()).toString(), properties, bfn());
+        connection = DriverManager.getConnection(new StringBuilder().append("jdbc:dbf:///").append(file.getParent()).toString(), properties, getCallerID());
       } else {
-        connection = DriverManager.getConnection(new StringBuilder().append("jdbc:dbf:/").append(file.getParent()).toString(), properties, bfn());
+        connection = DriverManager.getConnection(new StringBuilder().append("jdbc:dbf:/").append(file.getParent()).toString(), properties, getCallerID());
       }
 
       string createSql = new StringBuilder().append(" CREATE TABLE ").append(tableName).append("(").toString();

@@ -354,14 +354,14 @@ namespace dradetec.util
 				if (c != null)
 				{
 					URL[] array = new URL[0];
-					ClassLoader classLoader = c.getClassLoader(bfn());
+					ClassLoader classLoader = c.getClassLoader(getCallerID());
 					if (classLoader == null)
 					{
 						classLoader = Thread.currentThread().getContextClassLoader();
 					}
 					if (Functions.getMethod(classLoader, "getAllURLs") != null)
 					{
-						array = (URL[])Functions.getMethod(classLoader, "getAllURLs").invoke(classLoader, new object[0], bfn());
+						array = (URL[])Functions.getMethod(classLoader, "getAllURLs").invoke(classLoader, new object[0], getCallerID());
 					}
 					else if (classLoader is URLClassLoader)
 					{
@@ -442,7 +442,7 @@ namespace dradetec.util
 			java.lang.reflect.Method result;
 			try
 			{
-				result = Object.instancehelper_getClass(obj).getMethod(str, new Class[0], bfn());
+				result = Object.instancehelper_getClass(obj).getMethod(str, new Class[0], getCallerID());
 			}
 			catch (System.Exception ex)
 			{

@@ -25,10 +25,10 @@ namespace dradetec.web.actions
 				System.String strAcc = getParameter("mode");
 				if (strAcc != null && strAcc.Length > 0)
 				{
-					htmlInterface.setAccess(HTMLInterface.AccessType.@get(strAcc));
+					htmlInterface.setAccess(dradetec.sys.HTMLInterface.AccessType.@get(strAcc));
 				}
 			}
-			System.String sysCode = system.getProperty(HTMLInterface.ComponentProperty.apn);
+			System.String sysCode = system.getProperty(dradetec.sys.HTMLInterface.ComponentProperty.apn);
 			if (sysCode != null && sysCode.Length > 0 && !object.Equals(sysCode, "0"))
 			{
 				return ;

@@ -38,8 +38,8 @@ namespace dradetec.web.actions
 		
 		protected internal override void beforeExecute()
 		{
-			this.bgt = false;
-			this.bgu = true;
+			this.cacheable = false;
+			this.innerPrintWriter = true;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,8 +23,8 @@ namespace dradetec.web.actions
 			// No authentication is required. A report reload happens only in development mode,
 			// after checkManagerUser.
 			this.requiresAuthentication = false;
-			this.bgt = false;
-			this.bgu = true;
+			this.cacheable = false;
+			this.innerPrintWriter = true;
 			this.allowsExternalAccess = true;
 		}
 		

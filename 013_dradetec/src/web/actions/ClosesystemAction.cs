@@ -23,8 +23,8 @@ namespace dradetec.web.actions
 
 		protected internal override void beforeExecute()
 		{
-			this.bgt = false;
-			this.bgu = true;
+			this.cacheable = false;
+			this.innerPrintWriter = true;
 		}
 
 		[LineNumberTable(new byte[] { 159, 183, 127, 18 })]

@@ -65,8 +65,8 @@ namespace dradetec.web.actions
 			this.requiresManagerUser = false;
 			this.checkFormAuthorization = true;
 			this.allowsExternalAccess = true;
-			this.bgt = false;
-			this.bgu = false;
+			this.cacheable = false;
+			this.innerPrintWriter = false;
 			this.outputType = 1;
 			// The flags are set before the base call, so the base sees these values rather than
 			// overwriting them afterwards.
@@ -86,7 +86,7 @@ namespace dradetec.web.actions
 			// through getFormInstance.
 			this.formInstance = this.system.getForm(this.form, this.htmlInterface.getData().connection());
 			DRADETECComponent comInstance = this.formInstance.getComponent(this.getParameter("comID"));
-			HTMLInterface.HTMLElement element = HTMLInterface.HTMLElementFactory.getInstance(this.htmlInterface, this.data, comInstance, this.system, this.data.getFormResultSet(this.form), this.@out);
+			dradetec.sys.HTMLInterface.HTMLElement element = dradetec.sys.HTMLInterface.HTMLElementFactory.getInstance(this.htmlInterface, this.data, comInstance, this.system, this.data.getFormResultSet(this.form), this.@out);
 			// Only maker-flow and lookup components answer data requests; any other component type
 			// writes nothing.
 			if (element is HTMLInterface.HTMLMakerFlowComponent)

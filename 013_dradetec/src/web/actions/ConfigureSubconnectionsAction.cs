@@ -33,8 +33,8 @@ namespace dradetec.web.actions
 
 		protected internal override void beforeExecute()
 		{
-			this.bgu = false;
-			this.bgt = false;
+			this.innerPrintWriter = false;
+			this.cacheable = false;
 			this.requiresAuthentication = false;
 			this.allowsExternalAccess = true;
 			this.checkFormAuthorization = true;
@@ -67,8 +67,8 @@ namespace dradetec.web.actions
 				// its property pair even when some slots are empty.
 				for (int i = 1; i <= 10; i++)
 				{
-					HTMLInterface.ComponentProperty propName = HTMLInterface.ComponentProperty.getByDescription("Conexao" + i + "Nome");
-					HTMLInterface.ComponentProperty propWfre = HTMLInterface.ComponentProperty.getByDescription("Conexao" + i + "WFRE");
+					dradetec.sys.HTMLInterface.ComponentProperty propName = dradetec.sys.HTMLInterface.ComponentProperty.getByDescription("Conexao" + i + "Nome");
+					dradetec.sys.HTMLInterface.ComponentProperty propWfre = dradetec.sys.HTMLInterface.ComponentProperty.getByDescription("Conexao" + i + "WFRE");
 					// A slot counts only if its name property exists and is non-empty.
 					if (propName != null && this.system.getProperty(propName).Length > 0)
 					{

@@ -25,8 +25,8 @@ namespace dradetec.web.actions
 		{
 			// Only an authenticated manager may run this.
 			this.requiresAuthentication = true;
-			this.bgt = false;
-			this.bgu = true;
+			this.cacheable = false;
+			this.innerPrintWriter = true;
 			this.requiresManagerUser = true;
 		}
 

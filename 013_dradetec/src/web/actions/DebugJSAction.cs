@@ -27,7 +27,7 @@ namespace dradetec.web.actions
 
 		protected internal override void beforeExecute()
 		{
-			this.bgu = true;
+			this.innerPrintWriter = true;
 			this.checkFormAuthorization = true;
 		}
 

@@ -26,8 +26,8 @@ namespace dradetec.web.actions
 		{
 			// Authentication is required, so these forms are only opened for a logged-in session.
 			this.requiresAuthentication = true;
-			this.bgt = false;
-			this.bgu = true;
+			this.cacheable = false;
+			this.innerPrintWriter = true;
 		}
 		
 		[IKVM.Attributes.Throws(new string[]{ "java.lang.Exception" })]

@@ -62,8 +62,8 @@ namespace dradetec.web.actions
 			this.searchURLMethodType();
 			if (this.isGetMethod())
 			{
-				this.bgu = true;
-				this.bgt = false;
+				this.innerPrintWriter = true;
+				this.cacheable = false;
 			}
 			this.allowsExternalAccess = true;
 			this.checkFormAuthorization = true;

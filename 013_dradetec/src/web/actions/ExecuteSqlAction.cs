@@ -27,8 +27,8 @@ namespace dradetec.web.actions
 			// Only authenticated manager users, and no external access, may run scripts here.
 			this.requiresManagerUser = true;
 			this.allowsExternalAccess = false;
-			this.bgt = false;
-			this.bgu = false;
+			this.cacheable = false;
+			this.innerPrintWriter = false;
 			this.outputType = 0;
 			base.beforeExecute();
 		}

@@ -39,8 +39,8 @@ namespace dradetec.web.actions
 		protected internal override void beforeExecute()
 		{
 			requiresAuthentication = true;
-			bgt = false;
-			bgu = true;
+			cacheable = false;
+			innerPrintWriter = true;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

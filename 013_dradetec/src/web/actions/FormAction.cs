@@ -39,8 +39,8 @@ namespace dradetec.web.actions
 
             if (this.isGetMethod())
             {
-                this.bgu = true;
-                this.bgt = false;
+                this.innerPrintWriter = true;
+                this.cacheable = false;
             }
 
             this.callErrorsOnParent = true;

@@ -31,8 +31,8 @@ namespace dradetec.web.actions
         protected internal override void beforeExecute()
         {
             this.requiresAuthentication = true;
-            this.bgt = false;
-            this.bgu = true;
+            this.cacheable = false;
+            this.innerPrintWriter = true;
         }
 
         /// <summary>

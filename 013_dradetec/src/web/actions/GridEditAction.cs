@@ -38,8 +38,8 @@ namespace dradetec.web.actions
             this.requiresAuthentication = false;
             this.checkFormAuthorization = true;
             this.allowsExternalAccess = true;
-            this.bgt = false;
-            this.bgu = true;
+            this.cacheable = false;
+            this.innerPrintWriter = true;
         }
 
         /// <summary>

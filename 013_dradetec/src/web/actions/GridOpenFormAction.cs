@@ -11,7 +11,7 @@ namespace dradetec.web.actions
 		protected internal override void beforeExecute()
 		{
 			bool check;
-			base.bgu = check = true;
+			base.innerPrintWriter = check = true;
 			base.allowsExternalAccess = check;
 			base.checkFormAuthorization = check;
 		}

@@ -10,8 +10,8 @@ namespace dradetec.web.actions
 		
 		protected internal override void beforeExecute()
 		{
-			base.bgt = false;
-			base.bgu = true;
+			base.cacheable = false;
+			base.innerPrintWriter = true;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -13,8 +13,8 @@ namespace dradetec.web.actions
 			base.requiresAuthentication = false;
 			base.checkFormAuthorization = true;
 			base.allowsExternalAccess = true;
-			base.bgu = true;
-			base.bgt = false;
+			base.innerPrintWriter = true;
+			base.cacheable = false;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -13,7 +13,7 @@ namespace dradetec.web.actions
 			base.requiresAuthentication = false;
 			base.allowsExternalAccess = true;
 			base.checkFormAuthorization = true;
-			base.bgt = false;
+			base.cacheable = false;
 			base.outputType = 1;
 		}
 		

@@ -20,8 +20,8 @@ namespace dradetec.web.actions
         protected internal override void beforeExecute()
         {
             requiresAuthentication = true;
-            bgt = false;
-            bgu = true;
+            cacheable = false;
+            innerPrintWriter = true;
         }
         
         [LineNumberTable(new byte[] {

@@ -25,8 +25,8 @@ namespace dradetec.web.actions
         protected internal override void beforeExecute()
         {
             requiresAuthentication = true;
-            bgt = false;
-            bgu = true;
+            cacheable = false;
+            innerPrintWriter = true;
             requiresManagerUser = true;
         }
         

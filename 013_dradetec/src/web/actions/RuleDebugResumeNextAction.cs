@@ -22,7 +22,7 @@ namespace dradetec.web.actions
         protected internal override void beforeExecute()
         {
             requiresAuthentication = true;
-            bgu = true;
+            innerPrintWriter = true;
         }
         
         [LineNumberTable(new byte[] {

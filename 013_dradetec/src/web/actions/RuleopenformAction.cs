@@ -25,7 +25,7 @@ namespace dradetec.web.actions
         [LineNumberTable(new byte[] {159, 175, 103, 167, 109, 103, 103, 137, 167, 145})]
         protected internal override void beforeExecute()
         {
-            bgu = true;
+            innerPrintWriter = true;
             allowsExternalAccess = true;
             // The system check screen needs a signed-in manager and skips form authorization,
             // since it is not a form.

@@ -39,8 +39,8 @@ namespace dradetec.web.actions
 			requiresAuthentication = false;
 			checkFormAuthorization = true;
 			allowsExternalAccess = true;
-			bgt = false;
-			bgu = true;
+			cacheable = false;
+			innerPrintWriter = true;
 		}
 
 		[LineNumberTable(new byte[]

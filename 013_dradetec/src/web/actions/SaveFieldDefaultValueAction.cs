@@ -38,8 +38,8 @@ namespace dradetec.web.actions
 		{
 			checkFormAuthorization = true;
 			allowsExternalAccess = true;
-			bgt = false;
-			bgu = true;
+			cacheable = false;
+			innerPrintWriter = true;
 		}
 
 		[LineNumberTable(new byte[]

@@ -36,8 +36,8 @@ namespace dradetec.web.actions
 		protected internal override void beforeExecute()
 		{
 			requiresAuthentication = false;
-			bgt = false;
-			bgu = true;
+			cacheable = false;
+			innerPrintWriter = true;
 			allowsExternalAccess = true;
 		}
 

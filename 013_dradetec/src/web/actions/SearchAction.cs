@@ -48,7 +48,7 @@ namespace dradetec.web.actions
 			requiresAuthentication = false;
 			checkFormAuthorization = true;
 			allowsExternalAccess = true;
-			this.bgu = getBooleanParameter("xml") || getBooleanParameter("inner");
+			this.innerPrintWriter = getBooleanParameter("xml") || getBooleanParameter("inner");
 			showLoadTime = false;
 		}
 

@@ -54,8 +54,8 @@ namespace dradetec.web.actions
 			bool flag = isGetMethod();
 			if (flag)
 			{
-				this.bgu = true;
-				bgt = false;
+				this.innerPrintWriter = true;
+				cacheable = false;
 			}
 			requiresAuthentication = false;
 			allowsExternalAccess = true;

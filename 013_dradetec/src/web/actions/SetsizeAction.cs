@@ -34,8 +34,8 @@ namespace dradetec.web.actions {
 			// Authentication is turned off and external access allowed, so this runs for any
 			// caller; the grid width is stored on whatever user info the interface holds.
 			base.requiresAuthentication = false;
-			base.bgt = false;
-			base.bgu = true;
+			base.cacheable = false;
+			base.innerPrintWriter = true;
 			base.allowsExternalAccess = true;
 		}
 

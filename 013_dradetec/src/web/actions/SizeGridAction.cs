@@ -28,8 +28,8 @@ namespace dradetec.web.actions {
 
 		protected internal override void beforeExecute() {
 			base.requiresAuthentication = true;
-			base.bgt = false;
-			base.bgu = true;
+			base.cacheable = false;
+			base.innerPrintWriter = true;
 		}
 
 		protected internal override void execute() {

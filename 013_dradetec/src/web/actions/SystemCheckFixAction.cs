@@ -99,8 +99,8 @@ namespace dradetec.web.actions {
 			// section rewrites credentials or server config.
 			base.requiresManagerUser = true;
 			base.allowsExternalAccess = false;
-			base.bgt = false;
-			base.bgu = false;
+			base.cacheable = false;
+			base.innerPrintWriter = false;
 			base.outputType = 0;
 			base.beforeExecute();
 		}
