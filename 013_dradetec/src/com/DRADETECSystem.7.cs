@@ -40,7 +40,7 @@ namespace dradetec.com
                                             {
                                                 {
                                                     logger.info(DEFAULT_USER, getCode(), new StringBuilder().append("Obtendo conexão adicional em cache: ").append(subconnectionFile.getAbsoluteFile()).toString());
-                                                    dradetec.util.WFREFile connectionWFRE = new global::dradetec.util.WFREFile(subconnectionFile);
+                                                    dradetec.com.WFREFile connectionWFRE = new global::dradetec.com.WFREFile(subconnectionFile);
                                                     if (poolProperties != null)
                                                     {
                                                         // Pool ids for additional connections are the main
@@ -56,7 +56,7 @@ namespace dradetec.com
                                             {
                                                 {
                                                     StringBuilder s = new StringBuilder(getProperty(dradetec.sys.HTMLInterface.ComponentProperty.getByDescription(new StringBuilder().append("Conexao").append(i).append("WFRE").toString())));
-                                                    dradetec.util.WFREFile connectionWFRE = new global::dradetec.util.WFREFile(s);
+                                                    dradetec.com.WFREFile connectionWFRE = new global::dradetec.com.WFREFile(s);
                                                     // The name from the property overrides the one
                                                     // inside the WFRE text so the pool id matches the
                                                     // one used when the pool was opened.
@@ -326,9 +326,9 @@ namespace dradetec.com
                         // Menu reports answer for themselves whether they are loaded; any other
                         // non-null entry counts as loaded, and a null entry stored under the key
                         // counts as not loaded.
-                        if (report is dradetec.rules.DRADETECMenuReport)
+                        if (report is dradetec.com.DRADETECMenuReport)
                         {
-                            return ((dradetec.rules.DRADETECMenuReport)report).isLoaded();
+                            return ((dradetec.com.DRADETECMenuReport)report).isLoaded();
                         }
                         return ( report != null) ? true : false;
                     }
@@ -361,7 +361,7 @@ namespace dradetec.com
                         {
                             dbc = wfrd.connection().getNewDBConnection();
                         }
-                        dradetec.database.DRADETECSerial works = new dradetec.database.DRADETECSerial();
+                        dradetec.com.DRADETECSerial works = new dradetec.com.DRADETECSerial();
                         works.setNomeEntidade(str1);
                         works.setCodigoSistema(realCode);
                         works.setChaveSerial(str2);
@@ -766,6 +766,16 @@ namespace dradetec.com
         //----------------------------------------------------------------------
         // <callerID>() 
         
+        // The caller ID handed to caller-sensitive calls, made once by il().
+        private static global::ikvm.@internal.CallerID ij;
+
+        private sealed class ax : global::ikvm.@internal.CallerID
+        {
+            internal ax()
+            {
+            }
+        }
+
         internal static global::ikvm.@internal.CallerID il()
         {
             {

@@ -296,7 +296,7 @@ namespace dradetec.sys
                 rs = db.getResultSet2(sql_str, crs.getParams());
                 rs.next();
             }
-            catch (System.Exception e)
+            catch (global::System.Exception e)
             {
                 dradetec.sys.DRADETECData.logger.info("SYSTEM", this.sys.getCode(), new StringBuilder().append("ERRO ao fazer ordenação. SQL:").append(sql_str).toString());
                 dradetec.sys.DRADETECData.logger.error("SYSTEM", "GER", e);
@@ -363,7 +363,7 @@ namespace dradetec.sys
                 rs = this.db.getResultSet2(str1);
                 rs.next();
             }
-            catch (System.Exception e)
+            catch (global::System.Exception e)
             {
                 DRADETECData.logger.info("SYSTEM", this.sys.getCode(), new StringBuilder().append("ERRO ao fazer ordenação.  SQL:").append(str1).toString());
                 DRADETECData.logger.error("SYSTEM", "GER", e);

@@ -280,11 +280,11 @@ namespace dradetec.util {
 				javax.servlet.http.HttpServletRequest hsr) {
 			javax.servlet.http.HttpSession session = hsr
 					.getSession();
-			com.google.common.cache.Cache csrfCache = (com.google.common.cache.Cache) session
+			global::com.google.common.cache.Cache csrfCache = (global::com.google.common.cache.Cache) session
 					.getAttribute(
 							"GALSABEX_CSRFTOKEN");
 			if (csrfCache == null) {
-				csrfCache = com.google.common.cache.CacheBuilder
+				csrfCache = global::com.google.common.cache.CacheBuilder
 						.newBuilder()
 						.maximumSize(5000L).build();
 				session.setAttribute("GALSABEX_CSRFTOKEN",
@@ -311,7 +311,7 @@ namespace dradetec.util {
 			string csrfToken = hsr
 					.getParameter(
 							"GALSABEX-CSRFTOKEN");
-			com.google.common.cache.Cache csrfCache = (com.google.common.cache.Cache) hsr
+			global::com.google.common.cache.Cache csrfCache = (global::com.google.common.cache.Cache) hsr
 					.getSession().getAttribute(
 							"GALSABEX_CSRFTOKEN");
 			return ((csrfToken != null
@@ -332,7 +332,7 @@ namespace dradetec.util {
 			string csrfToken = hsr
 					.getParameter(
 							"GALSABEX-CSRFTOKEN");
-			com.google.common.cache.Cache csrfCache = (com.google.common.cache.Cache) hsr
+			global::com.google.common.cache.Cache csrfCache = (global::com.google.common.cache.Cache) hsr
 					.getSession().getAttribute(
 							"GALSABEX_CSRFTOKEN");
 			if (csrfToken != null

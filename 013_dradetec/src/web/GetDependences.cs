@@ -214,7 +214,7 @@ namespace dradetec.web
 				}
 				pw.close();
 			}
-			catch (System.Exception e)
+			catch (global::System.Exception e)
 			{
 				throw new ServletException(e);
 			}

@@ -41,7 +41,7 @@ namespace dradetec.web
 				sys.checkAccess(true);
 				sys.writeStream(tablename, column, pkeys, values, response, getServletContext());
 			}
-			catch (System.Exception e)
+			catch (global::System.Exception e)
 			{
 				if (Functions.isDebugMode().booleanValue())
 				{

@@ -92,6 +92,16 @@ namespace java.lang
         public int availableProcessors() => Environment.ProcessorCount;
         public void exit(int status) => Environment.Exit(status);
         public void addShutdownHook(Thread hook) => AppDomain.CurrentDomain.ProcessExit += (s, e) => hook.run();
+
+        // As Java: the command is split at white space (no quoting) and started through ProcessBuilder.
+        public Process exec(string command)
+        {
+            var tokens = new java.util.StringTokenizer(command, " \t\n\r\f");
+            var list = new java.util.ArrayList();
+            while (tokens.hasMoreTokens()) list.add(tokens.nextToken());
+            if (list.isEmpty()) throw new IllegalArgumentException("Empty command");
+            return new ProcessBuilder(list).start();
+        }
     }
 
     public static class Math

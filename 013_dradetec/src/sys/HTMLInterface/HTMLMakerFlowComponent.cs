@@ -524,7 +524,7 @@ namespace dradetec.sys.HTMLInterface
 							    for (int i = 1; i <= resultSet.getMetaData().getColumnCount(); i++)
 							    {
 								    // Binary columns get no metadata entry.
-								    if (!global::dradetec.com.DRADETECData.isBinary(resultSet, resultSet.getMetaData().getColumnLabel(i)))
+								    if (!global::dradetec.sys.DRADETECData.isBinary(resultSet, resultSet.getMetaData().getColumnLabel(i)))
 								    {
 									    global::dradetec.com.DRADETECField field;
 									    if (java.lang.String.instancehelper_length(text) > 0)

@@ -101,7 +101,7 @@ namespace dradetec.web.actions
 			{
 				string iSOtoBASE = dradetec.util.Functions.fromISOtoBASE(request.getParameter("sql"));
 				string iSOtoBASE2 = dradetec.util.Functions.fromISOtoBASE(request.getParameter("param"));
-				iSOtoBASE = com.oreilly.servlet.Base64Decoder.decode(iSOtoBASE);
+				iSOtoBASE = global::com.oreilly.servlet.Base64Decoder.decode(iSOtoBASE);
 				if (java.lang.String.instancehelper_endsWith(iSOtoBASE, "MAKER_PASSWD()"))
 				{
 					ResultSet formResultSet = data.getFormResultSet(dradetec.util.Functions.fromISOtoBASE(request.getParameter("formID")), request);

@@ -76,7 +76,7 @@ namespace dradetec.web.generated
                     return dradeTecAdminWebServiceSoapBindingStub;
                 }
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // Any failure while building the stub, including a bad address, is wrapped in
                 // ServiceException.
