@@ -172,7 +172,7 @@ namespace dradetec.util
                     java.io.StringWriter errors = new java.io.StringWriter();
                     java.io.PrintWriter writer = new java.io.PrintWriter(errors, true);
 
-                    int result = com.sun.tools.javac.Main.compile(args, writer);
+                    int result = global::com.sun.tools.javac.Main.compile(args, writer);
 
                     if (result != 0)
                     {

@@ -89,14 +89,14 @@ namespace dradetec.web.actions
 			dradetec.sys.HTMLInterface.HTMLElement element = dradetec.sys.HTMLInterface.HTMLElementFactory.getInstance(this.htmlInterface, this.data, comInstance, this.system, this.data.getFormResultSet(this.form), this.@out);
 			// Only maker-flow and lookup components answer data requests; any other component type
 			// writes nothing.
-			if (element is HTMLInterface.HTMLMakerFlowComponent)
+			if (element is dradetec.sys.HTMLInterface.HTMLMakerFlowComponent)
 			{
-				HTMLInterface.HTMLMakerFlowComponent makerFluDataComponent = (HTMLInterface.HTMLMakerFlowComponent)element;
+				dradetec.sys.HTMLInterface.HTMLMakerFlowComponent makerFluDataComponent = (dradetec.sys.HTMLInterface.HTMLMakerFlowComponent)element;
 				makerFluDataComponent.handleDataRequest(this);
 			}
-			else if (element is HTMLInterface.HTMLLookup)
+			else if (element is dradetec.sys.HTMLInterface.HTMLLookup)
 			{
-				HTMLInterface.HTMLLookup lookup = (HTMLInterface.HTMLLookup)element;
+				dradetec.sys.HTMLInterface.HTMLLookup lookup = (dradetec.sys.HTMLInterface.HTMLLookup)element;
 				lookup.handleDataRequest(this);
 			}
 		}
