@@ -645,15 +645,15 @@ namespace dradetec.code
                     DRADETECAction dradeTecAction = (DRADETECAction)iterator2.next();
                     // Actions of type dp name a rule, dc a form and dj a report; they are read by
                     // their Portuguese parameter names.
-                    if (dradeTecAction.getType() == ActionType.dp)
+                    if (dradeTecAction.getType() == ActionType.EXECUTE_RULE)
                     {
                         this.addRule(dradeTecAction.getParam("Nome"));
                     }
-                    if (dradeTecAction.getType() == ActionType.dc)
+                    if (dradeTecAction.getType() == ActionType.OPEN_WINDOW)
                     {
                         this.addForm(dradeTecAction.getParam("Código de Formulário"));
                     }
-                    if (dradeTecAction.getType() == ActionType.dj)
+                    if (dradeTecAction.getType() == ActionType.OPEN_REPORT)
                     {
                         this.addReport(dradeTecAction.getParam("Nome do Relatório"));
                     }

@@ -57,7 +57,7 @@ namespace dradetec.com
 			this.create(at, str, wp);
 		}
 
-		private void initvars() => this.type = ActionType.NULL;
+		private void initvars() => this.type = ActionType.UNKNOW;
 
 		// Code 12 marks a rule action, and isServerRule and isClientRule both depend on it.
 		public virtual bool isRule() => this.code == 12;

@@ -261,7 +261,7 @@ namespace dradetec.com
 					// An action of type dp is kept only if a rule with the name given in its
 					// "Nome" parameter exists. The target of that rule is stored under "Destino".
 					// If no rule matches, the action is dropped silently.
-					if (ActionType.getByCode(rs.getInt("ACO_CODIGO")) == ActionType.dp)
+					if (ActionType.getByCode(rs.getInt("ACO_CODIGO")) == ActionType.EXECUTE_RULE)
 					{
 						java.sql.ResultSet rs3 = null;
 						try
@@ -1067,7 +1067,7 @@ namespace dradetec.com
 				{
 					// A parameter counts as active when the pattern does not find a match in it.
 					// Blank parameters are ignored.
-					java.util.regex.Matcher m = Criteria.amm.matcher(param.Trim());
+					java.util.regex.Matcher m = Criteria.COMPONENT_PATTERN.matcher(param.Trim());
 
 					if (!m.find())
 					{

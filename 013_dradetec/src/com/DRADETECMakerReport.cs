@@ -35,7 +35,7 @@ namespace dradetec.com
 		private void createComponents()
 		{
 			// The first row starts at gq / 1.75 plus gv. For example, gq = 35 and gv = 10 give 30.
-			int top = (int)(DRADETECReport.gq.intValue() / 1.75f) + DRADETECReport.gv.intValue();
+			int top = (int)(DRADETECReport.DefaultComponentHeight.intValue() / 1.75f) + DRADETECReport.ReportFormPadding.intValue();
 			int lastHeight = 0;
 			try
 			{
@@ -139,14 +139,14 @@ namespace dradetec.com
 				group = finalMatcher.find() ? finalMatcher.group(1) : null;
 				bool isFinal = group != null && betweenNames.contains(group);
 
-				properties.put(ComponentProperty.anm, DRADETECReport.gq.toString());
+				properties.put(ComponentProperty.anm, DRADETECReport.DefaultComponentHeight.toString());
 				if (isInitial || isFinal)
 				{
-					properties.put(ComponentProperty.azl, DRADETECReport.gs.toString());
+					properties.put(ComponentProperty.azl, DRADETECReport.ReportComponentWidth.toString());
 				}
 				else
 				{
-					properties.put(ComponentProperty.azl, DRADETECReport.gr.toString());
+					properties.put(ComponentProperty.azl, DRADETECReport.ReportFormWidth.toString());
 				}
 				// The final field sits on the same row as its initial. top is rolled back by the
 				// initial's height, and a "to" label goes between the two fields.
@@ -167,21 +167,21 @@ namespace dradetec.com
 					label.setProperty(ComponentProperty.ayl, java.lang.String.valueOf(top));
 					// Falls back to "a" when no resources are loaded.
 					label.setProperty(ComponentProperty.arb, (getSystem() == null || getSystem().getResources() == null) ? "a" : getSystem().getResources().getString("LABEL.DATE_TO"));
-					label.setProperty(ComponentProperty.anm, DRADETECReport.gq.toString());
-					label.setProperty(ComponentProperty.azl, java.lang.String.valueOf((object)DRADETECReport.ha));
+					label.setProperty(ComponentProperty.anm, DRADETECReport.DefaultComponentHeight.toString());
+					label.setProperty(ComponentProperty.azl, java.lang.String.valueOf((object)DRADETECReport.DefaultDateLabelWidth));
 					label.setProperty(ComponentProperty.awq, "center");
 					label.setProperty(ComponentProperty.baf, "middle");
 					label.setProperty(ComponentProperty.aqk, "ReportContainer");
 					label.setProperty(ComponentProperty.apk, "form-group form-label d-none d-sm-block");
 					form.addComponent(label, "01-Cadastro");
-					left += DRADETECReport.ha.intValue();
+					left += DRADETECReport.DefaultDateLabelWidth.intValue();
 					properties.put(ComponentProperty.ayk, java.lang.Integer.valueOf(left).toString());
 					properties.put(ComponentProperty.arb, description);
 				}
 				else
 				{
 					properties.put(ComponentProperty.arb, description);
-					properties.put(ComponentProperty.ayk, DRADETECReport.gv.toString());
+					properties.put(ComponentProperty.ayk, DRADETECReport.ReportFormPadding.toString());
 				}
 				properties.put(ComponentProperty.ayl, java.lang.String.valueOf(top));
 
@@ -202,7 +202,7 @@ namespace dradetec.com
 						properties.put(ComponentProperty.avn, connection);
 					}
 					// Lookups always take the full width, even when they are part of a range.
-					properties.put(ComponentProperty.azl, DRADETECReport.gr.toString());
+					properties.put(ComponentProperty.azl, DRADETECReport.ReportFormWidth.toString());
 				}
 				else if (string.Equals(paramType, "checkbox"))
 				{
@@ -218,7 +218,7 @@ namespace dradetec.com
 					// This left offset is consumed by the following final. It points past the
 					// initial field (gv + gr + 26) to where the label goes, and the label's width
 					// (ha) is then added for the final field.
-					left = DRADETECReport.gv.intValue() + DRADETECReport.gr.intValue() + 26;
+					left = DRADETECReport.ReportFormPadding.intValue() + DRADETECReport.ReportFormWidth.intValue() + 26;
 				}
 
 				DRADETECComponent component;
@@ -282,7 +282,7 @@ namespace dradetec.com
 				form.addComponent(component, "01-Cadastro");
 				// Row height is the component height plus gz plus 25. Optional editable inputs get
 				// 40 more, which a paired final then undoes on the next row through lastHeight.
-				lastHeight = component.getPropertyAsInt(ComponentProperty.anm) + DRADETECReport.gz.intValue() + 25;
+				lastHeight = component.getPropertyAsInt(ComponentProperty.anm) + DRADETECReport.DefaultComponentDistance.intValue() + 25;
 				switch (componentType)
 				{
 					case 'L':
@@ -440,7 +440,7 @@ namespace dradetec.com
 			: base(wfrs, sb)
 		{
 			parser = null;
-			type = DRADETECReport.ReportType.hh;
+			type = DRADETECReport.ReportType.MakerReport;
 			// Local report support is enabled only when MakerReports.cab exists in the apps
 			// directory.
 			localReportSupport = new File(DRADETECConfig.dir() + "/apps/MakerReports.cab").exists();

@@ -77,7 +77,7 @@ namespace dradetec.com
 
                 int sgUsuario = 1;
                 if (java.lang.String.instancehelper_equalsIgnoreCase(getProperty(ComponentProperty.ayw), "false") && java.lang.String.instancehelper_equals(user, "GALSABEX_DEFAULT") && java.lang.String.instancehelper_equals(pass, "GALSABEX_DEFAULT")) {
-                    retData.setUser(DRADETECAccessUser.fe);
+                    retData.setUser(DRADETECAccessUser.DEFAULT_USER);
                 }
                 else if (user.IndexOf("'") != -1 || pass.IndexOf("'") != -1) {
                     throw new DRADETECUserNotLogged(ExceptionMessage.of);

@@ -180,7 +180,7 @@ namespace dradetec.com
 					DRADETECAction dradeTecAction = (DRADETECAction)iterator2.next();
 					// Only actions of this type carry a rule name, which is read from their "Nome"
 					// parameter.
-					if (dradeTecAction.getType() == DRADETECActionType.dp)
+					if (dradeTecAction.getType() == DRADETECActionType.EXECUTE_RULE)
 					{
 						this.addRule(dradeTecAction.getParam("Nome"));
 					}

@@ -425,7 +425,7 @@ namespace dradetec.sys
 				return ((ResultSetProperties)this.rsf.get(str)).getFilter();
 			}
 			// Forms without tracked properties get the shared Criteria.aml instead of null.
-			return Criteria.aml;
+			return Criteria.BLANK_CRITERIA;
 		}
 
 		public virtual Criteria getFormLink(string str)
@@ -434,7 +434,7 @@ namespace dradetec.sys
 			{
 				return ((ResultSetProperties)this.rsf.get(str)).getLink();
 			}
-			return Criteria.aml;
+			return Criteria.BLANK_CRITERIA;
 		}
 
 		public virtual ResultSetProperties getFormResultSetProperties(string str)

@@ -67,8 +67,8 @@ namespace dradetec.sys
         {
             // Filter and link both start as Criteria.aml, so neither is ever null unless a setter
             // is given null.
-            filter = Criteria.aml;
-            link = Criteria.aml;
+            filter = Criteria.BLANK_CRITERIA;
+            link = Criteria.BLANK_CRITERIA;
             cached = false;
             mode = 0;
             refreshMode = 0;

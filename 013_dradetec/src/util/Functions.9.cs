@@ -240,7 +240,7 @@ namespace dradetec.util
 				for (int j = 0; j < i && m.find(); j++)
 				{
 
-					if (varr[j].getType() == DRADETECRuleType.date || varr[j].getType() == DRADETECRuleType.datetime || varr[j].getType() == DRADETECRuleType.time)
+					if (varr[j].getType() == DRADETECRuleType.DATE || varr[j].getType() == DRADETECRuleType.DATE || varr[j].getType() == DRADETECRuleType.DATE)
 					{
 						m.appendReplacement(sb, "'" + varr[j].ToString() + "'");
 					}

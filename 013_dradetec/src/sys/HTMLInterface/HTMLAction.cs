@@ -97,7 +97,7 @@ namespace dradetec.sys.HTMLInterface
 		{
 			// Without an explicit rule type, the default type is passed on, so executeRule filters
 			// nothing out for either destination.
-			return getAction(str, DRADETECAvailableRuleType.aku);
+			return getAction(str, DRADETECAvailableRuleType.JAVA_AND_JS);
 		}
 
 		public virtual bool hasRuleAction()
@@ -411,7 +411,7 @@ namespace dradetec.sys.HTMLInterface
 			int num2 = num;
 			// Script rules are skipped for one requested rule type and server rules for the other;
 			// returning null keeps the rule out of the command list.
-			if (num2 == 0 && wfrart == DRADETECAvailableRuleType.akw || num2 != 0 && wfrart == DRADETECAvailableRuleType.akv)
+			if (num2 == 0 && wfrart == DRADETECAvailableRuleType.JS || num2 != 0 && wfrart == DRADETECAvailableRuleType.JAVA)
 			{
 				return null;
 			}

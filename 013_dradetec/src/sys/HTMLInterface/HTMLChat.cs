@@ -226,7 +226,7 @@ namespace dradetec.sys.HTMLInterface
 			DRADETECAccessUser user = this.data != null ? this.data.getUser() : null;
 			// A missing user, or either of the two built-in user codes compared here, is refused
 			// before any chat state is touched.
-			if (user == null || (user.getCode() == DRADETECAccessUser.fe.getCode() || user.getCode() == DRADETECAccessUser.ff.getCode())) {
+			if (user == null || (user.getCode() == DRADETECAccessUser.DEFAULT_USER.getCode() || user.getCode() == DRADETECAccessUser.ANONYMOUS_USER.getCode())) {
 				JSONObject response = new JSONObject();
 				response.put("status", ERROR_NOT_AUTHENTICATED);
 				response.put("success", false);

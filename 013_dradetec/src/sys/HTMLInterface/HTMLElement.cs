@@ -1518,7 +1518,7 @@ namespace dradetec.sys.HTMLInterface
 			while (criteriaIterator.hasNext())
 			{
 				string obj = (string)criteriaIterator.next();
-				global::java.util.regex.Matcher matcher2 = Criteria.amm.matcher(global::java.lang.CharSequence.Cast(obj));
+				global::java.util.regex.Matcher matcher2 = Criteria.COMPONENT_PATTERN.matcher(global::java.lang.CharSequence.Cast(obj));
 				while (matcher2.find())
 				{
 					string text4 = matcher2.group(1);

@@ -70,7 +70,7 @@ namespace dradetec.sys.HTMLInterface
 			this.data = wfrd;
 			this.@out = pw;
 			this.showMenu = (bool) LOCAL_showMenu;
-			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.Dev;
+			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.DEVELOPMENT;
 			this.resources = dradetec.util.Resources.getInstance(hsr);
 			request = hsr;
 			top = 0;
@@ -78,7 +78,7 @@ namespace dradetec.sys.HTMLInterface
 			filterMode = true;
 			if (c == null)
 			{
-				c = Criteria.NONE;
+				c = Criteria.BLANK_CRITERIA;
 			}
 			filter = c;
 			form = wfrs.getForm(str, wfrd.connection());
@@ -170,7 +170,7 @@ namespace dradetec.sys.HTMLInterface
 			this.sys = wfrs;
 			this.data = wfrd;
 			this.@out = pw;
-			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.Dev;
+			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.DEVELOPMENT;
 			this.resources = dradetec.util.Resources.getInstance(hsr);
 			request = hsr;
 			top = 0;
@@ -178,7 +178,7 @@ namespace dradetec.sys.HTMLInterface
 			filterMode = true;
 			if (c == null)
 			{
-				c = Criteria.NONE;
+				c = Criteria.BLANK_CRITERIA;
 			}
 			filter = c;
 			form = wfrs.getForm(str1, wfrd.connection());

@@ -388,7 +388,7 @@ namespace dradetec.sys.HTMLInterface
 			afterInsertClientMethod();
 			afterDeleteClientMethod();
 			((PrintWriter)@out).println("function formOnNavigate() {");
-			List action = this.action.getAction("Ao Navegar", DRADETECAvailableRuleType.CLIENT);
+			List action = this.action.getAction("Ao Navegar", DRADETECAvailableRuleType.JS);
 			Iterator actionIterator = action.iterator();
 			while (actionIterator.hasNext())
 			{
@@ -402,7 +402,7 @@ namespace dradetec.sys.HTMLInterface
 			((PrintWriter)@out).println("var filter = " + (filterMode ? "true" : "false") + ";");
 			((PrintWriter)@out).println("var edit = " + (data.isInEdit(rs) ? "true" : "false") + ";");
 			((PrintWriter)@out).println("var insert = " + (data.isInInsert(rs) ? "true" : "false") + ";");
-			List action2 = this.action.getAction("Ao Pressionar Tecla", DRADETECAvailableRuleType.CLIENT);
+			List action2 = this.action.getAction("Ao Pressionar Tecla", DRADETECAvailableRuleType.JS);
 			if (action2.size() > 0)
 			{
 				// The key handler is written only when some client rule is bound to "Ao Pressionar

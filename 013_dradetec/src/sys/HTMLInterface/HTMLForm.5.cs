@@ -306,7 +306,7 @@ namespace dradetec.sys.HTMLInterface
                     // The action is built over the system itself, with no result set and no
                     // element.
                     systemActions = new global::dradetec.sys.HTMLInterface.HTMLAction(this.data, this.sys, (global::dradetec.com.ComponentInterface)this.sys, (global::java.sql.ResultSet)null, (dradetec.sys.HTMLInterface.HTMLElement)null);
-                    global::java.util.List scripsSys = systemActions.getAction("Ao Entrar", global::dradetec.rules.DRADETECAvailableRuleType.akw);
+                    global::java.util.List scripsSys = systemActions.getAction("Ao Entrar", global::dradetec.rules.DRADETECAvailableRuleType.JS);
                     if (!scripsSys.isEmpty())
                     {
                         var e = ((global::java.util.List)scripsSys).iterator();
@@ -323,7 +323,7 @@ namespace dradetec.sys.HTMLInterface
                     }
                 }
             }
-            global::java.util.List scripts = this.action.getAction("Ao Entrar", global::dradetec.rules.DRADETECAvailableRuleType.akw);
+            global::java.util.List scripts = this.action.getAction("Ao Entrar", global::dradetec.rules.DRADETECAvailableRuleType.JS);
             if ((!scripts.isEmpty()))
             {
                 var i = ((global::java.util.List)scripts).iterator();

@@ -258,7 +258,7 @@ namespace dradetec.sys.HTMLInterface {
         {
             this.access = AccessType.NORMAL;
             this.browseMode = true;
-            this.filter = Criteria.aml;
+            this.filter = Criteria.BLANK_CRITERIA;
             this.url = "";
             this.children = new ArrayList();
             this.onLoad = new ArrayList();
@@ -271,7 +271,7 @@ namespace dradetec.sys.HTMLInterface {
         {
             this.access = AccessType.NORMAL;
             this.browseMode = true;
-            this.filter = Criteria.aml;
+            this.filter = Criteria.BLANK_CRITERIA;
             this.url = "";
             this.children = new ArrayList();
             this.onLoad = new ArrayList();

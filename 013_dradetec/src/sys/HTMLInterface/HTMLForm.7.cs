@@ -213,7 +213,7 @@ namespace dradetec.sys.HTMLInterface
             // Anonymous authentication is on for any ayw value except "false", including an empty
             // or missing one.
             @out.println("var anonymousAuthentication = " + (!java.lang.String.instancehelper_equalsIgnoreCase(sys.getProperty(ComponentProperty.ayw), "false") ? "true" : "false") + ";");
-            @out.println("var loggedUserWithProfile = " + (htmli.getAcessUser() != DRADETECAccessUser.fe ? "true" : "false") + ";");
+            @out.println("var loggedUserWithProfile = " + (htmli.getAcessUser() != DRADETECAccessUser.DEFAULT_USER ? "true" : "false") + ";");
             @out.println("</script>");
             this.prepareComponents();
             // A value of "0" in aws means no background image, as does an empty one.

@@ -27,7 +27,7 @@ namespace dradetec.sys.HTMLInterface
 			this.@out = @out;
 			this.showMenu = showMenu;
 
-			developmentMode = (getHTMLInterface().getAccess() == AccessType.INTERNAL);
+			developmentMode = (getHTMLInterface().getAccess() == AccessType.DEVELOPMENT);
 			resources = Resources.getInstance(request);
 			this.request = request;
 
@@ -356,7 +356,7 @@ namespace dradetec.sys.HTMLInterface
 		public virtual void addFormLoadInformations()
 		{
 			@out.println("controller.addForm(" + form.getCode() + ", '" + form.getGuid() + "');");
-			if (htmli.getAccess() == AccessType.INTERNAL)
+			if (htmli.getAccess() == AccessType.DEVELOPMENT)
 			{
 				// Only internal access adds the description and load time for the form.
 				@out.println("controller.addFormInfo('" + dradetec.util.Functions.stringToJs(form.getDescription()) + "', " + form.getCode() + ", '" + form.getGuid() + "', '" + loadTime + "');");
@@ -478,9 +478,9 @@ namespace dradetec.sys.HTMLInterface
 		protected internal bool wasIncludeMode;
 		protected internal bool wasEditMode;
 		protected internal bool isPrincipal = false;
-		protected internal AccessType access = AccessType.SEARCH;
+		protected internal AccessType access = AccessType.NORMAL;
 		protected internal bool browseMode = true;
-		protected internal Criteria filter = Criteria.EMPTY;
+		protected internal Criteria filter = Criteria.BLANK_CRITERIA;
 		protected internal string url = "";
 		// Fim
 		protected internal java.util.List elements;

@@ -59,7 +59,7 @@ namespace dradetec.sys.HTMLInterface
 			Object attr = hsr.getSession().getAttribute("AdvancedQuery_" + Functions.fromISOtoBASE(form.getCodeStr()));
 			advancedQuery = attr != null && ((java.lang.Boolean)attr).booleanValue();
 			scriptDisabled = Functions.stringToBoolean(wfrs.getAdvancedProperty("DesabilitarScript")) || Functions.stringToBoolean(wfrs.getAdvancedProperty("DesabilitarScriptAbaLocalizar"));
-			disableUserCustomize = wfrd.getUser() == DRADETECAccessUser.fe || wfrd.getUser() == DRADETECAccessUser.ff || Functions.stringToBoolean(wfrs.getAdvancedProperty("Grade:DesabilitarCustomizarUsuario"));
+			disableUserCustomize = wfrd.getUser() == DRADETECAccessUser.DEFAULT_USER || wfrd.getUser() == DRADETECAccessUser.ANONYMOUS_USER || Functions.stringToBoolean(wfrs.getAdvancedProperty("Grade:DesabilitarCustomizarUsuario"));
 			showResults = true;
 		}
 

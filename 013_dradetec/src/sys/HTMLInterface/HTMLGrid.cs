@@ -1258,7 +1258,7 @@ namespace dradetec.sys.HTMLInterface
 				// A boolean result paints the row in the configured colour only when it is true.
 				// The other handled result type supplies its own colour through toJS. Results of
 				// any other type paint nothing.
-				if (variant.getType() == global::dradetec.rules.DRADETECRuleType.amg)
+				if (variant.getType() == global::dradetec.rules.DRADETECRuleType.BOOLEAN)
 				{
 					if (variant.getBoolean().booleanValue())
 					{
@@ -1284,7 +1284,7 @@ namespace dradetec.sys.HTMLInterface
 							.toString());
 					}
 				}
-				else if (variant.getType() == global::dradetec.rules.DRADETECRuleType.amd)
+				else if (variant.getType() == global::dradetec.rules.DRADETECRuleType.STRING)
 				{
 					paint.delete(0, global::java.lang.String.instancehelper_length(paint.toString()));
 					paint = paint.append("{'color'")
@@ -2510,8 +2510,8 @@ namespace dradetec.sys.HTMLInterface
 				// Customising is disabled when configured, or always for the two special users fe
 				// and ff.
 				num =
-						(num == 0 && (object)data.getUser() != (object)global::dradetec.com.DRADETECAccessUser.fe &&
-						 (object)data.getUser() != (object)global::dradetec.com.DRADETECAccessUser.ff)
+						(num == 0 && (object)data.getUser() != (object)global::dradetec.com.DRADETECAccessUser.DEFAULT_USER &&
+						 (object)data.getUser() != (object)global::dradetec.com.DRADETECAccessUser.ANONYMOUS_USER)
 						 ? 0 : 1;
 				@out.println(new global::java.lang.StringBuilder().append("d.c_").append(com.getCode()).append(".disableUserCustomize = ").append((bool)(num != 0)).append(";")
 				    .toString());

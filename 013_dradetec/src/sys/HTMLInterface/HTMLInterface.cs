@@ -316,7 +316,7 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
         tries = 0;
         access = AccessType.NORMAL;
         orders = new java.util.HashMap();
-        accessuser = dradetec.com.DRADETECAccessUser.ff;
+        accessuser = dradetec.com.DRADETECAccessUser.ANONYMOUS_USER;
         ipColumnExist = dradetec.com.DRADETECAccess.existColumnLogIp;
         isinternal = true;
         defaultValuesMap = new java.util.HashMap();
