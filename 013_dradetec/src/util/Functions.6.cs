@@ -99,7 +99,7 @@ namespace dradetec.util
                 jw.println("<meta name=\"viewport\" content=\"width=device-width, initial-scale=1, shrink-to-fit=no\">");
                 jw.println("<link rel=\"stylesheet\" type=\"text/css\" href=\"assets/bootstrap.min.css\">");
                 jw.println("<link rel=\"stylesheet\" type=\"text/css\" href=\"assets/fontawesome/css/all.min.css\">");
-                jw.println(HTMLConstants.bbh);
+                jw.println(HTMLConstants.FORM_CSS);
                 jw.println("<script type=\"text/javascript\" src=\"assets/jquery.min.js\"></script>");
                 jw.println("<script type=\"text/javascript\" src=\"assets/bootstrap.min.js\"></script>");
                 jw.println(legacyMessage());

@@ -230,15 +230,15 @@ namespace dradetec.util
             {
                 pw.println("<link rel=\"stylesheet\" type=\"text/css\" href=\"assets/bootstrap.min.css\">");
                 pw.println("<link rel=\"stylesheet\" type=\"text/css\" href=\"assets/fontawesome/css/all.min.css\">");
-                pw.println(HTMLConstants.bbh);
-                pw.println(HTMLConstants.bbi);
+                pw.println(HTMLConstants.FORM_CSS);
+                pw.println(HTMLConstants.FORM_RESPONSIVE_CSS);
                 pw.println("<script type=\"text/javascript\" src=\"assets/jquery.min.js\"></script>");
                 pw.println("<script type=\"text/javascript\" src=\"assets/bootstrap.min.js\"></script>");
                 pw.println(Functions.legacyMessage());
                 pw.println(Functions.showMessageConfig((wfrf == null) ? null : wfrf.getSystem()));
-                pw.println(HTMLConstants.bbu);
-                pw.println(HTMLConstants.bbl);
-                pw.println(HTMLConstants.bbm);
+                pw.println(HTMLConstants.DRADETEC_JS);
+                pw.println(HTMLConstants.API_SWEETALERT);
+                pw.println(HTMLConstants.API_MESSAGE);
             }
         }
 

@@ -271,7 +271,7 @@ namespace dradetec.sys.HTMLInterface
                         string text2 = text.Split('=')[0];
                         string text3 = text2.Substring(text2.IndexOf('.') + 1);
                         fieldsList.add(text3);
-                        Pattern pattern = DRADETECFormData.beh;
+                        Pattern pattern = DRADETECFormData.FIELD_NO_DBAWARE_PATTERN;
                         string str = text;
                         Matcher matcher = pattern.matcher(str);
 
@@ -283,7 +283,7 @@ namespace dradetec.sys.HTMLInterface
                         }
                         else
                         {
-                            pattern = DRADETECFormData.bef;
+                            pattern = DRADETECFormData.LITERAL_PATTERN;
                             str = text;
                             matcher = pattern.matcher(str);
 
@@ -481,7 +481,7 @@ namespace dradetec.sys.HTMLInterface
         /// </summary>
         private string getColumnValueFromComponent(string condition)
         {
-            Pattern pattern = DRADETECFormData.beh;
+            Pattern pattern = DRADETECFormData.FIELD_NO_DBAWARE_PATTERN;
             string input = condition;
             Matcher matcher = pattern.matcher(input);
             string value = null;
@@ -507,7 +507,7 @@ namespace dradetec.sys.HTMLInterface
             // Defaults to 12 (VARCHAR) when the condition matches neither pattern, so the value is
             // bound as a string.
             int num = 12;
-            if (DRADETECFormData.beh.matcher(condition).find() || DRADETECFormData.bef.matcher(condition).find())
+            if (DRADETECFormData.FIELD_NO_DBAWARE_PATTERN.matcher(condition).find() || DRADETECFormData.LITERAL_PATTERN.matcher(condition).find())
             {
                 string text = condition.Split('=')[0];
                 string text2 = text.Substring(text.IndexOf('.') + 1);

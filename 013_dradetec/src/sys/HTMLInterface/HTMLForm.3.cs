@@ -550,7 +550,7 @@ namespace dradetec.sys.HTMLInterface
 			@out.println(@"<link rel=""stylesheet"" type=""text/css"" href=""assets/bootstrap.min.css"">");
 			@out.println(@"<link rel=""stylesheet"" type=""text/css"" href=""assets/bootstrap-submenu.min.css"">");
 			@out.println(@"<link rel=""stylesheet"" type=""text/css"" href=""assets/fontawesome/css/all.min.css"">");
-			@out.println(HTMLConstants.ELEMENT_CSS);
+			@out.println(HTMLConstants.FORM_CSS);
 			if ("true".Equals(form.getProperty(ComponentProperty.TOPBAR_FORM), StringComparison.OrdinalIgnoreCase))
 				@out.println(HTMLConstants.TOPBAR_CSS);
 			string skin = sys.getProperty(ComponentProperty.SKINCSS);

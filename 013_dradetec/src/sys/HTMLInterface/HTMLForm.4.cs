@@ -103,7 +103,7 @@ namespace dradetec.sys.HTMLInterface
 			((PrintWriter)@out).println("<script type=\"text/javascript\" src=\"assets/bootstrap-submenu.min.js\"></script>");
 			((PrintWriter)@out).println(dradetec.util.Functions.legacyMessage());
 			((PrintWriter)@out).println(dradetec.util.Functions.showMessageConfig(sys));
-			((PrintWriter)@out).println(HTMLConstants.DEFAULT_SYSTEM_SCRIPT);
+			((PrintWriter)@out).println(HTMLConstants.DRADETEC_JS);
 			((PrintWriter)@out).println("<script type=\"text/javascript\" src=\"" + dradetec.util.JS.getPath("components/sweetalert/sweetalert.min.js") + "\"></script>");
 		}
 
@@ -154,24 +154,24 @@ namespace dradetec.sys.HTMLInterface
 				}
 				catch (System.Exception)
 				{
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_CORE_SCRIPT);
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_FOUNDATION_SCRIPT);
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_CONTAINERS_SCRIPT);
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_GRIDS_SCRIPT);
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_FORMS_SCRIPT);
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_DATABINDING_SCRIPT);
-					((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_SKIN_SCRIPT);
+					((PrintWriter)@out).println(HTMLConstants.ISC_CORE_JS);
+					((PrintWriter)@out).println(HTMLConstants.ISC_FOUNDATION_JS);
+					((PrintWriter)@out).println(HTMLConstants.ISC_CONTAINERS_JS);
+					((PrintWriter)@out).println(HTMLConstants.ISC_GRID_JS);
+					((PrintWriter)@out).println(HTMLConstants.ISC_FORM_JS);
+					((PrintWriter)@out).println(HTMLConstants.ISC_DATABINDING_JS);
+					((PrintWriter)@out).println(HTMLConstants.ISC_LOADINGSKINS_JS);
 				}
 			}
 			else
 			{
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_CORE_SCRIPT);
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_FOUNDATION_SCRIPT);
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_CONTAINERS_SCRIPT);
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_GRIDS_SCRIPT);
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_FORMS_SCRIPT);
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_DATABINDING_SCRIPT);
-				((PrintWriter)@out).println(HTMLConstants.ISOMORPHIC_SKIN_SCRIPT);
+				((PrintWriter)@out).println(HTMLConstants.ISC_CORE_JS);
+				((PrintWriter)@out).println(HTMLConstants.ISC_FOUNDATION_JS);
+				((PrintWriter)@out).println(HTMLConstants.ISC_CONTAINERS_JS);
+				((PrintWriter)@out).println(HTMLConstants.ISC_GRID_JS);
+				((PrintWriter)@out).println(HTMLConstants.ISC_FORM_JS);
+				((PrintWriter)@out).println(HTMLConstants.ISC_DATABINDING_JS);
+				((PrintWriter)@out).println(HTMLConstants.ISC_LOADINGSKINS_JS);
 			}
 			((PrintWriter)@out).println("<script type=\"text/javascript\" src=\"" + dradetec.util.JS.getPath("components/chart/echarts.min.js") + "\" defer></script>");
 			// A locale other than en_US that is not listed above leaves localeFile empty, so a
