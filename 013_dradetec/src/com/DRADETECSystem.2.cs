@@ -71,7 +71,7 @@ namespace dradetec.com
 
             securityProperties = new SystemSecurityProperties(this);
 
-            ii = Functions.stringToBoolean(getAdvancedProperty(
+            enabledByDefault = Functions.stringToBoolean(getAdvancedProperty(
                 "Grupos:PermissaoPadrao", "true"));
 
             htmlUpload = new HTMLUpload(this);
@@ -83,7 +83,7 @@ namespace dradetec.com
             systemAdvancedProperties.callOnClickOnFormEnter = Functions.stringToBoolean(getAdvancedProperty
                 ("ExecutarAoEntrarEventoClick", "false"));
 
-            ie = Functions.stringToBoolean(getAdvancedProperty("ImportarTodosScriptsJS"
+            importAllJS = Functions.stringToBoolean(getAdvancedProperty("ImportarTodosScriptsJS"
                 , "true"));
 
             dynamicallyImportJSRule = Functions.stringToBoolean(getAdvancedProperty
@@ -186,7 +186,7 @@ namespace dradetec.com
                     "não existe(m): FR_TAREFA e/ou FR_TAREFA_TEMPO e/ou FR_REGRAS.");
             }
             String liveUpdateVariable = getAdvancedProperty("LiveUpdateServer");
-            ic = liveUpdateVariable.Length > 0;
+            liveUpdateActivated = liveUpdateVariable.Length > 0;
 
             String serialFormGuid = getProperty(ComponentProperty.NUMERO_SERIE);
             // A serial form is resolved only for a non-empty GUID other than "0".
@@ -275,7 +275,7 @@ namespace dradetec.com
             }
 
             string ReportsPath = DRADETECConfig.dir() + File.separator + "reports" + File.separator + "system_" + getRealCode().toLowerCase();
-            ig = new File(ReportsPath).exists();
+            embeddedReports = new File(ReportsPath).exists();
 
             ih = Functions.stringToBoolean(
                 getAdvancedProperty("UsarMultiplicaçãoComAltaPrecisãoDecimal", "false")

@@ -552,7 +552,7 @@ namespace dradetec.com
 
         public virtual bool useGroupsDefaultPermission()
         {
-            return ii;
+            return enabledByDefault;
         }
 
         public static DRADETECSystem getInstance(WFREFile wfref)
@@ -580,12 +580,12 @@ namespace dradetec.com
             // false.
             serialVerify = true;
             systemAdvancedProperties = new DRADETECSystem.SystemAdvancedProperties(this);
-            ie = true;
+            importAllJS = true;
             // The sub-connection list starts empty rather than null.
             subConnectionsList = "";
             subConnectionsRefList = new java.util.ArrayList();
             uploadAllowedOnExternalForm = true;
-            ii = true;
+            enabledByDefault = true;
             FLOW_JOB_CONTROLLER_TIMER = new java.util.Timer();
         }
     }

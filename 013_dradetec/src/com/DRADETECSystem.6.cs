@@ -64,7 +64,7 @@ namespace dradetec.com
             // getProperty must not return null here, since Trim would throw.
             if (apiv.Trim().Length > 0)
             {
-                checkAPIVersion(apiVersionType, getProperty(dradetec.sys.HTMLInterface.ComponentProperty.APIVERSION));
+                checkAPIVersion(API_VERSION, getProperty(dradetec.sys.HTMLInterface.ComponentProperty.APIVERSION));
             }
 
         }

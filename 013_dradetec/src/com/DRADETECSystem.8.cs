@@ -18,7 +18,7 @@ namespace dradetec.com
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public virtual bool uploadFolderAllowed(string str)
 			{
-				if (!it.isSecurityVersion1())
+				if (!system.isSecurityVersion1())
 				{
 					return true;
 				}
@@ -86,7 +86,7 @@ namespace dradetec.com
 				}
 				// Content type is checked only under security version 1, after the extension check
 				// has passed; a failing file is deleted as well.
-				if (it.isSecurityVersion1() && !Functions.validateFileType(file).booleanValue())
+				if (system.isSecurityVersion1() && !Functions.validateFileType(file).booleanValue())
 				{
 					file.delete();
 					string typeMessage = resources.getString(ExceptionMessage.rw);

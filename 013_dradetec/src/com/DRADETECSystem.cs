@@ -227,6 +227,18 @@ namespace dradetec.com
 		private bool forCodeGeneration;
 
 		protected internal bool dynamicallyImportJSRule;
+		// Advanced property "ImportarTodosScriptsJS" (default true).
+		protected internal bool importAllJS;
+		// Advanced property "Grupos:PermissaoPadrao" (default true): groups get permission by default.
+		protected internal bool enabledByDefault;
+		// True when the advanced property "LiveUpdateServer" is set.
+		protected internal bool liveUpdateActivated;
+		// True when the system's reports folder exists.
+		protected internal bool embeddedReports;
+		// Advanced property "UsarMultiplicaçãoComAltaPrecisãoDecimal".
+		protected internal bool ih;
+		// The API versions this back end supports (API_VERSION).
+		internal static string[] ib;
 
 		protected internal HTMLUpload htmlUpload;
 

@@ -99,49 +99,49 @@ namespace dradetec.sys.HTMLInterface
 				if (num2 > 0)
 				{
 					num = 1;
-					base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".maxlength = "), global::System.Convert.ToString(num2)), ";"));
+					base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".maxlength = "), global::System.Convert.ToString(num2)), ";"));
 				}
 			}
 			// The field size is used only when no explicit maxlength was written, so the client
 			// never receives two maxlength assignments.
 			if (num == 0 && this.com.isDBAware() && !this.com.isMultipleField() && this.com.getDataFields() != null && this.com.getDataFields()[0] != null && this.com.getDataFields()[0].getDataType().getSize() > 0)
 			{
-				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".maxlength = "), global::System.Convert.ToString(this.com.getDataFields()[0].getDataType().getSize())), ";"));
+				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".maxlength = "), global::System.Convert.ToString(this.com.getDataFields()[0].getDataType().getSize())), ";"));
 			}
 			if (this.isNumeric)
 			{
-                base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".align = 'right';"));
+                base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".align = 'right';"));
 			}
 			if (this.isDate)
 			{
-				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".type = 2;"));
+				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".type = 2;"));
 				// The date model comes from the component property as is and is written inside
 				// single quotes.
-				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".model = '"), this.com.getProperty(ComponentProperty.axj)), "';"));
+				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".model = '"), this.com.getProperty(ComponentProperty.axj)), "';"));
 			}
 			if (this.com.isPassword())
 			{
-				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".password = true;"));
+				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".password = true;"));
 			}
 			string text = global::java.lang.String.instancehelper_trim(this.com.getPlaceholder());
 			if (global::java.lang.String.instancehelper_length(text) > 0L)
 			{
-				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".placeholder = '"), text), "';"));
+				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".placeholder = '"), text), "';"));
 			}
 			string property2 = this.com.getProperty(ComponentProperty.axd);
 			// A null property would throw here, unlike the placeholder, which is trimmed first.
 			if (global::java.lang.String.instancehelper_length(property2) > 0L)
 			{
-				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".datalist = '"), property2), "';"));
+				base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".datalist = '"), property2), "';"));
 			}
 			// Autocomplete defaults to true when the property is absent, and it is always written,
 			// even as false.
-			base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".autocomplete = "), this.com.getPropertyAsBool(ComponentProperty.any, true) ? "true" : "false"), ";"));
+			base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".autocomplete = "), this.com.getPropertyAsBool(ComponentProperty.any, true) ? "true" : "false"), ";"));
 			// This system-wide setting is read on each call and defaults to false; "true" in any
 			// case or with surrounding spaces turns classic mode on.
 			string property3 = this.sys.getAdvancedProperty("CaixaDeTexto:Data:ModoClassico", "false");
 			bool value = Functions.stringToBoolean(global::java.lang.String.instancehelper_toLowerCase(global::java.lang.String.instancehelper_trim(property3)));
-			base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".classic = "), value ? "true" : "false"), ";"));
+			base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".classic = "), value ? "true" : "false"), ";"));
 		}
 
 
@@ -162,8 +162,8 @@ namespace dradetec.sys.HTMLInterface
 					int num = calendar.get(2);
 					// Field 1 is Calendar.YEAR, the full four-digit year.
 					int num2 = calendar.get(1);
-					base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".setMonth("), global::System.Convert.ToString((long)num)), ");"));
-					base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", this.com.getCode()), ".setYear("), global::System.Convert.ToString((long)num2)), ");"));
+					base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".setMonth("), global::System.Convert.ToString((long)num)), ");"));
+					base.@out.println(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat(global::java.lang.String.instancehelper_concat("d.c_", global::java.lang.String.valueOf(this.com.getCode())), ".setYear("), global::System.Convert.ToString((long)num2)), ");"));
 				}
 				base.innerHTML(wfrpw, str);
 			}
