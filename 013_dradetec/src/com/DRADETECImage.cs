@@ -271,7 +271,7 @@ namespace dradetec.com
 					component.setDataFields(new DRADETECField[] {field});
 					component.setRequired(true);
 					component.findParameters();
-					this.reportComponents.add(component);
+					this.componentList.add(component);
 					// The component is registered with the form before processForm runs, so
 					// processing and dependency checks see every prompt.
 					this.form.addComponent(component, "01-Cadastro");

@@ -278,7 +278,7 @@ namespace dradetec.com
 				component.setDataFields(new DRADETECField[] { field });
 				component.setTables(new string[] { tableName });
 				component.findParameters();
-				gp.add(component);
+				componentList.add(component);
 				form.addComponent(component, "01-Cadastro");
 				// Row height is the component height plus gz plus 25. Optional editable inputs get
 				// 40 more, which a paired final then undoes on the next row through lastHeight.

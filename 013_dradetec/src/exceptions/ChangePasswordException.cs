@@ -145,7 +145,7 @@ namespace dradetec.exceptions
 					// When aim is set, each parameter is treated as a resource key and translated
 					// before formatting. A parameter that is not a string throws
 					// ClassCastException.
-					if (aim)
+					if (localizedParameters)
 					{
 						object[] array = new object[parameters.Length];
 						for (int i = 0; i < parameters.Length; i++)

@@ -38,7 +38,7 @@ namespace dradetec.exceptions
 			ruleName = str;
 			// Only this overload sets notShowCauseMessage, so its nested messages are looked up as
 			// resource keys rather than shown as cause text.
-			notShowCauseMessage = true;
+			localizedParameters = true;
 		}
 		
 		public DRADETECRuleException(ExceptionMessage em, string str, params object[] objarr):base(em, objarr)
@@ -250,7 +250,7 @@ namespace dradetec.exceptions
 				string str1;
 				if (parameters != null)
 				{
-					if (notShowCauseMessage)
+					if (localizedParameters)
 					{
                         // Each parameter is cast to string and translated before formatting, so a
                         // non-string parameter throws an invalid cast exception.

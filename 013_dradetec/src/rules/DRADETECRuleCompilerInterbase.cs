@@ -120,7 +120,7 @@ namespace dradetec.rules
 		{
 			// The entry is written into the shared map on every call, before the base lookup reads
 			// it.
-			alj.put("SQLCONCAT", new RuleOperator("||"));
+			operators.put("SQLCONCAT", new RuleOperator("||"));
 			return base.getSqlFunctionOp(e, functionName);
 		}
 

@@ -48,7 +48,7 @@ namespace dradetec.rules
 
                 // The hash covers only the .NET sources, so a change to a Java-only function does
                 // not regenerate this file.
-                int dthash = extractDotNetHash(aje);
+                int dthash = extractDotNetHash(methodsMap);
                 // Compared with the "@@hash=" value written in the header of the generated file.
                 int started = Functions.getHashInFileComment(DOTNET_RULE_FILE);
 
@@ -70,7 +70,7 @@ namespace dradetec.rules
                     }
                     // o wrapper class ainda não foi gerada
                 } else {
-                    String file = getDotNetSource(aje, dthash);
+                    String file = getDotNetSource(methodsMap, dthash);
                     Functions.saveBytesToFile(java.lang.String.instancehelper_getBytes(file, dradetec.util.Settings.CHARSET), DOTNET_RULE_FILE);
                 }
 

@@ -21,8 +21,8 @@ namespace dradetec.web.actions
 		{
 			requiresAuthentication = true;
 			requiresManagerUser = true;
-			callAppletOnSuccess = true;
-            callAppletOnError = false;
+			innerPrintWriter = true;
+            cacheable = false;
 		}
 		// JAVADOC EXCEPTION:  "java.lang.Exception"
 		protected internal override void  execute()

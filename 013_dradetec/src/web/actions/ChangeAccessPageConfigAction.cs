@@ -20,8 +20,8 @@ namespace dradetec.web.actions
 		protected internal override void  beforeExecute()
 		{
 			requiresAuthentication = true;
-			this.callAppletOnError = false;
-			this.callAppletOnSuccess = true;
+			this.cacheable = false;
+			this.innerPrintWriter = true;
 			requiresManagerUser = true;
 		}
 		// JAVADOC EXCEPTION:  "java.lang.Exception"

@@ -18,8 +18,8 @@ namespace dradetec.web.actions {
         protected internal override void beforeExecute()
         {
             this.requiresAuthentication = true;
-            this.displayCacheHeader = false;
-            this.displayCacheFooter = true;
+            this.cacheable = false;
+            this.innerPrintWriter = true;
             this.requiresManagerUser = true;
         }
 

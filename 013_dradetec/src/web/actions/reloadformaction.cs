@@ -26,8 +26,8 @@ namespace dradetec.web.actions {
 
         protected internal override void beforeExecute()
         {
-            this.displayCacheHeader = false;
-            this.displayCacheFooter = true;
+            this.cacheable = false;
+            this.innerPrintWriter = true;
             this.requiresAuthentication = true;
         }
 

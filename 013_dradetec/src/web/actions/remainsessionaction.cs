@@ -21,8 +21,8 @@ namespace dradetec.web.actions {
         protected internal override void beforeExecute()
         {
             this.requiresAuthentication = false;
-            this.displayCacheHeader = false;
-            this.displayCacheFooter = true;
+            this.cacheable = false;
+            this.innerPrintWriter = true;
         }
 
         protected internal override void execute()

@@ -29,8 +29,8 @@ namespace dradetec.web.actions {
         {
             this.checkFormAuthorization = true;
             this.allowsExternalAccess = true;
-            this.displayCacheHeader = false;
-            this.displayCacheFooter = true;
+            this.cacheable = false;
+            this.innerPrintWriter = true;
         }
 
         protected internal override void execute() {
