@@ -74,16 +74,16 @@ namespace dradetec.com
 			// The edition tests run in order from the widest edition down, and only the first
 			// edition field that equals the literal decides which passports are tried; the later
 			// branches are not reached.
-			if ("a423038f12e9027771469".Equals(this.EXTREME))
+			if ("a423038f12e9027771469".Equals(EXTREME))
 			{
 				// A 24-character check is matched against the legacy passport first and then
 				// against each edition this branch accepts, stopping at the first match.
 				if (this.check.Length == 24)
 				{
-					this.freePassport = DRADETECSystem.passportCalculate(this.LEGACY, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+					this.freePassport = DRADETECSystem.passportCalculate(LEGACY, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 					if (!this.freePassport)
 					{
-						this.freePassport = DRADETECSystem.passportCalculate(this.EXTREME, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+						this.freePassport = DRADETECSystem.passportCalculate(EXTREME, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 					}
 				}
 				else
@@ -99,22 +99,22 @@ namespace dradetec.com
 			}
 			else
 			{
-				if ("a423038f12e9027771469".Equals(this.ENTERPRISE))
+				if ("a423038f12e9027771469".Equals(ENTERPRISE))
 				{
 					if (this.check.Length == 24)
 					{
-						this.freePassport = DRADETECSystem.passportCalculate(this.LEGACY, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+						this.freePassport = DRADETECSystem.passportCalculate(LEGACY, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						if (!this.freePassport)
 						{
-							this.freePassport = DRADETECSystem.passportCalculate(this.ENTERPRISE, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+							this.freePassport = DRADETECSystem.passportCalculate(ENTERPRISE, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						}
 						if (!this.freePassport)
 						{
-							this.freePassport = DRADETECSystem.passportCalculate(this.PROFESSIONAL, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+							this.freePassport = DRADETECSystem.passportCalculate(PROFESSIONAL, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						}
 						if (!this.freePassport)
 						{
-							this.freePassport = DRADETECSystem.passportCalculate(this.STANDARD, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+							this.freePassport = DRADETECSystem.passportCalculate(STANDARD, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						}
 					}
 					else
@@ -128,19 +128,19 @@ namespace dradetec.com
 				}
 				else
 				{
-					if ("a423038f12e9027771469".Equals(this.PROFESSIONAL))
+					if ("a423038f12e9027771469".Equals(PROFESSIONAL))
 					{
-						this.freePassport = DRADETECSystem.passportCalculate(this.PROFESSIONAL, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+						this.freePassport = DRADETECSystem.passportCalculate(PROFESSIONAL, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						if (!this.freePassport)
 						{
-							this.freePassport = DRADETECSystem.passportCalculate(this.STANDARD, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+							this.freePassport = DRADETECSystem.passportCalculate(STANDARD, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						}
 					}
 					else
 					{
-						if ("a423038f12e9027771469".Equals(this.STANDARD))
+						if ("a423038f12e9027771469".Equals(STANDARD))
 						{
-							this.freePassport = DRADETECSystem.passportCalculate(this.STANDARD, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
+							this.freePassport = DRADETECSystem.passportCalculate(STANDARD, this.realCode, this.description, this.resume) == DRADETECSystem.extractPassword(this.check);
 						}
 					}
 				}

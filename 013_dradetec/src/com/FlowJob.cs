@@ -44,7 +44,7 @@ namespace dradetec.com
             {
                 return;
             }
-            logger.info((object)"SYSTEM", system.getCode(), (object)(new StringBuilder().append("Executando Tarefa - Regra \"").append(job.getRuleName()).append("\".").toString()));
+            logger.info("SYSTEM", system.getCode(), (object)(new StringBuilder().append("Executando Tarefa - Regra \"").append(job.getRuleName()).append("\".").toString()));
             try
             {
                 data = new DRADETECData(system);
@@ -59,7 +59,7 @@ namespace dradetec.com
                     throw;
                 }
                 java.lang.Exception ex3 = ex2;
-                logger.error((object)"SYSTEM", system.getCode(), (object)ex3);
+                logger.error("SYSTEM", system.getCode(), (object)ex3);
                 // If the main DRADETECData cannot be created, the job ends here, so no extra connection
                 // runs either.
                 return;
@@ -118,7 +118,7 @@ namespace dradetec.com
                 java.lang.Exception ex5 = ex2;
                 try
                 {
-                    logger.error((object)"SYSTEM", system.getCode(), (object)(new StringBuilder().append("Erro ao executar regra de negócio ").append(job.getRuleName()).append(".").toString()), ex5);
+                    logger.error("SYSTEM", system.getCode(), (object)(new StringBuilder().append("Erro ao executar regra de negócio ").append(job.getRuleName()).append(".").toString()), ex5);
                     if (data != null)
                     {
                         data.connection().rollbackTransaction();
@@ -134,7 +134,7 @@ namespace dradetec.com
                     java.lang.Exception ex8 = ex7;
                     // A rollback failure is logged and swallowed. The finally block still closes
                     // data.
-                    logger.error((object)"SYSTEM", system.getCode(), (object)(new StringBuilder().append("Erro ao dar rollbak na regra de negócio ").append(job.getRuleName()).append(".").toString()), ex8);
+                    logger.error("SYSTEM", system.getCode(), (object)(new StringBuilder().append("Erro ao dar rollbak na regra de negócio ").append(job.getRuleName()).append(".").toString()), ex8);
                 }
             }
             finally
@@ -301,7 +301,7 @@ namespace dradetec.com
                     // Only the message is logged, under the "GER" code rather than the system
                     // code, and no stack trace is kept. Any commit is skipped, and the connection
                     // is closed below.
-                    FlowJob.accessLogger().error((object)"SYSTEM", (object)"GER", (object)(new StringBuilder().append("Erro ao executar tarefa do DataConnection: ").append(dataConnectionName).append(". Detalhe técnico: ").append(Throwable.instancehelper_getMessage(ex3)).toString()));
+                    FlowJob.accessLogger().error("SYSTEM", "GER", (object)(new StringBuilder().append("Erro ao executar tarefa do DataConnection: ").append(dataConnectionName).append(". Detalhe técnico: ").append(Throwable.instancehelper_getMessage(ex3)).toString()));
                     flag = true;
                 }
                 finally
@@ -320,7 +320,7 @@ namespace dradetec.com
                                 throw;
                             }
                             java.lang.Exception ex6 = ex5;
-                            FlowJob.accessLogger().error((object)"SYSTEM", (object)"GER", (object)(new StringBuilder().append("Erro ao encerrar conexão do DataConnection: ").append(dataConnectionName).append(". Detalhe técnico: ").append(Throwable.instancehelper_getMessage(ex6)).toString()));
+                            FlowJob.accessLogger().error("SYSTEM", "GER", (object)(new StringBuilder().append("Erro ao encerrar conexão do DataConnection: ").append(dataConnectionName).append(". Detalhe técnico: ").append(Throwable.instancehelper_getMessage(ex6)).toString()));
                         }
                     }
                 }
@@ -336,7 +336,7 @@ namespace dradetec.com
                         throw;
                     }
                     java.lang.Exception ex8 = ex5;
-                    FlowJob.accessLogger().error((object)"SYSTEM", (object)"GER", (object)(new StringBuilder().append("Erro ao encerrar conexão do DataConnection: ").append(dataConnectionName).append(". Detalhe técnico: ").append(Throwable.instancehelper_getMessage(ex8)).toString()));
+                    FlowJob.accessLogger().error("SYSTEM", "GER", (object)(new StringBuilder().append("Erro ao encerrar conexão do DataConnection: ").append(dataConnectionName).append(". Detalhe técnico: ").append(Throwable.instancehelper_getMessage(ex8)).toString()));
                 }
             }
         }

@@ -32,5 +32,11 @@ namespace javax.servlet
             if (config == null) throw new java.lang.IllegalStateException("servlet not initialized: init(ServletConfig) was not called");
             return config;
         }
+
+        // Deserialization: the servlet's serializable fields come back; its config does not (it is set again by init).
+        protected GenericServlet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.readObject(this, info);
+        }
     }
 }

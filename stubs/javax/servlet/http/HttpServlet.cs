@@ -105,5 +105,7 @@ namespace javax.servlet.http
                 new[] { typeof(HttpServletRequest), typeof(HttpServletResponse) }, null);
             return m != null && m.DeclaringType != typeof(HttpServlet);
         }
+
+        protected HttpServlet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
     }
 }
