@@ -31,5 +31,7 @@ namespace ikvm.extensions
         public static string replaceFirst(this string s, string regex, string replacement) => java.lang.String.instancehelper_replaceFirst(s, regex, replacement);
 
         public static string[] split(this string s, string regex) => java.lang.String.instancehelper_split(s, regex);
+
+        public static void printStackTrace(this System.Exception x) => java.lang.Throwable.instancehelper_printStackTrace(x);
     }
 }

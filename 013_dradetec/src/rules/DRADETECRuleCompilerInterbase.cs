@@ -129,5 +129,11 @@ namespace dradetec.rules
 		{
 			DRADETECRuleCompiler.alk();
 		}
+		/// <summary>
+		/// Made by DRADETECRuleManager through reflection with the system and the development-mode flag.
+		/// </summary>
+		public DRADETECRuleCompilerInterbase(global::dradetec.com.DRADETECSystem wfrs, bool b) : base(wfrs, b)
+		{
+		}
 	}
 }

@@ -108,5 +108,11 @@ namespace dradetec.rules
 				}
 			}
 		}
+		/// <summary>
+		/// Made by DRADETECRuleManager through reflection with the system and the development-mode flag.
+		/// </summary>
+		public DRADETECRuleCompilerOracle(global::dradetec.com.DRADETECSystem wfrs, bool b) : base(wfrs, b)
+		{
+		}
 	}
 }

@@ -112,5 +112,11 @@ namespace dradetec.rules
 		public static void alr()
 		{
 		}
+		/// <summary>
+		/// Made by DRADETECRuleManager through reflection with the system and the development-mode flag.
+		/// </summary>
+		public DRADETECRuleCompilerPostgreSQL(global::dradetec.com.DRADETECSystem wfrs, bool b) : base(wfrs, b)
+		{
+		}
 	}
 }

@@ -21,6 +21,11 @@ namespace dradetec.util
 		public static string MIN_SDK = "12.0.35";
 
 		public static string MIN_MAKER_STUDIO = "1.2.0.65";
+
+		// The process default locale (language and country), the same as Resources.DEFAULT_LOCALE.
+		public static string LANG = "pt";
+
+		public static string COUNTRY = "BR";
 	}
 }
 

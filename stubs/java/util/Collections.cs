@@ -18,6 +18,7 @@ namespace java.util
         public static List unmodifiableList(List list) => new ReadOnlyList(list ?? throw new java.lang.NullPointerException(), false);
         public static Map synchronizedMap(Map m) => new SyncMap(m ?? throw new java.lang.NullPointerException());
         public static List synchronizedList(List list) => new SyncList(list ?? throw new java.lang.NullPointerException());
+        public static Set synchronizedSet(Set s) => new SyncSet(s ?? throw new java.lang.NullPointerException());
 
         public static void sort(List list) => list.sort(null);
         public static void sort(List list, Comparator c) => list.sort(c);
@@ -157,6 +158,23 @@ namespace java.util
             public override bool equals(object o) { if (ReferenceEquals(o, this)) return true; lock (this) return list.equals(o); }
             public override int hashCode() { lock (this) return list.hashCode(); }
             public override string toString() { lock (this) return Jx.Str(list); }
+        }
+
+        /// <summary>A set whose every operation holds the wrapper's lock (iteration must lock it too, as in Java).</summary>
+        sealed class SyncSet : AbstractCollection, Set, java.io.Serializable.__Interface
+        {
+            readonly Set set;
+            public SyncSet(Set set) { this.set = set; }
+            public override Iterator iterator() => set.iterator();
+            public override int size() { lock (this) return set.size(); }
+            public override bool isEmpty() { lock (this) return set.isEmpty(); }
+            public override bool contains(object o) { lock (this) return set.contains(o); }
+            public override bool add(object o) { lock (this) return set.add(o); }
+            public override bool remove(object o) { lock (this) return set.remove(o); }
+            public override void clear() { lock (this) set.clear(); }
+            public override bool equals(object o) { if (ReferenceEquals(o, this)) return true; lock (this) return set.equals(o); }
+            public override int hashCode() { lock (this) return set.hashCode(); }
+            public override string toString() { lock (this) return Jx.Str(set); }
         }
     }
 }

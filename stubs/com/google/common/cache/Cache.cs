@@ -9,6 +9,8 @@ namespace com.google.common.cache
         object getIfPresent(object key);
         void put(object key, object value);
         void invalidateAll();
+
+        void invalidate(object key);
     }
 
     internal sealed class LocalCache : java.lang.Object, Cache
@@ -53,6 +55,18 @@ namespace com.google.common.cache
         public void invalidateAll()
         {
             lock (map) { map.Clear(); recency.Clear(); }
+        }
+
+        public void invalidate(object key)
+        {
+            if (key == null) throw new java.lang.NullPointerException();
+            lock (map)
+            {
+                LinkedListNode<KeyValuePair<object, object>> node;
+                if (!map.TryGetValue(key, out node)) return;
+                recency.Remove(node);
+                map.Remove(key);
+            }
         }
 
         sealed class JavaEquality : IEqualityComparer<object>
