@@ -283,7 +283,7 @@ namespace dradetec.rules
 						}
 						else
 						{
-							rule.setRoot(Functions.parseXMLString(source, (java.io.File)null, false).getRootElement());
+							rule.setRoot(Functions.parseXMLString(source, (string)null, false).getRootElement());
 						}
 						this.compile(rule);
 						this.makerFlowRules.put(rule.getNome(), rule);

@@ -395,7 +395,7 @@ namespace dradetec.rules {
             ruler.setDescricao(textTrim3);
             string str = RulesFunctions.reduceVariable(new StringBuilder().append(ruler.getNomeOriginal()).append(hashTime).toString());
             ruler.setNome(str);
-            Document document = Functions.parseXMLString(finalFunction, (java.io.File)null, false);
+            Document document = Functions.parseXMLString(finalFunction, (string)null, false);
             ruler.setRoot(document.getRootElement());
             DRADETECRuleCompilerAb ieInstance = this.getRuleCompilerInstance(dbc, true);
             ieInstance.getFunction(ruler, this.filePackage, "GalsabexFunctions");

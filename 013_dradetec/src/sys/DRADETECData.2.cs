@@ -88,7 +88,7 @@ namespace dradetec.sys
 						// With a subquery, only the text after its closing bracket is checked for
 						// WHERE. A WHERE inside the subquery must not decide where the outer
 						// condition goes.
-						int bracketIndex = this.getLastBracketIndex(String.instancehelper_substring(sql, matcher.start(), String.instancehelper_length(sql)));
+						int bracketIndex = getLastBracketIndex(String.instancehelper_substring(sql, matcher.start(), String.instancehelper_length(sql)));
 						string tail = String.instancehelper_substring(sql, bracketIndex + matcher.start(), String.instancehelper_length(sql));
 						int whereIndex = String.instancehelper_indexOf(String.instancehelper_toUpperCase(tail), "WHERE ");
 						if (whereIndex != -1)

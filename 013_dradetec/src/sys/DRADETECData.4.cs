@@ -151,7 +151,7 @@ namespace dradetec.sys
 								text = stringBuilder.insert(java.lang.String.instancehelper_length(text), "/*WHERE_ADD*/").toString();
 							}
 						}
-						text = DRADETECData.addSQLCondition(text, text2);
+						text = this.addSQLCondition(text, text2);
 					}
 					else
 					{
@@ -171,7 +171,7 @@ namespace dradetec.sys
 								text = stringBuilder2.insert(java.lang.String.instancehelper_length(text), "/*WHERE_ADD*/").toString();
 							}
 						}
-						text = DRADETECData.addSQLCondition(text, text2);
+						text = this.addSQLCondition(text, text2);
 					}
 				}
 			}
@@ -179,7 +179,7 @@ namespace dradetec.sys
 			{
 				// When the criteria are marked as empty data, a condition that is never true is
 				// added, so the search returns no rows instead of every row.
-				text = DRADETECData.addSQLCondition(text, "1!=1");
+				text = this.addSQLCondition(text, "1!=1");
 			}
 			object obj4;
 			try

@@ -54,5 +54,7 @@ namespace java.time
         public override int hashCode() => value.GetHashCode() ^ nanos;
         public override string toString() => value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + (nanos == 0 ? "" : "." + nanos.ToString("D9").TrimEnd('0'));
         public string format(format.DateTimeFormatter formatter) => formatter.format(this);
+
+        public static Instant parse(java.lang.CharSequence text) => parse(text.toString());
     }
 }

@@ -192,7 +192,7 @@ namespace dradetec.web.websocket.chat
       while (resultSet.next())
       {
         var fromResultSet = 
-          ChatMessage.createMessageFromResultSet(cci, resultSet, (ResultSet)null);
+          ChatMessage.createMessageFromResultSet(cci, resultSet, (string)null);
         cci.getData().sentMessages.put(fromResultSet.getMessageId(), fromResultSet);
       }
       DBConnection.close(new ResultSet[] { resultSet });
