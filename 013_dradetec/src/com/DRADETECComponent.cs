@@ -391,7 +391,7 @@ namespace dradetec.com
 		[LineNumberTable(new byte[] { 160, 247, 135, 126, 135, 99, 130, 148, 109, 151, 109, 152, 109, 152, 109, 152, 109, 152, 109, 152, 109, 146, 115, 199, 114, 146, 117, 167, 127, 4, 116, 127, 10, 127, 10, 191, 10, 101, 104 })]
 		private void createProperties(GalsabexProperties a)
 		{
-			java.util.Set set = a.keySet();
+			java.util.Set set = a.keySey();
 			java.util.Iterator iterator = set.iterator();
 			while (iterator.hasNext())
 			{

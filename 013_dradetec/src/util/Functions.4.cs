@@ -207,7 +207,7 @@ namespace dradetec.util
 			string msg = Functions.stringToXMLString(Functions.getExceptionMessage(t, r, false));
 			string st = Functions.stringToXMLString(Functions.getStackTrace(t, r, false));
 			// Exceptions of other kinds are wrapped with the code "00000" and escaped text.
-			return formatMessage(dradetec.exceptions.GalsabexException.ain.toString(), "00000", msg, st);
+			return formatMessage(dradetec.exceptions.GalsabexException.XML_ERROR.toString(), "00000", msg, st);
 		}
 		public static string rulesSourceFolder()
 		{

@@ -8,7 +8,7 @@ namespace dradetec.util
 {
     public partial class Functions
     {
-        private static Logger logger = new Logger();
+        private static Logger logger = Logger.getLogger(typeof(Functions));
 
         public static BridgedFunctions BRIDGED_FUNCTIONS = new BridgedFunctions();
 
