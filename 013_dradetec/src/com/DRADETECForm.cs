@@ -643,7 +643,7 @@ namespace dradetec.com
 					DRADETECDataType dataType = (DRADETECDataType)sys.getAllDataTypesByName().get(typeName);
 					if (dataType != null)
 					{
-						Matcher matcher = DRADETECDataType.fm.matcher(dataType.getPresentationMask());
+						Matcher matcher = DRADETECDataType.REGULAR_EXPRESSION_PATTERN.matcher(dataType.getPresentationMask());
 						if (matcher.find())
 						{
 							component.setProperty(ComponentProperty.ayr, matcher.group(1));

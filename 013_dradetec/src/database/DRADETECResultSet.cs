@@ -121,6 +121,22 @@ namespace dradetec.database
 			}
 		}
 
+		/// <summary>
+		/// Takes the rows of an already open result set instead of running the query: they are copied
+		/// into a single page, so there are no further pages; the cursor stands before the first row.
+		/// </summary>
+		public virtual void open(java.sql.ResultSet rs)
+		{
+			this.closeSource();
+			this.cache.clear();
+			global::com.sun.rowset.CachedRowSetImpl2 page = new global::com.sun.rowset.CachedRowSetImpl2();
+			page.populate(rs);
+			this.end = true;
+			this.rs = page;
+			this.cache.add(this.rs);
+			this.pageIndex = 0;
+		}
+
 		/// <summary>Rows of the query that match these values are not shown (see PagedResultSet.ignoreInserted).</summary>
 		public virtual void ignoreInserted(java.util.Map m)
 		{

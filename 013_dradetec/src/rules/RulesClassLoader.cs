@@ -268,6 +268,15 @@ namespace dradetec.rules
                 internal CallerIdImpl() {
                 }
             }
+            // A loader for one rule class (realName) compiled under one hash; loadClass makes a fresh one
+            // when the hash changes.
+            internal LocalClassLoader(RulesClassLoader outer, RulesClassLoader parent, string realName, string hash)
+            {
+                this.outer = outer;
+                this.parentRulesClassLoader = parent;
+                this.realName = realName;
+                this.hash = hash;
+            }
         }
     }
 }

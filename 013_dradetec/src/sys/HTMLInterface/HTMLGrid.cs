@@ -1000,7 +1000,7 @@ namespace dradetec.sys.HTMLInterface
 			
 			// Keys are filled in only when the event parameters ask for them. Otherwise an empty
 			// "[]" is returned, with keysLength still printed by showResultsDown.
-			if (eventParams.contains(global::dradetec.sys.HTMLInterface.GridEventParam.bam))
+			if (eventParams.contains(global::dradetec.sys.HTMLInterface.GridEventParam.PRIMARY_KEY_LIST))
 			{
 				
 				for (int i = 0; i < allPrimaryKeys.size(); i++)
@@ -1038,7 +1038,7 @@ namespace dradetec.sys.HTMLInterface
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
 			stringBuilder.append("[");
 			
-			if (eventParams.contains(global::dradetec.sys.HTMLInterface.GridEventParam.bao))
+			if (eventParams.contains(global::dradetec.sys.HTMLInterface.GridEventParam.QUERY_VALUES_LIST))
 			{
 				bool flag = true;
 				global::java.util.Iterator iterator = allFields.iterator();

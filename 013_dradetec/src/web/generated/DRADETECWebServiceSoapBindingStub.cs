@@ -309,5 +309,13 @@ namespace dradetec.web.generated
 		    _operations = new global::org.apache.axis.description.OperationDesc[3];
             _initOperationDesc1();
         }
+        /// <summary>
+        /// The class-initialization step emitted before the class is first used (Java's &lt;clinit&gt;):
+        /// it makes sure the static initializers of DRADETECWebServiceSoapBindingStub have run.
+        /// </summary>
+        public static void __cctor()
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DRADETECWebServiceSoapBindingStub).TypeHandle);
+        }
     }
 }; // namespace dradetec.web.generated

@@ -92,7 +92,7 @@ namespace dradetec.web.test
 		public static implicit operator global::java.io.Serializable(AutoTest o)
 		{
 			java.io.Serializable p;
-			p._ = o;
+			p = java.io.Serializable.Cast(o);
 			return p;
 		}
 

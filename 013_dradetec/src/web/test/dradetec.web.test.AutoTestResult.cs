@@ -43,7 +43,7 @@ namespace dradetec.web.test
 		public static implicit operator global::java.io.Serializable(AutoTestResult o)
 		{
 			java.io.Serializable p;
-			p._ = o;
+			p = java.io.Serializable.Cast(o);
 			return p;
 		}
 
