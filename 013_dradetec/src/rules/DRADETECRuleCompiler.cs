@@ -436,7 +436,7 @@ namespace dradetec.rules {
       // Reference methods are collected before any code is written because run() and
       // parseReference both read the flag. The flag is true when the element sits inside a loop
       // and is not the rule's last returning reference.
-      java.util.Iterator descendants = root.getChild("ACTION").getDescendants(DRADETECRuleCompilerAb.all);
+      java.util.Iterator descendants = root.getChild("ACTION").getDescendants(DRADETECRuleCompilerAb.REFERENCE_FILTER);
       while (descendants.hasNext()) {
         org.jdom.Element element = (org.jdom.Element) descendants.next();
         string componentName = element.getAttributeValue("COMPONENTNAME");
@@ -661,7 +661,7 @@ namespace dradetec.rules {
         this.classContent.append("setTimeout(java.lang.Long.MAX_VALUE);");
         this.appendNewLine(2, this.classContent);
       }
-      this.parseAction(root.getChild("ACTION"), this.tab(2), (string) null);
+      this.parseAction(root.getChild("ACTION"), this.tab(2), (java.lang.StringBuilder) null);
       this.appendNewLine(this.classContent);
       if (r.isProfileMode()) {
         this.parseProfileFlowEnd(this.tab(2), this.classContent);

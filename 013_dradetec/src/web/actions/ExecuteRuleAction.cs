@@ -349,7 +349,7 @@ namespace dradetec.web.actions
 					this.data.connection().rollbackTransaction();
 				}
 				dradetec.com.DRADETECForm wfrform = (wfrformData != null) ? wfrformData.getForm() : null;
-				java.util.ResourceBundle applicationResources = this.system.getApplicationResources();
+				dradetec.util.ApplicationResources applicationResources = this.system.getApplicationResources();
 				java.lang.Boolean flag = java.lang.Boolean.valueOf(true);
 				Functions.formatFinalException(ex, this.@out, this.response, this.resources, wfrform, applicationResources, flag);
 				if (!(this.@out is InnerPrintWriter))
