@@ -33,6 +33,8 @@ namespace java.time
         public override int hashCode() => ((int)(seconds ^ (long)((ulong)seconds >> 32))) + 51 * nanos;
         public override string toString() => epoch.AddTicks(seconds * TimeSpan.TicksPerSecond + nanos / 100).ToString(nanos == 0 ? "yyyy-MM-dd'T'HH:mm:ss'Z'" : "yyyy-MM-dd'T'HH:mm:ss.FFFFFFF'Z'", CultureInfo.InvariantCulture);
         public ZonedDateTime atZone(ZoneId zone) => ZonedDateTime.ofInstant(this, zone);
+
+        public static Instant parse(java.lang.CharSequence text) => parse(text.toString());
     }
 
     [Serializable]
@@ -54,7 +56,5 @@ namespace java.time
         public override int hashCode() => value.GetHashCode() ^ nanos;
         public override string toString() => value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + (nanos == 0 ? "" : "." + nanos.ToString("D9").TrimEnd('0'));
         public string format(format.DateTimeFormatter formatter) => formatter.format(this);
-
-        public static Instant parse(java.lang.CharSequence text) => parse(text.toString());
     }
 }

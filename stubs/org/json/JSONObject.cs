@@ -290,5 +290,68 @@ namespace org.json
             if (o is java.lang.Double d && (java.lang.Double.isNaN(d.doubleValue()) || java.lang.Double.isInfinite(d.doubleValue())))
                 throw new JSONException("JSON does not allow non-finite numbers.");
         }
+
+        /// <summary>The JSON text laid out as org.json does: each member of an object or array with
+        /// more than one member on its own line, indented by indentFactor spaces per level.</summary>
+        public virtual string toString(int indentFactor)
+        {
+            var sb = new StringBuilder();
+            WriteIndented(sb, this, indentFactor, 0);
+            return sb.ToString();
+        }
+
+        static void WriteIndented(StringBuilder sb, object value, int indentFactor, int indent)
+        {
+            if (value is java.util.Map m) value = FromMap(m);
+            else if (value is java.util.Collection c) value = new JSONArray(c);
+            if (value is JSONObject o)
+            {
+                sb.Append('{');
+                if (o.order.Count == 1)
+                {
+                    sb.Append(Quote(o.order[0])).Append(':');
+                    if (indentFactor > 0) sb.Append(' ');
+                    WriteIndented(sb, o.map[o.order[0]], indentFactor, indent);
+                }
+                else if (o.order.Count > 1)
+                {
+                    int inner = indent + indentFactor;
+                    for (int i = 0; i < o.order.Count; i++)
+                    {
+                        if (i > 0) sb.Append(',');
+                        if (indentFactor > 0) sb.Append('\n');
+                        sb.Append(' ', inner).Append(Quote(o.order[i])).Append(':');
+                        if (indentFactor > 0) sb.Append(' ');
+                        WriteIndented(sb, o.map[o.order[i]], indentFactor, inner);
+                    }
+                    if (indentFactor > 0) sb.Append('\n');
+                    sb.Append(' ', indent);
+                }
+                sb.Append('}');
+            }
+            else if (value is JSONArray a)
+            {
+                sb.Append('[');
+                if (a.list.Count == 1)
+                {
+                    WriteIndented(sb, a.list[0], indentFactor, indent);
+                }
+                else if (a.list.Count > 1)
+                {
+                    int inner = indent + indentFactor;
+                    for (int i = 0; i < a.list.Count; i++)
+                    {
+                        if (i > 0) sb.Append(',');
+                        if (indentFactor > 0) sb.Append('\n');
+                        sb.Append(' ', inner);
+                        WriteIndented(sb, a.list[i], indentFactor, inner);
+                    }
+                    if (indentFactor > 0) sb.Append('\n');
+                    sb.Append(' ', indent);
+                }
+                sb.Append(']');
+            }
+            else sb.Append(valueToString(value));
+        }
     }
 }

@@ -898,7 +898,7 @@ namespace dradetec.sys.HTMLInterface
 					while (iterator.hasNext())
 					{
 						DRADETECShortcut dradeTecShortcut = (DRADETECShortcut)iterator.next();
-						stringBuilder.append(dradeTecShortcut.toString()).append("\n");
+						stringBuilder.append(dradeTecShortcut.ToString()).append("\n");
 					}
 				}
 				return stringBuilder.toString();
