@@ -358,5 +358,9 @@ namespace dradetec.exceptions
 				return xmlError;
 			}
 		}
+		[global::IKVM.Attributes.HideFromJava]
+		protected GalsabexException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }
