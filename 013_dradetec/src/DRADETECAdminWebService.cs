@@ -51,7 +51,7 @@ namespace dradetec
 						login,
 						password
 					};
-					string key = dradetec.exceptions.ExceptionMessage.ny;
+					dradetec.exceptions.ExceptionMessage key = dradetec.exceptions.ExceptionMessage.ny;
 					object[] args = array;
 					string @string = dradetec.util.Resources.getThreadResources().getString(key, args);
 					throw new j.lang.Exception(@string);

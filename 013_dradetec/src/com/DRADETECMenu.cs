@@ -36,7 +36,7 @@ namespace dradetec.com
 		{
 			if (system != null)
 			{
-				return Functions.translate(description, null, system.getApplicationResources(), new object[0]);
+				return Functions.translate(description, (string)null, system.getApplicationResources(), new object[0]);
 			}
 			return description;
 		}

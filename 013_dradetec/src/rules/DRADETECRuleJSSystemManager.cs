@@ -307,6 +307,18 @@ namespace dradetec.rules
 			}
 		}
 
+		/// <summary>
+		/// Registers the rule names of the system's maker flow components (each name as written and
+		/// reduced) as browser rules, so isJSRule answers true for them.
+		/// </summary>
+		public virtual void setMakerFlowRules(java.util.List list)
+		{
+			lock (this)
+			{
+				this.jsRules.addAll(list);
+			}
+		}
+
 		private static string propertyText(org.jdom.Element element, string property)
 		{
 			org.jdom.xpath.XPath xpath = org.jdom.xpath.XPath.newInstance("property[@name = '" + property + "']");
