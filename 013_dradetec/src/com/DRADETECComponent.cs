@@ -261,7 +261,7 @@ namespace dradetec.com
 					// An action of type dp is kept only if a rule with the name given in its
 					// "Nome" parameter exists. The target of that rule is stored under "Destino".
 					// If no rule matches, the action is dropped silently.
-					if (ActionType.getByCode(rs.getInt("ACO_CODIGO")) == ActionType.dp)
+					if (ActionType.getByCode(rs.getInt("ACO_CODIGO")) == ActionType.EXECUTE_RULE)
 					{
 						java.sql.ResultSet rs3 = null;
 						try
@@ -391,7 +391,7 @@ namespace dradetec.com
 		[LineNumberTable(new byte[] { 160, 247, 135, 126, 135, 99, 130, 148, 109, 151, 109, 152, 109, 152, 109, 152, 109, 152, 109, 152, 109, 146, 115, 199, 114, 146, 117, 167, 127, 4, 116, 127, 10, 127, 10, 191, 10, 101, 104 })]
 		private void createProperties(GalsabexProperties a)
 		{
-			java.util.Set set = a.keySet();
+			java.util.Set set = a.keySey();
 			java.util.Iterator iterator = set.iterator();
 			while (iterator.hasNext())
 			{
@@ -1067,7 +1067,7 @@ namespace dradetec.com
 				{
 					// A parameter counts as active when the pattern does not find a match in it.
 					// Blank parameters are ignored.
-					java.util.regex.Matcher m = Criteria.amm.matcher(param.Trim());
+					java.util.regex.Matcher m = Criteria.COMPONENT_PATTERN.matcher(param.Trim());
 
 					if (!m.find())
 					{

@@ -120,7 +120,7 @@ namespace dradetec.rules
 		{
 			// The entry is written into the shared map on every call, before the base lookup reads
 			// it.
-			alj.put("SQLCONCAT", new RuleOperator("||"));
+			operators.put("SQLCONCAT", new RuleOperator("||"));
 			return base.getSqlFunctionOp(e, functionName);
 		}
 
@@ -128,6 +128,12 @@ namespace dradetec.rules
 		static DRADETECRuleCompilerInterbase()
 		{
 			DRADETECRuleCompiler.alk();
+		}
+		/// <summary>
+		/// Made by DRADETECRuleManager through reflection with the system and the development-mode flag.
+		/// </summary>
+		public DRADETECRuleCompilerInterbase(global::dradetec.com.DRADETECSystem wfrs, bool b) : base(wfrs, b)
+		{
 		}
 	}
 }

@@ -283,7 +283,7 @@ namespace dradetec.rules
 						}
 						else
 						{
-							rule.setRoot(Functions.parseXMLString(source, (java.io.File)null, false).getRootElement());
+							rule.setRoot(Functions.parseXMLString(source, (string)null, false).getRootElement());
 						}
 						this.compile(rule);
 						this.makerFlowRules.put(rule.getNome(), rule);
@@ -304,6 +304,18 @@ namespace dradetec.rules
 					}
 				}
 				this.makerFlowHash = this.writeRulesFile(this.jsMakerFlowComponentsName, this.makerFlowRules, false);
+			}
+		}
+
+		/// <summary>
+		/// Registers the rule names of the system's maker flow components (each name as written and
+		/// reduced) as browser rules, so isJSRule answers true for them.
+		/// </summary>
+		public virtual void setMakerFlowRules(java.util.List list)
+		{
+			lock (this)
+			{
+				this.jsRules.addAll(list);
 			}
 		}
 

@@ -88,7 +88,7 @@ namespace dradetec.sys
 						// With a subquery, only the text after its closing bracket is checked for
 						// WHERE. A WHERE inside the subquery must not decide where the outer
 						// condition goes.
-						int bracketIndex = this.getLastBracketIndex(String.instancehelper_substring(sql, matcher.start(), String.instancehelper_length(sql)));
+						int bracketIndex = getLastBracketIndex(String.instancehelper_substring(sql, matcher.start(), String.instancehelper_length(sql)));
 						string tail = String.instancehelper_substring(sql, bracketIndex + matcher.start(), String.instancehelper_length(sql));
 						int whereIndex = String.instancehelper_indexOf(String.instancehelper_toUpperCase(tail), "WHERE ");
 						if (whereIndex != -1)
@@ -425,7 +425,7 @@ namespace dradetec.sys
 				return ((ResultSetProperties)this.rsf.get(str)).getFilter();
 			}
 			// Forms without tracked properties get the shared Criteria.aml instead of null.
-			return Criteria.aml;
+			return Criteria.BLANK_CRITERIA;
 		}
 
 		public virtual Criteria getFormLink(string str)
@@ -434,7 +434,7 @@ namespace dradetec.sys
 			{
 				return ((ResultSetProperties)this.rsf.get(str)).getLink();
 			}
-			return Criteria.aml;
+			return Criteria.BLANK_CRITERIA;
 		}
 
 		public virtual ResultSetProperties getFormResultSetProperties(string str)

@@ -8,7 +8,7 @@ namespace dradetec.util
 {
     public partial class Functions
     {
-        private static Logger logger = new Logger();
+        private static Logger logger = Logger.getLogger(typeof(Functions));
 
         public static BridgedFunctions BRIDGED_FUNCTIONS = new BridgedFunctions();
 
@@ -172,7 +172,7 @@ namespace dradetec.util
                     java.io.StringWriter errors = new java.io.StringWriter();
                     java.io.PrintWriter writer = new java.io.PrintWriter(errors, true);
 
-                    int result = com.sun.tools.javac.Main.compile(args, writer);
+                    int result = global::com.sun.tools.javac.Main.compile(args, writer);
 
                     if (result != 0)
                     {

@@ -70,7 +70,7 @@ namespace dradetec.sys.HTMLInterface
 			this.data = wfrd;
 			this.@out = pw;
 			this.showMenu = (bool) LOCAL_showMenu;
-			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.Dev;
+			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.DEVELOPMENT;
 			this.resources = dradetec.util.Resources.getInstance(hsr);
 			request = hsr;
 			top = 0;
@@ -78,7 +78,7 @@ namespace dradetec.sys.HTMLInterface
 			filterMode = true;
 			if (c == null)
 			{
-				c = Criteria.NONE;
+				c = Criteria.BLANK_CRITERIA;
 			}
 			filter = c;
 			form = wfrs.getForm(str, wfrd.connection());
@@ -170,7 +170,7 @@ namespace dradetec.sys.HTMLInterface
 			this.sys = wfrs;
 			this.data = wfrd;
 			this.@out = pw;
-			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.Dev;
+			this.developmentMode = this.getHTMLInterface().getAccess() == AccessType.DEVELOPMENT;
 			this.resources = dradetec.util.Resources.getInstance(hsr);
 			request = hsr;
 			top = 0;
@@ -178,7 +178,7 @@ namespace dradetec.sys.HTMLInterface
 			filterMode = true;
 			if (c == null)
 			{
-				c = Criteria.NONE;
+				c = Criteria.BLANK_CRITERIA;
 			}
 			filter = c;
 			form = wfrs.getForm(str1, wfrd.connection());
@@ -550,7 +550,7 @@ namespace dradetec.sys.HTMLInterface
 			@out.println(@"<link rel=""stylesheet"" type=""text/css"" href=""assets/bootstrap.min.css"">");
 			@out.println(@"<link rel=""stylesheet"" type=""text/css"" href=""assets/bootstrap-submenu.min.css"">");
 			@out.println(@"<link rel=""stylesheet"" type=""text/css"" href=""assets/fontawesome/css/all.min.css"">");
-			@out.println(HTMLConstants.ELEMENT_CSS);
+			@out.println(HTMLConstants.FORM_CSS);
 			if ("true".Equals(form.getProperty(ComponentProperty.TOPBAR_FORM), StringComparison.OrdinalIgnoreCase))
 				@out.println(HTMLConstants.TOPBAR_CSS);
 			string skin = sys.getProperty(ComponentProperty.SKINCSS);

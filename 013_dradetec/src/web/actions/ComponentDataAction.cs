@@ -65,8 +65,8 @@ namespace dradetec.web.actions
 			this.requiresManagerUser = false;
 			this.checkFormAuthorization = true;
 			this.allowsExternalAccess = true;
-			this.bgt = false;
-			this.bgu = false;
+			this.cacheable = false;
+			this.innerPrintWriter = false;
 			this.outputType = 1;
 			// The flags are set before the base call, so the base sees these values rather than
 			// overwriting them afterwards.
@@ -86,17 +86,17 @@ namespace dradetec.web.actions
 			// through getFormInstance.
 			this.formInstance = this.system.getForm(this.form, this.htmlInterface.getData().connection());
 			DRADETECComponent comInstance = this.formInstance.getComponent(this.getParameter("comID"));
-			HTMLInterface.HTMLElement element = HTMLInterface.HTMLElementFactory.getInstance(this.htmlInterface, this.data, comInstance, this.system, this.data.getFormResultSet(this.form), this.@out);
+			dradetec.sys.HTMLInterface.HTMLElement element = dradetec.sys.HTMLInterface.HTMLElementFactory.getInstance(this.htmlInterface, this.data, comInstance, this.system, this.data.getFormResultSet(this.form), this.@out);
 			// Only maker-flow and lookup components answer data requests; any other component type
 			// writes nothing.
-			if (element is HTMLInterface.HTMLMakerFlowComponent)
+			if (element is dradetec.sys.HTMLInterface.HTMLMakerFlowComponent)
 			{
-				HTMLInterface.HTMLMakerFlowComponent makerFluDataComponent = (HTMLInterface.HTMLMakerFlowComponent)element;
+				dradetec.sys.HTMLInterface.HTMLMakerFlowComponent makerFluDataComponent = (dradetec.sys.HTMLInterface.HTMLMakerFlowComponent)element;
 				makerFluDataComponent.handleDataRequest(this);
 			}
-			else if (element is HTMLInterface.HTMLLookup)
+			else if (element is dradetec.sys.HTMLInterface.HTMLLookup)
 			{
-				HTMLInterface.HTMLLookup lookup = (HTMLInterface.HTMLLookup)element;
+				dradetec.sys.HTMLInterface.HTMLLookup lookup = (dradetec.sys.HTMLInterface.HTMLLookup)element;
 				lookup.handleDataRequest(this);
 			}
 		}
