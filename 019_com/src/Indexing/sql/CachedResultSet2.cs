@@ -1045,5 +1045,275 @@ namespace com.Indexing.sql
             this.rowSource = null;
             this.bufferedCount = - 1;
         }
+
+        /// <summary>
+        /// Marks the set closed and detaches its sources (Reset). The buffered rows are kept, but
+        /// every later access fails the closed check.
+        /// </summary>
+        [ThrowsAttribute(typeof(global::java.sql.SQLException))]
+        public override void close() {
+            this.closed = true;
+            this.Reset();
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override object unwrap(global::java.lang.Class iface) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.unwrap(Ljava.lang.Class;)Ljava.lang.Object;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override bool isWrapperFor(global::java.lang.Class iface) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.isWrapperFor(Ljava.lang.Class;)Z");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.sql.RowId getRowId(int columnIndex) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getRowId(I)Ljava.sql.RowId;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.sql.RowId getRowId(string columnLabel) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getRowId(Ljava.lang.String;)Ljava.sql.RowId;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateRowId(int columnIndex, global::java.sql.RowId value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateRowId(ILjava.sql.RowId;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateRowId(string columnLabel, global::java.sql.RowId value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateRowId(Ljava.lang.String;Ljava.sql.RowId;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override int getHoldability() {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getHoldability()I");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override bool isClosed() {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.isClosed()Z");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNString(int columnIndex, string value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNString(ILjava.lang.String;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNString(string columnLabel, string value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNString(Ljava.lang.String;Ljava.lang.String;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNClob(int columnIndex, global::java.sql.NClob value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNClob(ILjava.sql.NClob;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNClob(string columnLabel, global::java.sql.NClob value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNClob(Ljava.lang.String;Ljava.sql.NClob;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.sql.NClob getNClob(int columnIndex) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getNClob(I)Ljava.sql.NClob;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.sql.NClob getNClob(string columnLabel) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getNClob(Ljava.lang.String;)Ljava.sql.NClob;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.sql.SQLXML getSQLXML(int columnIndex) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getSQLXML(I)Ljava.sql.SQLXML;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.sql.SQLXML getSQLXML(string columnLabel) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getSQLXML(Ljava.lang.String;)Ljava.sql.SQLXML;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateSQLXML(int columnIndex, global::java.sql.SQLXML value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateSQLXML(ILjava.sql.SQLXML;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateSQLXML(string columnLabel, global::java.sql.SQLXML value) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateSQLXML(Ljava.lang.String;Ljava.sql.SQLXML;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override string getNString(int columnIndex) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getNString(I)Ljava.lang.String;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override string getNString(string columnLabel) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getNString(Ljava.lang.String;)Ljava.lang.String;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.io.Reader getNCharacterStream(int columnIndex) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getNCharacterStream(I)Ljava.io.Reader;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override global::java.io.Reader getNCharacterStream(string columnLabel) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getNCharacterStream(Ljava.lang.String;)Ljava.io.Reader;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNCharacterStream(int columnIndex, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNCharacterStream(ILjava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNCharacterStream(string columnLabel, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNCharacterStream(Ljava.lang.String;Ljava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateAsciiStream(int columnIndex, global::java.io.InputStream stream, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateAsciiStream(ILjava.io.InputStream;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBinaryStream(int columnIndex, global::java.io.InputStream stream, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBinaryStream(ILjava.io.InputStream;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateCharacterStream(int columnIndex, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateCharacterStream(ILjava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateAsciiStream(string columnLabel, global::java.io.InputStream stream, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateAsciiStream(Ljava.lang.String;Ljava.io.InputStream;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBinaryStream(string columnLabel, global::java.io.InputStream stream, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBinaryStream(Ljava.lang.String;Ljava.io.InputStream;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateCharacterStream(string columnLabel, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateCharacterStream(Ljava.lang.String;Ljava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBlob(int columnIndex, global::java.io.InputStream stream, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBlob(ILjava.io.InputStream;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBlob(string columnLabel, global::java.io.InputStream stream, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBlob(Ljava.lang.String;Ljava.io.InputStream;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateClob(int columnIndex, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateClob(ILjava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateClob(string columnLabel, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateClob(Ljava.lang.String;Ljava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNClob(int columnIndex, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNClob(ILjava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNClob(string columnLabel, global::java.io.Reader reader, long length) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNClob(Ljava.lang.String;Ljava.io.Reader;J)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNCharacterStream(int columnIndex, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNCharacterStream(ILjava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNCharacterStream(string columnLabel, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNCharacterStream(Ljava.lang.String;Ljava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateAsciiStream(int columnIndex, global::java.io.InputStream stream) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateAsciiStream(ILjava.io.InputStream;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBinaryStream(int columnIndex, global::java.io.InputStream stream) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBinaryStream(ILjava.io.InputStream;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateCharacterStream(int columnIndex, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateCharacterStream(ILjava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateAsciiStream(string columnLabel, global::java.io.InputStream stream) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateAsciiStream(Ljava.lang.String;Ljava.io.InputStream;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBinaryStream(string columnLabel, global::java.io.InputStream stream) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBinaryStream(Ljava.lang.String;Ljava.io.InputStream;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateCharacterStream(string columnLabel, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateCharacterStream(Ljava.lang.String;Ljava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBlob(int columnIndex, global::java.io.InputStream stream) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBlob(ILjava.io.InputStream;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateBlob(string columnLabel, global::java.io.InputStream stream) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateBlob(Ljava.lang.String;Ljava.io.InputStream;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateClob(int columnIndex, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateClob(ILjava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateClob(string columnLabel, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateClob(Ljava.lang.String;Ljava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNClob(int columnIndex, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNClob(ILjava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override void updateNClob(string columnLabel, global::java.io.Reader reader) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.updateNClob(Ljava.lang.String;Ljava.io.Reader;)V");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override object getObject(int columnIndex, global::java.lang.Class type) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getObject(ILjava.lang.Class;)Ljava.lang.Object;");
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        public override object getObject(string columnLabel, global::java.lang.Class type) {
+            throw new global::java.lang.AbstractMethodError("com.Indexing.sql.CachedResultSet2.getObject(Ljava.lang.String;Ljava.lang.Class;)Ljava.lang.Object;");
+        }
     }
 }
