@@ -23,6 +23,32 @@ namespace com.Indexing.sql
 		protected internal DriverConnection(TempFileStore settings, java.util.Properties p, IRequestHandler handler) : base(settings, handler)
 		{
 			this.properties = p;
+			this.jG = new TransactionalConnection(this);
+		}
+
+		/// <summary>
+		/// Closes the connection's transaction (its statements, result sets and savepoints) and
+		/// marks it closed; a second call does nothing.
+		/// </summary>
+		public override void close()
+		{
+			if (this.jG.Closed)
+			{
+				return;
+			}
+			this.jG.Close();
+			this.jG.Closed = true;
+		}
+
+		public override bool isClosed()
+		{
+			return this.jG.Closed;
+		}
+
+		/// <summary>A single connection's listeners are the ones it registered itself.</summary>
+		public override void FillListeners(java.util.Vector v)
+		{
+			this.CopyListenersTo(v);
 		}
 
 		public static void InitializeClass()
