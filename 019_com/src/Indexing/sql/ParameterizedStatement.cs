@@ -228,11 +228,11 @@ namespace com.Indexing.sql
 				case -6:
 					if (!(value is java.lang.Byte))
 					{
-						value = new java.lang.Byte(com.telsavan.@global.ValueConverter.ToByte(value, this.a()));
+						value = new java.lang.Byte(com.telsavan.@global.ValueConverter.ToByte(value, this.GetEncoding()));
 					}
 					break;
 				case -5:
-					value = com.telsavan.@global.ValueConverter.ToLongObject(value, this.a());
+					value = com.telsavan.@global.ValueConverter.ToLongObject(value, this.GetEncoding());
 					break;
 				case -4:
 				case -3:
@@ -242,7 +242,7 @@ namespace com.Indexing.sql
 				case 1117:
 					if (!(value is byte[]))
 					{
-						value = com.telsavan.@global.ValueConverter.ToBytes(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToBytes(value, this.GetEncoding());
 					}
 					break;
 				case -1:
@@ -250,55 +250,55 @@ namespace com.Indexing.sql
 				case 12:
 					if (!(value is string))
 					{
-						value = com.telsavan.@global.ValueConverter.ToStringValue(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToStringValue(value, this.GetEncoding());
 					}
 					break;
 				case 2:
 				case 3:
 					if (!(value is java.math.BigDecimal))
 					{
-						value = com.telsavan.@global.ValueConverter.ToScaledDecimal(value, scale, this.a());
+						value = com.telsavan.@global.ValueConverter.ToScaledDecimal(value, scale, this.GetEncoding());
 					}
 					break;
 				case 4:
-					value = com.telsavan.@global.ValueConverter.ToIntegerObject(value, this.a());
+					value = com.telsavan.@global.ValueConverter.ToIntegerObject(value, this.GetEncoding());
 					break;
 				case 5:
 				case 1116:
 					if (!(value is java.lang.Short))
 					{
-						value = new java.lang.Short(com.telsavan.@global.ValueConverter.ToShort(value, this.a()));
+						value = new java.lang.Short(com.telsavan.@global.ValueConverter.ToShort(value, this.GetEncoding()));
 					}
 					break;
 				case 6:
 				case 8:
 					if (!(value is java.lang.Double))
 					{
-						value = com.telsavan.@global.ValueConverter.ToDoubleObject(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToDoubleObject(value, this.GetEncoding());
 					}
 					break;
 				case 7:
 					if (!(value is java.lang.Float))
 					{
-						value = com.telsavan.@global.ValueConverter.ToFloatObject(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToFloatObject(value, this.GetEncoding());
 					}
 					break;
 				case 91:
 					if (!(value is java.sql.Date))
 					{
-						value = com.telsavan.@global.ValueConverter.ToSqlDate(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToSqlDate(value, this.GetEncoding());
 					}
 					break;
 				case 92:
 					if (!(value is java.sql.Time))
 					{
-						value = com.telsavan.@global.ValueConverter.ToSqlTime(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToSqlTime(value, this.GetEncoding());
 					}
 					break;
 				case 93:
 					if (!(value is java.sql.Timestamp))
 					{
-						value = com.telsavan.@global.ValueConverter.ToTimestampValue(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToTimestampValue(value, this.GetEncoding());
 					}
 					break;
 				case 1115:
@@ -318,14 +318,14 @@ namespace com.Indexing.sql
 				case 2004:
 					if (!(value is byte[]) && !(value is java.sql.Blob))
 					{
-						value = com.telsavan.@global.ValueConverter.ToBlob(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToBlob(value, this.GetEncoding());
 					}
 					break;
 				// A char[] or a Clob is stored as is, matching what setCharacterStream produces.
 				case 2005:
 					if (!(value is char[]) && !(value is java.sql.Clob))
 					{
-						value = com.telsavan.@global.ValueConverter.ToClob(value, this.a());
+						value = com.telsavan.@global.ValueConverter.ToClob(value, this.GetEncoding());
 					}
 					break;
 				}
@@ -579,11 +579,11 @@ namespace com.Indexing.sql
 		public virtual java.sql.ResultSetMetaData getMetaData()
 		{
 			this.@if();
-			ResourceHandle resource = this.@goto.a(this, this.parameterBatch, this.handle, 0, this.a());
+			ResourceHandle resource = this.connection.a(this, this.parameterBatch, this.handle, 0, this.GetEncoding());
 			if (resource is BTreeNode)
 			{
 				object[] array = ((QueryContext)resource.parent).@char;
-				return new com.telsavan.sql.common.RemoteResultSetMetaData(((BTreeNode)resource).IsLeaf, ColumnExpression.FromValues(array, this.a()));
+				return new com.telsavan.sql.common.RemoteResultSetMetaData(((BTreeNode)resource).IsLeaf, ColumnExpression.FromValues(array, this.GetEncoding()));
 			}
 			return null;
 		}
@@ -684,7 +684,7 @@ namespace com.Indexing.sql
 		public virtual void addBatch()
 		{
 			this.CheckParametersSet();
-			this.agp.a(this.parameterBatch);
+			this.agp.Add(this.parameterBatch);
 			this.parameterBatch.rowIndex++;
 			// EnsureCapacity must come before SelectRow, or selecting the new row would index past
 			// the buffers.
@@ -701,15 +701,15 @@ namespace com.Indexing.sql
 			this.@if();
 			try
 			{
-				int[] array = new int[this.agp.@for()];
+				int[] array = new int[this.agp.Size()];
 				this.parameterBatch.rowIndex = 0;
-				for (int i = 0; i < this.agp.@for(); i++)
+				for (int i = 0; i < this.agp.Size(); i++)
 				{
 					try
 					{
-						if (this.agp.@if(i) is string)
+						if (this.agp.Get(i) is string)
 						{
-							array[i] = this.a((string)this.agp.@if(i), this.context);
+							array[i] = this.a((string)this.agp.Get(i), this.context);
 						}
 						else
 						{
@@ -751,7 +751,7 @@ namespace com.Indexing.sql
 			{
 				if (this.handle.handles[i] == null)
 				{
-					this.handle.handles[i] = this.@goto.a(this, this.parameterBatch, this.handle, i, this.a());
+					this.handle.handles[i] = this.connection.a(this, this.parameterBatch, this.handle, i, this.GetEncoding());
 				}
 			}
 			return ParameterDescriptor.CreateMetaData(this.handle.handles, this.parameterCount);
