@@ -261,8 +261,6 @@ namespace java.lang
             throw new NoSuchFieldException(name);
         }
 
-        // C# callers hand a typeof(...) where Java passed a class literal (X.class).
-        public static implicit operator Class(global::System.Type type) => FromType(type);
     }
 
     [Serializable]
