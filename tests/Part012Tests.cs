@@ -66,4 +66,66 @@ public class Part012Tests
         Assert.True(table.close());
         Assert.False(table.isOpen());
     }
+
+    static TableDataSet People(params (int id, string name)[] rows)
+    {
+        var table = new TableDataSet();
+        table.setColumns(new[] { new Column("ID", "Id", Variant.INT), new Column("NAME", "Name", Variant.STRING) });
+        table.open();
+        foreach (var (id, name) in rows)
+        {
+            table.insertRow(false);
+            table.setInt("ID", id);
+            if (name == null) table.setAssignedNull("NAME"); else table.setString("NAME", name);
+            table.post();
+        }
+        return table;
+    }
+
+    // TextDataFile writes the schema and the rows (strings quoted, nulls as empty fields) and
+    // reads both back into a data set without columns.
+    [Fact]
+    public void TextDataFileSavesAndLoadsRows()
+    {
+        var source = People((1, "Ana, \"A\""), (2, null), (3, ""));
+        var file = new TextDataFile();
+        file.setFileFormat(2);
+        file.setEncoding("UTF8");
+        var data = new java.io.ByteArrayOutputStream();
+        var schema = new java.io.ByteArrayOutputStream();
+        file.save(source, data, schema);
+        Assert.Equal("1\t\"Ana, \"\"A\"\"\"\n2\t\n3\t\"\"\n", new global::System.Text.UTF8Encoding(false).GetString(data.toByteArray()));
+
+        var target = new TableDataSet();
+        file.load(target, new java.io.ByteArrayInputStream(data.toByteArray()), new java.io.ByteArrayInputStream(schema.toByteArray()));
+        target.open();
+        Assert.Equal(3, target.getRowCount());
+        Assert.Equal(Variant.INT, target.getColumn("ID").getDataType());
+        target.first();
+        Assert.Equal("Ana, \"A\"", target.getString("NAME"));
+        target.next();
+        Assert.Equal(2, target.getInt("ID"));
+        Assert.True(target.isNull("NAME"));
+        target.next();
+        Assert.Equal("", target.getString("NAME"));
+    }
+
+    // DataSetData packages a data set's rows, and its changes alone, and loads them into
+    // another data set.
+    [Fact]
+    public void DataSetDataCarriesRowsAndChanges()
+    {
+        var source = People((1, "Ana"), (2, "Bruno"));
+        var copy = new TableDataSet();
+        DataSetData.extractDataSet(source).loadDataSet(copy);
+        Assert.Equal(2, copy.getRowCount());
+        copy.last();
+        Assert.Equal("Bruno", copy.getString("NAME"));
+
+        var changes = new TableDataSet();
+        DataSetData.extractDataSetChanges(source).loadDataSet(changes);
+        Assert.Equal(2, changes.getRowCount());
+        changes.first();
+        Assert.Equal(4, changes.getStatus() & 4);
+    }
 }

@@ -31,6 +31,8 @@ namespace com.elrevia.dx.dataset
                     if (openListener != null) {
                         openListener.opening(this);
                     }
+                    // A view locks on the same object as its storage (the store's data monitor).
+                    SyncRoot = storage.SyncRoot;
                     // The row buffers follow the storage's current columns.
                     columnList = storage.GetColumnList();
                     SetColumnList(columnList);
