@@ -127,7 +127,7 @@ namespace com.elrevia.dx.sql.dataset
             catch (global::System.Exception)
             {
                 // If the hook cannot be added, the exception is swallowed and b() runs instead.
-                b();
+                shutDown();
             }
         }
 

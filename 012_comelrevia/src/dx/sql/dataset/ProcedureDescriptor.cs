@@ -25,5 +25,13 @@ namespace com.elrevia.dx.sql.dataset
             : base(w, x)
         {
         }
+
+        /// <summary>
+        /// The procedure text on one line, as it is executed (the descriptor's single-line query).
+        /// </summary>
+        internal virtual string GetSingleLineProcedure()
+        {
+            return GetSingleLineQuery();
+        }
     }
 }

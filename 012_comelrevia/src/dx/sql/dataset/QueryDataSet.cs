@@ -168,7 +168,7 @@ namespace com.elrevia.dx.sql.dataset
 			this.accumulateResults = flag != 0;
 			// Marks the provider properties as changed even when no provider exists yet, so the
 			// value still applies once one is created.
-			global::com.elrevia.dx.dataset.ProviderHelp.setProviderPropertyChanged((global::com.elrevia.dx.dataset.DataSet)this, true);
+			global::com.elrevia.dx.dataset.ProviderHelp.setProviderPropertyChanged(this, true);
 			if ((object)this.queryProvider != null)
 			{
 				this.queryProvider.setAccumulateResults(flag != 0);
@@ -212,9 +212,9 @@ namespace com.elrevia.dx.sql.dataset
 		public void setQuery(global::com.elrevia.dx.sql.dataset.QueryDescriptor qd)
 		{
 			// A query cannot be swapped while the data set is open.
-			global::com.elrevia.dx.dataset.ProviderHelp.failIfOpen((global::com.elrevia.dx.dataset.DataSet)this);
+			global::com.elrevia.dx.dataset.ProviderHelp.failIfOpen(this);
 			this.QD = qd;
-			global::com.elrevia.dx.dataset.ProviderHelp.setProviderPropertyChanged((global::com.elrevia.dx.dataset.DataSet)this, true);
+			global::com.elrevia.dx.dataset.ProviderHelp.setProviderPropertyChanged(this, true);
 			if ((object)this.queryProvider == null)
 			{
 				// Creates the provider lazily and passes along an accumulate flag that was set

@@ -634,5 +634,23 @@ namespace com.elrevia.dx.sql.dataset
 			}
 			return head;
 		}
+
+		/// <summary>
+		/// Reads query; quoteChar is the database's identifier quote, used for quoted names
+		/// when the statement is rendered again.
+		/// </summary>
+		internal SqlQueryParser(string query, char quoteChar)
+			: base(query, quoteChar)
+		{
+			quoteCharacter = quoteChar;
+		}
+
+		/// <summary>
+		/// Class-initialization hook that callers run before the first parser is made; the
+		/// parser has no static state to set up.
+		/// </summary>
+		internal static void InitializeParserStatics()
+		{
+		}
 	}
 }

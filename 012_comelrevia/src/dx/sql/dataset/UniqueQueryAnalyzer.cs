@@ -686,7 +686,7 @@ namespace com.elrevia.dx.sql.dataset
             }
             // When nothing was found and the runtime metadata allows it, ROWID becomes the single
             // candidate, added as not a real column.
-            if (!found && candidateKeyColumns.size() == 0 && database.getRuntimeMetaData().a(13))
+            if (!found && candidateKeyColumns.size() == 0 && database.getRuntimeMetaData().IsBooleanSet(13))
             {
                 candidateKeyColumns.removeAllElements();
                 SQLElement rowIdColumn = new SQLElement("ROWID");
@@ -867,6 +867,15 @@ namespace com.elrevia.dx.sql.dataset
             : base(d, str)
         {
             sqlDialect = -1;
+        }
+
+        /// <summary>
+        /// Whether the table analysis resolved the query: it was parsed and its tables and select
+        /// columns are known (also when no key columns were found for it).
+        /// </summary>
+        public virtual bool analyzedQuery()
+        {
+            return tables != null && columns != null;
         }
     }
 }
