@@ -128,4 +128,17 @@ public class Part012Tests
         changes.first();
         Assert.Equal(4, changes.getStatus() & 4);
     }
+
+    // A query given with only its execute-on-open flag has no parameter row and loads
+    // synchronously (load option 0).
+    [Fact]
+    public void QueryDescriptorWithExecuteFlagOnly()
+    {
+        var query = new com.elrevia.dx.sql.dataset.QueryDescriptor(null, "select * from T", false);
+        Assert.False(query.isExecuteOnOpen());
+        Assert.Null(query.getParameterRow());
+        Assert.Equal(0, query.getLoadOption());
+        Assert.False(query.isAsynchronousExecution());
+        Assert.True(new com.elrevia.dx.sql.dataset.QueryDescriptor(null, "select * from T").isExecuteOnOpen());
+    }
 }
