@@ -68,7 +68,7 @@ namespace com.steema.teechart
 				prepareGraphics();
 				Chart _tmp = chart;
 				com.steema.teechart.drawing.IGraphics3D _tmp2 = chart.getGraphics3D();
-				com.steema.teechart.drawing.Rectangle.atp();
+				com.steema.teechart.drawing.Rectangle.staticInit();
                 _tmp.paint(_tmp2, new com.steema.teechart.drawing.Rectangle(this.getX(), this.getY(), this.getWidth(), this.getHeight()));
             
 				gr.drawImage(buf, 0, 0, (global::java.awt.image.ImageObserver) this);

@@ -634,7 +634,7 @@ namespace com.steema.teechart.drawing
 		/// </summary>
 		public virtual Rectangle rectFromPolygon(int i, Point[] parr)
 		{
-			Rectangle.atp();
+			Rectangle.staticInit();
 			Rectangle rectangle = new Rectangle(parr[0].x, parr[0].y, 0, 0);
 			for (int i2 = 1; i2 < i; ++i2)
 			{
@@ -1456,8 +1456,8 @@ namespace com.steema.teechart.drawing
 		private void  fillBorder(Rectangle r, int i, com.steema.teechart.drawing.ChartBrush cb, int i2)
 		{
 			Rectangle rectangle = new Rectangle();
-			Rectangle.atp();
-			Rectangle rectangle2 = new Rectangle(Rectangle.ato);
+			Rectangle.staticInit();
+			Rectangle rectangle2 = new Rectangle(Rectangle.EMPTY);
 			Rectangle rectangle3 = r;
 			if (cb.getVisible())
 			{
@@ -1487,8 +1487,8 @@ namespace com.steema.teechart.drawing
 		private void  drawBorder(Rectangle r, int i, com.steema.teechart.drawing.ChartPen cp, int i2)
 		{
 			Rectangle rect = new Rectangle();
-			Rectangle.atp();
-			new Rectangle(Rectangle.ato);
+			Rectangle.staticInit();
+			new Rectangle(Rectangle.EMPTY);
 			Rectangle rectangle2 = r;
 			if (cp.getVisible())
 			{

@@ -12,12 +12,12 @@ namespace com.steema.teechart.styles
 		
 		private bool squared;
 		
-		private com.steema.teechart.ValueList radiusValues;
+		private com.steema.teechart.styles.ValueList radiusValues;
 		
 		public Bubble(com.steema.teechart.IBaseChart ibc):base(ibc)
 		{
 			squared = true;
-			radiusValues = new com.steema.teechart.ValueList(this, com.steema.teechart.languages.Language.getString("ValuesBubbleRadius"));
+			radiusValues = new com.steema.teechart.styles.ValueList(this, com.steema.teechart.languages.Language.getString("ValuesBubbleRadius"));
 			// Margins are not inflated by the pointer, because getMinYValue and getMaxYValue
 			// already widen the range by each radius.
 			point.setInflateMargins(false);
@@ -62,7 +62,7 @@ namespace com.steema.teechart.styles
 		/// the maximum, value minus radius for the minimum. With values 10 and 4 and radii 3 and 8,
 		/// the maximum is 13 and the minimum is -4. With no points the limit comes back unchanged.
 		/// </summary>
-		private double applyRadius(double limit, com.steema.teechart.ValueList values, bool isMax)
+		private double applyRadius(double limit, com.steema.teechart.styles.ValueList values, bool isMax)
 		{
 			int max = isMax ? 1 : 0;
 			double result = limit;
@@ -93,7 +93,7 @@ namespace com.steema.teechart.styles
 			// behind.
 			PreparePointer(i1);
 			PointerStyle style = onGetPointerStyle(i1, point.getStyle());
-			Rectangle.atp();
+			Rectangle.staticInit();
 			// The hit rectangle spans twice the pointer sizes around the centre (i2, i3). For
 			// example, sizes 5 and 3 at centre (100, 50) give left 95, top 47, width 10, height 6.
 			Rectangle rect = new Rectangle(i2 - getPointer().getHorizSize(), i3 - getPointer().getVertSize(), getPointer().getHorizSize() * 2, getPointer().getVertSize() * 2);
@@ -238,12 +238,12 @@ namespace com.steema.teechart.styles
 			}
 		}
 		
-		public virtual com.steema.teechart.ValueList getRadiusValues()
+		public virtual com.steema.teechart.styles.ValueList getRadiusValues()
 		{
 			return radiusValues;
 		}
 		
-		public virtual void setRadiusValues(com.steema.teechart.ValueList vl)
+		public virtual void setRadiusValues(com.steema.teechart.styles.ValueList vl)
 		{
 			setValueList(radiusValues, vl);
 		}

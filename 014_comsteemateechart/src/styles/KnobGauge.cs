@@ -142,7 +142,7 @@ namespace com.steema.teechart.styles {
 		protected internal override void calcOrigRectangle() {
 			// Automatic layout only applies when no custom bounds are set and every series in the
 			// chart is a knob gauge.
-			if (this.getCustomBounds().equals((object) Rectangle.ato)) {
+			if (this.getCustomBounds().equals((object) Rectangle.EMPTY)) {
 				bool flag1 = true;
 				Rectangle chartRect = this.getChart().getChartRect();
 				bool flag2 = chartRect.getWidth() > chartRect.getHeight();

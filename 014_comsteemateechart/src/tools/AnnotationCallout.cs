@@ -28,7 +28,7 @@ namespace com.steema.teechart.tools
 		/// midpoint, not p's value. With left 10 and right 50, x 60 gives 50 and x 40 gives 30.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected internal virtual com.steema.teechart.drawing.Point closerPoint(com.steema.teechart.misc.Rectangle r, com.steema.teechart.drawing.Point p)
+		protected internal virtual com.steema.teechart.drawing.Point closerPoint(com.steema.teechart.drawing.Rectangle r, com.steema.teechart.drawing.Point p)
 		{
 			int px;
 			if (p.x > r.getRight())

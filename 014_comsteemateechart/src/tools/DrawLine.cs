@@ -174,7 +174,7 @@ namespace com.steema.teechart.tools
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static Rectangle rectangleFromPoint(com.steema.teechart.drawing.Point p)
 		{
-			Rectangle.atp();
+			Rectangle.staticInit();
 			// A 6 by 6 square centred on the point, for example point (100, 50) gives a handle
 			// covering x 97 to 103 and y 47 to 53.
 			return new Rectangle(p.x - 3, p.y - 3, 6, 6);

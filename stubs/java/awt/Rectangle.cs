@@ -20,5 +20,11 @@ namespace java.awt
         public virtual bool contains(Point p) => contains(p.x, p.y);
         public override bool equals(object o) => o is Rectangle r && r.x == x && r.y == y && r.width == width && r.height == height;
         public override int hashCode() => ((x * 31 + y) * 31 + width) * 31 + height;
+        public virtual void add(Rectangle r)
+        {
+            int x2 = Math.Max(x + width, r.x + r.width), y2 = Math.Max(y + height, r.y + r.height);
+            x = Math.Min(x, r.x); y = Math.Min(y, r.y); width = x2 - x; height = y2 - y;
+        }
+        public virtual Rectangle union(Rectangle r) { Rectangle u = new Rectangle(this); u.add(r); return u; }
     }
 }

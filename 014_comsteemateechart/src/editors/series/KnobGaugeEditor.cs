@@ -1521,7 +1521,7 @@ namespace com.steema.teechart.editors.series
 				}
 				else
 				{
-					global::com.steema.teechart.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
+					global::com.steema.teechart.drawing.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
 					customBounds.x = ((global::java.lang.Integer)editor.jSpinnerLeftLinear.getValue()).intValue();
 					editor.knobGauge.getLinearGauge().setCustomBounds(customBounds);
 					editor.knobGauge.getChart().getParent().refreshControl();
@@ -1549,7 +1549,7 @@ namespace com.steema.teechart.editors.series
 				}
 				else
 				{
-					global::com.steema.teechart.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
+					global::com.steema.teechart.drawing.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
 					customBounds.y = ((global::java.lang.Integer)editor.jSpinnerTopLinear.getValue()).intValue();
 					editor.knobGauge.getLinearGauge().setCustomBounds(customBounds);
 					editor.knobGauge.getChart().getParent().refreshControl();
