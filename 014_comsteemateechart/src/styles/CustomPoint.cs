@@ -11,7 +11,7 @@ public class CustomPoint : BaseLine
 	protected internal SeriesPointer point;
 	protected internal CustomStack iStacked;
 
-	[System.NonSerialized]
+	[global::System.NonSerialized]
 	private PointerStyleResolver styleResolver;
 
 	/// <summary>
@@ -397,6 +397,10 @@ public class CustomPoint : BaseLine
 	public override double getMinYValue()
 	{
 		return (!getYMandatory() || iStacked != CustomStack.Stack100) ? base.getMinYValue() : 0.0;
+	}
+
+	protected CustomPoint(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+	{
 	}
 }
 }
