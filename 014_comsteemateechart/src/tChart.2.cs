@@ -229,7 +229,7 @@ namespace com.steema.teechart
 	}
 
 	[System.Serializable]
-	public class TeeBase : Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class TeeBase : java.lang.Object, Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		/// <summary>
 		/// A part that is not attached to a chart changes its value without redrawing anything.

@@ -1,6 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using com.steema.teechart.functions;
+using com.steema.teechart.axis;
+using com.steema.teechart.drawing;
+using com.steema.teechart.editors.gallery;
+using com.steema.teechart.events;
+using com.steema.teechart.legend;
 
 namespace com.steema.teechart.styles
 {
@@ -324,6 +329,382 @@ namespace com.steema.teechart.styles
             bActive = s.bActive;
             allowSinglePoint = s.allowSinglePoint;
             title = s.title;
+        }
+
+        protected internal ChartBrush bBrush;
+        protected internal com.steema.teechart.drawing.Color color;
+        protected internal bool bColorEach;
+        protected internal bool showInLegend = true;
+        protected internal bool useAxis = true;
+        protected internal bool hasZValues;
+        protected internal int zOrder;
+        protected internal int startZ;
+        protected internal int middleZ;
+        protected internal int endZ;
+        protected internal string valueFormat = "#,##0.###";
+        protected internal string percentFormat = "##0.## %";
+        protected internal SeriesMarks marks;
+        protected internal Axis horizAxis;
+        protected internal Axis vertAxis;
+        [NonSerialized]
+        protected internal java.util.ArrayList seriesMouseListeners;
+
+        public virtual string getDescription()
+        {
+            return "";
+        }
+
+        public virtual ChartBrush getBrush()
+        {
+            if (bBrush == null)
+            {
+                bBrush = new ChartBrush(chart);
+            }
+            return bBrush;
+        }
+
+        public virtual com.steema.teechart.drawing.Color getColor()
+        {
+            return color;
+        }
+
+        public virtual void setColor(com.steema.teechart.drawing.Color c)
+        {
+            color = setColorProperty(color, c);
+        }
+
+        public virtual bool getColorEach()
+        {
+            return bColorEach;
+        }
+
+        public virtual void setColorEach(bool b)
+        {
+            bColorEach = setBooleanProperty(bColorEach, b);
+        }
+
+        /// <summary>The colour of point i: the series colour unless each point has its own.</summary>
+        public virtual com.steema.teechart.drawing.Color getValueColor(int i)
+        {
+            return color;
+        }
+
+        public virtual com.steema.teechart.drawing.Color legendItemColor(int i)
+        {
+            return getValueColor(legendToValueIndex(i));
+        }
+
+        public virtual SeriesMarks getMarks()
+        {
+            if (marks == null)
+            {
+                marks = new SeriesMarks(this);
+            }
+            return marks;
+        }
+
+        public virtual bool getShowInLegend()
+        {
+            return showInLegend;
+        }
+
+        public virtual bool getUseAxis()
+        {
+            return useAxis;
+        }
+
+        public virtual bool getHasZValues()
+        {
+            return hasZValues;
+        }
+
+        public virtual int getZOrder()
+        {
+            return zOrder;
+        }
+
+        public virtual int getStartZ()
+        {
+            return startZ;
+        }
+
+        public virtual int getMiddleZ()
+        {
+            return middleZ;
+        }
+
+        public virtual int getEndZ()
+        {
+            return endZ;
+        }
+
+        /// <summary>Puts this series at the next depth slot of the chart.</summary>
+        public virtual void calcZOrder()
+        {
+            if (chart != null)
+            {
+                zOrder = chart.getMaxZOrder();
+                chart.setMaxZOrder(zOrder + 1);
+            }
+        }
+
+        public virtual int getFirstVisible()
+        {
+            return firstVisible;
+        }
+
+        public virtual int getLastVisible()
+        {
+            return lastVisible;
+        }
+
+        /// <summary>Without a horizontal axis scale every point is visible.</summary>
+        public virtual void calcFirstLastVisibleIndex()
+        {
+            firstVisible = getCount() > 0 ? 0 : -1;
+            lastVisible = getCount() - 1;
+        }
+
+        public virtual Axis getHorizAxis()
+        {
+            return horizAxis != null || chart == null ? horizAxis : chart.getAxes().getBottom();
+        }
+
+        public virtual Axis getVertAxis()
+        {
+            return vertAxis != null || chart == null ? vertAxis : chart.getAxes().getLeft();
+        }
+
+        public virtual bool associatedToAxis(Axis a)
+        {
+            return getUseAxis() && (a == getHorizAxis() || a == getVertAxis());
+        }
+
+        public virtual int calcXPos(int i)
+        {
+            return getHorizAxis().calcXPosValue(vxValues.value[i]);
+        }
+
+        public virtual int calcYPos(int i)
+        {
+            return getVertAxis().calcYPosValue(vyValues.value[i]);
+        }
+
+        public virtual double getMinXValue()
+        {
+            return vxValues.getMinimum();
+        }
+
+        public virtual double getMaxXValue()
+        {
+            return vxValues.getMaximum();
+        }
+
+        public virtual double getMinYValue()
+        {
+            return vyValues.getMinimum();
+        }
+
+        public virtual double getMaxYValue()
+        {
+            return vyValues.getMaximum();
+        }
+
+        public virtual double getMinZValue()
+        {
+            return 0;
+        }
+
+        public virtual double getMaxZValue()
+        {
+            return 0;
+        }
+
+        public virtual double getOriginValue(int i)
+        {
+            return mandatory.value[i];
+        }
+
+        public virtual double getMarkValue(int i)
+        {
+            return mandatory.value[i];
+        }
+
+        public virtual string getValueFormat()
+        {
+            return valueFormat;
+        }
+
+        public virtual string getValueMarkText(int i)
+        {
+            return new java.text.DecimalFormat(valueFormat).format(getMarkValue(i));
+        }
+
+        /// <summary>The point's label when it has one, else its value.</summary>
+        public virtual string getMarkText(int i)
+        {
+            string label = i < labels.getCount() ? labels.getString(i) : "";
+            return label != null && label.Length != 0 ? label : getValueMarkText(i);
+        }
+
+        public virtual string calcPercentSt(double db)
+        {
+            return new java.text.DecimalFormat(percentFormat).format(db * 0.01);
+        }
+
+        public virtual int getCountLegendItems()
+        {
+            return getCount();
+        }
+
+        public virtual int legendToValueIndex(int i)
+        {
+            return i;
+        }
+
+        public virtual string getLegendString(int i, LegendTextStyle lts)
+        {
+            return getMarkText(legendToValueIndex(i));
+        }
+
+        public virtual Swapper getValueIndexSwapper()
+        {
+            return null;
+        }
+
+        /// <summary>The index of the point at (i1, i2), or -1.</summary>
+        public virtual int clicked(int i1, int i2)
+        {
+            return -1;
+        }
+
+        public virtual void addSeriesMouseListener(SeriesMouseListener sml)
+        {
+            if (seriesMouseListeners == null)
+            {
+                seriesMouseListeners = new java.util.ArrayList();
+            }
+            seriesMouseListeners.add(sml);
+        }
+
+        public virtual void removeSeriesMouseListener(SeriesMouseListener sml)
+        {
+            if (seriesMouseListeners != null)
+            {
+                seriesMouseListeners.remove(sml);
+            }
+        }
+
+        public virtual void calcHorizMargins(Margins m)
+        {
+        }
+
+        public virtual void calcVerticalMargins(Margins m)
+        {
+        }
+
+        public virtual void prepareForGallery(bool b)
+        {
+        }
+
+        public virtual void galleryChanged3D(bool b)
+        {
+        }
+
+        public virtual void createSubGallery(Gallery g)
+        {
+        }
+
+        public virtual void setSubGallery(int i)
+        {
+        }
+
+        /// <summary>Draws every visible point, in the order drawValuesForward says.</summary>
+        protected internal virtual void draw()
+        {
+            calcFirstLastVisibleIndex();
+            if (firstVisible == -1)
+            {
+                return;
+            }
+            doBeforeDrawValues();
+            if (drawValuesForward())
+            {
+                for (int i = firstVisible; i <= lastVisible; i++)
+                {
+                    drawValue(i);
+                }
+            }
+            else
+            {
+                for (int i = lastVisible; i >= firstVisible; i--)
+                {
+                    drawValue(i);
+                }
+            }
+            doAfterDrawValues();
+        }
+
+        public virtual bool drawValuesForward()
+        {
+            return true;
+        }
+
+        public virtual void drawValue(int i)
+        {
+        }
+
+        protected internal virtual void doBeforeDrawValues()
+        {
+        }
+
+        protected internal virtual void doAfterDrawValues()
+        {
+        }
+
+        public virtual void drawMarks()
+        {
+        }
+
+        protected internal virtual void drawMark(int i, string str, SeriesMarksPosition smp)
+        {
+        }
+
+        public virtual void drawLegend(int i, com.steema.teechart.drawing.Rectangle r)
+        {
+        }
+
+        protected internal virtual void drawLegendShape(IGraphics3D igd, int i, com.steema.teechart.drawing.Rectangle r)
+        {
+        }
+
+        protected internal virtual void prepareLegendCanvas(IGraphics3D igd, int i, com.steema.teechart.drawing.Color c, ChartBrush cb)
+        {
+        }
+
+        protected internal virtual int numSampleValues()
+        {
+            return 25;
+        }
+
+        protected internal virtual void addSampleValues(int i)
+        {
+        }
+
+        /// <summary>Replaces the points with i sample values.</summary>
+        public virtual void fillSampleValues(int i)
+        {
+            clear();
+            addSampleValues(i <= 0 ? numSampleValues() : i);
+        }
+
+        public virtual void dispose()
+        {
+            onDisposing();
+        }
+
+        public virtual void onDisposing()
+        {
         }
 
         protected Series(SerializationInfo info, StreamingContext context) : base(info, context)
