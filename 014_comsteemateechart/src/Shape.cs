@@ -13,6 +13,12 @@ namespace com.steema.teechart
 		{
 		}
 
+		/// <summary>Called after deserialization; parts rebuild what is not serialized.</summary>
+		protected internal virtual object readResolve()
+		{
+			return this;
+		}
+
 		protected Shape(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

@@ -115,7 +115,7 @@ namespace com.steema.teechart
         // swallow this one. Graphics are prepared first because chart handlers may draw or measure
         // during the event.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void processMouseEvent(global::java.awt.@event.MouseEvent me)
+        protected internal override void processMouseEvent(global::java.awt.@event.MouseEvent me)
 		{
 			chart.cancelMouse = false;
 			com.steema.teechart.events.FrameworkMouseEvent fme = getFrameworkEvent(me);
@@ -144,7 +144,7 @@ namespace com.steema.teechart
         // This is the same cancel and dispatch pattern as processMouseEvent, with the cursor
         // chosen by the chart.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void processMouseMotionEvent(global::java.awt.@event.MouseEvent me)
+        protected internal override void processMouseMotionEvent(global::java.awt.@event.MouseEvent me)
 		{
 			chart.cancelMouse = false;
 			com.steema.teechart.events.FrameworkMouseEvent fme = getFrameworkEvent(me);

@@ -13,6 +13,20 @@ namespace com.steema.teechart
 		{
 		}
 
+		protected internal string[] lines = new string[0];
+
+		/// <summary>The text, one entry a line.</summary>
+		public virtual string[] getLines()
+		{
+			return lines;
+		}
+
+		public virtual void setLines(string[] s)
+		{
+			lines = s == null ? new string[0] : s;
+			invalidate();
+		}
+
 		protected TextShape(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

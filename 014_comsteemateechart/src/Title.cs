@@ -13,6 +13,9 @@ namespace com.steema.teechart
 		{
 		}
 
+		/// <summary>True for titles drawn above the chart (Header), false below (Footer).</summary>
+		protected internal bool onTop = true;
+
 		protected Title(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

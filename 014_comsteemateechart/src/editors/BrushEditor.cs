@@ -482,7 +482,7 @@ namespace com.steema.teechart.editors
 	    [LineNumberTable(new byte[] {
 		66, 104, 135, 103, 118, 150
 	    })]
-	    public override void paintComponent(java.awt.Graphics a)
+	    protected internal override void paintComponent(java.awt.Graphics a)
 	    {
 		if (a is java.awt.Graphics2D)
 		{

@@ -40,7 +40,7 @@ namespace com.steema.teechart.editors
 		#endregion
 		#region Methods
 
-        public override void paintComponent(java.awt.Graphics g)
+        protected internal override void paintComponent(java.awt.Graphics g)
         {
             {
                 base.paintComponent(g);

@@ -33,7 +33,7 @@ namespace com.steema.teechart.styles
         }
         
         [LineNumberTable(new byte[] { 159, 174, 110 })]
-        public override void removeRange(int i1, int i2) {
+        protected internal override void removeRange(int i1, int i2) {
             // The second argument is treated as a count, not an end index: removeRange(2, 3)
             // passes 2 and 4 to the base call.
             base.removeRange(i1, i1 + i2 - 1);

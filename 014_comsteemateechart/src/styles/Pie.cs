@@ -14,6 +14,14 @@ namespace com.steema.teechart.styles
 		{
 		}
 
+		protected internal int donutPercent;
+
+		/// <summary>The size of the hole, in percent of the radius (0: no hole).</summary>
+		protected internal virtual void setDonutPercent(int i)
+		{
+			donutPercent = setIntegerProperty(donutPercent, i);
+		}
+
 		protected Pie(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

@@ -45,7 +45,7 @@ namespace com.steema.teechart.styles
 		/// Removes i1 through i2 inclusive by removing at i1 repeatedly, since later items shift
 		/// down after each removal.
 		/// </summary>
-		public override void removeRange(int i1, int i2)
+		protected internal override void removeRange(int i1, int i2)
 		{
 			for (int i = i1; i <= i2; i++)
 			{

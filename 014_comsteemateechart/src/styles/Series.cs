@@ -707,6 +707,23 @@ namespace com.steema.teechart.styles
         {
         }
 
+        /// <summary>Called after deserialization; series rebuild what is not serialized.</summary>
+        protected internal virtual object readResolve()
+        {
+            return this;
+        }
+
+        /// <summary>False when this series must be drawn after the ones with the same depth.</summary>
+        protected internal virtual bool moreSameZOrder()
+        {
+            return false;
+        }
+
+        protected internal virtual bool drawSeriesForward(int i)
+        {
+            return true;
+        }
+
         protected Series(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }

@@ -6,5 +6,11 @@ namespace java.applet
     public class Applet : java.awt.Panel
     {
 
+        public virtual void init() { }
+        public virtual void start() { }
+        public virtual void stop() { }
+        public virtual void destroy() { }
+        public virtual string getAppletInfo() => null;
+        public virtual string[][] getParameterInfo() => null;
     }
 }

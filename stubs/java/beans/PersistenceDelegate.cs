@@ -6,5 +6,6 @@ namespace java.beans
     public abstract class PersistenceDelegate : java.lang.Object
     {
 
+        protected internal virtual bool mutatesTo(object oldInstance, object newInstance) => newInstance != null && oldInstance != null && oldInstance.GetType() == newInstance.GetType();
     }
 }

@@ -6,5 +6,11 @@ namespace java.beans
     public class PropertyEditorSupport : java.lang.Object, PropertyEditor
     {
 
+        internal readonly java.util.ArrayList listeners = new java.util.ArrayList();
+        public virtual bool supportsCustomEditor() => false;
+        public virtual java.awt.Component getCustomEditor() => null;
+        public virtual string getJavaInitializationString() => "???";
+        public virtual void addPropertyChangeListener(PropertyChangeListener l) { if (l != null) listeners.add(l); }
+        public virtual void removePropertyChangeListener(PropertyChangeListener l) { listeners.remove(l); }
     }
 }

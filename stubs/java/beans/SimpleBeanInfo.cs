@@ -6,5 +6,11 @@ namespace java.beans
     public class SimpleBeanInfo : java.lang.Object, BeanInfo
     {
 
+        public virtual BeanDescriptor getBeanDescriptor() => null;
+        public virtual BeanInfo[] getAdditionalBeanInfo() => null;
+        public virtual PropertyDescriptor[] getPropertyDescriptors() => null;
+        public virtual java.awt.Image getIcon(int iconKind) => null;
+        /// <summary>Images are not loaded: there is no toolkit.</summary>
+        public virtual java.awt.Image loadImage(string resourceName) => null;
     }
 }

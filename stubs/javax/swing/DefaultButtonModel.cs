@@ -6,5 +6,8 @@ namespace javax.swing
     public class DefaultButtonModel : java.lang.Object, ButtonModel
     {
 
+        internal bool pressed;
+        public virtual bool isPressed() => pressed;
+        public virtual void setPressed(bool b) { pressed = b; }
     }
 }

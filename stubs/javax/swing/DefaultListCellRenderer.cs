@@ -6,5 +6,11 @@ namespace javax.swing
     public class DefaultListCellRenderer : JLabel, ListCellRenderer
     {
 
+        /// <summary>Shows the value's text and keeps this label as the renderer.</summary>
+        public virtual java.awt.Component getListCellRendererComponent(JList list, object value, int index, bool isSelected, bool cellHasFocus)
+        {
+            setText(value == null ? "" : value.ToString());
+            return this;
+        }
     }
 }

@@ -5,6 +5,8 @@ namespace javax.swing
 {
     public class DefaultListModel : java.lang.Object, ListModel
     {
-
+        internal readonly java.util.ArrayList items = new java.util.ArrayList();
+        public virtual int getSize() => items.size();
+        public virtual object getElementAt(int index) => items.get(index);
     }
 }

@@ -19,5 +19,12 @@ namespace javax.swing
             FocusManager.getCurrentManager().focusOwner = this;
             return true;
         }
+        internal bool opaque;
+        public override bool isOpaque() => opaque;
+        public virtual void setOpaque(bool b) { opaque = b; }
+        /// <summary>Draws nothing: there is no screen.</summary>
+        protected internal virtual void paintComponent(java.awt.Graphics g) { }
+        public virtual JToolTip createToolTip() => new JToolTip();
+        public virtual void updateUI() { }
     }
 }

@@ -6,5 +6,6 @@ namespace javax.swing
     public class JTable : JComponent
     {
 
+        public virtual void tableChanged(javax.swing.@event.TableModelEvent e) { }
     }
 }

@@ -382,7 +382,7 @@ namespace com.steema.teechart.editors.gallery
 			240, 69, 204, 116, 146, 184, 2, 129, 34, 193
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void processKeyEvent(java.awt.@event.KeyEvent ke)
+		protected internal override void processKeyEvent(java.awt.@event.KeyEvent ke)
 		{
 			base.processKeyEvent(ke);
 			// 401 is KEY_PRESSED, so held keys repeat and key releases are ignored. Key codes 10,

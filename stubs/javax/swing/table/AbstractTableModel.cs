@@ -6,5 +6,16 @@ namespace javax.swing.table
     public abstract class AbstractTableModel : java.lang.Object, TableModel
     {
 
+        public abstract int getRowCount();
+        public abstract int getColumnCount();
+        public abstract object getValueAt(int row, int column);
+        /// <summary>Spreadsheet names: A, B, ..., Z, AA, AB, ...</summary>
+        public virtual string getColumnName(int column)
+        {
+            string result = "";
+            for (; column >= 0; column = column / 26 - 1) result = (char)('A' + column % 26) + result;
+            return result;
+        }
+        public virtual bool isCellEditable(int row, int column) => false;
     }
 }
