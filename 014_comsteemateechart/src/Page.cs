@@ -93,6 +93,8 @@ namespace com.steema.teechart {
 			invalidate();
 		}
 		
+		object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 		protected internal virtual object readResolve() {
 			listenerList = new EventListenerList();
 			return this;

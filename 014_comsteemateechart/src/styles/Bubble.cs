@@ -197,7 +197,7 @@ namespace com.steema.teechart.styles
 			return add(d1, d2, d3, str, com.steema.teechart.drawing.Color.nv);
 		}
 		
-		public virtual bool isValidSourceOf(com.steema.teechart.ISeries @is)
+		public virtual bool isValidSourceOf(com.steema.teechart.styles.ISeries @is)
 		{
 			return @is is com.steema.teechart.styles.Bubble;
 		}

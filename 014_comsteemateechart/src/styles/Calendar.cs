@@ -217,6 +217,8 @@ namespace com.steema.teechart.styles
 			button.invalidate();
 		}
 
+		object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 		protected internal override object readResolve()
 		{
 			customDate = DefaultResolvers.DEFAULT;

@@ -1,7 +1,7 @@
 using System;
 namespace com.steema.teechart.styles
 {
-	using SeriesMarksPosition = com.steema.teechart.SeriesMarksPosition;
+	using SeriesMarksPosition = com.steema.teechart.styles.SeriesMarksPosition;
 	using IGraphics3D = com.steema.teechart.drawing.IGraphics3D;
 	using Language = com.steema.teechart.languages.Language;
 	

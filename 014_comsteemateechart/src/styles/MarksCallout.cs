@@ -36,6 +36,8 @@ namespace com.steema.teechart.styles
         }
         
         [LineNumberTable(new byte[] { 159, 170, 103 })]
+        object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
         protected internal override object readResolve() {
             // defaultLength is not serialized, so it is restored here before the base resolve
             // runs.

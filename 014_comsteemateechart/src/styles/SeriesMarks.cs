@@ -425,6 +425,8 @@ namespace com.steema.teechart.styles
 		/// Positions are not serialized, so a fresh empty list is made here; the constructor calls
 		/// it too.
 		/// </summary>
+		object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 		protected internal override object readResolve()
 		{
 			pPositions = new MarkPositions();

@@ -125,6 +125,8 @@ namespace com.steema.teechart.styles
 		initFields();
 	}
 
+	object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 	protected internal override object readResolve()
 	{
 		initFields();

@@ -181,6 +181,8 @@ namespace com.steema.teechart.tools
 			107
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 		protected internal virtual object readResolve()
 		{
 			this.listenerList = new EventListenerList();

@@ -9,7 +9,7 @@ namespace java.awt.@event
         public const int BUTTON1_MASK = 16, BUTTON2_MASK = 8, BUTTON3_MASK = 4;
         protected internal int modifiers;
         protected internal bool consumed;
-        public InputEvent(java.awt.Component source, int id, long when, int modifiers) : base(source, id) { this.modifiers = modifiers; }
+        public InputEvent(java.awt.Component source, int id, long when, int modifiers) : base(source, id) { this.modifiers = modifiers; this.when = when; }
         public virtual int getModifiers() => modifiers;
         public virtual bool isShiftDown() => (modifiers & SHIFT_MASK) != 0;
         public virtual bool isControlDown() => (modifiers & CTRL_MASK) != 0;
@@ -17,5 +17,7 @@ namespace java.awt.@event
         public virtual bool isMetaDown() => (modifiers & META_MASK) != 0;
         public virtual void consume() { consumed = true; }
         public virtual bool isConsumed() => consumed;
+        internal long when;
+        public virtual long getWhen() => when;
     }
 }

@@ -1,0 +1,8 @@
+// Plain stand-in (no drawing, no windows, no native toolkit): only the types and members the code calls; state is kept in fields and listeners are fired where the code fires them.
+// javax.swing.plaf.UIResource: marker of values installed by a look and feel. The parts only import this package; no member is called.
+namespace javax.swing.plaf
+{
+    public interface UIResource
+    {
+    }
+}
