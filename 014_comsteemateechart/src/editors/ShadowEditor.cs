@@ -1,3 +1,4 @@
+using Shadow = com.steema.teechart.drawing.Shadow;
 using System;
 using System.Runtime.Serialization;
 

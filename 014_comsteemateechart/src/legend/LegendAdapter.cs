@@ -1,3 +1,4 @@
+using Rectangle = com.steema.teechart.drawing.Rectangle;
 #pragma warning disable 1633
 using ikvm.@internal;
 

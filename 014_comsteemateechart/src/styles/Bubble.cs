@@ -1,3 +1,4 @@
+using Rectangle = com.steema.teechart.drawing.Rectangle;
 using System;
 using jlang = java.lang;
 

@@ -1,3 +1,5 @@
+using Shadow = com.steema.teechart.drawing.Shadow;
+using Rectangle = com.steema.teechart.drawing.Rectangle;
 using com.steema.teechart.misc;
 using System;
 

@@ -1,3 +1,4 @@
+using Rectangle = com.steema.teechart.drawing.Rectangle;
 using System;
 namespace com.steema.teechart.styles
 {

@@ -1,3 +1,4 @@
+using Polygon = com.steema.teechart.drawing.Polygon;
 using System;
 
 namespace com.steema.teechart.styles

@@ -1,3 +1,5 @@
+using Rectangle = com.steema.teechart.drawing.Rectangle;
+using Polygon = com.steema.teechart.drawing.Polygon;
 using System;
 
 namespace com.steema.teechart.styles
