@@ -1,3 +1,4 @@
+using EventListenerList = javax.swing.@event.EventListenerList;
 using System;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,4 @@
+using EventListenerList = javax.swing.@event.EventListenerList;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;

@@ -7,7 +7,7 @@ namespace com.steema.teechart.editors.functions
 	/// lines. Every edit is written straight into the function and then enables controlToEnable.
 	/// </summary>
 	[global::System.Serializable]
-	public class ADXFunctionEditor : global::com.steema.teechart.editors.functions.BaseFunctionsEditor
+	public class ADXFunctionEditor : global::com.steema.teechart.editors.BaseFunctionsEditor
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -21,8 +21,8 @@ namespace com.steema.teechart.editors.functions
 			// wires their listeners.
 			this.jLabel1 = new global::javax.swing.JLabel();
 			this.spPeriod = new global::javax.swing.JSpinner();
-			this.bUp = new global::com.steema.teechart.editors.functions.ButtonPen();
-			this.bDown = new global::com.steema.teechart.editors.functions.ButtonPen();
+			this.bUp = new global::com.steema.teechart.editors.ButtonPen();
+			this.bDown = new global::com.steema.teechart.editors.ButtonPen();
 			try
 			{
 				this.jbInit();
@@ -154,9 +154,9 @@ namespace com.steema.teechart.editors.functions
 
 		internal global::javax.swing.JSpinner spPeriod;
 
-		internal global::com.steema.teechart.editors.functions.ButtonPen bUp;
+		internal global::com.steema.teechart.editors.ButtonPen bUp;
 
-		internal global::com.steema.teechart.editors.functions.ButtonPen bDown;
+		internal global::com.steema.teechart.editors.ButtonPen bDown;
 	}
 	[global::IKVM.Attributes.SourceFile("ADXFunctionEditor.java")]
 	[global::IKVM.Attributes.Implements(new string[] { "java.awt.event.ActionListener" })]

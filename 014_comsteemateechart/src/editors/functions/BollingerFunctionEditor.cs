@@ -7,7 +7,7 @@ namespace com.steema.teechart.editors.functions
 	/// pen. Each change is applied to the function at once and then enables controlToEnable.
 	/// </summary>
 	[global::System.Serializable]
-	public class BollingerFunctionEditor : global::com.steema.teechart.editors.functions.BaseFunctionsEditor
+	public class BollingerFunctionEditor : global::com.steema.teechart.editors.BaseFunctionsEditor
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -19,7 +19,7 @@ namespace com.steema.teechart.editors.functions
 		{
 			this.cbExponential = new global::javax.swing.JCheckBox();
 			this.jLabel1 = new global::javax.swing.JLabel();
-			this.bLower = new global::com.steema.teechart.editors.functions.ButtonPen();
+			this.bLower = new global::com.steema.teechart.editors.ButtonPen();
 			this.spPeriod = new global::javax.swing.JSpinner();
 			this.jLabel2 = new global::javax.swing.JLabel();
 			this.textBoxDeviation = new global::javax.swing.JTextField();
@@ -183,7 +183,7 @@ namespace com.steema.teechart.editors.functions
 
 		internal global::javax.swing.JLabel jLabel1;
 
-		internal global::com.steema.teechart.editors.functions.ButtonPen bLower;
+		internal global::com.steema.teechart.editors.ButtonPen bLower;
 
 		internal global::javax.swing.JSpinner spPeriod;
 

@@ -34,7 +34,7 @@ namespace com.steema.teechart.editors.series
 
 		internal global::javax.swing.border.Border border7;
 
-		internal global::com.steema.teechart.editors.series.ButtonPen buttonPen1;
+		internal global::com.steema.teechart.editors.ButtonPen buttonPen1;
 
 		internal global::javax.swing.JButton jButton1;
 
@@ -109,7 +109,7 @@ namespace com.steema.teechart.editors.series
 			cbColorEach = new JCheckBox();
 			bColor = new global::com.steema.teechart.editors.series.ButtonColor();
 			border7 = BorderFactory.createEtchedBorder(EtchedBorder.RAISED, Color.white, new Color(148, 145, 140));
-			buttonPen1 = new global::com.steema.teechart.editors.series.ButtonPen();
+			buttonPen1 = new global::com.steema.teechart.editors.ButtonPen();
 			jButton1 = new JButton();
 			spWidth = new JSpinner();
 			jLabel3 = new JLabel();

@@ -32,7 +32,7 @@ namespace com.steema.teechart.editors.series
 
 		internal global::javax.swing.border.Border border7;
 
-		internal global::com.steema.teechart.editors.series.ButtonPen buttonPen1;
+		internal global::com.steema.teechart.editors.ButtonPen buttonPen1;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
@@ -78,7 +78,7 @@ namespace com.steema.teechart.editors.series
 			border5 = global::javax.swing.BorderFactory.createEtchedBorder(global::java.awt.Color.white, new global::java.awt.Color(148, 145, 140));
 			border6 = new global::javax.swing.border.TitledBorder(border5, global::com.steema.teechart.languages.Language.getString("Color"));
 			border7 = global::javax.swing.BorderFactory.createEtchedBorder(0, global::java.awt.Color.white, new global::java.awt.Color(148, 145, 140));
-			buttonPen1 = new global::com.steema.teechart.editors.series.ButtonPen();
+			buttonPen1 = new global::com.steema.teechart.editors.ButtonPen();
 			try
 			{
 				// A layout failure is printed rather than thrown, so the panel can still be built,

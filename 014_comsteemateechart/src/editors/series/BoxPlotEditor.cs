@@ -33,9 +33,9 @@ namespace com.steema.teechart.editors.series
 
 		internal global::javax.swing.border.Border border7;
 
-		internal global::com.steema.teechart.editors.series.ButtonPen bMedian;
+		internal global::com.steema.teechart.editors.ButtonPen bMedian;
 
-		internal global::com.steema.teechart.editors.series.ButtonPen bWhisker;
+		internal global::com.steema.teechart.editors.ButtonPen bWhisker;
 
 		internal global::javax.swing.JLabel JLabel5;
 
@@ -126,8 +126,8 @@ namespace com.steema.teechart.editors.series
 			border5 = global::javax.swing.BorderFactory.createEtchedBorder(global::java.awt.Color.white, new global::java.awt.Color(148, 145, 140));
 			border6 = new global::javax.swing.border.TitledBorder(border5, global::com.steema.teechart.languages.Language.getString("Color"));
 			border7 = global::javax.swing.BorderFactory.createEtchedBorder(0, global::java.awt.Color.white, new global::java.awt.Color(148, 145, 140));
-			bMedian = new global::com.steema.teechart.editors.series.ButtonPen();
-			bWhisker = new global::com.steema.teechart.editors.series.ButtonPen();
+			bMedian = new global::com.steema.teechart.editors.ButtonPen();
+			bWhisker = new global::com.steema.teechart.editors.ButtonPen();
 			JLabel5 = new global::javax.swing.JLabel();
 			jLabel4 = new global::javax.swing.JLabel();
 			eLength = new global::javax.swing.JTextField();

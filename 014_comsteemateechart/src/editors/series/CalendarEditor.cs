@@ -30,7 +30,7 @@ namespace com.steema.teechart.editors.series
 		internal JPanel jPanel1;
 		internal BorderLayout borderLayout1;
 		internal JPanel jPanel2;
-		internal com.steema.teechart.editors.series.ButtonPen bPen;
+		internal com.steema.teechart.editors.ButtonPen bPen;
 		internal Border border1;
 		internal JCheckBox cbMonths;
 		internal JCheckBox cbMonthUpper;
@@ -185,7 +185,7 @@ namespace com.steema.teechart.editors.series
 			this.jPanel1 = new JPanel();
 			this.borderLayout1 = new BorderLayout();
 			this.jPanel2 = new JPanel();
-			this.bPen = new com.steema.teechart.editors.series.ButtonPen();
+			this.bPen = new com.steema.teechart.editors.ButtonPen();
 			// Etched border with a highlight taken from Color.ot and a shadow of RGB (148, 145,
 			// 140).
 			this.border1 = BorderFactory.createEtchedBorder(0, (java.awt.Color) com.steema.teechart.drawing.Color.ot, (java.awt.Color) new com.steema.teechart.drawing.Color(148, 145, 140));

@@ -114,7 +114,7 @@ namespace com.steema.teechart.editors.series {
 			border6 = new javax.swing.border.TitledBorder(border5, com.steema.teechart.languages.Language.getString("Color"));
 			cbAutoLevels = new javax.swing.JCheckBox();
 			border7 = javax.swing.BorderFactory.createEtchedBorder(0, java.awt.Color.white, new java.awt.Color(148, 145, 140));
-			buttonPen1 = new com.steema.teechart.editors.series.ButtonPen();
+			buttonPen1 = new com.steema.teechart.editors.ButtonPen();
 			spYPos = new javax.swing.JSpinner();
 			jLabel4 = new javax.swing.JLabel();
 			cbYPosLevel = new javax.swing.JCheckBox();

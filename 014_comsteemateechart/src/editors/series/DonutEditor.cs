@@ -6,7 +6,7 @@ namespace com.steema.teechart.editors.series
   /// adds Pie and Circled tabs to the host tabbed pane.
   /// </summary>
   [global::System.Serializable]
-  public class DonutEditor : global::com.steema.teechart.editors.series.BaseSeriesEditor
+  public class DonutEditor : global::com.steema.teechart.editors.BaseSeriesEditor
   {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.lang.Exception" })]

@@ -3,7 +3,7 @@ namespace com.steema.teechart.editors.series {
     
     
     [System.Serializable()]
-    public class GaugesEditor : com.steema.teechart.editors.series.BaseSeriesEditor {
+    public class GaugesEditor : com.steema.teechart.editors.BaseSeriesEditor {
         private com.steema.teechart.styles.Gauges gauge;
         
         internal ChartPenEditor penEditor;

@@ -3,7 +3,7 @@ using System;
 namespace com.steema.teechart.editors.series
 {
 	[Serializable]
-	public class KnobGaugeEditor : global::com.steema.teechart.editors.series.BaseSeriesEditor, global::java.awt.@event.ComponentListener
+	public class KnobGaugeEditor : global::com.steema.teechart.editors.BaseSeriesEditor, global::java.awt.@event.ComponentListener
 	{
 		private global::com.steema.teechart.styles.KnobGauge knobGauge;
 		internal global::javax.swing.JTabbedPane jTabbedPane1;

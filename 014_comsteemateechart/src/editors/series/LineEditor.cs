@@ -20,7 +20,7 @@ namespace com.steema.teechart.editors.series
     // each control writes its change straight back to that series.
     [Serializable]
     #endregion
-    public class LineEditor : com.steema.teechart.editors.series.BaseSeriesEditor 
+    public class LineEditor : com.steema.teechart.editors.BaseSeriesEditor 
     {
         private com.steema.teechart.styles.Line line;
         internal ButtonPen bPen;

@@ -24,8 +24,8 @@ public class ColorBandEditor : com.steema.teechart.editors.tools.AxisToolEdit
 		internal javax.swing.JLabel jLabel2;
 		internal javax.swing.JTextField tbStart;
 		internal javax.swing.JTextField tbEnd;
-		internal com.steema.teechart.editors.tools.ButtonPen bStart;
-		internal com.steema.teechart.editors.tools.ButtonPen bEnd;
+		internal com.steema.teechart.editors.ButtonPen bStart;
+		internal com.steema.teechart.editors.ButtonPen bEnd;
 		internal javax.swing.JCheckBox cbStart;
 		internal javax.swing.JCheckBox cbEnd;
 		internal javax.swing.JButton bGradient;
@@ -50,8 +50,8 @@ public class ColorBandEditor : com.steema.teechart.editors.tools.AxisToolEdit
 			this.jLabel2 = new javax.swing.JLabel();
 			this.tbStart = new javax.swing.JTextField();
 			this.tbEnd = new javax.swing.JTextField();
-			this.bStart = new com.steema.teechart.editors.tools.ButtonPen();
-			this.bEnd = new com.steema.teechart.editors.tools.ButtonPen();
+			this.bStart = new com.steema.teechart.editors.ButtonPen();
+			this.bEnd = new com.steema.teechart.editors.ButtonPen();
 			this.cbStart = new javax.swing.JCheckBox();
 			this.cbEnd = new javax.swing.JCheckBox();
 			this.bGradient = new javax.swing.JButton();

@@ -9,7 +9,7 @@ namespace com.steema.teechart.editors.tools
 		
 		internal global::javax.swing.JButton bFill;
 		
-		internal global::com.steema.teechart.editors.tools.ButtonPen bBorder;
+		internal global::com.steema.teechart.editors.ButtonPen bBorder;
 		
 		internal global::javax.swing.JCheckBox cbDrawLine;
 		
@@ -86,7 +86,7 @@ namespace com.steema.teechart.editors.tools
 			// The controls are created before jbInit, which sets them up and adds them to the
 			// panel.
 			bFill = new global::javax.swing.JButton();
-			bBorder = new global::com.steema.teechart.editors.tools.ButtonPen();
+			bBorder = new global::com.steema.teechart.editors.ButtonPen();
 			cbDrawLine = new global::javax.swing.JCheckBox();
 			jLabel1 = new global::javax.swing.JLabel();
 			cbStyle = new global::javax.swing.JComboBox();
@@ -301,7 +301,7 @@ namespace com.steema.teechart.editors.tools
 namespace com.steema.teechart.editors.tools
 {
 	[global::System.Serializable]
-	public class PieToolEditor : global::com.steema.teechart.editors.tools.BaseToolsEditor
+	public class PieToolEditor : global::com.steema.teechart.editors.BaseToolsEditor
 	{
 		internal global::com.steema.teechart.tools.PieTool pieTool;
 		
@@ -327,7 +327,7 @@ namespace com.steema.teechart.editors.tools
 		
 		internal global::javax.swing.border.Border border6;
 		
-		internal global::com.steema.teechart.editors.tools.ButtonPen bBorder;
+		internal global::com.steema.teechart.editors.ButtonPen bBorder;
 		
 		internal global::javax.swing.border.Border border7;
 		
@@ -429,7 +429,7 @@ namespace com.steema.teechart.editors.tools
 			border4 = new global::javax.swing.border.TitledBorder(border3, global::com.steema.teechart.languages.Language.getString("Style"));
 			border5 = global::javax.swing.BorderFactory.createBevelBorder(1, global::java.awt.Color.white, global::java.awt.Color.white, new global::java.awt.Color(115, 114, 105), new global::java.awt.Color(165, 163, 151));
 			border6 = new global::javax.swing.border.TitledBorder(border5, global::com.steema.teechart.languages.Language.getString("Style"));
-			bBorder = new global::com.steema.teechart.editors.tools.ButtonPen();
+			bBorder = new global::com.steema.teechart.editors.ButtonPen();
 			border7 = global::javax.swing.BorderFactory.createBevelBorder(1, global::java.awt.Color.white, global::java.awt.Color.white, new global::java.awt.Color(115, 114, 105), new global::java.awt.Color(165, 163, 151));
 			border8 = new global::javax.swing.border.TitledBorder(border7, global::com.steema.teechart.languages.Language.getString("Style"));
 			border9 = global::javax.swing.BorderFactory.createBevelBorder(0, global::java.awt.Color.white, global::java.awt.Color.white, new global::java.awt.Color(115, 114, 105), new global::java.awt.Color(165, 163, 151));

@@ -270,7 +270,7 @@ namespace com.steema.teechart.editors.tools
 	/// to the tool and runs the transpose on demand.
 	/// </summary>
 	[global::System.Serializable]
-	public class GridTransposeEditor : global::com.steema.teechart.editors.tools.BaseToolsEditor
+	public class GridTransposeEditor : global::com.steema.teechart.editors.BaseToolsEditor
 	{
 		internal global::com.steema.teechart.tools.GridTranspose gridTranspose;
 		internal global::javax.swing.JComboBox cbSeries;
