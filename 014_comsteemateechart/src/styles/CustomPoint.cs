@@ -5,7 +5,7 @@ using com.steema.teechart.drawing;
 using com.steema.teechart.events;
 using java.lang;
 
-[System.Serializable]
+[global::System.Serializable]
 public class CustomPoint : BaseLine
 {
 	protected internal SeriesPointer point;

@@ -4,7 +4,6 @@ namespace com.steema.teechart.styles
     using BaseChart = com.steema.teechart.BaseChart;
     using IBaseChart = com.steema.teechart.IBaseChart;
     using Margins = com.steema.teechart.Margins;
-    using SeriesMarksPosition = com.steema.teechart.styles.SeriesMarksPosition;
     using Graphics3D = com.steema.teechart.drawing.Graphics3D;
     using Language = com.steema.teechart.languages.Language;
     using Utils = com.steema.teechart.misc.Utils;

@@ -2,7 +2,6 @@ using Rectangle = com.steema.teechart.drawing.Rectangle;
 using System;
 namespace com.steema.teechart.styles
 {
-	using SeriesMarksPosition = com.steema.teechart.styles.SeriesMarksPosition;
 	using IGraphics3D = com.steema.teechart.drawing.IGraphics3D;
 	using Language = com.steema.teechart.languages.Language;
 	

@@ -5,7 +5,6 @@ namespace com.steema.teechart.styles
 	using IGraphics3D = com.steema.teechart.drawing.IGraphics3D;
 	using Point = com.steema.teechart.drawing.Point;
 	using IBaseChart = com.steema.teechart.IBaseChart;
-	using ISeries = com.steema.teechart.styles.ISeries;
 	using Utils = com.steema.teechart.misc.Utils;
 	using Language = com.steema.teechart.languages.Language;
 	/// <summary> A Custom 3D series that can plot "vectors". Each vector

@@ -5,6 +5,6 @@ namespace java.beans
 {
     public interface ExceptionListener
     {
-        void exceptionThrown(global::System.Exception e);
+        void exceptionThrown(java.lang.Exception e);
     }
 }
