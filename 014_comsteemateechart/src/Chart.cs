@@ -507,7 +507,14 @@ namespace com.steema.teechart
 
 		public virtual bool isAxisCustom(Axis a)
 		{
-			return axes.getCustom().indexOf(a) != -1;
+			for (int i = 0; i < axes.getCount(); i++)
+			{
+				if (axes.getAxis(i) == a)
+				{
+					return false;
+				}
+			}
+			return true;
 		}
 
 		/// <summary>The smallest or largest value of the active series on axis a (b1: max, b2: horizontal).</summary>
@@ -613,7 +620,7 @@ namespace com.steema.teechart
 		{
 			for (int i = 0; i < axes.getCount(); i++)
 			{
-				axes.getAxis(i).setAuto(true);
+				axes.getAxis(i).setAutomatic(true);
 			}
 		}
 
