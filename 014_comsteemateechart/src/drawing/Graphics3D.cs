@@ -2769,7 +2769,7 @@ namespace com.steema.teechart.drawing
 		{
 			com.steema.teechart.drawing.ChartPen chartPen;
 			com.steema.teechart.drawing.ChartPen chartPen2;
-			if (bs == (object) BevelStyle.lk)
+			if (bs == (object) BevelStyle.RAISED)
 			{
 				chartPen = new ChartPen(c1);
 				chartPen2 = new ChartPen(c2);
