@@ -11,6 +11,7 @@ namespace IKVM.Attributes
         Super = 0x0020, Synchronized = 0x0020, Volatile = 0x0040, Bridge = 0x0040, Transient = 0x0080,
         VarArgs = 0x0080, Native = 0x0100, Interface = 0x0200, Abstract = 0x0400, Strictfp = 0x0800,
         Synthetic = 0x1000, Annotation = 0x2000, Enum = 0x4000, Mandated = 0x8000,
+        Friend = 0x0000,
         AccessMask = Public | Private | Protected
     }
 

@@ -50,7 +50,7 @@ namespace com.steema.teechart.styles
 			return this.add((double)d1, (double)d2, (double)d3, str, c);
 		}
 
-		private void drawLeftError(CustomErrorPoint3D.IErrorPoint a)
+		private void drawLeftError(IErrorPoint a)
 		{
 			int b = this.getHorizAxis().calcSizeValue(this.errors.getLeft().getValue(a.ValueIndex));
 			// A bar shorter than the pointer would be hidden inside the marker, so it is skipped.
@@ -63,7 +63,7 @@ namespace com.steema.teechart.styles
 			}
 		}
 
-		private void drawTopError(CustomErrorPoint3D.IErrorPoint a)
+		private void drawTopError(IErrorPoint a)
 		{
 			int b = this.getVertAxis().calcSizeValue(this.errors.getTop().getValue(a.ValueIndex));
 			if (this.errors.getFormat().getTop().getVisible() && this.getPointer().getVertSize() < (double)b)
@@ -73,7 +73,7 @@ namespace com.steema.teechart.styles
 			}
 		}
 
-		private void drawFrontError(CustomErrorPoint3D.IErrorPoint a)
+		private void drawFrontError(IErrorPoint a)
 		{
 			int b = this.getChart().getAxes().getDepth().calcSizeValue(this.errors.getFront().getValue(a.ValueIndex));
 			// c is the series' depth extent. A depth bar is drawn only when its length on the
@@ -87,7 +87,7 @@ namespace com.steema.teechart.styles
 			}
 		}
 
-		private void drawBackError(CustomErrorPoint3D.IErrorPoint a)
+		private void drawBackError(IErrorPoint a)
 		{
 			int b = this.getChart().getAxes().getDepth().calcSizeValue(this.errors.getBack().getValue(a.ValueIndex));
 			int c = this.getEndZ() - this.getStartZ();
@@ -98,7 +98,7 @@ namespace com.steema.teechart.styles
 			}
 		}
 
-		private void drawBottomError(CustomErrorPoint3D.IErrorPoint a)
+		private void drawBottomError(IErrorPoint a)
 		{
 			int b = this.getVertAxis().calcSizeValue(this.errors.getBottom().getValue(a.ValueIndex));
 			if (this.errors.getFormat().getBottom().getVisible() && this.getPointer().getVertSize() < (double)b)
@@ -110,7 +110,7 @@ namespace com.steema.teechart.styles
 			}
 		}
 
-		private void drawRightError(CustomErrorPoint3D.IErrorPoint a)
+		private void drawRightError(IErrorPoint a)
 		{
 			int b = this.getHorizAxis().calcSizeValue(this.errors.getRight().getValue(a.ValueIndex));
 			if (this.errors.getFormat().getRight().getVisible() && this.getPointer().getHorizSize() < (double)b)
@@ -125,7 +125,7 @@ namespace com.steema.teechart.styles
 		/// size; for example, a size of 50 with a pointer of 8 gives a cap of 4. Any other unit
 		/// uses the size directly in pixels.
 		/// </summary>
-		private void calcErrorSize(CustomErrorPoint3D.IErrorPoint a)
+		private void calcErrorSize(IErrorPoint a)
 		{
 			if (this.errors.getSize() == 0)
 			{
@@ -149,7 +149,7 @@ namespace com.steema.teechart.styles
 		/// c draws top before bottom, and d draws front before back. The point itself is always
 		/// drawn between the two depth bars.
 		/// </summary>
-		private void drawWithOrder(CustomErrorPoint3D.IErrorPoint a, bool b, bool c, bool d)
+		private void drawWithOrder(IErrorPoint a, bool b, bool c, bool d)
 		{
 			int e = b ? 1 : 0;
 			int f = c ? 1 : 0;
@@ -369,7 +369,7 @@ namespace com.steema.teechart.styles
 
 		public override void drawValue(int i)
 		{
-			CustomErrorPoint3D.IErrorPoint a = new IErrorPoint();
+			IErrorPoint a = new IErrorPoint();
 			a.XPos = Utils.round(this.calcXPosValue(this.getXValues().getValue(i)));
 			a.YPos = Utils.round(this.calcYPosValue(this.getYValues().getValue(i)));
 			a.ZPos = Utils.round(this.calcZPos(i));

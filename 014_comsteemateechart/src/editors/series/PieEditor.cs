@@ -1,3 +1,5 @@
+using ChangeEvent = javax.swing.@event.ChangeEvent;
+using ChangeListener = javax.swing.@event.ChangeListener;
 using System;
 using com.steema.teechart.editors.series;
 using com.steema.teechart.languages;
