@@ -6,9 +6,6 @@ using IKVM.Attributes;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
 using System.Linq.Expressions;
-using java = global::java;
-using javax = global::javax;
-using com = global::com;
 
 namespace com.steema.teechart.editors {
     /// <summary>

@@ -5,7 +5,6 @@ using com.steema.teechart.editors;
 using System.Dynamic;
 using System.Linq.Expressions;
 
-using java = global::java;
 
 namespace com.steema.teechart.editors {
     /// <summary>
