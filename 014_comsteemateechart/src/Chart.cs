@@ -38,6 +38,7 @@ namespace com.steema.teechart
 		protected internal Zoom zoom;
 		protected internal Scroll panning;
 		protected internal ToolTip toolTip;
+		protected internal com.steema.teechart.printer.Printer printer;
 		protected internal ChartPen legendPen;
 		[NonSerialized]
 		protected internal ToolAxis toolCheckHidden;
@@ -74,6 +75,7 @@ namespace com.steema.teechart
 			zoom = new Zoom(this);
 			panning = new Scroll(this);
 			toolTip = new ToolTip(this);
+			printer = new com.steema.teechart.printer.Printer(this);
 		}
 
 		/// <summary>A chart shown by parent (a TChart), which gives it its cursor.</summary>
@@ -316,6 +318,16 @@ namespace com.steema.teechart
 		public virtual void setPanning(Scroll s)
 		{
 			panning = s;
+		}
+
+		public virtual com.steema.teechart.printer.Printer getPrinter()
+		{
+			return printer;
+		}
+
+		public virtual void setPrinter(com.steema.teechart.printer.Printer p)
+		{
+			printer = p;
 		}
 
 		public virtual ToolTip getToolTip()
