@@ -34,7 +34,7 @@ namespace com.steema.teechart.styles
 		{
 			if ((linePen == null))
 			{
-				linePen = new ChartPen(chart, Color.nv);
+				linePen = new ChartPen(chart, Color.EMPTY);
 			}
 			return linePen;
 		}

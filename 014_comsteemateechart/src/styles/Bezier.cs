@@ -59,9 +59,9 @@ namespace com.steema.teechart.styles
 			graphics3d.getBrush().setVisible(false);
 			if (!getLinePen().getVisible())
 			{
-				// When the line pen is hidden, the current pen's color is set to Color.nx instead
+				// When the line pen is hidden, the current pen's color is set to Color.TRANSPARENT instead
 				// of swapping in the line pen.
-				graphics3d.getPen().setColor(Color.nx);
+				graphics3d.getPen().setColor(Color.TRANSPARENT);
 			}
 			else
 			{

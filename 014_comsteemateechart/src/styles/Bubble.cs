@@ -47,7 +47,7 @@ namespace com.steema.teechart.styles
 		
 		public virtual int add(double d1, double d2, double d3)
 		{
-			return add(d1, d2, d3, "", com.steema.teechart.drawing.Color.nv);
+			return add(d1, d2, d3, "", com.steema.teechart.drawing.Color.EMPTY);
 		}
 		
 		public virtual int add(double d1, double d2, double d3, string str, com.steema.teechart.drawing.Color c)
@@ -195,7 +195,7 @@ namespace com.steema.teechart.styles
 		
 		public virtual int add(double d1, double d2, double d3, string str)
 		{
-			return add(d1, d2, d3, str, com.steema.teechart.drawing.Color.nv);
+			return add(d1, d2, d3, str, com.steema.teechart.drawing.Color.EMPTY);
 		}
 		
 		public virtual bool isValidSourceOf(com.steema.teechart.styles.ISeries @is)

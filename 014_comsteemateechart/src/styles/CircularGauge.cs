@@ -75,7 +75,7 @@ namespace com.steema.teechart.styles
 			{
 				this.ticks = new GaugeSeriesPointer(this.chart, this);
 				this.ticks.setGaugePointerStyle(GaugePointerStyles.bak);
-				this.ticks.setColor(Color.nx);
+				this.ticks.setColor(Color.TRANSPARENT);
 				this.ticks.setVertSize(12);
 				this.ticks.getPen().setColor(CustomGauge.getGaugePaletteColor(22, this.getGaugeColorPalette()));
 			}
@@ -106,7 +106,7 @@ namespace com.steema.teechart.styles
 			{
 				this.minorTicks = new GaugeSeriesPointer(this.chart, this);
 				this.minorTicks.setGaugePointerStyle(GaugePointerStyles.bal);
-				this.minorTicks.setColor(Color.nx);
+				this.minorTicks.setColor(Color.TRANSPARENT);
 				this.minorTicks.setVertSize(1);
 				this.minorTicks.setHorizSize(1);
 				this.minorTicks.getPen().setColor(CustomGauge.getGaugePaletteColor(23, this.getGaugeColorPalette()));

@@ -99,9 +99,9 @@ namespace com.steema.teechart.styles
                             if (index != -1)
                             {
                                 Color valueColor = getValueColor(index);
-                                // Points whose value color is Color.nv are left undrawn, which
+                                // Points whose value color is Color.EMPTY are left undrawn, which
                                 // leaves a gap in the grid.
-                                if (valueColor != Color.nv)
+                                if (valueColor != Color.EMPTY)
                                 {
                                     Rectangle rectangle = cellBounds(x, z);
                                     getCellBrush().setColor(valueColor);

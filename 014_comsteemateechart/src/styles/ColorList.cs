@@ -13,15 +13,15 @@ namespace com.steema.teechart.styles
 
 		public Color getColor(int i)
 		{
-			return (i >= getCount()) ? Color.nv : (Color) base.get(i);
+			return (i >= getCount()) ? Color.EMPTY : (Color) base.get(i);
 		}
 
 		public void setColor(int i, Color c)
 		{
-			// Pads with Color.nv so index i exists before set.
+			// Pads with Color.EMPTY so index i exists before set.
 			while (getCount() <= i)
 			{
-				base.add(Color.nv);
+				base.add(Color.EMPTY);
 			}
 			base.set(i, c);
 		}

@@ -19,7 +19,7 @@ namespace com.steema.teechart.themes
 			g.setDirection( GradientDirection.rg );
 			g.setStartColor( Color.ou );
 			g.setEndColor( Color.of );
-			g.setMiddleColor( Color.nv );
+			g.setMiddleColor( Color.EMPTY );
 		}
 		
 		// NOTE: Please, leave this method as "non-private" since

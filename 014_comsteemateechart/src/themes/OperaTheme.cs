@@ -57,7 +57,7 @@ namespace com.steema.teechart.themes
 			this.chart.getWalls().getBack().setTransparent(false);
 			this.chart.getWalls().getBack().getGradient().setDirection(GradientDirection.rg);
 			this.chart.getWalls().getBack().getGradient().setEndColor(Color.fromArgb(-1));
-			this.chart.getWalls().getBack().getGradient().setMiddleColor(Color.nv);
+			this.chart.getWalls().getBack().getGradient().setMiddleColor(Color.EMPTY);
 			this.chart.getWalls().getBack().getGradient().setStartColor(Color.fromArgb(-1381654));
 			this.chart.getWalls().getBack().getGradient().setVisible(true);
 			// Only the right wall gets a flat colour; the other walls keep the base look.

@@ -338,7 +338,7 @@ namespace com.steema.teechart.tools
 			this.startPointerClicked = false;
 			this.endPointerClicked = false;
 			this.pointHLColor = new Color(255, 0, 0, 100);
-			this.oldColor = Color.nv;
+			this.oldColor = Color.EMPTY;
 			if (ibc != null)
 			{
 				ibc.getTools().add(this);

@@ -70,7 +70,7 @@ namespace com.steema.teechart.editors.gallery
 			getWalls().getBottom().getPen().setColor(com.steema.teechart.drawing.Color.ob);
 			getWalls().getBack().getPen().setVisible(false);
 			getWalls().getBack().setVisible(false);
-			getPanel().setColor(com.steema.teechart.drawing.Color.nx);
+			getPanel().setColor(com.steema.teechart.drawing.Color.TRANSPARENT);
 			// doAfterDraw runs after every chart paint through this listener.
 			addChartPaintListener(new ChartPaintHandler(this));
 		}

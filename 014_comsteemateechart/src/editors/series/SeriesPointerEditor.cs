@@ -325,8 +325,8 @@ namespace com.steema.teechart.editors.series
 		{
 			if (((AbstractButton)this.cbDefaultBrush).isSelected())
 			{
-				pointer.setColor(com.steema.teechart.drawing.Color.nv);
-				pointer.getPen().setColor(com.steema.teechart.drawing.Color.nv);
+				pointer.setColor(com.steema.teechart.drawing.Color.EMPTY);
+				pointer.getPen().setColor(com.steema.teechart.drawing.Color.EMPTY);
 			}
 			else if (pointer.getPen().getColor().isEmpty())
 			{

@@ -142,7 +142,7 @@ namespace com.steema.teechart.editors.tools
 			// The gradient is switched off first, because a visible gradient would otherwise be
 			// painted over the plain colour chosen next.
 			currentChart().getChart().getPanel().getGradient().setVisible(false);
-			currentChart().getChart().getPanel().setColor((!((AbstractButton)cbTransparent).isSelected()) ? com.steema.teechart.drawing.Color.oq : com.steema.teechart.drawing.Color.nx);
+			currentChart().getChart().getPanel().setColor((!((AbstractButton)cbTransparent).isSelected()) ? com.steema.teechart.drawing.Color.oq : com.steema.teechart.drawing.Color.TRANSPARENT);
 		}
 
 		[LineNumberTable(new byte[]
@@ -558,7 +558,7 @@ namespace com.steema.teechart.editors.tools
 				udTop.setValue((object)Integer.valueOf(currentChart().getTop()));
 				udHeight.setValue((object)Integer.valueOf(currentChart().getHeight()));
 				udWidth.setValue((object)Integer.valueOf(currentChart().getWidth()));
-				((AbstractButton)cbTransparent).setSelected(((object)currentChart().getChart().getPanel().getColor() == com.steema.teechart.drawing.Color.nx || (object)currentChart().getChart().getPanel().getColor() == com.steema.teechart.drawing.Color.nv) ? true : false);
+				((AbstractButton)cbTransparent).setSelected(((object)currentChart().getChart().getPanel().getColor() == com.steema.teechart.drawing.Color.TRANSPARENT || (object)currentChart().getChart().getPanel().getColor() == com.steema.teechart.drawing.Color.EMPTY) ? true : false);
 			}
 		}
 
