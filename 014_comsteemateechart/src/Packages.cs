@@ -6,6 +6,7 @@ namespace com.steema.teechart.editors.axis { }
 namespace com.steema.teechart.editors.teechart { }
 namespace com.steema.teechart.editors.utils { }
 namespace com.steema.teechartapp { }
+namespace com.steema.teechart.@event { }
 
 // Java packages the sources import without using any of their classes (drag and drop,
 // renderable images, accessibility, IKVM's stub classes).

@@ -30,7 +30,7 @@ namespace com.steema.teechart.editors.series
 
 		internal global::javax.swing.JCheckBox cbColorEach;
 
-		internal global::com.steema.teechart.editors.series.ButtonColor bColor;
+		internal global::com.steema.teechart.editors.ButtonColor bColor;
 
 		internal global::javax.swing.border.Border border7;
 
@@ -107,7 +107,7 @@ namespace com.steema.teechart.editors.series
 			border5 = BorderFactory.createEtchedBorder(Color.white, new Color(148, 145, 140));
 			border6 = new TitledBorder(border5, Language.getString("Color"));
 			cbColorEach = new JCheckBox();
-			bColor = new global::com.steema.teechart.editors.series.ButtonColor();
+			bColor = new global::com.steema.teechart.editors.ButtonColor();
 			border7 = BorderFactory.createEtchedBorder(EtchedBorder.RAISED, Color.white, new Color(148, 145, 140));
 			buttonPen1 = new global::com.steema.teechart.editors.ButtonPen();
 			jButton1 = new JButton();

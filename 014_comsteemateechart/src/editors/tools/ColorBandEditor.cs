@@ -30,7 +30,7 @@ public class ColorBandEditor : com.steema.teechart.editors.tools.AxisToolEdit
 		internal javax.swing.JCheckBox cbEnd;
 		internal javax.swing.JButton bGradient;
 		internal javax.swing.JCheckBox cbBehind;
-		internal com.steema.teechart.editors.tools.ButtonColor bColor;
+		internal com.steema.teechart.editors.ButtonColor bColor;
 		internal javax.swing.JLabel jLabel3;
 		internal javax.swing.JSpinner spTransp;
 		internal javax.swing.JButton bPattern;
@@ -56,7 +56,7 @@ public class ColorBandEditor : com.steema.teechart.editors.tools.AxisToolEdit
 			this.cbEnd = new javax.swing.JCheckBox();
 			this.bGradient = new javax.swing.JButton();
 			this.cbBehind = new javax.swing.JCheckBox();
-			this.bColor = new com.steema.teechart.editors.tools.ButtonColor();
+			this.bColor = new com.steema.teechart.editors.ButtonColor();
 			this.jLabel3 = new javax.swing.JLabel();
 			this.spTransp = new javax.swing.JSpinner();
 			this.bPattern = new javax.swing.JButton();

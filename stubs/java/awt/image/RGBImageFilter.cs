@@ -5,6 +5,8 @@ namespace java.awt.image
 {
     public abstract class RGBImageFilter : ImageFilter
     {
-
+        protected internal bool canFilterIndexColorModel;
+        /// <summary>The filtered colour of the pixel at (x, y) whose colour is rgb (default RGB model).</summary>
+        public abstract int filterRGB(int x, int y, int rgb);
     }
 }
