@@ -707,6 +707,58 @@ namespace com.steema.teechart.styles
         {
         }
 
+        /// <summary>Removes point i from every value list, the labels and the null flags.</summary>
+        public virtual void delete(int i)
+        {
+            for (int t = 0; t < valuesList.size(); t++)
+            {
+                ((ValueList)valuesList.get(t)).delete(i);
+            }
+            if (i < labels.size())
+            {
+                labels.remove(i);
+            }
+            if (i < nulls.Length)
+            {
+                bool[] n = new bool[nulls.Length - 1];
+                Array.Copy(nulls, 0, n, 0, i);
+                Array.Copy(nulls, i + 1, n, i, nulls.Length - i - 1);
+                nulls = n;
+            }
+            invalidate();
+        }
+
+        /// <summary>
+        /// Removes the points from index i1 up to (not including) i2, the same range that
+        /// subclasses remove from their own per-point lists. b is not used here.
+        /// </summary>
+        public virtual void delete(int i1, int i2, bool b)
+        {
+            for (int i = i2 - 1; i >= i1; i--)
+            {
+                delete(i);
+            }
+        }
+
+        /// <summary>Exchanges points i1 and i2 in every value list, the labels and the null flags.</summary>
+        protected internal virtual void swapValueIndex(int i1, int i2)
+        {
+            for (int t = 0; t < valuesList.size(); t++)
+            {
+                ((ValueList)valuesList.get(t)).exchange(i1, i2);
+            }
+            if (i1 < labels.size() && i2 < labels.size())
+            {
+                labels.exchange(i1, i2);
+            }
+            if (i1 < nulls.Length && i2 < nulls.Length)
+            {
+                bool n = nulls[i1];
+                nulls[i1] = nulls[i2];
+                nulls[i2] = n;
+            }
+        }
+
         /// <summary>Called after deserialization; series rebuild what is not serialized.</summary>
         protected internal virtual object readResolve()
         {
