@@ -537,5 +537,9 @@ namespace com.steema.teechart.styles
 				defaultVisible = true;
 				return this;
 			}
+
+			protected SeriesPointer(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+			{
+			}
 		}
 }
