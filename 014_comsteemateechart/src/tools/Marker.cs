@@ -46,8 +46,8 @@ namespace com.steema.teechart.tools
             getShape().setColor(c2);
             getShape().getShadow().setVisible(false);
             setPosition(ap);
-            // The bmv position always starts centred, whatever the false set just above.
-            if (getPosition() == AnnotationPosition.bmv)
+            // The CENTER position always starts centred, whatever the false set just above.
+            if (getPosition() == AnnotationPosition.CENTER)
             {
                 centered = true;
             }
@@ -103,12 +103,12 @@ namespace com.steema.teechart.tools
             return num;
         }
 
-        public Marker() : this(default(Chart), "", 11, AnnotationPosition.bms, StringAlignment.uu, Color.nz, Color.ou)
+        public Marker() : this(default(Chart), "", 11, AnnotationPosition.LEFTBOTTOM, StringAlignment.uu, Color.nz, Color.ou)
         {
         }
 
         public Marker(IBaseChart ibc)
-            : this(ibc, "", 11, AnnotationPosition.bms, StringAlignment.uu, Color.nz, Color.ou)
+            : this(ibc, "", 11, AnnotationPosition.LEFTBOTTOM, StringAlignment.uu, Color.nz, Color.ou)
         {
             // This replaces the true set by the chained constructor, so markers made for a chart
             // start without the palette.
@@ -116,7 +116,7 @@ namespace com.steema.teechart.tools
         }
 
         public Marker(string str, int i1, int i2, int i3, StringAlignment sa, Color c1, Color c2)
-            : this(default(Chart), str, i1, AnnotationPosition.bmr, sa, c1, c2)
+            : this(default(Chart), str, i1, AnnotationPosition.LEFTTOP, sa, c1, c2)
         {
         }
 
@@ -151,17 +151,17 @@ namespace com.steema.teechart.tools
                 var num3 = (int) java.lang.Math.round((iRectangle.getHeight() - i2)/2.0);
                 iarr[1] = iRectangle.getTop() + num3;
             }
-            else if (Equals(getPosition(), AnnotationPosition.bmr))
+            else if (Equals(getPosition(), AnnotationPosition.LEFTTOP))
             {
                 iarr[0] = iRectangle.getLeft() + 2*i3;
                 iarr[1] = iRectangle.getTop() + 4*i4;
             }
-            else if (Equals(getPosition(), AnnotationPosition.bms))
+            else if (Equals(getPosition(), AnnotationPosition.LEFTBOTTOM))
             {
                 iarr[0] = iRectangle.getLeft() + 2*i3;
                 iarr[1] = num2;
             }
-            else if (Equals(getPosition(), AnnotationPosition.bmt))
+            else if (Equals(getPosition(), AnnotationPosition.RIGHTTOP))
             {
                 iarr[0] = num;
                 iarr[1] = iRectangle.getTop() + 4*i4;
