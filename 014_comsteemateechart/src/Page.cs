@@ -1,3 +1,4 @@
+using EventListenerList = javax.swing.@event.EventListenerList;
 using System;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
@@ -93,6 +94,8 @@ namespace com.steema.teechart {
 			invalidate();
 		}
 		
+		object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 		protected internal virtual object readResolve() {
 			listenerList = new EventListenerList();
 			return this;

@@ -5,13 +5,13 @@ using com.steema.teechart.drawing;
 using com.steema.teechart.events;
 using java.lang;
 
-[System.Serializable]
+[global::System.Serializable]
 public class CustomPoint : BaseLine
 {
 	protected internal SeriesPointer point;
 	protected internal CustomStack iStacked;
 
-	[System.NonSerialized]
+	[global::System.NonSerialized]
 	private PointerStyleResolver styleResolver;
 
 	/// <summary>
@@ -397,6 +397,10 @@ public class CustomPoint : BaseLine
 	public override double getMinYValue()
 	{
 		return (!getYMandatory() || iStacked != CustomStack.Stack100) ? base.getMinYValue() : 0.0;
+	}
+
+	protected CustomPoint(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+	{
 	}
 }
 }

@@ -1,3 +1,4 @@
+using Polygon = com.steema.teechart.drawing.Polygon;
 using System;
 
 namespace com.steema.teechart.styles
@@ -45,7 +46,7 @@ namespace com.steema.teechart.styles
 		/// Removes i1 through i2 inclusive by removing at i1 repeatedly, since later items shift
 		/// down after each removal.
 		/// </summary>
-		public override void removeRange(int i1, int i2)
+		protected internal override void removeRange(int i1, int i2)
 		{
 			for (int i = i1; i <= i2; i++)
 			{

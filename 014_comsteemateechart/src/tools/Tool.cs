@@ -1,3 +1,4 @@
+using EventListenerList = javax.swing.@event.EventListenerList;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
@@ -181,6 +182,8 @@ namespace com.steema.teechart.tools
 			107
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		object global::System.Runtime.Serialization.IObjectReference.GetRealObject(global::System.Runtime.Serialization.StreamingContext context) => readResolve();
+
 		protected internal virtual object readResolve()
 		{
 			this.listenerList = new EventListenerList();

@@ -30,11 +30,11 @@ namespace com.steema.teechart.editors.series
 
 		internal global::javax.swing.JCheckBox cbColorEach;
 
-		internal global::com.steema.teechart.editors.series.ButtonColor bColor;
+		internal global::com.steema.teechart.editors.ButtonColor bColor;
 
 		internal global::javax.swing.border.Border border7;
 
-		internal global::com.steema.teechart.editors.series.ButtonPen buttonPen1;
+		internal global::com.steema.teechart.editors.ButtonPen buttonPen1;
 
 		internal global::javax.swing.JButton jButton1;
 
@@ -107,9 +107,9 @@ namespace com.steema.teechart.editors.series
 			border5 = BorderFactory.createEtchedBorder(Color.white, new Color(148, 145, 140));
 			border6 = new TitledBorder(border5, Language.getString("Color"));
 			cbColorEach = new JCheckBox();
-			bColor = new global::com.steema.teechart.editors.series.ButtonColor();
+			bColor = new global::com.steema.teechart.editors.ButtonColor();
 			border7 = BorderFactory.createEtchedBorder(EtchedBorder.RAISED, Color.white, new Color(148, 145, 140));
-			buttonPen1 = new global::com.steema.teechart.editors.series.ButtonPen();
+			buttonPen1 = new global::com.steema.teechart.editors.ButtonPen();
 			jButton1 = new JButton();
 			spWidth = new JSpinner();
 			jLabel3 = new JLabel();

@@ -3,7 +3,7 @@ using System;
 namespace com.steema.teechart.editors.series
 {
 	[Serializable]
-	public class KnobGaugeEditor : global::com.steema.teechart.editors.series.BaseSeriesEditor, global::java.awt.@event.ComponentListener
+	public class KnobGaugeEditor : global::com.steema.teechart.editors.BaseSeriesEditor, global::java.awt.@event.ComponentListener
 	{
 		private global::com.steema.teechart.styles.KnobGauge knobGauge;
 		internal global::javax.swing.JTabbedPane jTabbedPane1;
@@ -1521,7 +1521,7 @@ namespace com.steema.teechart.editors.series
 				}
 				else
 				{
-					global::com.steema.teechart.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
+					global::com.steema.teechart.drawing.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
 					customBounds.x = ((global::java.lang.Integer)editor.jSpinnerLeftLinear.getValue()).intValue();
 					editor.knobGauge.getLinearGauge().setCustomBounds(customBounds);
 					editor.knobGauge.getChart().getParent().refreshControl();
@@ -1549,7 +1549,7 @@ namespace com.steema.teechart.editors.series
 				}
 				else
 				{
-					global::com.steema.teechart.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
+					global::com.steema.teechart.drawing.Rectangle customBounds = editor.knobGauge.getLinearGauge().getCustomBounds();
 					customBounds.y = ((global::java.lang.Integer)editor.jSpinnerTopLinear.getValue()).intValue();
 					editor.knobGauge.getLinearGauge().setCustomBounds(customBounds);
 					editor.knobGauge.getChart().getParent().refreshControl();
