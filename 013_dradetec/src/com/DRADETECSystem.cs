@@ -552,6 +552,16 @@ namespace dradetec.com
 		}
 
 		/// <summary>
+		/// The licence computation is not shipped with this code, so the licence check refuses:
+		/// the value returned here is outside the range of int, so it never equals the stored
+		/// passport that extractPassword gives, and every caller takes its wrong-passport path.
+		/// </summary>
+		public static long passportCalculate(string edition, string code, string description, string resume)
+		{
+			return long.MinValue;
+		}
+
+		/// <summary>
 		/// Validates the licence for this system. It resolves the entity name and the two SQL
 		/// statements, reads the stored serial key, and then rejects the system if today or any
 		/// date returned by the limit query is past the serial's expiry date. The caller owns dbc.

@@ -2202,28 +2202,28 @@ namespace dradetec.database
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual void updateObject(int columnIndex, object x, SQLType targetSqlType, int scaleOrLength)
 		{
-			ResultSet.__na40e6986bcdc442f47163b81(this, columnIndex, x, targetSqlType, scaleOrLength);
+			ResultSet.__DefaultMethods.updateObject(this, columnIndex, x, targetSqlType, scaleOrLength);
 		}
 		// Same route as the index form above. The helper receives this wrapper, so its behaviour
 		// depends on the overrides in this class rather than on rs.
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual void updateObject(string columnLabel, object x, SQLType targetSqlType, int scaleOrLength)
 		{
-			ResultSet.__na40e6986bcdc442f47163b81(this, columnLabel, x, targetSqlType, scaleOrLength);
+			ResultSet.__DefaultMethods.updateObject(this, columnLabel, x, targetSqlType, scaleOrLength);
 		}
 		// Without a scale or length, this also goes through the interface's static helper with
 		// this wrapper as the receiver, not rs.
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual void updateObject(int columnIndex, object x, SQLType targetSqlType)
 		{
-			ResultSet.__na40e6986bcdc442f47163b81(this, columnIndex, x, targetSqlType);
+			ResultSet.__DefaultMethods.updateObject(this, columnIndex, x, targetSqlType);
 		}
 		// Label form of the overload above. It goes through the same helper with this wrapper as
 		// the receiver.
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual void updateObject(string columnLabel, object x, SQLType targetSqlType)
 		{
-			ResultSet.__na40e6986bcdc442f47163b81(this, columnLabel, x, targetSqlType);
+			ResultSet.__DefaultMethods.updateObject(this, columnLabel, x, targetSqlType);
 		}
 		// Disposing follows the same path as close(), so a C# using block around this wrapper also
 		// leaves rs open.

@@ -1050,13 +1050,13 @@ namespace dradetec.database
         /// interface with this wrapper as the target. They do not go straight to the wrapped
         /// result.
         /// </summary>
-        public virtual void updateObject(int a, object b, SQLType c, int d) { ResultSet.__na40e6986bcdc442f47163b81(this, a, b, c, d); }
+        public virtual void updateObject(int a, object b, SQLType c, int d) { ResultSet.__DefaultMethods.updateObject(this, a, b, c, d); }
 
-        public virtual void updateObject(string a, object b, SQLType c, int d) { ResultSet.__na40e6986bcdc442f47163b81(this, a, b, c, d); }
+        public virtual void updateObject(string a, object b, SQLType c, int d) { ResultSet.__DefaultMethods.updateObject(this, a, b, c, d); }
 
-        public virtual void updateObject(int a, object b, SQLType c) { ResultSet.__na40e6986bcdc442f47163b81(this, a, b, c); }
+        public virtual void updateObject(int a, object b, SQLType c) { ResultSet.__DefaultMethods.updateObject(this, a, b, c); }
 
-        public virtual void updateObject(string a, object b, SQLType c) { ResultSet.__na40e6986bcdc442f47163b81(this, a, b, c); }
+        public virtual void updateObject(string a, object b, SQLType c) { ResultSet.__DefaultMethods.updateObject(this, a, b, c); }
 
         /// <summary>
         /// A C# using block over this wrapper ends in close(), so the wrapped result is released
