@@ -313,6 +313,21 @@ namespace dradetec.com
 			}
 		}
 
+		/// <summary>
+		/// Registers the forms that createFormList loaded (DRADETECForm objects) through addForm.
+		/// </summary>
+		protected internal virtual void createForms(List list)
+		{
+			if (list != null)
+			{
+				java.util.Iterator it = list.iterator();
+				while (it.hasNext())
+				{
+					addForm((DRADETECForm)it.next());
+				}
+			}
+		}
+
 		protected internal virtual void createXMLForms(string path, bool external)
 		{
 			try

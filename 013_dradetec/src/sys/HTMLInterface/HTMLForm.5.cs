@@ -54,7 +54,7 @@ namespace dradetec.sys.HTMLInterface
             {
                 @out = this.@out;
                 @out.println("d.t.color = 'transparent';");
-                global::dradetec.com.ImageType imageType = global::dradetec.com.ImageType.ek;
+                global::dradetec.com.ImageType imageType = global::dradetec.com.ImageType.STRETCH;
                 if (global::java.lang.String.instancehelper_length(this.form.getProperty(ComponentProperty.avd)) > 0)
                 {
                     imageType = global::dradetec.com.ImageType.getByDescription(this.form.getProperty(ComponentProperty.avd));

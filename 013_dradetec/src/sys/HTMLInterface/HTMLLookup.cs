@@ -334,8 +334,11 @@ namespace dradetec.sys.HTMLInterface
 					this.thereIsNoValueToDefine = true;
 				}
 			}
-			catch (Exception ex)
+			catch (Exception exception)
 			{
+				global::java.lang.Exception ex = IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				if (ex == null)
+					throw;
 				this.errors.add(global::dradetec.util.Functions.formatHTMLError(ex, this.com, this.com.getForm()));
 				HTMLLookup.logger.error(this.htmli.getUser(), this.sys.getCode(), ex);
 				this.thereIsNoValueToDefine = true;
