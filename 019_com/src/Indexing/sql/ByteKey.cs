@@ -9,7 +9,7 @@ namespace com.Indexing.sql {
   /// </summary>
   [global::IKVM.Attributes.SourceFile(null)]
   [global::IKVM.Attributes.Implements(new string[] { "com.telsavan.global.w", "java.lang.Comparable" })]
-  public abstract class ByteKey : global::java.lang.Object, global::com.telsavan.global.IStepper, global::java.lang.Comparable {
+  public abstract class ByteKey : global::java.lang.Object, global::com.telsavan.global.IStepper, global::java.lang.Comparable, global::System.IComparable {
     
     public byte[] Data;
     

@@ -15,7 +15,7 @@ namespace com.Indexing.sql
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[] { "java.sql.CallableStatement" })]
-	public class CallableStatementImpl : ParameterizedStatement, java.sql.CallableStatement
+	public class CallableStatementImpl : ParameterizedStatement, java.sql.CallableStatement, global::System.IDisposable
 	{
 		/* implemented interfaces:
 				java.sql.CallableStatement
@@ -177,7 +177,7 @@ namespace com.Indexing.sql
 			}
 			// The nested statement's own handle and batch are passed, so the call sees only the
 			// nested parameter layout.
-			this.connection.CallProcedure(results, holder.Statement, mode, holder.Statement.handle, holder.Statement.parameterBatch, null);
+			this.@goto.CallProcedure(results, holder.Statement, mode, holder.Statement.handle, holder.Statement.parameterBatch, null);
 			if (node.Children != null)
 			{
 				int start = node.Children[0].GetIndex();
@@ -204,13 +204,13 @@ namespace com.Indexing.sql
 		[global::IKVM.Attributes.Throws("java.sql.SQLException")]
 		private void RegisterProcedure(SqlObjectNode node)
 		{
-			StatementMetadata metadata = connection.GetProcedureMetadata(connection.getCatalog(), (string) null, node.Label);
+			StatementMetadata metadata = @goto.GetProcedureMetadata(@goto.getCatalog(), (string) null, node.Label);
 			// The count check happens here, before the call, so a wrong argument count fails at
 			// prepare time rather than at execution.
 			if (metadata.Parameters.getParameterCount() != node.GetChildCount()) {
 				throw (global::System.Exception)com.telsavan.global.SQLState.SQLException("Call Stored procedure with wrong parameter count.", 270337);
 			}
-			PreparedCallHolder holder = new PreparedCallHolder(connection, this, metadata.Sql);
+			PreparedCallHolder holder = new PreparedCallHolder(@goto, this, metadata.Sql);
 			// The table is created lazily, so a call text with no procedure nodes leaves
 			// ProcedureParams null.
 			if (this.ProcedureParams == null)

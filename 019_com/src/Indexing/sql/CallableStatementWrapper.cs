@@ -38,7 +38,7 @@ namespace com.Indexing.sql
 	/// Result sets and parameter metadata it returns are wrapped as well, so callers stay inside
 	/// the wrapper layer.
 	/// </summary>
-	public class CallableStatementWrapper : Object, CallableStatement, PreparedStatement, Statement, java.sql.Wrapper, AutoCloseable
+	public class CallableStatementWrapper : Object, CallableStatement, PreparedStatement, Statement, java.sql.Wrapper, AutoCloseable, global::System.IDisposable
 	{
 		private ConnectionContext context;
 

@@ -10,7 +10,7 @@ namespace com.Indexing.sql
 		"java.sql.PreparedStatement"
 	})]
 	[SourceFile(null)]
-	public class ParameterizedStatement : ag, java.sql.PreparedStatement, java.sql.Statement, java.sql.Wrapper, java.lang.AutoCloseable
+	public class ParameterizedStatement : ag, java.sql.PreparedStatement, java.sql.Statement, java.sql.Wrapper, java.lang.AutoCloseable, global::System.IDisposable
 	{
 		[Modifiers(Modifiers.Protected)]
 		protected internal object StatementHandle
@@ -579,7 +579,7 @@ namespace com.Indexing.sql
 		public virtual java.sql.ResultSetMetaData getMetaData()
 		{
 			this.@if();
-			ResourceHandle resource = this.connection.a(this, this.parameterBatch, this.handle, 0, this.GetEncoding());
+			ResourceHandle resource = this.@goto.a(this, this.parameterBatch, this.handle, 0, this.GetEncoding());
 			if (resource is BTreeNode)
 			{
 				object[] array = ((QueryContext)resource.parent).@char;
@@ -751,7 +751,7 @@ namespace com.Indexing.sql
 			{
 				if (this.handle.handles[i] == null)
 				{
-					this.handle.handles[i] = this.connection.a(this, this.parameterBatch, this.handle, i, this.GetEncoding());
+					this.handle.handles[i] = this.@goto.a(this, this.parameterBatch, this.handle, i, this.GetEncoding());
 				}
 			}
 			return ParameterDescriptor.CreateMetaData(this.handle.handles, this.parameterCount);

@@ -17,7 +17,7 @@ namespace com.Indexing.sql
     /// </summary>
     [SourceFile(null)]
     [Implements(new string[] { "java.sql.PreparedStatement" })]
-    public class PreparedStatementWrapper : PreparedStatement, global::java.lang.AutoCloseable
+    public class PreparedStatementWrapper : PreparedStatement, global::java.lang.AutoCloseable, global::System.IDisposable
     {
         // Holds both references for the life of the wrapper and never replaces them. A null
         // statement or context is not checked here and only fails on the first call that uses it.

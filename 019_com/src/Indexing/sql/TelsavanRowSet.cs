@@ -15,7 +15,7 @@ using javax.sql;
 */
 [Implements(new string[]{"javax.sql.RowSet"})]
 #pragma warning disable 108,  436,  1591
-public class TelsavanRowSet:java.lang.Object, javax.sql.RowSet
+public class TelsavanRowSet:java.lang.Object, javax.sql.RowSet, global::System.IDisposable
 #pragma warning restore 108,  436,  1591
 {
 

@@ -11,8 +11,8 @@ namespace com.Indexing.sql
 	/// </summary>
 	public class ag : java.lang.Object, java.sql.Statement, java.sql.Wrapper, java.lang.AutoCloseable
 	{
-		/// <summary>The connection the statement runs on (@goto in ParameterizedStatement's texts).</summary>
-		protected internal LockOwner connection;
+		/// <summary>The connection the statement runs on.</summary>
+		protected internal LockOwner @goto;
 
 		/// <summary>SQL texts added by addBatch(String) and, in ParameterizedStatement, parameter rows.</summary>
 		protected internal global::com.telsavan.@global.ObjectArrayList agp;
@@ -39,7 +39,7 @@ namespace com.Indexing.sql
 
 		protected internal ag(LockOwner connection, int resultSetType, int resultSetConcurrency, int resultSetHoldability)
 		{
-			this.connection = connection;
+			this.@goto = connection;
 			this.resultSetType = resultSetType;
 			this.resultSetConcurrency = resultSetConcurrency;
 			this.resultSetHoldability = resultSetHoldability;
@@ -64,13 +64,13 @@ namespace com.Indexing.sql
 		/// <summary>The connection's character set, used for every value conversion.</summary>
 		protected internal virtual string GetEncoding()
 		{
-			return this.connection.GetSettings().CharSet;
+			return this.@goto.GetSettings().CharSet;
 		}
 
 		public virtual java.sql.Connection getConnection()
 		{
 			this.@if();
-			return (java.sql.Connection)(object)this.connection;
+			return (java.sql.Connection)(object)this.@goto;
 		}
 
 		public virtual void addBatch(string sql)

@@ -11,7 +11,7 @@ namespace com.Indexing.sql.common
 	[global::IKVM.Attributes.Implements(new global::System.String[] { "java.sql.ResultSet", "java.io.Serializable" })]
 	[global::System.Serializable]
 	[global::IKVM.Attributes.SourceFile(null)]
-	public abstract class AbstractResultSet : global::java.lang.Object, global::java.sql.ResultSet, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public abstract class AbstractResultSet : global::java.lang.Object, global::java.sql.ResultSet, global::java.sql.Wrapper, global::java.lang.AutoCloseable, global::System.IDisposable, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		// Lock guarding sequenceCounter, created in the static constructor.
 		[global::System.NonSerialized]
