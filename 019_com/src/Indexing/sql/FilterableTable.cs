@@ -157,8 +157,8 @@ public class FilterableTable:
 
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override  void  DiscardPendingChanges() {
-		base.DiscardPendingChanges();
+	public override  void  OnOpen() {
+		base.OnOpen();
 		// The filter is unregistered and dropped. A failure in RemoveListener is ignored so the
 		// discard still completes.
 		if (filter != null) {
@@ -174,8 +174,8 @@ public class FilterableTable:
 
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override  void  ResetPendingChanges() {
-		base.ResetPendingChanges();
+	public override  void  OnClose() {
+		base.OnClose();
 		if (filter != null) {
 			filter.UnregisterListener(this);
 			filter = null;

@@ -163,9 +163,9 @@ namespace com.Indexing.sql
 			base.ReadRecordAt(recordNumber, buffer);
 		}
 
-		public override void CloseRows()
+		public override void OnOpen()
 		{
-			base.CloseRows();
+			base.OnOpen();
 
 			if ((object)filter != null)
 			{
@@ -183,9 +183,9 @@ namespace com.Indexing.sql
 			}
 		}
 
-		public override void ReleaseRows()
+		public override void OnClose()
 		{
-			base.ReleaseRows();
+			base.OnClose();
 
 			if ((object)filter != null)
 			{

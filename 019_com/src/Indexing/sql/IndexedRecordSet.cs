@@ -53,7 +53,7 @@ namespace com.Indexing.sql
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		protected internal virtual int GetRowCount(bool refresh)
 		{
-			return base.GetTotalCount(refresh);
+			return base.ChangeMode(refresh);
 		}
 
 		protected internal virtual bool IsEmpty()
@@ -62,9 +62,9 @@ namespace com.Indexing.sql
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal override CachedPage OpenRows(RecordBase rows, FilterExpression expression, int mode, bool flag)
+		protected internal override CachedPage OpenWithSpec(RecordBase rows, FilterExpression expression, int mode, bool flag)
 		{
-			CachedPage page = base.OpenRows(rows, expression, mode, flag);
+			CachedPage page = base.OpenWithSpec(rows, expression, mode, flag);
 			return this.ApplyRows(page, (IntBlock)rows, expression, kn);
 		}
 
@@ -82,7 +82,7 @@ namespace com.Indexing.sql
 				return new IntColumn(null, rows, page.Mode);
 			}
 
-			CachedPage other = this.OpenRows((RecordBase)block, expression, mode, true);
+			CachedPage other = this.OpenWithSpec((RecordBase)block, expression, mode, true);
 			return StatementCompiler.JoinOperands(null, connector, page, other);
 		}
 
@@ -94,7 +94,7 @@ namespace com.Indexing.sql
 
 			while (page.MoveNext())
 			{
-				if (this.SeekRows(page.GetLength(), block, 1) && !this.b1().@if(block, 0) && SqlFunctions.IsTrue(expression, mode, kn))
+				if (this.MoveToRow(page.GetLength(), block, 1) && !this.b1().@if(block, 0) && SqlFunctions.IsTrue(expression, mode, kn))
 				{
 					rows.Step(page.GetLength());
 				}
@@ -104,19 +104,19 @@ namespace com.Indexing.sql
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal override bool SeekRows(int row, BlockBuffer block, int count)
+		protected internal override bool MoveToRow(int row, BlockBuffer block, int count)
 		{
 			// Row 0 means before the first row; the block is cleared.
 			if (row == 0)
 			{
-				this.Reset(block);
+				this.ResetCursor(block);
 				return false;
 			}
 
 			// Rows past the total count, or at or below the next unused negative id, do not exist.
-			if (row > GetTotalCount(false) || row <= nextNewId)
+			if (row > ChangeMode(false) || row <= nextNewId)
 			{
-				this.MoveBeforeStart(block);
+				this.StartCursorAt(block);
 				return false;
 			}
 
@@ -128,7 +128,7 @@ namespace com.Indexing.sql
 			{
 				// Asks the base for no more rows than exist in the table: with 10 rows, seeking
 				// row 9 for 5 asks for 2.
-				base.SeekRows(row, rows, row + count <= GetRowCount(false) + 1 ? count : (GetRowCount(false) + 1) - row);
+				base.MoveToRow(row, rows, row + count <= GetRowCount(false) + 1 ? count : (GetRowCount(false) + 1) - row);
 				if (rows.@case > 0)
 				{
 					this.FillRange(row, rows);
@@ -169,7 +169,7 @@ namespace com.Indexing.sql
 					start = FindIndex(list, searchKey, row);
 					if (start < 0)
 					{
-						this.MoveBeforeStart(block);
+						this.StartCursorAt(block);
 						return false;
 					}
 				}
@@ -315,12 +315,12 @@ namespace com.Indexing.sql
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal override int GetKey(BlockBuffer block)
+		protected internal override int GetOffset(BlockBuffer block)
 		{
 			return ((IntBlock)block).Items[block.aey];
 		}
 
-		protected internal override void Reset(BlockBuffer block)
+		protected internal override void ResetCursor(BlockBuffer block)
 		{
 			((IntBlock)block).Items[0] = 0;
 			block.aey = 0;
@@ -328,7 +328,7 @@ namespace com.Indexing.sql
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal override void MoveBeforeStart(BlockBuffer block)
+		protected internal override void StartCursorAt(BlockBuffer block)
 		{
 			((IntBlock)block).Items[0] = nextNewId;
 			block.aey = 0;
@@ -336,7 +336,7 @@ namespace com.Indexing.sql
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		public override int GetTotalCount(bool refresh)
+		public override int ChangeMode(bool refresh)
 		{
 			// The total counts stored rows plus pending inserts.
 			return GetRowCount(refresh) + pendingInserts.Size();
@@ -460,7 +460,7 @@ namespace com.Indexing.sql
 			}
 		}
 
-		public override void CloseRows()
+		public override void OnOpen()
 		{
 			// In that mode inserts are kept in history so their negative ids can still be read or
 			// seeked.
@@ -473,7 +473,7 @@ namespace com.Indexing.sql
 			pendingUpdates.Clear();
 		}
 
-		public override void ReleaseRows()
+		public override void OnClose()
 		{
 			if (kr.@char == 1)
 			{
@@ -591,16 +591,16 @@ namespace com.Indexing.sql
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-		protected internal override ScrollableBase a(RecordBase rows, object[] conditions, int[] order, int mode)
+		protected internal override ScrollableBase FetchRows(RecordBase rows, object[] conditions, int[] order, int mode)
 		{
 			// With no pending changes the base evaluates the conditions.
 			if (this.IsEmpty())
 			{
-				return base.a(rows, conditions, order, mode);
+				return base.FetchRows(rows, conditions, order, mode);
 			}
 
 			FilterExpression first = (FilterExpression)conditions[order[0]];
-			CachedPage page = this.OpenRows(rows, first, mode, true);
+			CachedPage page = this.OpenWithSpec(rows, first, mode, true);
 			int connector = first.ConnectorChar;
 
 			// Conditions are applied in the given order, and evaluation stops once a result is
@@ -631,7 +631,7 @@ namespace com.Indexing.sql
 			IntBlock rows = (IntBlock)block;
 			// Stepping onto the last stored row refreshes the row count, so rows added meanwhile
 			// are seen.
-			if (offset == 1 && this.GetKey(rows) >= 0 && this.GetKey(rows) + 1 == GetRowCount(false))
+			if (offset == 1 && this.GetOffset(rows) >= 0 && this.GetOffset(rows) + 1 == GetRowCount(false))
 			{
 				GetRowCount(true);
 			}
@@ -689,7 +689,7 @@ namespace com.Indexing.sql
 
 					if (row <= 0)
 					{
-						this.Reset(block);
+						this.ResetCursor(block);
 						return false;
 					}
 				}
@@ -709,7 +709,7 @@ namespace com.Indexing.sql
 
 				if (row == nextNewId)
 				{
-					this.MoveBeforeStart(block);
+					this.StartCursorAt(block);
 					return false;
 				}
 
@@ -717,9 +717,9 @@ namespace com.Indexing.sql
 				{
 					row += offset;
 
-					if (row > GetTotalCount(false))
+					if (row > ChangeMode(false))
 					{
-						this.MoveBeforeStart(block);
+						this.StartCursorAt(block);
 						return false;
 					}
 
@@ -750,19 +750,19 @@ namespace com.Indexing.sql
 						}
 						else
 						{
-							this.MoveBeforeStart(block);
+							this.StartCursorAt(block);
 							return false;
 						}
 					}
 					else
 					{
-						this.MoveBeforeStart(block);
+						this.StartCursorAt(block);
 						return false;
 					}
 				}
 			}
 
-			return this.SeekRows(row, block, rows.@int);
+			return this.MoveToRow(row, block, rows.@int);
 		}
 
 		[IKVM.Attributes.HideFromJava]

@@ -42,7 +42,7 @@ namespace com.Indexing.sql
 
 		protected internal virtual int CountCached(bool includeAll)
 		{
-			return base.@try(includeAll);
+			return base.ChangeMode(includeAll);
 		}
 
 		protected internal virtual bool IsEmpty()
@@ -50,9 +50,9 @@ namespace com.Indexing.sql
 			return pendingUpdates.Size() == 0 && pendingInserts.Size() == 0;
 		}
 
-		protected internal override CachedPage FetchRows(RecordBase record, FilterExpression filter, int mode, bool useIndex)
+		protected internal override CachedPage OpenWithSpec(RecordBase record, FilterExpression filter, int mode, bool useIndex)
 		{
-			CachedPage result = base.FetchRows(record, filter, mode, useIndex);
+			CachedPage result = base.OpenWithSpec(record, filter, mode, useIndex);
 			return FilterRows(result, (ScanState)record, filter, kn);
 		}
 
@@ -66,7 +66,7 @@ namespace com.Indexing.sql
 				return new BinaryColumn(null, set, page.Mode);
 			}
 
-			CachedPage next = FetchRows(record, filter, mode, true);
+			CachedPage next = OpenWithSpec(record, filter, mode, true);
 			return StatementCompiler.JoinOperands(null, connector, page, next);
 		}
 
@@ -77,7 +77,7 @@ namespace com.Indexing.sql
 			while (page.MoveNext())
 			{
 				byte[] abyte = page.GetBytes();
-				if (FetchNext(abyte, state, 1))
+				if (FindRowIn(abyte, state, 1))
 				{
 					// Rows that are marked deleted are skipped before the filter is evaluated.
 					if (bT().b(state.@long[0]))
@@ -95,7 +95,7 @@ namespace com.Indexing.sql
 			return matches;
 		}
 
-		protected internal override bool FetchNext(byte[] key, ScanState state, int count)
+		protected internal override bool FindRowIn(byte[] key, ScanState state, int count)
 		{
 			// The sign of the record number picks the source: zero means before the first record,
 			// a value at or below nextNewRecord means past the last new row, a positive value is a
@@ -103,19 +103,19 @@ namespace com.Indexing.sql
 			int i = ((TableContext)this).a(key);
 			if (i == 0)
 			{
-				ResetRecordToStart(state);
+				InitBuffer(state);
 				return false;
 			}
 
 			if (i <= nextNewRecord)
 			{
-				ResetRecordToEnd(state);
+				InitBufferFromSource(state);
 				return false;
 			}
 
 			if (i > 0)
 			{
-				base.FetchNext(key, state, count);
+				base.FindRowIn(key, state, count);
 				if (state.@case > 0)
 				{
 					FillRecordSignatures(state);
@@ -157,7 +157,7 @@ namespace com.Indexing.sql
 					num = WriteRow(ar2, searchKey, key);
 					if (num < 0)
 					{
-						ResetRecordToEnd(state);
+						InitBufferFromSource(state);
 						return false;
 					}
 				}
@@ -285,14 +285,14 @@ namespace com.Indexing.sql
 			state.a(0, entry.Value);
 		}
 
-		protected internal override void ResetRecordToStart(ScanState state)
+		protected internal override void InitBuffer(ScanState state)
 		{
 			state.@goto[0] = bS();
 			state.aey = 0;
 			state.@case = 0;
 		}
 
-		protected internal override void ResetRecordToEnd(ScanState state)
+		protected internal override void InitBufferFromSource(ScanState state)
 		{
 			state.@goto[0] = p(nextNewRecord);
 			state.aey = 0;
@@ -408,7 +408,7 @@ namespace com.Indexing.sql
 			return com.telsavan.@global.ArrayUtils.CopyOf(ek.Value);
 		}
 
-		public override int @try(bool includeAll)
+		public override int ChangeMode(bool includeAll)
 		{
 			// The count includes rows that are still pending inserts as well as the stored ones.
 			return CountCached(includeAll) + pendingInserts.Size();
@@ -433,7 +433,7 @@ namespace com.Indexing.sql
 			}
 		}
 
-		public override void ReleaseFilter()
+		public override void OnOpen()
 		{
 			// Both reset paths keep the pending inserts in flushedInserts when kr.@char is 1, then
 			// drop all pending work.
@@ -446,7 +446,7 @@ namespace com.Indexing.sql
 			pendingUpdates.Clear();
 		}
 
-		public override void ResetFilter()
+		public override void OnClose()
 		{
 			if (kr.@char == 1)
 			{
@@ -563,15 +563,15 @@ namespace com.Indexing.sql
 			return key;
 		}
 
-		protected internal override ScrollableBase ReadColumns(RecordBase record, object[] filters, int[] order, int mode)
+		protected internal override ScrollableBase FetchRows(RecordBase record, object[] filters, int[] order, int mode)
 		{
 			if (this.IsEmpty())
 			{
-				return base.ReadColumns(record, filters, order, mode);
+				return base.FetchRows(record, filters, order, mode);
 			}
 
 			FilterExpression bp = (FilterExpression)filters[order[0]];
-			CachedPage c = FetchRows(record, bp, mode, true);
+			CachedPage c = OpenWithSpec(record, bp, mode, true);
 			int connector = bp.ConnectorChar;
 			for (int i = 1; i < order.Length && c.CountRows() != 0; i++)
 			{
@@ -595,7 +595,7 @@ namespace com.Indexing.sql
 			return ((IntBlock)(object)block).Items[block.aey];
 		}
 
-		protected internal override bool MoveCursor(ScanState state, int offset)
+		protected internal override bool SeekRow(ScanState state, int offset)
 		{
 			offset += state.aey;
 			if (offset >= 0 && offset < state.@case)
@@ -636,7 +636,7 @@ namespace com.Indexing.sql
 							array = ((TableContext)this).a(bR(), -1);
 							if (array == bS())
 							{
-								ResetRecordToStart(state);
+								InitBuffer(state);
 								return false;
 							}
 
@@ -648,7 +648,7 @@ namespace com.Indexing.sql
 						array = ((TableContext)this).a(bR(), -1);
 						if (array == bS())
 						{
-							ResetRecordToStart(state);
+							InitBuffer(state);
 							return false;
 						}
 
@@ -661,7 +661,7 @@ namespace com.Indexing.sql
 					array = ((TableContext)this).a(array, offset);
 					if (array == bS())
 					{
-						ResetRecordToStart(state);
+						InitBuffer(state);
 						return false;
 					}
 				}
@@ -681,7 +681,7 @@ namespace com.Indexing.sql
 				// Being at the end marker means there is nothing further to move to.
 				if (((TableContext)this).a(array) == nextNewRecord)
 				{
-					ResetRecordToEnd(state);
+					InitBufferFromSource(state);
 					return false;
 				}
 
@@ -709,7 +709,7 @@ namespace com.Indexing.sql
 						}
 						else
 						{
-							ResetRecordToEnd(state);
+							InitBufferFromSource(state);
 							return false;
 						}
 					}
@@ -733,19 +733,19 @@ namespace com.Indexing.sql
 						}
 						else
 						{
-							ResetRecordToEnd(state);
+							InitBufferFromSource(state);
 							return false;
 						}
 					}
 					else
 					{
-						ResetRecordToEnd(state);
+						InitBufferFromSource(state);
 						return false;
 					}
 				}
 			}
 
-			return FetchNext(array, state, state.@int);
+			return FindRowIn(array, state, state.@int);
 		}
 	}
 

@@ -88,7 +88,7 @@ namespace com.Indexing.sql
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual int ComputeRowCount(bool b)
 		{
-			return base.GetRowCount(b);
+			return base.ChangeMode(b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -103,9 +103,9 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override CachedPage OpenRowSequence(RecordBase record, FilterExpression filter, int mode, bool b)
+		protected internal override CachedPage OpenWithSpec(RecordBase record, FilterExpression filter, int mode, bool b)
 		{
-			CachedPage result = base.OpenRowSequence(record, filter, mode, b);
+			CachedPage result = base.OpenWithSpec(record, filter, mode, b);
 			return this.FilterRows(result, (RowBlock)(object)record, filter, this.kn);
 		}
 
@@ -121,7 +121,7 @@ namespace com.Indexing.sql
 				ByteArrayList val = this.CollectMatches((RowBlock)(object)record, page, (SqlExpression)filter, mode);
 				return new BinaryColumn(null, val, page.Mode);
 			}
-			CachedPage val2 = this.OpenRowSequence(record, filter, mode, true);
+			CachedPage val2 = this.OpenWithSpec(record, filter, mode, true);
 			return StatementCompiler.JoinOperands(null, connector, page, val2);
 		}
 
@@ -133,7 +133,7 @@ namespace com.Indexing.sql
 			page.Rewind();
 			while (page.MoveNext())
 			{
-				if (this.FillBuffer(page.GetBytes(), block, 1) && !this.bY().a(block.@else[0]) && SqlFunctions.IsTrue(condition, mode, this.kn))
+				if (this.WriteBytes(page.GetBytes(), block, 1) && !this.bY().a(block.@else[0]) && SqlFunctions.IsTrue(condition, mode, this.kn))
 				{
 					val.Add(page.GetBytes());
 				}
@@ -143,26 +143,26 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override bool FillBuffer(byte[] key, RowBlock block, int count)
+		protected internal override bool WriteBytes(byte[] key, RowBlock block, int count)
 		{
 			// The sign of the record number decides the source: zero means before the start,
 			// negative values are pending inserts, positive values are stored rows.
 			int num = this.@for(key);
 			if (num == 0)
 			{
-				this.ResetBufferToFirst(block);
+				this.ResetBuffer(block);
 				return false;
 			}
 			// A negative number at or below nextNewRecord lies beyond every pending insert handed
 			// out, so the buffer is placed after the end.
 			if (num <= nextNewRecord)
 			{
-				this.SetBufferToLast(block);
+				this.ResetToTrailer(block);
 				return false;
 			}
 			if (num > 0)
 			{
-				base.FillBuffer(key, block, count);
+				base.WriteBytes(key, block, count);
 				// Stored rows that have pending updates must show the updated values, not the ones
 				// on disk.
 				if (block.@case > 0)
@@ -202,7 +202,7 @@ namespace com.Indexing.sql
 					num4 = FindEntryIndex(val2, probeKey, key);
 					if (num4 < 0)
 					{
-						this.SetBufferToLast(block);
+						this.ResetToTrailer(block);
 						return false;
 					}
 				}
@@ -323,7 +323,7 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override void ResetBufferToFirst(RowBlock block)
+		protected internal override void ResetBuffer(RowBlock block)
 		{
 			block.@char[0] = this.bX();
 			block.aey = 0;
@@ -332,7 +332,7 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override void SetBufferToLast(RowBlock block)
+		protected internal override void ResetToTrailer(RowBlock block)
 		{
 			block.@char[0] = this.q(nextNewRecord);
 			block.aey = 0;
@@ -442,7 +442,7 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override int GetRowCount(bool b)
+		public override int ChangeMode(bool b)
 		{
 			// Inserted rows are not yet stored, so they are added to the base count.
 			return this.ComputeRowCount(b) + insertedEntries.Size();
@@ -469,7 +469,7 @@ namespace com.Indexing.sql
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void DiscardPendingChanges()
+		public override void OnOpen()
 		{
 			// With mode 1, inserts are archived before clearing so open cursors keep their place.
 			if (this.kr.@char == 1)
@@ -481,7 +481,7 @@ namespace com.Indexing.sql
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void ResetPendingChanges()
+		public override void OnClose()
 		{
 			if (this.kr.@char == 1)
 			{
@@ -589,16 +589,16 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override ScrollableBase LocateRow(RecordBase record, object[] filters, int[] order, int mode)
+		protected internal override ScrollableBase FetchRows(RecordBase record, object[] filters, int[] order, int mode)
 		{
 			if (this.IsCacheEmpty())
 			{
-				return base.LocateRow(record, filters, order, mode);
+				return base.FetchRows(record, filters, order, mode);
 			}
 			// Filters are applied in the given order, starting from order[0]; joining stops early
 			// once the result is empty.
 			FilterExpression val = (FilterExpression)filters[order[0]];
-			CachedPage val2 = this.OpenRowSequence(record, val, mode, true);
+			CachedPage val2 = this.OpenWithSpec(record, val, mode, true);
 			int d = val.ConnectorChar;
 			for (int j = 1; j < order.Length; j++)
 			{
@@ -627,7 +627,7 @@ namespace com.Indexing.sql
 
 		[Throws(new string[] { "java.sql.SQLException" })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override bool MoveCursor(RowBlock block, int offset)
+		protected internal override bool MoveRelative(RowBlock block, int offset)
 		{
 			// Moves within the rows already in the block when possible; only a move past either
 			// end reloads the buffer.
@@ -666,7 +666,7 @@ namespace com.Indexing.sql
 							key = this.@if(this.bW(), -1);
 							if (key == this.bX())
 							{
-								this.ResetBufferToFirst(block);
+								this.ResetBuffer(block);
 								return false;
 							}
 							offset++;
@@ -677,7 +677,7 @@ namespace com.Indexing.sql
 						key = this.@if(this.bW(), -1);
 						if (key == this.bX())
 						{
-							this.ResetBufferToFirst(block);
+							this.ResetBuffer(block);
 							return false;
 						}
 						offset++;
@@ -688,7 +688,7 @@ namespace com.Indexing.sql
 					key = this.@if(key, offset);
 					if (key == this.bX())
 					{
-						this.ResetBufferToFirst(block);
+						this.ResetBuffer(block);
 						return false;
 					}
 				}
@@ -708,7 +708,7 @@ namespace com.Indexing.sql
 				}
 				if (this.@for(key) == nextNewRecord)
 				{
-					this.SetBufferToLast(block);
+					this.ResetToTrailer(block);
 					return false;
 				}
 				if (this.@for(key) >= 0)
@@ -728,7 +728,7 @@ namespace com.Indexing.sql
 					{
 						if (offset > insertedEntries.Size())
 						{
-							this.SetBufferToLast(block);
+							this.ResetToTrailer(block);
 							return false;
 						}
 						key = ((RowKey)insertedEntries.Get(offset - 1)).Data;
@@ -752,18 +752,18 @@ namespace com.Indexing.sql
 						}
 						else
 						{
-							this.SetBufferToLast(block);
+							this.ResetToTrailer(block);
 							return false;
 						}
 					}
 					else
 					{
-						this.SetBufferToLast(block);
+						this.ResetToTrailer(block);
 						return false;
 					}
 				}
 			}
-			return this.FillBuffer(key, block, block.@int);
+			return this.WriteBytes(key, block, block.@int);
 		}
 	}
 }

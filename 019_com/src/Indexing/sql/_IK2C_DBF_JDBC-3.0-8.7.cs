@@ -673,8 +673,8 @@ namespace com.Indexing.sql {
 			return base.GetValueOrDefault(key, defaultValue);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void ReleaseFilter() {
-			base.ReleaseFilter();
+		public override void OnOpen() {
+			base.OnOpen();
 			// Detaches from both the row buffer and the table's lock listeners. A SQLException
 			// while detaching from the table is ignored, so the release still completes.
 			if (rowBuffer != null) {
@@ -688,8 +688,8 @@ namespace com.Indexing.sql {
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void ResetFilter() {
-			base.ResetFilter();
+		public override void OnClose() {
+			base.OnClose();
 			if (rowBuffer != null) {
 				rowBuffer.RemoveListener(this);
 				rowBuffer = null;
