@@ -157,7 +157,7 @@ namespace com.Indexing.sql
 		/// <summary>
 		/// Errors while closing the result are ignored, and both fields end up null.
 		/// </summary>
-		protected internal override void Release(int mode)
+		protected internal override void ReleaseResources(int mode)
 		{
 			if ((object)cursor != null)
 			{

@@ -34,8 +34,8 @@ public class FilterableTable:
 
 	
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public override void  Attach(TableBase table) {
-		base.Attach(table);
+	public override void  SetTableHandle(TableBase table) {
+		base.SetTableHandle(table);
 		((TableBase2)(object)table).RemoveListener(this);
 	}
 

@@ -27,9 +27,9 @@ namespace com.Indexing.sql
 			this.filter = filter;
 		}
 
-		public override void Visit(TableBase table)
+		public override void SetTableHandle(TableBase table)
 		{
-			base.Visit(table);
+			base.SetTableHandle(table);
 			((RecordTable)table).RemoveObserver(this);
 		}
 

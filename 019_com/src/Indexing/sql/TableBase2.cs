@@ -3,7 +3,7 @@ using System.Threading;
 namespace com.Indexing.sql
 {
     [global::IKVM.Attributes.SourceFileAttribute(null)]
-    public abstract class TableBase2 : global::com.Indexing.sql.ResultSetBase
+    public abstract class TableBase2 : global::com.telsavan.sql.StatementBase
     {
         private com.telsavan.@global.ChainedHashTable blockLocks;
         private com.telsavan.@global.DoublyLinkedList changeListeners;

@@ -92,7 +92,7 @@ namespace com.Indexing.sql
 			return result;
 		}
 
-		protected internal override void Release(int mode)
+		protected internal override void ReleaseResources(int mode)
 		{
 			if ((object)result != null)
 			{

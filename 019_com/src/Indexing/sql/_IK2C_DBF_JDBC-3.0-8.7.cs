@@ -554,8 +554,8 @@ namespace com.Indexing.sql {
 			System.GC.KeepAlive(this);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void Bind(TableBase table) {
-			base.Bind(table);
+		public override void SetTableHandle(TableBase table) {
+			base.SetTableHandle(table);
 			((LockingTable) table).RemoveLockListener(this);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
