@@ -15,6 +15,86 @@ namespace com.Indexing.sql
 		{
 		}
 
+		/// <summary>The mode the plan builders and executors are given with bu() (BuildQueryPlan,
+		/// ExecuteUpdate; 7 makes a query store its tables in reverse order). Nothing shipped sets
+		/// it yet.</summary>
+		public int jF;
+
+		private bool readOnly;
+
+		/// <summary>The character set the statements compile and run with (callers pass bu()
+		/// where others pass GetSettings().CharSet).</summary>
+		public virtual string bu()
+		{
+			return this.GetSettings().CharSet;
+		}
+
+		/// <summary>
+		/// Runs a compiled SQL text for a statement (kind 62 = query, 63 = update, -80298029 =
+		/// execute), appending one result per part to results. The engine itself is not written yet.
+		/// </summary>
+		public abstract void CallProcedure(global::com.telsavan.@global.ObjectArrayList results, ag statement, int kind, QueryCache cache, global::com.telsavan.Aggregation.ValueBuffer values, object context);
+
+		/// <summary>Builds the plan of part index of a compiled text (a BTreeNode for a query).
+		/// Not written yet.</summary>
+		public abstract ResourceHandle a(ag statement, global::com.telsavan.Aggregation.ValueBuffer values, QueryCache cache, int index, string charset);
+
+		/// <summary>On a read-only connection QueryCache accepts only queries.</summary>
+		public virtual bool isReadOnly()
+		{
+			return this.readOnly;
+		}
+
+		public virtual void setReadOnly(bool readOnly)
+		{
+			this.readOnly = readOnly;
+		}
+
+		public virtual java.sql.Statement createStatement()
+		{
+			return this.createStatement(1003, 1007, 2);
+		}
+
+		public virtual java.sql.Statement createStatement(int resultSetType, int resultSetConcurrency)
+		{
+			return this.createStatement(resultSetType, resultSetConcurrency, 2);
+		}
+
+		public virtual java.sql.Statement createStatement(int resultSetType, int resultSetConcurrency, int resultSetHoldability)
+		{
+			return new ag(this, resultSetType, resultSetConcurrency, resultSetHoldability);
+		}
+
+		public virtual java.sql.PreparedStatement prepareStatement(string sql)
+		{
+			return this.prepareStatement(sql, 1003, 1007, 2);
+		}
+
+		public virtual java.sql.PreparedStatement prepareStatement(string sql, int resultSetType, int resultSetConcurrency)
+		{
+			return this.prepareStatement(sql, resultSetType, resultSetConcurrency, 2);
+		}
+
+		public virtual java.sql.PreparedStatement prepareStatement(string sql, int resultSetType, int resultSetConcurrency, int resultSetHoldability)
+		{
+			return new ParameterizedStatement(this, sql, resultSetType, resultSetConcurrency, resultSetHoldability, null);
+		}
+
+		public virtual java.sql.CallableStatement prepareCall(string sql)
+		{
+			return this.prepareCall(sql, 1003, 1007, 2);
+		}
+
+		public virtual java.sql.CallableStatement prepareCall(string sql, int resultSetType, int resultSetConcurrency)
+		{
+			return this.prepareCall(sql, resultSetType, resultSetConcurrency, 2);
+		}
+
+		public virtual java.sql.CallableStatement prepareCall(string sql, int resultSetType, int resultSetConcurrency, int resultSetHoldability)
+		{
+			return new CallableStatementImpl(this, sql, resultSetType, resultSetConcurrency, resultSetHoldability);
+		}
+
 		/// <summary>The connection's settings: database folder (Owner), lock timeout, character set.</summary>
 		public virtual global::com.telsavan.concurrent.TempFileStore GetSettings()
 		{
