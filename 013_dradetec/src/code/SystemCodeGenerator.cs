@@ -1268,7 +1268,7 @@ namespace dradetec.code
             this.formClassNames = new ArrayList();
             this.fileTemplate = "system.template";
             this.sys = wfrs;
-            this.bx = true;
+            this.cleanBeforeGenerate = true;
             // The package is dradetec.com.systems.system_ followed by the lowercased code. The class
             // name is the uppercased real code followed by System.
             this.create(wfrs.getNewDBConnection(), new StringBuilder().append("dradetec.com.systems.system_").append(String.instancehelper_toLowerCase(wfrs.getCode())).toString(), new StringBuilder().append(String.instancehelper_toUpperCase(wfrs.getRealCode())).append("System").toString());

@@ -10,7 +10,7 @@ namespace dradetec.util
     {
         private static Logger logger = Logger.getLogger(typeof(Functions));
 
-        public static BridgedFunctions BRIDGED_FUNCTIONS = new BridgedFunctions();
+        public static BridgedFunctions BRIDGED_FUNCTIONS;
 
         private static java.util.HashMap contentType = new java.util.HashMap();
         private static java.util.ArrayList checkCommand = new java.util.ArrayList();

@@ -1261,8 +1261,8 @@ public class HTMLInterface : global::java.lang.Object, global::javax.servlet.htt
         javax.servlet.http.HttpServletResponse? hsr2, string? str2, bool b)
     {
         int num = (b ? 1 : 0);
-        HTMLReportBuilder hTMLReportBuilder = ((str2 != null && str2.Length != 0) ? new HTMLReportBuilder(this, sys, str1, data, pw, str2, num != 0, true, true)
-            : new HTMLReportBuilder(this, sys, str1, data, pw, "", num != 0, true, true));
+        HTMLReportBuilder hTMLReportBuilder = ((str2 != null && str2.Length != 0) ? new HTMLReportBuilder(this, sys, str1, data, pw, str2, num != 0, true, true, hsr1)
+            : new HTMLReportBuilder(this, sys, str1, data, pw, "", num != 0, true, true, hsr1));
         hTMLReportBuilder.setHttpServletRequest(hsr1);
         hTMLReportBuilder.setHttpServletResponse(hsr2);
         return hTMLReportBuilder;

@@ -23,8 +23,8 @@ namespace dradetec.sys.HTMLInterface
 			values = new ArrayList();
 			// Property "31" holds the option keys and "9" their labels, one per line or separated
 			// by semicolons; a semicolon inside a key or label always splits it.
-			StringTokenizer stringTokenizer = new StringTokenizer(wfrc.getProperty("31").Replace(";", "\n"), "\n");
-			StringTokenizer stringTokenizer2 = new StringTokenizer(wfrc.getProperty("9").Replace(";", "\n"), "\n");
+			StringTokenizer stringTokenizer = new StringTokenizer(wfrc.getProperty(ComponentProperty.ListKeys).Replace(";", "\n"), "\n");
+			StringTokenizer stringTokenizer2 = new StringTokenizer(wfrc.getProperty(ComponentProperty.ListValues).Replace(";", "\n"), "\n");
 			// The label count drives the loop, so a key list shorter than the label list makes
 			// nextToken throw, and extra keys are dropped.
 			while (stringTokenizer2.hasMoreTokens())
@@ -93,7 +93,7 @@ namespace dradetec.sys.HTMLInterface
 			stringBuilder.append(this.com.getCode()).append(", ");
 			// When property "76" holds anything besides whitespace, position and size are sent as
 			// null rather than as coordinates.
-			if (Regex.Replace(this.com.getProperty("76"), "\\s+", "").Length == 0)
+			if (Regex.Replace(this.com.getProperty(ComponentProperty.POSITION), "\\s+", "").Length == 0)
 			{
 				stringBuilder.append(getX()).append(", ");
 				stringBuilder.append(getY()).append(", ");

@@ -15,6 +15,10 @@ namespace dradetec.sys.HTMLInterface
 	{
 		protected internal int reportHeight;
 
+		public HTMLReportBuilder(HTMLInterface htmli, DRADETECSystem wfrs, string str1, DRADETECData wfrd, java.io.PrintWriter pw, string str2, bool b1, bool b2, bool b3, javax.servlet.http.HttpServletRequest hsr) : base(htmli, wfrs, str1, wfrd, pw, str2, b1, b2, b3, hsr)
+		{
+		}
+
 		[LineNumberTable(new byte[]
 		{
 			160, 193, 98, 130, 166, 99, 98, 132, 108, 184, 
