@@ -459,8 +459,8 @@ namespace dradetec {
               variantArray[1] = global::dradetec.rules.VariantPool.get(item.value);
               variantArray[2] = global::dradetec.rules.VariantPool.get((long) item.type);
             } else {
-              variantArray[1] = global::dradetec.rules.Variant.ajw;
-              variantArray[2] = global::dradetec.rules.Variant.ajw;
+              variantArray[1] = global::dradetec.rules.Variant.VARIANT_NULL;
+              variantArray[2] = global::dradetec.rules.Variant.VARIANT_NULL;
             }
             var dbconnection = this.data.connection();
             try {
