@@ -9,6 +9,12 @@ namespace com.telsavan.Aggregation
 {
 public sealed partial class ExpressionNode
 {
+  // IMergedHandler's lookup is ICallbackTarget's Resolve, as in ParameterMarker.
+  object IMergedHandler.Lookup(int i, string str)
+  {
+    return Resolve(i, str);
+  }
+
   public object Resolve(int i, string str)
   {
     // When ArgumentsOwned is set, the stored State is returned as is and no function below is

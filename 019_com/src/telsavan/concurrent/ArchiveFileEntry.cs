@@ -121,7 +121,7 @@ namespace com.telsavan.concurrent
 			return null;
 		}
 
-		public override DbFile ResolveChild2(string name, string extension)
+		public override DbFile ResolveChild3(string name, string extension)
 		{
 			return ArchiveReader.Resolve(this, name, extension);
 		}

@@ -85,6 +85,10 @@ namespace com.telsavan.concurrent
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public abstract bool Exists();
 
+		// Resolves a name inside this file (ResolvePath's call; the subclasses' own overrides).
+		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
+		public abstract global::com.telsavan.concurrent.DbFile ResolveChild3(string str1, string str2);
+
 		public static void Initialize()
 		{
 		}

@@ -233,7 +233,7 @@ namespace com.telsavan.concurrent
 					if (java.lang.String.instancehelper_length(name) > suffixEnd + 1)
 					{
 						string entryName = java.lang.String.instancehelper_substring(name, suffixEnd + 1);
-						return archive.ResolveEntry(entryName, extension);
+						return archive.ResolveChild3(entryName, extension);
 					}
 					return archive;
 				}
@@ -259,7 +259,7 @@ namespace com.telsavan.concurrent
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		public override DbFile ResolveEntry(string name, string extension)
+		public override DbFile ResolveChild3(string name, string extension)
 		{
 			int protocol = DbFile.IndexOfProtocol(name);
 			DbFile result;

@@ -96,6 +96,35 @@ namespace com.telsavan.concurrent
             }
             Unlock();
         }
+        // Not shipped; written as RandomAccessFileStore's: the handle is closed and nulled under lockObject
+        // (so a second call, as WrapIOError makes, does nothing).
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        [ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+        protected internal override void CloseCore()
+        {
+            try
+            {
+                lock (lockObject)
+                {
+                    if (randomAccessFile != null)
+                    {
+                        try
+                        {
+                            randomAccessFile.close();
+                        }
+                        finally
+                        {
+                            randomAccessFile = null;
+                            mappedBuffer = null;
+                        }
+                    }
+                }
+            }
+            catch (java.io.IOException e)
+            {
+                throw WrapIOError(e);
+            }
+        }
 
         [ThrowsAttribute(new System.Type[] {
             typeof(SQLException)}

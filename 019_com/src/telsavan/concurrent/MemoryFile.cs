@@ -196,7 +196,7 @@ namespace com.telsavan.concurrent
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override DbFile Resolve2(string str1, string str2)
+		public override DbFile ResolveChild3(string str1, string str2)
 		{
 			int ba = DbFile.IndexOfProtocol(str1);
 			// Index 0 marks the memory protocol; the prefix plus its separator is stripped, and a

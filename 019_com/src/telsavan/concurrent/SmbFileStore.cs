@@ -88,6 +88,34 @@ namespace com.telsavan.concurrent
 			}
 			Unlock();
 		}
+		// Not shipped; written as RandomAccessFileStore's: the handle is closed and nulled under lockObject
+		// (so a second call, as WrapIOError makes, does nothing).
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
+		protected internal override void CloseCore()
+		{
+			try
+			{
+				lock (lockObject)
+				{
+					if (randomAccessFile != null)
+					{
+						try
+						{
+							CloseRandomAccessFile(randomAccessFile);
+						}
+						finally
+						{
+							randomAccessFile = null;
+						}
+					}
+				}
+			}
+			catch (java.io.IOException e)
+			{
+				throw WrapIOError(e);
+			}
+		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
 		public override void Seek(long position)

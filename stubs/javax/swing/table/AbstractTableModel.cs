@@ -17,5 +17,14 @@ namespace javax.swing.table
             return result;
         }
         public virtual bool isCellEditable(int row, int column) => false;
+        /// <summary>Every column is a java.lang.Object column.</summary>
+        public virtual java.lang.Class getColumnClass(int column) => typeof(object);
+        /// <summary>Cells are not editable here: the value is dropped.</summary>
+        public virtual void setValueAt(object value, int row, int column) { }
+        /// <summary>No listener can be registered on this stand-in: nothing to notify.</summary>
+        public virtual void fireTableChanged(javax.swing.@event.TableModelEvent e) { }
+        public virtual void fireTableRowsInserted(int firstRow, int lastRow) => fireTableChanged(new javax.swing.@event.TableModelEvent(this));
+        public virtual void fireTableRowsUpdated(int firstRow, int lastRow) => fireTableChanged(new javax.swing.@event.TableModelEvent(this));
+        public virtual void fireTableRowsDeleted(int firstRow, int lastRow) => fireTableChanged(new javax.swing.@event.TableModelEvent(this));
     }
 }

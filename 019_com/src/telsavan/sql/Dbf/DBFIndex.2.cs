@@ -1467,7 +1467,7 @@ namespace com.telsavan.sql.Dbf
                 DiskFile.Initialize2();
                 // The table path is the first argument, and the table name is resolved with the
                 // DBF extension.
-                DbFile table = new DiskFile(new java.io.File(args[0])).ResolveEntry(args[1], "DBF");
+                DbFile table = new DiskFile(new java.io.File(args[0])).ResolveChild3(args[1], "DBF");
                 if (!table.IsPlainFile())
                 {
                     throw SQLState.SQLException(table + " doesn't exist or isn't a file.", 212992);

@@ -646,5 +646,12 @@ namespace com.telsavan.sql.Dbf
 		{
 			return Add(keys, recordNumber);
 		}
+
+		// IndexNode declares no insert of its own (InsertEntry places a child pointer while the
+		// tree is built, not a key): as IKVM does for a member a class lacks, the call fails.
+		protected internal override bool Insert(byte[][] keys, int recordNumber)
+		{
+			throw new global::java.lang.AbstractMethodError("com.telsavan.sql.Dbf.IndexNode.Insert([[BI)Z");
+		}
     }
 }
