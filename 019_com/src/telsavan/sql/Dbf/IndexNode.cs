@@ -36,10 +36,10 @@ namespace com.telsavan.sql.Dbf
 })]
         protected internal virtual void WriteTo(com.telsavan.Aggregation.SortedRecordStore store)
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
-            int maxEntries = ((DbtMemoFile)bO).RecordLength;
-            BuildTree(this, store, ((com.Indexing.sql.ValueHolder)bO).Position, entrySize, maxEntries);
-            bO.Advance(false);
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
+            int maxEntries = ((DbtMemoFile)OwnerFile).RecordLength;
+            BuildTree(this, store, ((com.Indexing.sql.ValueHolder)OwnerFile).Position, entrySize, maxEntries);
+            OwnerFile.Advance(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -48,16 +48,16 @@ namespace com.telsavan.sql.Dbf
 })]
         protected internal virtual void Load()
         {
-            bR = new byte[4];
-            bJ = new byte[nodeSize - 4];
-            // Node layout: a 4-byte entry count (bR, decoded into bP) followed by nodeSize - 4
-            // bytes of entries (bJ). Each entry holds a child node number (bQ bytes), then a
-            // record number (bQ bytes), then the key.
-            bO.GetCurrentNode().@if((long)bN, bR, bJ);
-            bP = com.telsavan.Codec.ByteCodec.DecodeInt32(bR, 0, 4);
+            CurrentKey = new byte[4];
+            PendingKey = new byte[nodeSize - 4];
+            // Node layout: a 4-byte entry count (CurrentKey, decoded into Position) followed by nodeSize - 4
+            // bytes of entries (PendingKey). Each entry holds a child node number (KeyLength bytes), then a
+            // record number (KeyLength bytes), then the key.
+            OwnerFile.GetCurrentNode().@if((long)RecordNumber, CurrentKey, PendingKey);
+            Position = com.telsavan.Codec.ByteCodec.DecodeInt32(CurrentKey, 0, 4);
             // A node counts as a leaf when it is empty or its first entry has child number 0.
             // Branch entries always carry a non-zero child number, and leaf entries carry 0 there.
-            if (bP == 0 || com.telsavan.Codec.ByteCodec.DecodeInt32(bJ, 0, bQ) == 0)
+            if (Position == 0 || com.telsavan.Codec.ByteCodec.DecodeInt32(PendingKey, 0, KeyLength) == 0)
             {
 
                 nodeType = 1;
@@ -88,17 +88,17 @@ namespace com.telsavan.sql.Dbf
         private static IndexNode GetChild(IndexNode parent, int nodeNumber, int offsetInParent)
         {
             int position = nodeNumber * parent.nodeSize;
-            IndexNodeBase node = parent.bO.GetRow(position);
+            IndexNodeBase node = parent.OwnerFile.GetRow(position);
             // A cached node at this position may still point at an older parent object. If that
             // parent sits at the same file position it is the same node, so the link is moved to
             // the current parent. Otherwise the cached node is discarded and reloaded.
-            if (null != (object)node && (object)node.bM != (object)parent)
+            if (null != (object)node && (object)node.Parent != (object)parent)
             {
 
-                if (node.bM.bN == parent.bN)
+                if (node.Parent.RecordNumber == parent.RecordNumber)
                 {
 
-                    node.bM = parent;
+                    node.Parent = parent;
                 }
                 else
                 {
@@ -113,7 +113,7 @@ namespace com.telsavan.sql.Dbf
                 node = new IndexNode(parent, nodeNumber, offsetInParent);
                 // The new node is cached so that later searches and splits reach the same
                 // in-memory object and its pending changes.
-                parent.bO.CacheRow((IndexNodeBase)(IndexNode)node);
+                parent.OwnerFile.CacheRow((IndexNodeBase)(IndexNode)node);
             }
 
             return (IndexNode)node;
@@ -126,12 +126,12 @@ namespace com.telsavan.sql.Dbf
         protected internal virtual void Search(com.telsavan.@global.IStepper visitor, com.telsavan.Aggregation.SqlExpression condition, byte[][] keys, int keyCount)
         {
             int offset;
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
             int index = offset = 0;
             for (; ; )
             {
 
-                if (index >= bP)
+                if (index >= Position)
                 {
 
                     break;
@@ -139,13 +139,13 @@ namespace com.telsavan.sql.Dbf
 
                 // Match bits: 4 means this entry's subtree can't match, 2 means no later entry can
                 // match, so scanning stops, and 1 means this leaf entry matches.
-                int match = IndexNodeBase.a(bO, bJ, offset + bQ + bQ, keyCount, keys, nodeType == 2 ? 1 : 0, condition);
+                int match = IndexNodeBase.a(OwnerFile, PendingKey, offset + KeyLength + KeyLength, keyCount, keys, nodeType == 2 ? 1 : 0, condition);
                 if (0 == (match & 4) && nodeType == 2)
                 {
 
                     int childNumber;
                     // Child number 0 or less marks no subtree, so nothing is descended.
-                    if ((childNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(bJ, offset, bQ)) > 0)
+                    if ((childNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(PendingKey, offset, KeyLength)) > 0)
                     {
 
                         IndexNode child = GetChild(this, childNumber, offset);
@@ -162,7 +162,7 @@ namespace com.telsavan.sql.Dbf
                 if (0 != (match & 1) && nodeType == 1)
                 {
 
-                    int recordNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(bJ, offset + bQ, bQ);
+                    int recordNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(PendingKey, offset + KeyLength, KeyLength);
                     // Record numbers of 0 or less are skipped and never passed to the visitor.
                     if (recordNumber > 0)
                     {
@@ -182,13 +182,13 @@ namespace com.telsavan.sql.Dbf
 })]
         protected internal virtual void Traverse(com.telsavan.@global.IntArrayList list)
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
             int offset = 0;
             int index = 0;
             for (; ; )
             {
 
-                if (index >= bP)
+                if (index >= Position)
                 {
 
                     break;
@@ -198,7 +198,7 @@ namespace com.telsavan.sql.Dbf
                 if (nodeType == 2)
                 {
 
-                    value = com.telsavan.Codec.ByteCodec.DecodeInt32(bJ, offset, bQ);
+                    value = com.telsavan.Codec.ByteCodec.DecodeInt32(PendingKey, offset, KeyLength);
                     if (value > 0)
                     {
 
@@ -209,7 +209,7 @@ namespace com.telsavan.sql.Dbf
                 else
                 {
 
-                    value = com.telsavan.Codec.ByteCodec.DecodeInt32(bJ, offset + bQ, bQ);
+                    value = com.telsavan.Codec.ByteCodec.DecodeInt32(PendingKey, offset + KeyLength, KeyLength);
                     if (value > 0)
                     {
 
@@ -228,28 +228,28 @@ namespace com.telsavan.sql.Dbf
 })]
         private void RemoveEntry(int offset)
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
             // Shifts the entries after the removed one left by one slot, then zeroes the freed
             // last slot so stale bytes don't stay in the page.
-            com.telsavan.Codec.ByteCodec.CopyBytes(bJ, offset + entrySize, offset, (bP - 1) * entrySize - offset);
-            com.telsavan.@global.ArrayUtils.ClearRange(bJ, (bP - 1) * entrySize, (int)entrySize);
-            bP--;
-            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(bP, bR, 0, 4);
-            bT = true;
-            bL = true;
+            com.telsavan.Codec.ByteCodec.CopyBytes(PendingKey, offset + entrySize, offset, (Position - 1) * entrySize - offset);
+            com.telsavan.@global.ArrayUtils.ClearRange(PendingKey, (Position - 1) * entrySize, (int)entrySize);
+            Position--;
+            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(Position, CurrentKey, 0, 4);
+            HasCurrentKey = true;
+            HasPendingKey = true;
             @void();
             // An emptied node becomes a leaf and drops its own entry from the parent. This can
             // cascade upward through each ancestor that also becomes empty.
-            if (0 == bP)
+            if (0 == Position)
             {
 
                 nodeType = 1;
-                if (null != (object)bM)
+                if (null != (object)Parent)
                 {
 
-                    bO.SetPosition(bN);
-                    bO.AddToCache((IndexNodeBase)this);
-                    ((IndexNode)bM).RemoveEntry(this.FindParentOffset());
+                    OwnerFile.SetPosition(RecordNumber);
+                    OwnerFile.AddToCache((IndexNodeBase)this);
+                    ((IndexNode)Parent).RemoveEntry(this.FindParentOffset());
                 }
             }
         }
@@ -261,30 +261,30 @@ namespace com.telsavan.sql.Dbf
 })]
         private int FindParentOffset()
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
-            if ((object)bM == null)
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
+            if ((object)Parent == null)
             {
 
-                throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)bO).Tag + ": Failed to find his parent node for a child index node at:" + bN, 143360);
+                throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)OwnerFile).Tag + ": Failed to find his parent node for a child index node at:" + RecordNumber, 143360);
             }
 
             // Fast path: the remembered offset is used only if it is still in range and that
             // parent entry still points at this node's number (file position / nodeSize). Splits
             // and removals in the parent can shift entries, which makes it stale.
-            if (parentEntryOffset < bM.bP && bN / nodeSize == com.telsavan.Codec.ByteCodec.DecodeInt32(bM.bJ, parentEntryOffset, bM.bQ))
+            if (parentEntryOffset < Parent.Position && RecordNumber / nodeSize == com.telsavan.Codec.ByteCodec.DecodeInt32(Parent.PendingKey, parentEntryOffset, Parent.KeyLength))
             {
 
                 return parentEntryOffset;
             }
 
-            byte[] nodeNumber = com.telsavan.Codec.ByteCodec.EncodeInt32(bN / nodeSize);
+            byte[] nodeNumber = com.telsavan.Codec.ByteCodec.EncodeInt32(RecordNumber / nodeSize);
             parentEntryOffset = 0;
             // Slow path: scans every parent entry for this node's number and remembers the offset
             // found.
-            for (int index = 0; index < bM.bP; index++)
+            for (int index = 0; index < Parent.Position; index++)
             {
 
-                if (com.telsavan.@global.ArrayUtils.CompareBytes(bM.bJ, parentEntryOffset, bM.bQ, nodeNumber) == 0)
+                if (com.telsavan.@global.ArrayUtils.CompareBytes(Parent.PendingKey, parentEntryOffset, Parent.KeyLength, nodeNumber) == 0)
                 {
 
                     return parentEntryOffset;
@@ -293,7 +293,7 @@ namespace com.telsavan.sql.Dbf
                 parentEntryOffset += entrySize;
             }
 
-            throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)bO).Tag + ": Failed to find a child node at:" + bN + " in his parent node.", 143360);
+            throw (System.Exception)com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)OwnerFile).Tag + ": Failed to find a child node at:" + RecordNumber + " in his parent node.", 143360);
         }
 
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
@@ -339,8 +339,8 @@ namespace com.telsavan.sql.Dbf
                     // the page. recordIndex is stepped back so the current record is retried on
                     // the emptied page.
                     com.telsavan.Codec.ByteCodec.WriteInt32Bytes(count, page, 0, 4);
-                    position = root.bO.GetRecordNumber();
-                    root.bO.GetCurrentNode().@if((long)position, page);
+                    position = root.OwnerFile.GetRecordNumber();
+                    root.OwnerFile.GetCurrentNode().@if((long)position, page);
                     com.telsavan.@global.ArrayUtils.ClearBytes(page);
                     store.ReadHeader(recordIndex - 1, entry, (int)8);
                     com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / root.nodeSize, entry, 0, 4);
@@ -358,22 +358,22 @@ namespace com.telsavan.sql.Dbf
             if (0 == writer.GetBlockCount())
             {
 
-                position = root.bN;
-                root.bO.RemoveFromCache(position);
+                position = root.RecordNumber;
+                root.OwnerFile.RemoveFromCache(position);
             }
             else
             {
 
                 // Otherwise the last partial page goes to a new position and also gets a
                 // parent-level entry.
-                position = root.bO.GetRecordNumber();
+                position = root.OwnerFile.GetRecordNumber();
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / root.nodeSize, entry, 0, 4);
                 com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, entry, 4, 4);
                 writer.Write(entry);
             }
 
             com.telsavan.Codec.ByteCodec.WriteInt32Bytes(count, page, 0, 4);
-            root.bO.GetCurrentNode().@if((long)position, page);
+            root.OwnerFile.GetCurrentNode().@if((long)position, page);
             if (writer.GetBlockCount() > 0)
             {
 
@@ -409,8 +409,8 @@ namespace com.telsavan.sql.Dbf
                         {
 
                             com.telsavan.Codec.ByteCodec.WriteInt32Bytes(count, page, 0, 4);
-                            position = root.bO.GetRecordNumber();
-                            root.bO.GetCurrentNode().@if((long)position, page);
+                            position = root.OwnerFile.GetRecordNumber();
+                            root.OwnerFile.GetCurrentNode().@if((long)position, page);
                             com.telsavan.@global.ArrayUtils.ClearBytes(page);
                             // The last block copied into the full page supplies the separator key.
                             // Its key is kept and its child number is replaced with the new page's
@@ -426,20 +426,20 @@ namespace com.telsavan.sql.Dbf
                     if (recordIndex == writer.GetBlockCount())
                     {
 
-                        position = root.bN;
-                        root.bO.RemoveFromCache(position);
+                        position = root.RecordNumber;
+                        root.OwnerFile.RemoveFromCache(position);
                     }
                     else
                     {
 
-                        position = root.bO.GetRecordNumber();
+                        position = root.OwnerFile.GetRecordNumber();
                         com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / root.nodeSize, entry, 0, 4);
                         com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, entry, 4, 4);
                         writer.Write(entry);
                     }
 
                     com.telsavan.Codec.ByteCodec.WriteInt32Bytes(count, page, 0, 4);
-                    root.bO.GetCurrentNode().@if((long)position, page);
+                    root.OwnerFile.GetCurrentNode().@if((long)position, page);
                     start = recordIndex;
                 }
             }
@@ -453,21 +453,21 @@ namespace com.telsavan.sql.Dbf
 })]
         private void InsertEntry(int offset, byte[][] keys, int nodeNumber)
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
             // RecordLength is compared with the entry count as the node capacity.
-            if (((DbtMemoFile)bO).RecordLength > bP)
+            if (((DbtMemoFile)OwnerFile).RecordLength > Position)
             {
 
                 // Opens a slot at offset by shifting the later entries right. Leaves write
                 // nodeNumber into the record-number slot (offset + 4), and branches write it into
                 // the child slot. Leaves take keys[0] and branches take keys[1].
-                com.telsavan.Codec.ByteCodec.CopyBytes(bJ, offset, offset + entrySize, bP * entrySize - offset);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(nodeNumber, bJ, offset + (nodeType == 1 ? 4 : 0), bQ);
-                com.telsavan.@global.ArrayUtils.CopyInto(keys[nodeType == 1 ? 0 : 1], bJ, offset + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
-                bP++;
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(bP, bR, 0, 4);
-                bT = true;
-                bL = true;
+                com.telsavan.Codec.ByteCodec.CopyBytes(PendingKey, offset, offset + entrySize, Position * entrySize - offset);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(nodeNumber, PendingKey, offset + (nodeType == 1 ? 4 : 0), KeyLength);
+                com.telsavan.@global.ArrayUtils.CopyInto(keys[nodeType == 1 ? 0 : 1], PendingKey, offset + KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
+                Position++;
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(Position, CurrentKey, 0, 4);
+                HasCurrentKey = true;
+                HasPendingKey = true;
                 @void();
             }
             else
@@ -476,7 +476,7 @@ namespace com.telsavan.sql.Dbf
                 // A full node is split first. The insert is then retried from the parent, or from
                 // this node when it is the root, because a split root has turned into a branch.
                 this.SplitNode(offset);
-                ((object)bM != null ? (IndexNode)bM : this).@int(keys, nodeNumber);
+                ((object)Parent != null ? (IndexNode)Parent : this).@int(keys, nodeNumber);
             }
         }
 
@@ -486,47 +486,47 @@ namespace com.telsavan.sql.Dbf
 })]
         private void SplitAt(int offset)
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
             int splitIndex = offset / entrySize;
             // The split point keeps the half containing offset in this node and moves the other
             // half into a new sibling page. A separator entry pointing at the sibling, carrying
             // the sibling's last key, is put in place of the moved half.
-            if (splitIndex < bP / 2)
+            if (splitIndex < Position / 2)
             {
 
                 splitIndex++;
-                int moved = bP - splitIndex;
-                byte[] sibling = new byte[bJ.Length];
-                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, splitIndex * entrySize, sibling, 0, moved * entrySize);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(moved, bR, 0, 4);
-                int position = bO.GetRecordNumber();
-                bO.GetCurrentNode().a((long)position, bR, sibling);
-                com.telsavan.@global.ArrayUtils.ClearRange(bJ, splitIndex * entrySize, (int)moved * entrySize);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / nodeSize, bJ, splitIndex * entrySize, bQ);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, splitIndex * entrySize + bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + bQ + bQ, bJ, splitIndex * entrySize + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
-                bP = splitIndex + 1;
+                int moved = Position - splitIndex;
+                byte[] sibling = new byte[PendingKey.Length];
+                com.telsavan.@global.ArrayUtils.CopyBytes(PendingKey, splitIndex * entrySize, sibling, 0, moved * entrySize);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(moved, CurrentKey, 0, 4);
+                int position = OwnerFile.GetRecordNumber();
+                OwnerFile.GetCurrentNode().a((long)position, CurrentKey, sibling);
+                com.telsavan.@global.ArrayUtils.ClearRange(PendingKey, splitIndex * entrySize, (int)moved * entrySize);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / nodeSize, PendingKey, splitIndex * entrySize, KeyLength);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, PendingKey, splitIndex * entrySize + KeyLength, KeyLength);
+                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + KeyLength + KeyLength, PendingKey, splitIndex * entrySize + KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
+                Position = splitIndex + 1;
             }
             else
             {
 
-                int moved = bP - splitIndex;
-                byte[] sibling = new byte[bJ.Length];
-                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, 0, sibling, 0, splitIndex * entrySize);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(splitIndex, bR, 0, 4);
-                int position = bO.GetRecordNumber();
-                bO.GetCurrentNode().a((long)position, bR, sibling);
-                com.telsavan.Codec.ByteCodec.CopyBytes(bJ, splitIndex * entrySize, (int)entrySize, moved * entrySize);
-                com.telsavan.@global.ArrayUtils.ClearRange(bJ, (moved + 1) * entrySize, (int)(splitIndex - 1) * entrySize);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / nodeSize, bJ, 0, bQ);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (splitIndex - 1) * entrySize + bQ + bQ, bJ, bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
-                bP = moved + 1;
+                int moved = Position - splitIndex;
+                byte[] sibling = new byte[PendingKey.Length];
+                com.telsavan.@global.ArrayUtils.CopyBytes(PendingKey, 0, sibling, 0, splitIndex * entrySize);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(splitIndex, CurrentKey, 0, 4);
+                int position = OwnerFile.GetRecordNumber();
+                OwnerFile.GetCurrentNode().a((long)position, CurrentKey, sibling);
+                com.telsavan.Codec.ByteCodec.CopyBytes(PendingKey, splitIndex * entrySize, (int)entrySize, moved * entrySize);
+                com.telsavan.@global.ArrayUtils.ClearRange(PendingKey, (moved + 1) * entrySize, (int)(splitIndex - 1) * entrySize);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(position / nodeSize, PendingKey, 0, KeyLength);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, PendingKey, KeyLength, KeyLength);
+                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (splitIndex - 1) * entrySize + KeyLength + KeyLength, PendingKey, KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
+                Position = moved + 1;
             }
 
-            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(bP, bR, 0, 4);
-            bT = true;
-            bL = true;
+            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(Position, CurrentKey, 0, 4);
+            HasCurrentKey = true;
+            HasPendingKey = true;
             @void();
         }
 
@@ -536,9 +536,9 @@ namespace com.telsavan.sql.Dbf
 })]
         private void SplitNode(int offset)
         {
-            int entrySize = ((DbtMemoFile)bO).RecordCount;
+            int entrySize = ((DbtMemoFile)OwnerFile).RecordCount;
             int splitIndex;
-            // splitIndex is kept between 1 and bP - 1 so that both halves are non-empty. An insert
+            // splitIndex is kept between 1 and Position - 1 so that both halves are non-empty. An insert
             // at the end keeps one entry back. An insert in the middle is moved one slot higher.
             if ((splitIndex = offset / entrySize) == 0)
             {
@@ -548,7 +548,7 @@ namespace com.telsavan.sql.Dbf
             else
             {
 
-                if (splitIndex == bP)
+                if (splitIndex == Position)
                 {
 
                     splitIndex--;
@@ -556,7 +556,7 @@ namespace com.telsavan.sql.Dbf
                 else
                 {
 
-                    if (splitIndex < bP - 1)
+                    if (splitIndex < Position - 1)
                     {
 
                         splitIndex++;
@@ -564,33 +564,33 @@ namespace com.telsavan.sql.Dbf
                 }
             }
 
-            int moved = bP - splitIndex;
-            byte[] sibling = new byte[bJ.Length];
+            int moved = Position - splitIndex;
+            byte[] sibling = new byte[PendingKey.Length];
             // Entries from splitIndex onward go to a new sibling page. This node keeps the lower
             // part.
-            com.telsavan.@global.ArrayUtils.CopyBytes(bJ, splitIndex * entrySize, sibling, 0, moved * entrySize);
-            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(moved, bR, 0, 4);
-            int siblingPosition = bO.GetRecordNumber();
-            bO.GetCurrentNode().a((long)siblingPosition, bR, sibling);
-            com.telsavan.@global.ArrayUtils.ClearRange(bJ, splitIndex * entrySize, (int)moved * entrySize);
+            com.telsavan.@global.ArrayUtils.CopyBytes(PendingKey, splitIndex * entrySize, sibling, 0, moved * entrySize);
+            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(moved, CurrentKey, 0, 4);
+            int siblingPosition = OwnerFile.GetRecordNumber();
+            OwnerFile.GetCurrentNode().a((long)siblingPosition, CurrentKey, sibling);
+            com.telsavan.@global.ArrayUtils.ClearRange(PendingKey, splitIndex * entrySize, (int)moved * entrySize);
             // For the root: the lower half is written to a new page, and the root becomes a branch
             // with two entries. One points at the lower page with its last key, and one points at
             // the sibling with its last key. The root therefore stays at its file position.
-            if ((object)bM == null)
+            if ((object)Parent == null)
             {
 
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(splitIndex, bR, 0, 4);
-                int leftPosition = bO.GetRecordNumber();
-                bO.GetCurrentNode().a((long)leftPosition, bR, bJ);
-                bP = 2;
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(splitIndex, CurrentKey, 0, 4);
+                int leftPosition = OwnerFile.GetRecordNumber();
+                OwnerFile.GetCurrentNode().a((long)leftPosition, CurrentKey, PendingKey);
+                Position = 2;
                 nodeType = 2;
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(leftPosition / nodeSize, bJ, 0, bQ);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, (splitIndex - 1) * entrySize + bQ + bQ, bJ, bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(siblingPosition / nodeSize, bJ, entrySize, bQ);
-                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, bJ, entrySize + bQ, bQ);
-                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + bQ + bQ, bJ, entrySize + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
-                com.telsavan.@global.ArrayUtils.ClearRange(bJ, 2 * entrySize, (int)(splitIndex - 2) * entrySize);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(leftPosition / nodeSize, PendingKey, 0, KeyLength);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, PendingKey, KeyLength, KeyLength);
+                com.telsavan.@global.ArrayUtils.CopyBytes(PendingKey, (splitIndex - 1) * entrySize + KeyLength + KeyLength, PendingKey, KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(siblingPosition / nodeSize, PendingKey, entrySize, KeyLength);
+                com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, PendingKey, entrySize + KeyLength, KeyLength);
+                com.telsavan.@global.ArrayUtils.CopyBytes(sibling, (moved - 1) * entrySize + KeyLength + KeyLength, PendingKey, entrySize + KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
+                com.telsavan.@global.ArrayUtils.ClearRange(PendingKey, 2 * entrySize, (int)(splitIndex - 2) * entrySize);
             }
             else
             {
@@ -600,19 +600,19 @@ namespace com.telsavan.sql.Dbf
                 // this node. The sibling, whose last key is the old upper key, is inserted right
                 // after it. Each parent key equals the highest key in its child. The insert may
                 // itself split the parent.
-                com.telsavan.@global.ArrayUtils.CopyBytes(bJ, (splitIndex - 1) * entrySize + bQ + bQ, bM.bJ, parentOffset + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
-                bM.bL = true;
-                bM.@void();
-                byte[] separator = com.telsavan.@global.ArrayUtils.CopyRange(sibling, (moved - 1) * entrySize + bQ + bQ, ((com.Indexing.sql.ValueHolder)bO).Position);
+                com.telsavan.@global.ArrayUtils.CopyBytes(PendingKey, (splitIndex - 1) * entrySize + KeyLength + KeyLength, Parent.PendingKey, parentOffset + KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
+                Parent.HasPendingKey = true;
+                Parent.@void();
+                byte[] separator = com.telsavan.@global.ArrayUtils.CopyRange(sibling, (moved - 1) * entrySize + KeyLength + KeyLength, ((com.Indexing.sql.ValueHolder)OwnerFile).Position);
                 byte[][] keys = new byte[][]{separator, separator
             };
-                ((IndexNode)bM).InsertEntry(parentOffset + entrySize, keys, siblingPosition / nodeSize);
-                bP = splitIndex;
+                ((IndexNode)Parent).InsertEntry(parentOffset + entrySize, keys, siblingPosition / nodeSize);
+                Position = splitIndex;
             }
 
-            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(bP, bR, 0, 4);
-            bT = true;
-            bL = true;
+            com.telsavan.Codec.ByteCodec.WriteInt32Bytes(Position, CurrentKey, 0, 4);
+            HasCurrentKey = true;
+            HasPendingKey = true;
             @void();
         }
 

@@ -4,9 +4,9 @@ using IKVM.Attributes;
 namespace com.telsavan.sql.Dbf
 {
 	/// <summary>
-	/// One index page of 1024 bytes: a 2-byte entry count (bR), then a 1022-byte body (bJ) that
+	/// One index page of 1024 bytes: a 2-byte entry count (CurrentKey), then a 1022-byte body (PendingKey) that
 	/// starts with a table of 2-byte entry offsets. An entry holds a 4-byte child page, a 4-byte
-	/// record number and then the key bytes. Slot bP, one past the last entry, holds only a child
+	/// record number and then the key bytes. Slot Position, one past the last entry, holds only a child
 	/// pointer, which is the rightmost child.
 	/// </summary>
 	internal class IndexNode2 : IndexNodeBase, com.telsavan.@global.IValueMapper
@@ -50,9 +50,9 @@ namespace com.telsavan.sql.Dbf
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int Map(int index)
 		{
-			// Returns the page-relative offset of slot index. Every use into bJ subtracts
-			// bR.Length (2), because the body buffer starts after the count.
-			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, index << 1, 2);
+			// Returns the page-relative offset of slot index. Every use into PendingKey subtracts
+			// CurrentKey.Length (2), because the body buffer starts after the count.
+			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, index << 1, 2);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -61,10 +61,10 @@ namespace com.telsavan.sql.Dbf
 		})]
 		protected internal virtual void Load()
 		{
-			this.bR = new byte[2];
-			this.bJ = new byte[1022];
-			this.bO.GetCurrentNode().@if((long)this.bN, this.bR, this.bJ);
-			this.bP = IndexNode2.ReadCount(this.bR);
+			this.CurrentKey = new byte[2];
+			this.PendingKey = new byte[1022];
+			this.OwnerFile.GetCurrentNode().@if((long)this.RecordNumber, this.CurrentKey, this.PendingKey);
+			this.Position = IndexNode2.ReadCount(this.CurrentKey);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -77,7 +77,7 @@ namespace com.telsavan.sql.Dbf
 			// is corrupt, so the user is asked to reindex.
 			if (position % PageSize != 0 || position < PageSize)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find a child node at:" + position + " in his parent node.", 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Failed to find a child node at:" + position + " in his parent node.", 143360);
 			}
 			this.parentSlot = slot;
 			this.Load();
@@ -98,7 +98,7 @@ namespace com.telsavan.sql.Dbf
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int ReadChildPointer(int entry)
 		{
-			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, entry - this.bR.Length, 4);
+			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, entry - this.CurrentKey.Length, 4);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -110,12 +110,12 @@ namespace com.telsavan.sql.Dbf
 			// Reuses a cached node for this page. A cached node whose recorded parent sits at the
 			// same page is re-attached to this parent object. Otherwise it is dropped and the page
 			// is read again, so parent links never point at a stale node.
-			IndexNodeBase node = parent.bO.GetRow(position);
-			if (node != null && node.bM != parent)
+			IndexNodeBase node = parent.OwnerFile.GetRow(position);
+			if (node != null && node.Parent != parent)
 			{
-				if (node.bM.bN == parent.bN)
+				if (node.Parent.RecordNumber == parent.RecordNumber)
 				{
-					node.bM = parent;
+					node.Parent = parent;
 				}
 				else
 				{
@@ -125,7 +125,7 @@ namespace com.telsavan.sql.Dbf
 			if (node == null)
 			{
 				node = new IndexNode2(parent, position, slot);
-				parent.bO.CacheRow(node);
+				parent.OwnerFile.CacheRow(node);
 			}
 			return (IndexNode2)node;
 		}
@@ -142,19 +142,19 @@ namespace com.telsavan.sql.Dbf
 			if (this.IsBranch())
 			{
 				int start = 0;
-				int end = this.bP;
+				int end = this.Position;
 				if (expression.Kind == 25)
 				{
 					// On a branch the search uses keys[1], and on a leaf it uses keys[0]. A
 					// negative result encodes the insertion point as -1 - point.
-					start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]));
+					start = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1]));
 					if (start < 0)
 					{
 						start = -1 - start;
 					}
 					// When @new is not 1, duplicates are rejected at insert. A full-length key can
 					// then match at most one entry, so only that slot needs to be visited.
-					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP && ((com.Indexing.sql.ValueHolder)this.bO).Position == keys[1].Length)
+					if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position && ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position == keys[1].Length)
 					{
 						end = start + 1;
 					}
@@ -165,7 +165,7 @@ namespace com.telsavan.sql.Dbf
 					int entry = this.Map(i);
 					if (entry != 0)
 					{
-						int match = IndexNodeBase.a(this.bO, this.bJ, entry - this.bR.Length + 8, mode, keys, 0, expression);
+						int match = IndexNodeBase.a(this.OwnerFile, this.PendingKey, entry - this.CurrentKey.Length + 8, mode, keys, 0, expression);
 						if ((match & 4) == 0)
 						{
 							int child = this.ReadChildPointer(entry);
@@ -193,7 +193,7 @@ namespace com.telsavan.sql.Dbf
 					}
 					i++;
 				}
-				// After the loop, i may be bP, the child-only slot. When the range was narrowed it
+				// After the loop, i may be Position, the child-only slot. When the range was narrowed it
 				// is the next slot, whose child pointer holds keys above the match.
 				int last = this.Map(i);
 				if (last != 0)
@@ -209,15 +209,15 @@ namespace com.telsavan.sql.Dbf
 			else
 			{
 				int start = 0;
-				int end = this.bP;
+				int end = this.Position;
 				if (expression.Kind == 25)
 				{
-					start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]));
+					start = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0]));
 					if (start < 0)
 					{
 						start = -1 - start;
 					}
-					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP && ((com.Indexing.sql.ValueHolder)this.bO).Position == keys[0].Length)
+					if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position && ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position == keys[0].Length)
 					{
 						end = start + 1;
 					}
@@ -228,7 +228,7 @@ namespace com.telsavan.sql.Dbf
 					int entry = this.Map(i);
 					if (entry != 0)
 					{
-						int match = IndexNodeBase.a(this.bO, this.bJ, entry - this.bR.Length + 8, mode, keys, 0, expression);
+						int match = IndexNodeBase.a(this.OwnerFile, this.PendingKey, entry - this.CurrentKey.Length + 8, mode, keys, 0, expression);
 						if ((match & 2) != 0)
 						{
 							return;
@@ -249,7 +249,7 @@ namespace com.telsavan.sql.Dbf
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int ReadRecordNumber(int entry)
 		{
-			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, entry - this.bR.Length + 4, 4);
+			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, entry - this.CurrentKey.Length + 4, 4);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -262,7 +262,7 @@ namespace com.telsavan.sql.Dbf
 			// finally the rightmost child.
 			if (this.IsBranch())
 			{
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
 					int entry = this.Map(i);
 					if (entry != 0)
@@ -280,20 +280,20 @@ namespace com.telsavan.sql.Dbf
 						}
 					}
 				}
-				int last = this.Map(this.bP);
+				int last = this.Map(this.Position);
 				if (last != 0)
 				{
 					int child = this.ReadChildPointer(last);
 					if (child != 0)
 					{
-						IndexNode2 childNode = IndexNode2.GetChild(this, child, this.bP);
+						IndexNode2 childNode = IndexNode2.GetChild(this, child, this.Position);
 						childNode.ForEach(list);
 					}
 				}
 			}
 			else
 			{
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
 					int entry = this.Map(i);
 					if (entry != 0)
@@ -315,7 +315,7 @@ namespace com.telsavan.sql.Dbf
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private void CollectKeys(com.telsavan.@global.AbstractObjectList list)
 		{
-			for (int i = 0; i < this.bP; i++)
+			for (int i = 0; i < this.Position; i++)
 			{
 				int entry = this.Map(i);
 				if (entry != 0)
@@ -327,16 +327,16 @@ namespace com.telsavan.sql.Dbf
 						childNode.CollectKeys(list);
 					}
 					// The key is read as @else bytes, decoded with the platform default encoding.
-					list.Add(Encoding.Default.GetString(this.bJ, entry - this.bR.Length + 8, ((com.Indexing.sql.ValueHolder)this.bO).Position));
+					list.Add(Encoding.Default.GetString(this.PendingKey, entry - this.CurrentKey.Length + 8, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position));
 				}
 			}
-			int last = this.Map(this.bP);
+			int last = this.Map(this.Position);
 			if (last != 0)
 			{
 				int child = this.ReadChildPointer(last);
 				if (child != 0)
 				{
-					IndexNode2 childNode = IndexNode2.GetChild(this, child, this.bP);
+					IndexNode2 childNode = IndexNode2.GetChild(this, child, this.Position);
 					childNode.CollectKeys(list);
 				}
 			}
@@ -348,18 +348,18 @@ namespace com.telsavan.sql.Dbf
 		})]
 		private bool RemoveKey(byte[][] keys, byte[] recordBytes, int recordNumber)
 		{
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
 			if (this.IsBranch())
 			{
 				// Deletes the entry that has both this key and these record bytes. It returns true
 				// once one is removed and false if none matched.
-				int start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]));
-				int end = this.bP;
+				int start = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1]));
+				int end = this.Position;
 				if (start < 0)
 				{
 					start = -1 - start;
 				}
-				if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
+				if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position)
 				{
 					end = start + 1;
 				}
@@ -369,13 +369,13 @@ namespace com.telsavan.sql.Dbf
 					int entry = this.Map(i);
 					if (entry != 0)
 					{
-						int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 8, keys[0]);
+						int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, entry - this.CurrentKey.Length + 8, keys[0]);
 						// With @int set the comparison is reversed, so "not yet past the key"
 						// means comparison <= 0 instead of >= 0.
-						if ((!((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison >= 0) || (((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison <= 0))
+						if ((!((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable && comparison >= 0) || (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable && comparison <= 0))
 						{
 							int child = this.ReadChildPointer(entry);
-							if (comparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 4, recordBytes) == 0)
+							if (comparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, entry - this.CurrentKey.Length + 4, recordBytes) == 0)
 							{
 								if (child == 0)
 								{
@@ -392,14 +392,14 @@ namespace com.telsavan.sql.Dbf
 									IndexNode2 leaf = IndexNode2.GetChild(this, child, i);
 									while (leaf.IsBranch())
 									{
-										int lastEntry = leaf.Map(leaf.bP);
+										int lastEntry = leaf.Map(leaf.Position);
 										int lastChild = leaf.ReadChildPointer(lastEntry);
-										leaf = IndexNode2.GetChild(leaf, lastChild, leaf.bP);
+										leaf = IndexNode2.GetChild(leaf, lastChild, leaf.Position);
 									}
-									com.telsavan.@global.ArrayUtils.CopyBytes(leaf.bJ, leaf.Map(leaf.bP - 1) - this.bR.Length + 4, this.bJ, entry - this.bR.Length + 4, entryLength - 4);
-									this.bL = true;
+									com.telsavan.@global.ArrayUtils.CopyBytes(leaf.PendingKey, leaf.Map(leaf.Position - 1) - this.CurrentKey.Length + 4, this.PendingKey, entry - this.CurrentKey.Length + 4, entryLength - 4);
+									this.HasPendingKey = true;
 									this.@void();
-									leaf.RemoveEntryAt(leaf.bP - 1);
+									leaf.RemoveEntryAt(leaf.Position - 1);
 								}
 								return true;
 							}
@@ -412,7 +412,7 @@ namespace com.telsavan.sql.Dbf
 								}
 							}
 							// A key strictly past the search key means no later slot can hold it.
-							if ((!((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison > 0) || (((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison < 0))
+							if ((!((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable && comparison > 0) || (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable && comparison < 0))
 							{
 								break;
 							}
@@ -435,13 +435,13 @@ namespace com.telsavan.sql.Dbf
 			}
 			else
 			{
-				int start = (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]));
-				int end = this.bP;
+				int start = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed6(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed3(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0]));
+				int end = this.Position;
 				if (start < 0)
 				{
 					start = -1 - start;
 				}
-				if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
+				if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position)
 				{
 					end = start + 1;
 				}
@@ -451,16 +451,16 @@ namespace com.telsavan.sql.Dbf
 					int entry = this.Map(i);
 					if (entry != 0)
 					{
-						int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 8, keys[0]);
-						if (!((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison > 0)
+						int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, entry - this.CurrentKey.Length + 8, keys[0]);
+						if (!((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable && comparison > 0)
 						{
 							break;
 						}
-						if (((com.Indexing.sql.ValueHolder)this.bO).Nullable && comparison < 0)
+						if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable && comparison < 0)
 						{
 							break;
 						}
-						if (comparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, entry - this.bR.Length + 4, recordBytes) == 0)
+						if (comparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, entry - this.CurrentKey.Length + 4, recordBytes) == 0)
 						{
 							this.RemoveEntryAt(i);
 							return true;
@@ -478,66 +478,66 @@ namespace com.telsavan.sql.Dbf
 		})]
 		private void RemoveEntryAt(int index)
 		{
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
-			int entriesPerPage = ((DbfTableFile)this.bO).EntriesPerPage;
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
+			int entriesPerPage = ((DbfTableFile)this.OwnerFile).EntriesPerPage;
 			int entry = this.Map(index);
 			// Slides each later entry down one slot, then moves the trailing child pointer into
-			// the freed position. Removing at slot bP only clears that child pointer.
-			if (index < this.bP)
+			// the freed position. Removing at slot Position only clears that child pointer.
+			if (index < this.Position)
 			{
-				for (int i = index + 1; i < this.bP; i++)
+				for (int i = index + 1; i < this.Position; i++)
 				{
 					int next = this.Map(i);
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, next - this.bR.Length, this.bJ, entry - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, next - this.CurrentKey.Length, this.PendingKey, entry - this.CurrentKey.Length, entryLength);
 					entry = next;
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(this.bP) - this.bR.Length, this.bJ, entry - this.bR.Length, 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(this.Position) - this.CurrentKey.Length, this.PendingKey, entry - this.CurrentKey.Length, 4);
 			}
 			else
 			{
-				com.telsavan.@global.ArrayUtils.ClearRange(this.bJ, entry - this.bR.Length, 4);
+				com.telsavan.@global.ArrayUtils.ClearRange(this.PendingKey, entry - this.CurrentKey.Length, 4);
 			}
-			this.SetCount(this.bP - 1);
-			this.bL = true;
+			this.SetCount(this.Position - 1);
+			this.HasPendingKey = true;
 			this.@void();
 			// The parent has no entries left, which happens when a root lost its last separator.
 			// This node's contents are copied into the parent, so the root page stays in place,
 			// and this node's page is handed to SetPosition and AddToCache.
-			if (this.bM != null && this.bM.bP == 0)
+			if (this.Parent != null && this.Parent.Position == 0)
 			{
-				this.bO.SetPosition(this.bN);
-				this.bO.AddToCache(this);
-				this.bM.bP = this.bP;
-				this.bM.bR = this.bR;
-				this.bM.bJ = this.bJ;
-				this.bM.bL = true;
-				this.bM.@void();
+				this.OwnerFile.SetPosition(this.RecordNumber);
+				this.OwnerFile.AddToCache(this);
+				this.Parent.Position = this.Position;
+				this.Parent.CurrentKey = this.CurrentKey;
+				this.Parent.PendingKey = this.PendingKey;
+				this.Parent.HasPendingKey = true;
+				this.Parent.@void();
 			}
-			else if (this.bP < entriesPerPage / 2 && this.bM != null && this.bM.bP > 0)
+			else if (this.Position < entriesPerPage / 2 && this.Parent != null && this.Parent.Position > 0)
 			{
 				int position = this.FindSlotInParent();
 				IndexNode2 left;
 				IndexNode2 right;
-				if (position == this.bM.bP)
+				if (position == this.Parent.Position)
 				{
-					left = IndexNode2.GetChild((IndexNode2)this.bM, ((IndexNode2)this.bM).ReadChildPointer(((IndexNode2)this.bM).Map(position - 1)), position - 1);
+					left = IndexNode2.GetChild((IndexNode2)this.Parent, ((IndexNode2)this.Parent).ReadChildPointer(((IndexNode2)this.Parent).Map(position - 1)), position - 1);
 					right = this;
 				}
 				else
 				{
-					right = IndexNode2.GetChild((IndexNode2)this.bM, ((IndexNode2)this.bM).ReadChildPointer(((IndexNode2)this.bM).Map(position + 1)), position + 1);
+					right = IndexNode2.GetChild((IndexNode2)this.Parent, ((IndexNode2)this.Parent).ReadChildPointer(((IndexNode2)this.Parent).Map(position + 1)), position + 1);
 					left = this;
 				}
-				((IndexNode2)this.bM).Rebalance(left, right);
+				((IndexNode2)this.Parent).Rebalance(left, right);
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void SetCount(int count)
 		{
-			this.bP = count;
-			IndexNode2.WriteCount(this.bR, count);
-			// bT marks the count header as changed, kept apart from bL for the body.
-			this.bT = true;
+			this.Position = count;
+			IndexNode2.WriteCount(this.CurrentKey, count);
+			// HasCurrentKey marks the count header as changed, kept apart from HasPendingKey for the body.
+			this.HasCurrentKey = true;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -547,30 +547,30 @@ namespace com.telsavan.sql.Dbf
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private int FindSlotInParent()
 		{
-			if (this.bM == null)
+			if (this.Parent == null)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find its parent node for a child index node at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Failed to find its parent node for a child index node at:" + this.RecordNumber, 143360);
 			}
 			// parentSlot is only a hint. It is checked against the parent's child pointer first,
-			// and a scan of all bP + 1 slots follows if the hint is stale. Throws if this page is
+			// and a scan of all Position + 1 slots follows if the hint is stale. Throws if this page is
 			// not among the parent's children.
-			int entry = ((IndexNode2)this.bM).Map(this.parentSlot);
-			if (this.parentSlot <= this.bM.bP && this.bN == com.telsavan.Codec.ByteCodec.DecodeInt32(this.bM.bJ, entry - this.bR.Length, 4))
+			int entry = ((IndexNode2)this.Parent).Map(this.parentSlot);
+			if (this.parentSlot <= this.Parent.Position && this.RecordNumber == com.telsavan.Codec.ByteCodec.DecodeInt32(this.Parent.PendingKey, entry - this.CurrentKey.Length, 4))
 			{
 				return this.parentSlot;
 			}
-			byte[] position = com.telsavan.Codec.ByteCodec.EncodeInt32(this.bN);
+			byte[] position = com.telsavan.Codec.ByteCodec.EncodeInt32(this.RecordNumber);
 			this.parentSlot = 0;
-			while (this.parentSlot <= this.bM.bP)
+			while (this.parentSlot <= this.Parent.Position)
 			{
-				entry = ((IndexNode2)this.bM).Map(this.parentSlot);
-				if (com.telsavan.@global.ArrayUtils.CompareBytes(this.bM.bJ, entry - this.bR.Length, 4, position) == 0)
+				entry = ((IndexNode2)this.Parent).Map(this.parentSlot);
+				if (com.telsavan.@global.ArrayUtils.CompareBytes(this.Parent.PendingKey, entry - this.CurrentKey.Length, 4, position) == 0)
 				{
 					return this.parentSlot;
 				}
 				this.parentSlot++;
 			}
-			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find a child node at:" + this.bN + " in his parent node.", 143360);
+			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Failed to find a child node at:" + this.RecordNumber + " in his parent node.", 143360);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]
@@ -579,35 +579,35 @@ namespace com.telsavan.sql.Dbf
 		})]
 		private void Rebalance(IndexNode2 left, IndexNode2 right)
 		{
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
-			int entriesPerPage = ((DbfTableFile)this.bO).EntriesPerPage;
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
+			int entriesPerPage = ((DbfTableFile)this.OwnerFile).EntriesPerPage;
 			// Merge when both siblings plus the separator between them fit in one page. The
 			// separator's record and key come down to the end of left, right's entries and
 			// rightmost child follow, and the separator and right's slot are then removed from
 			// this parent. The removal may cascade upward.
-			int total = left.bP + 1 + right.bP;
+			int total = left.Position + 1 + right.Position;
 			if (total <= entriesPerPage)
 			{
 				int leftSlot = left.FindSlotInParent();
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(leftSlot) - this.bR.Length + 4, left.bJ, left.Map(left.bP) - this.bR.Length + 4, entryLength - 4);
-				for (int i = 0; i < right.bP; i++)
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(leftSlot) - this.CurrentKey.Length + 4, left.PendingKey, left.Map(left.Position) - this.CurrentKey.Length + 4, entryLength - 4);
+				for (int i = 0; i < right.Position; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(i) - this.bR.Length, left.bJ, left.Map(left.bP + 1 + i) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(i) - this.CurrentKey.Length, left.PendingKey, left.Map(left.Position + 1 + i) - this.CurrentKey.Length, entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(right.bP) - this.bR.Length, left.bJ, left.Map(left.bP + 1 + right.bP) - this.bR.Length, 4);
-				left.SetCount(left.bP + 1 + right.bP);
-				left.bL = true;
+				com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(right.Position) - this.CurrentKey.Length, left.PendingKey, left.Map(left.Position + 1 + right.Position) - this.CurrentKey.Length, 4);
+				left.SetCount(left.Position + 1 + right.Position);
+				left.HasPendingKey = true;
 				left.@void();
 				int rightSlot = right.FindSlotInParent();
 				// If right was not the rightmost child, its separator is moved into left's slot so
 				// that the merged node stays under the higher bound.
-				if (rightSlot < this.bP)
+				if (rightSlot < this.Position)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(rightSlot) - this.bR.Length + 4, this.bJ, this.Map(leftSlot) - this.bR.Length + 4, entryLength - 4);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(rightSlot) - this.CurrentKey.Length + 4, this.PendingKey, this.Map(leftSlot) - this.CurrentKey.Length + 4, entryLength - 4);
 				}
 				this.RemoveEntryAt(rightSlot);
-				this.bO.SetPosition(right.bN);
-				this.bO.AddToCache(right);
+				this.OwnerFile.SetPosition(right.RecordNumber);
+				this.OwnerFile.AddToCache(right);
 				return;
 			}
 			// Otherwise entries are redistributed so that left ends up with ceil(total / 2) - 1
@@ -619,55 +619,55 @@ namespace com.telsavan.sql.Dbf
 			{
 				leftCount++;
 			}
-			int shift = left.bP + 1 - leftCount;
+			int shift = left.Position + 1 - leftCount;
 			if (shift == 0)
 			{
 				return;
 			}
 			// shift > 0 moves left's tail through the parent into right: right's entries are first
 			// opened up by shift slots. The old separator goes into right slot shift - 1, and
-			// left's entry at bP - shift becomes the new separator.
+			// left's entry at Position - shift becomes the new separator.
 			if (shift > 0)
 			{
-				com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(right.bP) - this.bR.Length, right.bJ, right.Map(right.bP + shift) - this.bR.Length, 4);
-				for (int i = right.bP - 1; i >= 0; i += -1)
+				com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(right.Position) - this.CurrentKey.Length, right.PendingKey, right.Map(right.Position + shift) - this.CurrentKey.Length, 4);
+				for (int i = right.Position - 1; i >= 0; i += -1)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(i) - this.bR.Length, right.bJ, right.Map(i + shift) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(i) - this.CurrentKey.Length, right.PendingKey, right.Map(i + shift) - this.CurrentKey.Length, entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(left.FindSlotInParent()) - this.bR.Length + 4, right.bJ, right.Map(shift - 1) - this.bR.Length + 4, entryLength - 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(left.FindSlotInParent()) - this.CurrentKey.Length + 4, right.PendingKey, right.Map(shift - 1) - this.CurrentKey.Length + 4, entryLength - 4);
 				for (int i = 0; i < shift - 1; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(left.bJ, left.Map(left.bP + 1 - shift + i) - this.bR.Length, right.bJ, right.Map(i) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(left.PendingKey, left.Map(left.Position + 1 - shift + i) - this.CurrentKey.Length, right.PendingKey, right.Map(i) - this.CurrentKey.Length, entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(left.bJ, left.Map(left.bP) - this.bR.Length, right.bJ, right.Map(shift - 1) - this.bR.Length, 4);
-				com.telsavan.@global.ArrayUtils.CopyBytes(left.bJ, left.Map(left.bP - shift) - this.bR.Length + 4, this.bJ, this.Map(left.FindSlotInParent()) - this.bR.Length + 4, entryLength - 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(left.PendingKey, left.Map(left.Position) - this.CurrentKey.Length, right.PendingKey, right.Map(shift - 1) - this.CurrentKey.Length, 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(left.PendingKey, left.Map(left.Position - shift) - this.CurrentKey.Length + 4, this.PendingKey, this.Map(left.FindSlotInParent()) - this.CurrentKey.Length + 4, entryLength - 4);
 			}
 			else
 			{
 				// shift < 0 moves entries from right's head through the parent into left. At the
 				// end shift is negated back, so the same count updates apply.
 				shift = -shift;
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(left.FindSlotInParent()) - this.bR.Length + 4, left.bJ, left.Map(left.bP) - this.bR.Length + 4, entryLength - 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(left.FindSlotInParent()) - this.CurrentKey.Length + 4, left.PendingKey, left.Map(left.Position) - this.CurrentKey.Length + 4, entryLength - 4);
 				for (int i = 0; i < shift - 1; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(i) - this.bR.Length, left.bJ, left.Map(left.bP + 1 + i) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(i) - this.CurrentKey.Length, left.PendingKey, left.Map(left.Position + 1 + i) - this.CurrentKey.Length, entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(shift - 1) - this.bR.Length, left.bJ, left.Map(left.bP + shift) - this.bR.Length, 4);
-				com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(shift - 1) - this.bR.Length + 4, this.bJ, this.Map(left.FindSlotInParent()) - this.bR.Length + 4, entryLength - 4);
-				for (int i = 0; i < right.bP - shift; i++)
+				com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(shift - 1) - this.CurrentKey.Length, left.PendingKey, left.Map(left.Position + shift) - this.CurrentKey.Length, 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(shift - 1) - this.CurrentKey.Length + 4, this.PendingKey, this.Map(left.FindSlotInParent()) - this.CurrentKey.Length + 4, entryLength - 4);
+				for (int i = 0; i < right.Position - shift; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(i + shift) - this.bR.Length, right.bJ, right.Map(i) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(i + shift) - this.CurrentKey.Length, right.PendingKey, right.Map(i) - this.CurrentKey.Length, entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(right.bJ, right.Map(right.bP) - this.bR.Length, right.bJ, right.Map(right.bP - shift) - this.bR.Length, 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(right.PendingKey, right.Map(right.Position) - this.CurrentKey.Length, right.PendingKey, right.Map(right.Position - shift) - this.CurrentKey.Length, 4);
 				shift = -shift;
 			}
-			left.SetCount(left.bP - shift);
-			left.bL = true;
+			left.SetCount(left.Position - shift);
+			left.HasPendingKey = true;
 			left.@void();
-			right.SetCount(right.bP + shift);
-			right.bL = true;
+			right.SetCount(right.Position + shift);
+			right.HasPendingKey = true;
 			right.@void();
-			this.bL = true;
+			this.HasPendingKey = true;
 			this.@void();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -681,27 +681,27 @@ namespace com.telsavan.sql.Dbf
 			// the way is a duplicate and is rejected.
 			if (this.IsBranch())
 			{
-				int slot = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1])) : (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.bJ, 8 - this.bR.Length, this.bP, this, keys[1])));
-				int allowed = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 1 : 0);
+				int slot = ((((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1])) : (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[1])));
+				int allowed = ((((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? 1 : 0);
 				if (slot < 0)
 				{
 					slot = -1 - slot;
 					allowed = 1;
 				}
-				if (allowed == 0 && ((com.Indexing.sql.ValueHolder)this.bO).Kind != 1)
+				if (allowed == 0 && ((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1)
 				{
 					throw com.telsavan.@global.SQLState.SQLException("Failed to insert a duplicate key of Record " + recordNumber, 143360);
 				}
 				return IndexNode2.GetChild(this, this.ReadChildPointer(this.Map(slot)), slot).Insert(keys, recordNumber);
 			}
-			int leafSlot = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0])) : (((com.Indexing.sql.ValueHolder)this.bO).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.bJ, 8 - this.bR.Length, this.bP, this, keys[0])));
-			int leafAllowed = ((((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 1 : 0);
+			int leafSlot = ((((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed4(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed2(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0])) : (((com.Indexing.sql.ValueHolder)this.OwnerFile).Nullable ? com.telsavan.@global.ArrayUtils.BinarySearchIndexed(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0]) : com.telsavan.@global.ArrayUtils.BinarySearchIndexed5(this.PendingKey, 8 - this.CurrentKey.Length, this.Position, this, keys[0])));
+			int leafAllowed = ((((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? 1 : 0);
 			if (leafSlot < 0)
 			{
 				leafSlot = -1 - leafSlot;
 				leafAllowed = 1;
 			}
-			if (leafAllowed == 0 && ((com.Indexing.sql.ValueHolder)this.bO).Kind != 1)
+			if (leafAllowed == 0 && ((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1)
 			{
 				throw com.telsavan.@global.SQLState.SQLException("Failed to insert a duplicate key of Record " + recordNumber, 143360);
 			}
@@ -715,23 +715,23 @@ namespace com.telsavan.sql.Dbf
 		})]
 		private void InsertLeafEntry(int slot, byte[][] keys, int recordNumber)
 		{
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
-			int entriesPerPage = ((DbfTableFile)this.bO).EntriesPerPage;
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
+			int entriesPerPage = ((DbfTableFile)this.OwnerFile).EntriesPerPage;
 			// Room left: the trailing child pointer and the entries from slot onward move up one
 			// position. A leaf entry is written with a zero child pointer.
-			if (entriesPerPage > this.bP)
+			if (entriesPerPage > this.Position)
 			{
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(this.bP) - this.bR.Length, this.bJ, this.Map(this.bP + 1) - this.bR.Length, 4);
-				for (int i = this.bP - 1; i >= slot; i += -1)
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(this.Position) - this.CurrentKey.Length, this.PendingKey, this.Map(this.Position + 1) - this.CurrentKey.Length, 4);
+				for (int i = this.Position - 1; i >= slot; i += -1)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(i) - this.bR.Length, this.bJ, this.Map(i + 1) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(i) - this.CurrentKey.Length, this.PendingKey, this.Map(i + 1) - this.CurrentKey.Length, entryLength);
 				}
 				int entry = this.Map(slot);
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, this.bJ, entry - this.bR.Length, 4);
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(recordNumber, this.bJ, entry - this.bR.Length + 4, 4);
-				com.telsavan.@global.ArrayUtils.CopyReversed(keys[0], this.bJ, entry - this.bR.Length + 8);
-				this.SetCount(this.bP + 1);
-				this.bL = true;
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(0, this.PendingKey, entry - this.CurrentKey.Length, 4);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(recordNumber, this.PendingKey, entry - this.CurrentKey.Length + 4, 4);
+				com.telsavan.@global.ArrayUtils.CopyReversed(keys[0], this.PendingKey, entry - this.CurrentKey.Length + 8);
+				this.SetCount(this.Position + 1);
+				this.HasPendingKey = true;
 				this.@void();
 				return;
 			}
@@ -747,8 +747,8 @@ namespace com.telsavan.sql.Dbf
 			// Splits a full leaf. The upper half goes to a new page and one entry is promoted as
 			// the separator, whose child pointer later names this page, which keeps the lower
 			// half.
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
-			int entriesPerPage = ((DbfTableFile)this.bO).EntriesPerPage;
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
+			int entriesPerPage = ((DbfTableFile)this.OwnerFile).EntriesPerPage;
 			byte[] page = new byte[PageSize];
 			IndexNode2.InitPointers(page, entriesPerPage, entryLength);
 			byte[] separator;
@@ -756,7 +756,7 @@ namespace com.telsavan.sql.Dbf
 			{
 				for (int i = 0; i < entriesPerPage / 2; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage / 2 + i) - this.bR.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage / 2 + i) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
 				}
 				if (slot == entriesPerPage / 2)
 				{
@@ -764,29 +764,29 @@ namespace com.telsavan.sql.Dbf
 					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(recordNumber, separator, 4, 4);
 					com.telsavan.@global.ArrayUtils.CopyInto(keys[0], separator, 8, keys[0].Length);
 					this.SetCount(entriesPerPage / 2);
-					this.bL = true;
+					this.HasPendingKey = true;
 					this.@void();
 				}
 				else
 				{
 					int entry = this.Map(entriesPerPage / 2 - 1);
-					separator = com.telsavan.@global.ArrayUtils.CopyRange(this.bJ, entry - this.bR.Length, entryLength);
-					// bP is cut without SetCount, because the insert below adds one entry and
+					separator = com.telsavan.@global.ArrayUtils.CopyRange(this.PendingKey, entry - this.CurrentKey.Length, entryLength);
+					// Position is cut without SetCount, because the insert below adds one entry and
 					// writes the count as entriesPerPage / 2.
-					this.bP = entriesPerPage / 2 - 1;
+					this.Position = entriesPerPage / 2 - 1;
 					this.InsertLeafEntry(slot, keys, recordNumber);
 				}
 			}
 			else
 			{
-				separator = com.telsavan.@global.ArrayUtils.CopyRange(this.bJ, this.Map(entriesPerPage / 2) - this.bR.Length, entryLength);
+				separator = com.telsavan.@global.ArrayUtils.CopyRange(this.PendingKey, this.Map(entriesPerPage / 2) - this.CurrentKey.Length, entryLength);
 				// slot becomes an index into the new page, past the promoted middle entry.
 				slot -= entriesPerPage / 2 + 1;
 				if (slot > 0)
 				{
 					for (int i = 0; i < slot; i++)
 					{
-						com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage / 2 + 1 + i) - this.bR.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
+						com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage / 2 + 1 + i) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
 					}
 				}
 				int entry = IndexNode2.ReadPointer(page, slot);
@@ -795,38 +795,38 @@ namespace com.telsavan.sql.Dbf
 				com.telsavan.@global.ArrayUtils.CopyReversed(keys[0], page, entry + 8);
 				for (int i = 0; i < entriesPerPage / 2 - 1 - slot; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage / 2 + 1 + slot + i) - this.bR.Length, page, IndexNode2.ReadPointer(page, slot + 1 + i), entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage / 2 + 1 + slot + i) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, slot + 1 + i), entryLength);
 				}
 				this.SetCount(entriesPerPage / 2);
-				this.bL = true;
+				this.HasPendingKey = true;
 				this.@void();
 			}
 			IndexNode2.WriteCount(page, entriesPerPage / 2);
-			int newPage = this.bO.GetRecordNumber();
-			this.bO.GetCurrentNode().@if((long)newPage, page);
+			int newPage = this.OwnerFile.GetRecordNumber();
+			this.OwnerFile.GetCurrentNode().@if((long)newPage, page);
 			// A root split moves the old lower half to a newly numbered page. The root then
 			// becomes one separator pointing to it, with the new upper page as its rightmost
 			// child, so the root page offset never changes.
-			if (this.bM == null)
+			if (this.Parent == null)
 			{
-				int rootPage = this.bO.GetRecordNumber();
-				this.bO.GetCurrentNode().a((long)rootPage, this.bR, this.bJ);
+				int rootPage = this.OwnerFile.GetRecordNumber();
+				this.OwnerFile.GetCurrentNode().a((long)rootPage, this.CurrentKey, this.PendingKey);
 				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(rootPage, separator, 0, 4);
 				int entry = this.Map(0);
-				com.telsavan.@global.ArrayUtils.CopyInto(separator, this.bJ, entry - this.bR.Length, entryLength);
+				com.telsavan.@global.ArrayUtils.CopyInto(separator, this.PendingKey, entry - this.CurrentKey.Length, entryLength);
 				this.SetCount(1);
-				entry = this.Map(this.bP);
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.bJ, entry - this.bR.Length, 4);
-				this.bL = true;
+				entry = this.Map(this.Position);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.PendingKey, entry - this.CurrentKey.Length, 4);
+				this.HasPendingKey = true;
 				this.@void();
 				return;
 			}
 			int position = this.FindSlotInParent();
 			// The parent slot that pointed here now points to the upper page. The separator then
 			// goes in at the same slot, pointing to this page.
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.bM.bJ, ((IndexNode2)this.bM).Map(position) - this.bR.Length, 4);
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bN, separator, 0, 4);
-			((IndexNode2)this.bM).InsertBranchEntry(position, separator);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.Parent.PendingKey, ((IndexNode2)this.Parent).Map(position) - this.CurrentKey.Length, 4);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.RecordNumber, separator, 0, 4);
+			((IndexNode2)this.Parent).InsertBranchEntry(position, separator);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static int ReadPointer(byte[] page, int index)
@@ -840,18 +840,18 @@ namespace com.telsavan.sql.Dbf
 		})]
 		private void InsertBranchEntry(int slot, byte[] newEntry)
 		{
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
-			int entriesPerPage = ((DbfTableFile)this.bO).EntriesPerPage;
-			if (entriesPerPage > this.bP)
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
+			int entriesPerPage = ((DbfTableFile)this.OwnerFile).EntriesPerPage;
+			if (entriesPerPage > this.Position)
 			{
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(this.bP) - this.bR.Length, this.bJ, this.Map(this.bP + 1) - this.bR.Length, 4);
-				for (int i = this.bP - 1; i >= slot; i += -1)
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(this.Position) - this.CurrentKey.Length, this.PendingKey, this.Map(this.Position + 1) - this.CurrentKey.Length, 4);
+				for (int i = this.Position - 1; i >= slot; i += -1)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(i) - this.bR.Length, this.bJ, this.Map(i + 1) - this.bR.Length, entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(i) - this.CurrentKey.Length, this.PendingKey, this.Map(i + 1) - this.CurrentKey.Length, entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyReversed(newEntry, this.bJ, this.Map(slot) - this.bR.Length);
-				this.SetCount(this.bP + 1);
-				this.bL = true;
+				com.telsavan.@global.ArrayUtils.CopyReversed(newEntry, this.PendingKey, this.Map(slot) - this.CurrentKey.Length);
+				this.SetCount(this.Position + 1);
+				this.HasPendingKey = true;
 				this.@void();
 				return;
 			}
@@ -867,8 +867,8 @@ namespace com.telsavan.sql.Dbf
 			// Same as SplitLeaf, but the trailing child pointer also moves to the new page. When
 			// the new entry is exactly the middle one, its child pointer becomes this page's
 			// rightmost child.
-			int entryLength = ((DbfTableFile)this.bO).RecordLength;
-			int entriesPerPage = ((DbfTableFile)this.bO).EntriesPerPage;
+			int entryLength = ((DbfTableFile)this.OwnerFile).RecordLength;
+			int entriesPerPage = ((DbfTableFile)this.OwnerFile).EntriesPerPage;
 			byte[] page = new byte[PageSize];
 			IndexNode2.InitPointers(page, entriesPerPage, entryLength);
 			byte[] separator;
@@ -876,69 +876,69 @@ namespace com.telsavan.sql.Dbf
 			{
 				for (int i = 0; i < entriesPerPage / 2; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage / 2 + i) - this.bR.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage / 2 + i) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage) - this.bR.Length, page, IndexNode2.ReadPointer(page, entriesPerPage / 2), 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, entriesPerPage / 2), 4);
 				if (slot == entriesPerPage / 2)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(newEntry, 0, this.bJ, this.Map(entriesPerPage / 2) - this.bR.Length, 4);
+					com.telsavan.@global.ArrayUtils.CopyBytes(newEntry, 0, this.PendingKey, this.Map(entriesPerPage / 2) - this.CurrentKey.Length, 4);
 					separator = newEntry;
 					this.SetCount(entriesPerPage / 2);
-					this.bL = true;
+					this.HasPendingKey = true;
 					this.@void();
 				}
 				else
 				{
 					int entry = this.Map(entriesPerPage / 2 - 1);
-					separator = com.telsavan.@global.ArrayUtils.CopyRange(this.bJ, entry - this.bR.Length, entryLength);
-					this.bP = entriesPerPage / 2 - 1;
+					separator = com.telsavan.@global.ArrayUtils.CopyRange(this.PendingKey, entry - this.CurrentKey.Length, entryLength);
+					this.Position = entriesPerPage / 2 - 1;
 					this.InsertBranchEntry(slot, newEntry);
 				}
 			}
 			else
 			{
 				int entry = this.Map(entriesPerPage / 2);
-				separator = com.telsavan.@global.ArrayUtils.CopyRange(this.bJ, entry - this.bR.Length, entryLength);
+				separator = com.telsavan.@global.ArrayUtils.CopyRange(this.PendingKey, entry - this.CurrentKey.Length, entryLength);
 				slot -= entriesPerPage / 2 + 1;
 				if (slot > 0)
 				{
 					for (int i = 0; i < slot; i++)
 					{
-						com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage / 2 + 1 + i) - this.bR.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
+						com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage / 2 + 1 + i) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, i), entryLength);
 					}
 				}
 				entry = IndexNode2.ReadPointer(page, slot);
 				com.telsavan.@global.ArrayUtils.CopyInto(newEntry, page, entry, entryLength);
 				for (int i = 0; i < entriesPerPage / 2 - 1 - slot; i++)
 				{
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage / 2 + 1 + slot + i) - this.bR.Length, page, IndexNode2.ReadPointer(page, slot + 1 + i), entryLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage / 2 + 1 + slot + i) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, slot + 1 + i), entryLength);
 				}
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, this.Map(entriesPerPage) - this.bR.Length, page, IndexNode2.ReadPointer(page, entriesPerPage / 2), 4);
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, this.Map(entriesPerPage) - this.CurrentKey.Length, page, IndexNode2.ReadPointer(page, entriesPerPage / 2), 4);
 				this.SetCount(entriesPerPage / 2);
-				this.bL = true;
+				this.HasPendingKey = true;
 				this.@void();
 			}
 			IndexNode2.WriteCount(page, entriesPerPage / 2);
-			int newPage = this.bO.GetRecordNumber();
-			this.bO.GetCurrentNode().@if((long)newPage, page);
-			if (this.bM == null)
+			int newPage = this.OwnerFile.GetRecordNumber();
+			this.OwnerFile.GetCurrentNode().@if((long)newPage, page);
+			if (this.Parent == null)
 			{
-				int rootPage = this.bO.GetRecordNumber();
-				this.bO.GetCurrentNode().a((long)rootPage, this.bR, this.bJ);
+				int rootPage = this.OwnerFile.GetRecordNumber();
+				this.OwnerFile.GetCurrentNode().a((long)rootPage, this.CurrentKey, this.PendingKey);
 				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(rootPage, separator, 0, 4);
 				int entry = this.Map(0);
-				com.telsavan.@global.ArrayUtils.CopyInto(separator, this.bJ, entry - this.bR.Length, entryLength);
+				com.telsavan.@global.ArrayUtils.CopyInto(separator, this.PendingKey, entry - this.CurrentKey.Length, entryLength);
 				this.SetCount(1);
-				entry = this.Map(this.bP);
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.bJ, entry - this.bR.Length, 4);
-				this.bL = true;
+				entry = this.Map(this.Position);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.PendingKey, entry - this.CurrentKey.Length, 4);
+				this.HasPendingKey = true;
 				this.@void();
 				return;
 			}
 			int position = this.FindSlotInParent();
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.bM.bJ, ((IndexNode2)this.bM).Map(position) - this.bR.Length, 4);
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bN, separator, 0, 4);
-			((IndexNode2)this.bM).InsertBranchEntry(position, separator);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newPage, this.Parent.PendingKey, ((IndexNode2)this.Parent).Map(position) - this.CurrentKey.Length, 4);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.RecordNumber, separator, 0, 4);
+			((IndexNode2)this.Parent).InsertBranchEntry(position, separator);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]

@@ -33,8 +33,8 @@ namespace com.telsavan.sql.Dbf
 
 		protected internal virtual void Build(com.telsavan.Aggregation.SortedRecordStore store)
 		{
-			IndexNode3.BuildTree(this, store, ((com.Indexing.sql.ValueHolder)this.bO).Position);
-			this.bO.Advance(false);
+			IndexNode3.BuildTree(this, store, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
+			this.OwnerFile.Advance(false);
 		}
 
 		protected internal IndexNode3(IndexFile file) : base((DbfIndex)file)
@@ -118,9 +118,9 @@ namespace com.telsavan.sql.Dbf
 				// plus counts of bytes shared with the previous key (duplicates) and trailing zero
 				// bytes. The stored middle bytes are packed from the end of the data area toward
 				// the front.
-				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
-				int entryOffset = -this.bQ;
-				int keyOffset = this.bJ.Length;
+				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
+				int entryOffset = -this.KeyLength;
+				int keyOffset = this.PendingKey.Length;
 				// Record-number bytes are rounded up and capped at 4 so decoding fits an int.
 				// Example: 17 bits reads 3 bytes.
 				int recordBytes = this.recordNumberBits / 8 + ((this.recordNumberBits % 8 != 0) ? 1 : 0);
@@ -128,27 +128,27 @@ namespace com.telsavan.sql.Dbf
 				{
 					recordBytes = 4;
 				}
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
-					entryOffset += this.bQ;
-					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
+					entryOffset += this.KeyLength;
+					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, entryOffset + this.trailingByteOffset, this.trailingBitShift);
 					// Key bytes actually present for this entry. Example: key length 10, 3 shared,
 					// 2 trailing gives 5 bytes.
-					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+					int stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 					keyOffset -= stored;
 					this.CheckLeafEntry(entryOffset, stored, keyOffset);
 					for (int k = 0; k < stored; k++)
 					{
 						// The key buffer still holds the previous key, so its first `duplicates`
 						// bytes are already correct and only the tail is overwritten.
-						key[duplicates + k] = this.bJ[keyOffset + k];
+						key[duplicates + k] = this.PendingKey[keyOffset + k];
 					}
 					for (int k = duplicates + stored; k < key.Length; k++)
 					{
 						key[k] = 0;
 					}
-					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(key, 0, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[0]);
+					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(key, 0, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, keys[0]);
 					// Leaf keys are ascending, so once a larger key is seen no later entry can
 					// match.
 					if (comparison > 0)
@@ -157,37 +157,37 @@ namespace com.telsavan.sql.Dbf
 					}
 					if (comparison == 0)
 					{
-						return com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, entryOffset, recordBytes) & this.recordNumberMask;
+						return com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, entryOffset, recordBytes) & this.recordNumberMask;
 					}
 				}
 			}
 			else
 			{
 				// Interior entries are fixed width: key, a 4-byte record number, then a child
-				// block of bQ bytes.
-				int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
-				int end = this.bP;
-				int start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.bJ, 0, this.bP, entryLength, keys[1]);
+				// block of KeyLength bytes.
+				int entryLength = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
+				int end = this.Position;
+				int start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.PendingKey, 0, this.Position, entryLength, keys[1]);
 				if (start < 0)
 				{
 					start = -1 - start;
 				}
 				// Unless the index allows duplicates (@new == 1), only the single child whose key
 				// bounds the search can hold the key.
-				if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
+				if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position)
 				{
 					end = start + 1;
 				}
 				int offset = start * entryLength;
 				for (int i = start; i < end; i++)
 				{
-					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[1]);
+					int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, offset, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, keys[1]);
 					// A child whose last key is smaller than the search key cannot contain it. On
 					// an equal separator the search goes on to the next child, because duplicates
 					// may span siblings.
 					if (comparison >= 0)
 					{
-						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 						IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 						int found = child.SearchKey(keys);
 						if (found > 0)
@@ -206,39 +206,39 @@ namespace com.telsavan.sql.Dbf
 		}
 
 		/// <summary>
-		/// Loads the header and data area of block bN. Leaf blocks have a 24-byte header and 488
+		/// Loads the header and data area of block RecordNumber. Leaf blocks have a 24-byte header and 488
 		/// data bytes; interior blocks have 12 and 500, so every node uses 512 bytes.
 		/// </summary>
 		protected internal virtual void ReadHeader()
 		{
 			byte[] attributes = new byte[2];
-			this.bO.GetCurrentNode().a((long)this.bN, attributes);
+			this.OwnerFile.GetCurrentNode().a((long)this.RecordNumber, attributes);
 			this.nodeAttributes = com.telsavan.Codec.ByteCodec.DecodeInt32(attributes, 0, 2);
 			int isLeaf = ((this.nodeAttributes & 2) != 0) ? 1 : 0;
 			if (isLeaf != 0)
 			{
-				this.bR = new byte[24];
-				this.bJ = new byte[488];
+				this.CurrentKey = new byte[24];
+				this.PendingKey = new byte[488];
 			}
 			else
 			{
-				this.bR = new byte[12];
-				this.bJ = new byte[500];
+				this.CurrentKey = new byte[12];
+				this.PendingKey = new byte[500];
 			}
-			this.bO.GetCurrentNode().@if((long)this.bN, this.bR, this.bJ);
-			this.bP = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 2, 2);
-			this.leftSibling = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 4, 4);
-			this.rightSibling = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 8, 4);
+			this.OwnerFile.GetCurrentNode().@if((long)this.RecordNumber, this.CurrentKey, this.PendingKey);
+			this.Position = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 2, 2);
+			this.leftSibling = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 4, 4);
+			this.rightSibling = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 8, 4);
 			if (isLeaf != 0)
 			{
-				this.freeSpace = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 12, 2);
-				this.recordNumberMask = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 14, 4);
-				int duplicateValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bR, 18, 1);
-				int trailingValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bR, 19, 1);
-				this.recordNumberBits = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 20, 1);
-				this.duplicateBits = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 21, 1);
-				this.trailingBits = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 22, 1);
-				this.bQ = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bR, 23, 1);
+				this.freeSpace = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 12, 2);
+				this.recordNumberMask = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 14, 4);
+				int duplicateValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.CurrentKey, 18, 1);
+				int trailingValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.CurrentKey, 19, 1);
+				this.recordNumberBits = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 20, 1);
+				this.duplicateBits = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 21, 1);
+				this.trailingBits = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 22, 1);
+				this.KeyLength = com.telsavan.Codec.ByteCodec.DecodeInt32(this.CurrentKey, 23, 1);
 				// The duplicate count starts right after the record-number bits. When it crosses a
 				// byte boundary its mask spans two bytes.
 				this.duplicateByteOffset = this.recordNumberBits / 8;
@@ -276,14 +276,14 @@ namespace com.telsavan.sql.Dbf
 				}
 				// Rejects corrupt headers: entry bits wider than the entry, or entries plus free
 				// space larger than the data area.
-				if (this.bP < 0 || this.recordNumberBits + this.duplicateBits + this.trailingBits > 8 * this.bQ || this.freeSpace + this.bP * this.bQ > this.bJ.Length)
+				if (this.Position < 0 || this.recordNumberBits + this.duplicateBits + this.trailingBits > 8 * this.KeyLength || this.freeSpace + this.Position * this.KeyLength > this.PendingKey.Length)
 				{
-					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
+					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Found some corrupted information at:" + this.RecordNumber, 143360);
 				}
 			}
-			else if (this.bP < 0 || this.bP * (((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ) > this.bJ.Length)
+			else if (this.Position < 0 || this.Position * (((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength) > this.PendingKey.Length)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Found some corrupted information at:" + this.RecordNumber, 143360);
 			}
 		}
 
@@ -316,12 +316,12 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private static IndexNode3 GetChild(IndexNode3 parent, int block, int offset)
 		{
-			IndexNodeBase node = parent.bO.GetRow(block);
-			if (node != null && node.bM != parent)
+			IndexNodeBase node = parent.OwnerFile.GetRow(block);
+			if (node != null && node.Parent != parent)
 			{
-				if (node.bM.bN == parent.bN)
+				if (node.Parent.RecordNumber == parent.RecordNumber)
 				{
-					node.bM = parent;
+					node.Parent = parent;
 				}
 				else
 				{
@@ -331,7 +331,7 @@ namespace com.telsavan.sql.Dbf
 			if (node == null)
 			{
 				node = new IndexNode3(parent, block, offset);
-				parent.bO.CacheRow(node);
+				parent.OwnerFile.CacheRow(node);
 			}
 			return (IndexNode3)node;
 		}
@@ -350,24 +350,24 @@ namespace com.telsavan.sql.Dbf
 				{
 					recordBytes = 4;
 				}
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
-					int recordNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, offset, recordBytes) & this.recordNumberMask;
+					int recordNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, offset, recordBytes) & this.recordNumberMask;
 					if (recordNumber > 0)
 					{
 						list.Step(recordNumber);
 					}
-					offset += this.bQ;
+					offset += this.KeyLength;
 				}
 			}
 			else
 			{
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
-					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 					IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 					child.CollectAll(list);
-					offset += ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
+					offset += ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
 				}
 			}
 		}
@@ -381,24 +381,24 @@ namespace com.telsavan.sql.Dbf
 			int offset = 0;
 			if ((this.nodeAttributes & 2) != 0)
 			{
-				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
-				int entryOffset = -this.bQ;
-				int keyOffset = this.bJ.Length;
-				for (int i = 0; i < this.bP; i++)
+				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
+				int entryOffset = -this.KeyLength;
+				int keyOffset = this.PendingKey.Length;
+				for (int i = 0; i < this.Position; i++)
 				{
-					entryOffset += this.bQ;
-					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+					entryOffset += this.KeyLength;
+					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, entryOffset + this.trailingByteOffset, this.trailingBitShift);
+					int stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 					if (stored < 0)
 					{
-						throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
+						throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Found some corrupted information at:" + this.RecordNumber, 143360);
 					}
 					keyOffset -= stored;
 					this.CheckLeafEntry(entryOffset, stored, keyOffset);
 					for (int k = 0; k < stored; k++)
 					{
-						key[duplicates + k] = this.bJ[keyOffset + k];
+						key[duplicates + k] = this.PendingKey[keyOffset + k];
 					}
 					for (int k = duplicates + stored; k < key.Length; k++)
 					{
@@ -409,12 +409,12 @@ namespace com.telsavan.sql.Dbf
 			}
 			else
 			{
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
-					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 					IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 					child.CollectKeys(list);
-					offset += ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
+					offset += ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
 				}
 			}
 		}
@@ -442,38 +442,38 @@ namespace com.telsavan.sql.Dbf
 			int offset = 0;
 			if ((this.nodeAttributes & 2) != 0)
 			{
-				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
-				int entryOffset = -this.bQ;
-				int keyOffset = this.bJ.Length;
+				byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
+				int entryOffset = -this.KeyLength;
+				int keyOffset = this.PendingKey.Length;
 				int recordBytes = this.recordNumberBits / 8 + ((this.recordNumberBits % 8 != 0) ? 1 : 0);
 				if (recordBytes > 4)
 				{
 					recordBytes = 4;
 				}
-				for (int i = 0; i < this.bP; i++)
+				for (int i = 0; i < this.Position; i++)
 				{
-					entryOffset += this.bQ;
-					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+					entryOffset += this.KeyLength;
+					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, entryOffset + this.trailingByteOffset, this.trailingBitShift);
+					int stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 					keyOffset -= stored;
 					this.CheckLeafEntry(entryOffset, stored, keyOffset);
 					for (int k = 0; k < stored; k++)
 					{
-						key[duplicates + k] = this.bJ[keyOffset + k];
+						key[duplicates + k] = this.PendingKey[keyOffset + k];
 					}
 					for (int k = duplicates + stored; k < key.Length; k++)
 					{
 						key[k] = 0;
 					}
-					int match = IndexNodeBase.a(this.bO, key, 0, option, keys, 0, condition);
+					int match = IndexNodeBase.a(this.OwnerFile, key, 0, option, keys, 0, condition);
 					if ((match & 2) != 0)
 					{
 						break;
 					}
 					if ((match & 1) != 0)
 					{
-						int recordNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, entryOffset, recordBytes) & this.recordNumberMask;
+						int recordNumber = com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, entryOffset, recordBytes) & this.recordNumberMask;
 						if (recordNumber > 0)
 						{
 							collector.Step(recordNumber);
@@ -483,21 +483,21 @@ namespace com.telsavan.sql.Dbf
 			}
 			else
 			{
-				int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
+				int entryLength = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
 				int start = 0;
-				int end = this.bP;
+				int end = this.Position;
 				// Only condition kind 25 narrows the start by binary search. Other kinds scan
 				// every child.
 				if (condition.Kind == 25)
 				{
-					start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.bJ, 0, this.bP, entryLength, keys[1]);
+					start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.PendingKey, 0, this.Position, entryLength, keys[1]);
 					if (start < 0)
 					{
 						start = -1 - start;
 					}
 					// Restricting to one child also needs the search key to be the full entry
 					// width.
-					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP && entryLength == keys[1].Length)
+					if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position && entryLength == keys[1].Length)
 					{
 						end = start + 1;
 					}
@@ -505,10 +505,10 @@ namespace com.telsavan.sql.Dbf
 				}
 				for (int i = start; i < end; i++)
 				{
-					int match = IndexNodeBase.a(this.bO, this.bJ, offset, option, keys, 1, condition);
+					int match = IndexNodeBase.a(this.OwnerFile, this.PendingKey, offset, option, keys, 1, condition);
 					if ((match & 4) == 0)
 					{
-						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+						int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 						IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 						child.CollectMatches(collector, condition, keys, option);
 						if ((match & 2) != 0)
@@ -534,11 +534,11 @@ namespace com.telsavan.sql.Dbf
 				if (index < this.cachedKeyIndex)
 				{
 					steps = index;
-					this.cachedEntryOffset = -this.bQ;
-					this.cachedKeyOffset = this.bJ.Length;
+					this.cachedEntryOffset = -this.KeyLength;
+					this.cachedKeyOffset = this.PendingKey.Length;
 					if (this.cachedKey == null)
 					{
-						this.cachedKey = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
+						this.cachedKey = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
 					}
 				}
 				else
@@ -546,19 +546,19 @@ namespace com.telsavan.sql.Dbf
 					steps = index - this.cachedKeyIndex;
 					// Walking forward starts from the entry before the cached one. This lets the
 					// loop's first step land on index cachedKeyIndex + 1.
-					this.cachedEntryOffset = (this.cachedKeyIndex - 1) * this.bQ;
+					this.cachedEntryOffset = (this.cachedKeyIndex - 1) * this.KeyLength;
 				}
 				for (int i = 0; i < steps; i++)
 				{
-					this.cachedEntryOffset += this.bQ;
-					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, this.cachedEntryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, this.cachedEntryOffset + this.trailingByteOffset, this.trailingBitShift);
-					int stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+					this.cachedEntryOffset += this.KeyLength;
+					int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, this.cachedEntryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+					int trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, this.cachedEntryOffset + this.trailingByteOffset, this.trailingBitShift);
+					int stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 					this.cachedKeyOffset -= stored;
 					this.CheckLeafEntry(this.cachedEntryOffset, stored, this.cachedKeyOffset);
 					for (int k = 0; k < stored; k++)
 					{
-						this.cachedKey[duplicates + k] = this.bJ[this.cachedKeyOffset + k];
+						this.cachedKey[duplicates + k] = this.PendingKey[this.cachedKeyOffset + k];
 					}
 					for (int k = duplicates + stored; k < this.cachedKey.Length; k++)
 					{
@@ -588,21 +588,21 @@ namespace com.telsavan.sql.Dbf
 			int stored = keys[0].Length - duplicates - trailing;
 			if (stored < 0)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Found some corrupted information at:" + this.RecordNumber, 143360);
 			}
-			int needed = this.bQ + stored;
+			int needed = this.KeyLength + stored;
 			int bits = IndexNode3.BitLength(recordNumber);
 			int extraBytes = 0;
 			// Each extra record-number byte grows every existing entry and the new one by a byte,
-			// so it needs bP + 1 more bytes of space.
+			// so it needs Position + 1 more bytes of space.
 			while (bits > this.recordNumberBits)
 			{
 				bits += -8;
 				extraBytes++;
-				needed += this.bP + 1;
+				needed += this.Position + 1;
 			}
 			int shared = 0;
-			if (position < this.bP)
+			if (position < this.Position)
 			{
 				// The next key may now share more bytes with the new key than with its old
 				// predecessor. Those bytes are dropped from its stored part, which saves space.
@@ -623,29 +623,29 @@ namespace com.telsavan.sql.Dbf
 					// moves too. The growth is already taken from freeSpace inside
 					// WidenRecordNumbers.
 					entryOffset += position * extraBytes;
-					needed -= this.bP * extraBytes;
+					needed -= this.Position * extraBytes;
 				}
-				if (position < this.bP)
+				if (position < this.Position)
 				{
 					if (shared != 0)
 					{
-						this.WriteCounts(this.bJ, entryOffset, nextDuplicates, nextTrailing);
+						this.WriteCounts(this.PendingKey, entryOffset, nextDuplicates, nextTrailing);
 					}
 					// Opens an entry-sized gap at entryOffset by shifting the later fixed entries
 					// right.
-					com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, entryOffset, entryOffset + this.bQ, this.bP * this.bQ - entryOffset);
-					int keyStart = this.freeSpace + this.bP * this.bQ;
+					com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, entryOffset, entryOffset + this.KeyLength, this.Position * this.KeyLength - entryOffset);
+					int keyStart = this.freeSpace + this.Position * this.KeyLength;
 					// Moves the key bytes stored after the insertion point to make room for the
 					// new key's stored bytes, net of bytes the next key no longer keeps.
-					com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, keyStart, keyStart + shared - stored, keyOffset - keyStart);
-					com.telsavan.@global.ArrayUtils.CopyBytes(nextKey, nextDuplicates, this.bJ, keyOffset + shared - stored, nextStored);
+					com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, keyStart, keyStart + shared - stored, keyOffset - keyStart);
+					com.telsavan.@global.ArrayUtils.CopyBytes(nextKey, nextDuplicates, this.PendingKey, keyOffset + shared - stored, nextStored);
 				}
-				IndexNode3.WriteLeafEntry(this.bJ, entryOffset, recordNumber, duplicates, trailing, this.bQ, this.duplicateMask, this.duplicateByteOffset, this.duplicateBitShift, this.trailingMask, this.trailingByteOffset, this.trailingBitShift);
-				com.telsavan.@global.ArrayUtils.CopyBytes(keys[0], duplicates, this.bJ, keyOffset + shared - stored + nextStored, stored);
-				this.bP++;
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
+				IndexNode3.WriteLeafEntry(this.PendingKey, entryOffset, recordNumber, duplicates, trailing, this.KeyLength, this.duplicateMask, this.duplicateByteOffset, this.duplicateBitShift, this.trailingMask, this.trailingByteOffset, this.trailingBitShift);
+				com.telsavan.@global.ArrayUtils.CopyBytes(keys[0], duplicates, this.PendingKey, keyOffset + shared - stored + nextStored, stored);
+				this.Position++;
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
 				this.freeSpace -= needed;
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.bR, 12, 2);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.CurrentKey, 12, 2);
 			}
 			else
 			{
@@ -656,106 +656,106 @@ namespace com.telsavan.sql.Dbf
 				{
 					split++;
 				}
-				else if (split == this.bP)
+				else if (split == this.Position)
 				{
 					split += -1;
 				}
-				else if (split > this.bP * 2 / 3)
+				else if (split > this.Position * 2 / 3)
 				{
-					split = this.bP * 2 / 3;
+					split = this.Position * 2 / 3;
 				}
-				else if (split > this.bP / 3)
+				else if (split > this.Position / 3)
 				{
-					split = this.bP / 2;
+					split = this.Position / 2;
 				}
 				else
 				{
-					split = this.bP / 3;
+					split = this.Position / 3;
 				}
-				int rightCount = this.bP - split;
+				int rightCount = this.Position - split;
 				int keepsLeft = (position < split) ? 1 : 0;
-				byte[] newData = new byte[this.bJ.Length];
+				byte[] newData = new byte[this.PendingKey.Length];
 				// The keys and records of the last entries on both halves become separator values
 				// for the parent. They are read before the key cache is reset.
-				byte[][] leftLast = ((IndexFile)(object)this.bO).@for(this.GetKeyAt(split));
+				byte[][] leftLast = ((IndexFile)(object)this.OwnerFile).@for(this.GetKeyAt(split));
 				int leftLastRecord = this.GetRecordNumberAt(split);
 				int leftKeyOffset = this.GetKeyOffsetAt(split);
 				byte[] firstRight = this.GetKeyAt(split + 1);
 				int firstRightOffset = this.GetKeyOffsetAt(split + 1);
 				int firstRightTrailing = IndexNode3.CountTrailingZeros(firstRight);
-				byte[][] rightLast = ((IndexFile)(object)this.bO).@for(this.GetKeyAt(this.bP));
-				int lastOffset = this.GetKeyOffsetAt(this.bP);
-				int lastRecord = this.GetRecordNumberAt(this.bP);
+				byte[][] rightLast = ((IndexFile)(object)this.OwnerFile).@for(this.GetKeyAt(this.Position));
+				int lastOffset = this.GetKeyOffsetAt(this.Position);
+				int lastRecord = this.GetRecordNumberAt(this.Position);
 				this.ResetKeyCache();
 				int firstRightLength = firstRight.Length - firstRightTrailing;
 				com.telsavan.@global.ArrayUtils.CopyBytes(firstRight, 0, newData, newData.Length - firstRightLength, firstRightLength);
 				// The right half's first key is written in full (0 duplicates), since it no longer
 				// has a predecessor in its node.
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, split * this.bQ, newData, 0, rightCount * this.bQ);
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, split * this.KeyLength, newData, 0, rightCount * this.KeyLength);
 				this.WriteCounts(newData, 0, 0, firstRightTrailing);
-				com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, lastOffset, newData, newData.Length - firstRightLength - (firstRightOffset - lastOffset), firstRightOffset - lastOffset);
-				int rightFree = newData.Length - rightCount * this.bQ - firstRightLength - (firstRightOffset - lastOffset);
-				int leftFree = leftKeyOffset - split * this.bQ;
-				int newBlock = this.bO.GetRecordNumber();
+				com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, lastOffset, newData, newData.Length - firstRightLength - (firstRightOffset - lastOffset), firstRightOffset - lastOffset);
+				int rightFree = newData.Length - rightCount * this.KeyLength - firstRightLength - (firstRightOffset - lastOffset);
+				int leftFree = leftKeyOffset - split * this.KeyLength;
+				int newBlock = this.OwnerFile.GetRecordNumber();
 				int otherBlock;
 				// Splitting a root needs two fresh blocks, because the root block itself becomes
 				// the new root. Otherwise this block keeps one half and the other half gets a new
 				// block.
-				if (this.bM == null)
+				if (this.Parent == null)
 				{
-					otherBlock = this.bO.GetRecordNumber();
+					otherBlock = this.OwnerFile.GetRecordNumber();
 				}
 				else
 				{
-					otherBlock = this.bN;
-					this.bO.RemoveFromCache(this.bN);
+					otherBlock = this.RecordNumber;
+					this.OwnerFile.RemoveFromCache(this.RecordNumber);
 				}
 				int isRoot = ((this.nodeAttributes & 1) != 0) ? 1 : 0;
 				if (isRoot != 0)
 				{
 					// Clears the root flag (bit 0) on the halves.
 					this.nodeAttributes &= 65534;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.nodeAttributes, this.bR, 0, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.nodeAttributes, this.CurrentKey, 0, 2);
 				}
 				if (keepsLeft != 0)
 				{
 					// The half written to newBlock is linked into the sibling chain before this
 					// node's own header is rewritten for the half it keeps.
 					this.LinkSibling(this.rightSibling, newBlock, true);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(rightCount, this.bR, 2, 2);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(otherBlock, this.bR, 4, 4);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(rightFree, this.bR, 12, 2);
-					this.bO.GetCurrentNode().a((long)newBlock, this.bR, newData);
-					this.bP = split;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.leftSibling, this.bR, 4, 4);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(rightCount, this.CurrentKey, 2, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(otherBlock, this.CurrentKey, 4, 4);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(rightFree, this.CurrentKey, 12, 2);
+					this.OwnerFile.GetCurrentNode().a((long)newBlock, this.CurrentKey, newData);
+					this.Position = split;
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.leftSibling, this.CurrentKey, 4, 4);
 					this.rightSibling = newBlock;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.rightSibling, this.bR, 8, 4);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.rightSibling, this.CurrentKey, 8, 4);
 					this.freeSpace = leftFree;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.bR, 12, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.CurrentKey, 12, 2);
 				}
 				else
 				{
 					this.LinkSibling(this.leftSibling, newBlock, false);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(split, this.bR, 2, 2);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(otherBlock, this.bR, 8, 4);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(leftFree, this.bR, 12, 2);
-					this.bO.GetCurrentNode().a((long)newBlock, this.bR, this.bJ);
-					this.bP = rightCount;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(split, this.CurrentKey, 2, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(otherBlock, this.CurrentKey, 8, 4);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(leftFree, this.CurrentKey, 12, 2);
+					this.OwnerFile.GetCurrentNode().a((long)newBlock, this.CurrentKey, this.PendingKey);
+					this.Position = rightCount;
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
 					this.leftSibling = newBlock;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.leftSibling, this.bR, 4, 4);
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.rightSibling, this.bR, 8, 4);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.leftSibling, this.CurrentKey, 4, 4);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.rightSibling, this.CurrentKey, 8, 4);
 					this.freeSpace = rightFree;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.bR, 12, 2);
-					this.bJ = newData;
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.CurrentKey, 12, 2);
+					this.PendingKey = newData;
 				}
-				if (this.bM == null)
+				if (this.Parent == null)
 				{
 					// After the split the key is re-inserted into the half this node now holds. It
 					// fits because that half has free space again.
 					this.InsertIntoLeaf(keys, recordNumber);
-					this.bO.GetCurrentNode().a((long)otherBlock, this.bR, this.bJ);
+					this.OwnerFile.GetCurrentNode().a((long)otherBlock, this.CurrentKey, this.PendingKey);
 					if (keepsLeft == 0)
 					{
 						int swap = newBlock;
@@ -769,7 +769,7 @@ namespace com.telsavan.sql.Dbf
 						leftLast = keys;
 						leftLastRecord = recordNumber;
 					}
-					else if (position == this.bP)
+					else if (position == this.Position)
 					{
 						rightLast = keys;
 						lastRecord = recordNumber;
@@ -788,15 +788,15 @@ namespace com.telsavan.sql.Dbf
 							leftLast = keys;
 							leftLastRecord = recordNumber;
 						}
-						com.telsavan.@global.ArrayUtils.CopyInto(leftLast[1], this.bM.bJ, slot, ((com.Indexing.sql.ValueHolder)this.bO).Position);
-						com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.bM.bJ, slot + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-						((IndexNode3)this.bM).InsertInteriorEntry(slot + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bM.bQ, rightLast[1], lastRecord, newBlock);
+						com.telsavan.@global.ArrayUtils.CopyInto(leftLast[1], this.Parent.PendingKey, slot, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
+						com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.Parent.PendingKey, slot + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+						((IndexNode3)this.Parent).InsertInteriorEntry(slot + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.Parent.KeyLength, rightLast[1], lastRecord, newBlock);
 					}
 					else
 					{
-						((IndexNode3)this.bM).InsertInteriorEntry(slot, leftLast[1], leftLastRecord, newBlock);
+						((IndexNode3)this.Parent).InsertInteriorEntry(slot, leftLast[1], leftLastRecord, newBlock);
 					}
-					this.bM.@void();
+					this.Parent.@void();
 					this.InsertIntoLeaf(keys, recordNumber);
 				}
 			}
@@ -838,25 +838,25 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private void WidenRecordNumbers(int extraBytes)
 		{
-			int target = (this.bQ + extraBytes) * this.bP - 1;
+			int target = (this.KeyLength + extraBytes) * this.Position - 1;
 			if (this.duplicateBitShift == 0)
 			{
-				int source = (this.bP - 1) * this.bQ;
+				int source = (this.Position - 1) * this.KeyLength;
 				while (source >= 0)
 				{
-					for (int i = this.bQ - 1; i >= this.duplicateByteOffset; i += -1)
+					for (int i = this.KeyLength - 1; i >= this.duplicateByteOffset; i += -1)
 					{
-						this.bJ[target--] = this.bJ[source + i];
+						this.PendingKey[target--] = this.PendingKey[source + i];
 					}
 					for (int i = 0; i < extraBytes; i++)
 					{
-						this.bJ[target--] = 0;
+						this.PendingKey[target--] = 0;
 					}
 					for (int i = this.duplicateByteOffset - 1; i >= 0; i += -1)
 					{
-						this.bJ[target--] = this.bJ[source + i];
+						this.PendingKey[target--] = this.PendingKey[source + i];
 					}
-					source -= this.bQ;
+					source -= this.KeyLength;
 				}
 			}
 			else
@@ -866,36 +866,36 @@ namespace com.telsavan.sql.Dbf
 				// extraBytes.
 				int lowMask = (int)(sbyte)((1 << this.duplicateBitShift) - 1);
 				int highMask = (int)((sbyte)(lowMask ^ -1));
-				int source = (this.bP - 1) * this.bQ;
+				int source = (this.Position - 1) * this.KeyLength;
 				while (source >= 0)
 				{
-					for (int i = this.bQ - 1; i > this.duplicateByteOffset; i += -1)
+					for (int i = this.KeyLength - 1; i > this.duplicateByteOffset; i += -1)
 					{
-						this.bJ[target--] = this.bJ[source + i];
+						this.PendingKey[target--] = this.PendingKey[source + i];
 					}
-					this.bJ[target--] = (byte)((sbyte)this.bJ[source + this.duplicateByteOffset] & highMask);
+					this.PendingKey[target--] = (byte)((sbyte)this.PendingKey[source + this.duplicateByteOffset] & highMask);
 					for (int i = 0; i < extraBytes - 1; i++)
 					{
-						this.bJ[target--] = 0;
+						this.PendingKey[target--] = 0;
 					}
-					this.bJ[target--] = (byte)((sbyte)this.bJ[source + this.duplicateByteOffset] & lowMask);
+					this.PendingKey[target--] = (byte)((sbyte)this.PendingKey[source + this.duplicateByteOffset] & lowMask);
 					for (int i = this.duplicateByteOffset - 1; i >= 0; i += -1)
 					{
-						this.bJ[target--] = this.bJ[source + i];
+						this.PendingKey[target--] = this.PendingKey[source + i];
 					}
-					source -= this.bQ;
+					source -= this.KeyLength;
 				}
 			}
-			this.freeSpace -= this.bP * extraBytes;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.bR, 12, 2);
+			this.freeSpace -= this.Position * extraBytes;
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.CurrentKey, 12, 2);
 			this.recordNumberBits += extraBytes * 8;
-			this.bR[20] = (byte)this.recordNumberBits;
+			this.CurrentKey[20] = (byte)this.recordNumberBits;
 			this.recordNumberMask = unchecked((int)(uint.MaxValue >> ((this.recordNumberBits < 32) ? (32 - this.recordNumberBits) : 0)));
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.recordNumberMask, this.bR, 14, 4);
-			this.bQ += extraBytes;
-			this.bR[23] = (byte)this.bQ;
-			int duplicateValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bR, 18, 1);
-			int trailingValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bR, 19, 1);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.recordNumberMask, this.CurrentKey, 14, 4);
+			this.KeyLength += extraBytes;
+			this.CurrentKey[23] = (byte)this.KeyLength;
+			int duplicateValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.CurrentKey, 18, 1);
+			int trailingValueMask = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.CurrentKey, 19, 1);
 			this.duplicateByteOffset = this.recordNumberBits / 8;
 			this.duplicateBitShift = this.recordNumberBits % 8;
 			if (this.duplicateBitShift + this.duplicateBits > 8)
@@ -935,7 +935,7 @@ namespace com.telsavan.sql.Dbf
 		private void WriteCounts(byte[] data, int offset, int duplicates, int trailing)
 		{
 			data[offset + this.duplicateByteOffset] &= (byte)(255 ^ this.duplicateMask[0]);
-			for (int i = this.duplicateByteOffset + 1; i < this.bQ; i++)
+			for (int i = this.duplicateByteOffset + 1; i < this.KeyLength; i++)
 			{
 				data[offset + i] = 0;
 			}
@@ -992,7 +992,7 @@ namespace com.telsavan.sql.Dbf
 			{
 				recordBytes = 4;
 			}
-			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, this.cachedEntryOffset, recordBytes) & this.recordNumberMask;
+			return com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, this.cachedEntryOffset, recordBytes) & this.recordNumberMask;
 		}
 
 		private int GetKeyOffsetAt(int index)
@@ -1015,9 +1015,9 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private void CheckLeafEntry(int entryOffset, int stored, int keyOffset)
 		{
-			if (stored < 0 || entryOffset < 0 || entryOffset + this.bQ > keyOffset)
+			if (stored < 0 || entryOffset < 0 || entryOffset + this.KeyLength > keyOffset)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Found some corrupted information at:" + this.RecordNumber, 143360);
 			}
 		}
 
@@ -1032,42 +1032,42 @@ namespace com.telsavan.sql.Dbf
 			{
 				return false;
 			}
-			this.bO.GetCurrentNode().@if((long)(sibling + ((left == 0) ? 8 : 4)), com.telsavan.Codec.ByteCodec.EncodeInt32(block));
-			this.bO.RemoveFromCache(sibling);
+			this.OwnerFile.GetCurrentNode().@if((long)(sibling + ((left == 0) ? 8 : 4)), com.telsavan.Codec.ByteCodec.EncodeInt32(block));
+			this.OwnerFile.RemoveFromCache(sibling);
 			return true;
 		}
 
 		private bool InsertIntoLeaf(byte[][] keys, int recordNumber)
 		{
-			if (keys[0].Length > ((com.Indexing.sql.ValueHolder)this.bO).Position)
+			if (keys[0].Length > ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("An unknown error when insert: keyLength is " + ((com.Indexing.sql.ValueHolder)this.bO).Position + " but the value length is " + keys[0].Length, 139264);
+				throw com.telsavan.@global.SQLState.SQLException("An unknown error when insert: keyLength is " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + " but the value length is " + keys[0].Length, 139264);
 			}
-			int mode = (((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 27 : 29;
-			byte[] previousKey = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
+			int mode = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? 27 : 29;
+			byte[] previousKey = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
 			int previousTrailing = 0;
-			byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
-			int entryOffset = -this.bQ;
-			int keyOffset = this.bJ.Length;
+			byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
+			int entryOffset = -this.KeyLength;
+			int keyOffset = this.PendingKey.Length;
 			int stored = 0;
 			int duplicates = 0;
 			int trailing = 0;
 			int position;
-			for (position = 0; position < this.bP; position++)
+			for (position = 0; position < this.Position; position++)
 			{
-				entryOffset += this.bQ;
-				duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-				trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+				entryOffset += this.KeyLength;
+				duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+				trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, entryOffset + this.trailingByteOffset, this.trailingBitShift);
+				stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 				if (stored < 0)
 				{
-					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Found some corrupted information at:" + this.bN, 143360);
+					throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Found some corrupted information at:" + this.RecordNumber, 143360);
 				}
 				keyOffset -= stored;
 				this.CheckLeafEntry(entryOffset, stored, keyOffset);
 				for (int k = 0; k < stored; k++)
 				{
-					key[duplicates + k] = this.bJ[keyOffset + k];
+					key[duplicates + k] = this.PendingKey[keyOffset + k];
 				}
 				for (int k = duplicates + stored; k < key.Length; k++)
 				{
@@ -1076,9 +1076,9 @@ namespace com.telsavan.sql.Dbf
 				int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(key, keys[0]);
 				if ((KeyComparer.@do(comparison, mode) & 1) != 0)
 				{
-					if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && (comparison == 0 || comparison == int.MaxValue || comparison == int.MinValue))
+					if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && (comparison == 0 || comparison == int.MaxValue || comparison == int.MinValue))
 					{
-						if (((com.Indexing.sql.ValueHolder)this.bO).Kind == 2)
+						if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 2)
 						{
 							return false;
 						}
@@ -1099,16 +1099,16 @@ namespace com.telsavan.sql.Dbf
 				previousTrailing = trailing;
 			}
 			// Appending after the last entry: there is no next key to re-compress.
-			if (position == this.bP)
+			if (position == this.Position)
 			{
-				entryOffset += this.bQ;
+				entryOffset += this.KeyLength;
 				stored = 0;
 				duplicates = 0;
 				trailing = 0;
 			}
 			this.InsertLeafEntry(position, keys, recordNumber, previousKey, key, keyOffset, entryOffset, stored, duplicates, trailing);
-			this.bT = true;
-			this.bL = true;
+			this.HasCurrentKey = true;
+			this.HasPendingKey = true;
 			return true;
 		}
 
@@ -1118,10 +1118,10 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private static void MakeRoot(IndexNode3 node, byte[] leftKey, int leftKeyOffset, int leftRecord, int leftBlock, byte[] rightKey, int rightKeyOffset, int rightRecord, int rightBlock)
 		{
-			if (node.bR.Length == 24)
+			if (node.CurrentKey.Length == 24)
 			{
-				node.bR = new byte[12];
-				node.bJ = new byte[500];
+				node.CurrentKey = new byte[12];
+				node.PendingKey = new byte[500];
 				node.freeSpace = 0;
 				node.recordNumberMask = 0;
 				node.recordNumberBits = 0;
@@ -1133,28 +1133,28 @@ namespace com.telsavan.sql.Dbf
 				node.trailingBitShift = 0;
 				node.duplicateMask = null;
 				node.trailingMask = null;
-				node.bQ = 4;
+				node.KeyLength = 4;
 			}
 			node.nodeAttributes = 1;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.nodeAttributes, node.bR, 0, 2);
-			node.bP = 2;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.bP, node.bR, 2, 2);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.nodeAttributes, node.CurrentKey, 0, 2);
+			node.Position = 2;
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.Position, node.CurrentKey, 2, 2);
 			node.leftSibling = -1;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.leftSibling, node.bR, 4, 4);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.leftSibling, node.CurrentKey, 4, 4);
 			node.rightSibling = -1;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.rightSibling, node.bR, 8, 4);
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(node.rightSibling, node.CurrentKey, 8, 4);
 			int offset = 0;
-			com.telsavan.@global.ArrayUtils.CopyBytes(leftKey, leftKeyOffset, node.bJ, offset, ((com.Indexing.sql.ValueHolder)node.bO).Position);
-			offset += ((com.Indexing.sql.ValueHolder)node.bO).Position;
-			com.telsavan.@global.BinaryCodec.WriteInt(leftRecord, node.bJ, offset, 4);
+			com.telsavan.@global.ArrayUtils.CopyBytes(leftKey, leftKeyOffset, node.PendingKey, offset, ((com.Indexing.sql.ValueHolder)node.OwnerFile).Position);
+			offset += ((com.Indexing.sql.ValueHolder)node.OwnerFile).Position;
+			com.telsavan.@global.BinaryCodec.WriteInt(leftRecord, node.PendingKey, offset, 4);
 			offset += 4;
-			com.telsavan.@global.BinaryCodec.WriteInt(leftBlock, node.bJ, offset, node.bQ);
-			offset += node.bQ;
-			com.telsavan.@global.ArrayUtils.CopyBytes(rightKey, rightKeyOffset, node.bJ, offset, ((com.Indexing.sql.ValueHolder)node.bO).Position);
-			offset += ((com.Indexing.sql.ValueHolder)node.bO).Position;
-			com.telsavan.@global.BinaryCodec.WriteInt(rightRecord, node.bJ, offset, 4);
+			com.telsavan.@global.BinaryCodec.WriteInt(leftBlock, node.PendingKey, offset, node.KeyLength);
+			offset += node.KeyLength;
+			com.telsavan.@global.ArrayUtils.CopyBytes(rightKey, rightKeyOffset, node.PendingKey, offset, ((com.Indexing.sql.ValueHolder)node.OwnerFile).Position);
+			offset += ((com.Indexing.sql.ValueHolder)node.OwnerFile).Position;
+			com.telsavan.@global.BinaryCodec.WriteInt(rightRecord, node.PendingKey, offset, 4);
 			offset += 4;
-			com.telsavan.@global.BinaryCodec.WriteInt(rightBlock, node.bJ, offset, node.bQ);
+			com.telsavan.@global.BinaryCodec.WriteInt(rightBlock, node.PendingKey, offset, node.KeyLength);
 		}
 
 		/// <summary>
@@ -1164,25 +1164,25 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private int FindParentOffset()
 		{
-			if (this.bM == null)
+			if (this.Parent == null)
 			{
-				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find his parent node for a child index node at:" + this.bN, 143360);
+				throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Failed to find his parent node for a child index node at:" + this.RecordNumber, 143360);
 			}
-			if (this.parentOffset < this.bM.bP && this.bN == com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bM.bJ, this.parentOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bM.bQ))
+			if (this.parentOffset < this.Parent.Position && this.RecordNumber == com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.Parent.PendingKey, this.parentOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.Parent.KeyLength))
 			{
 				return this.parentOffset;
 			}
-			byte[] block = com.telsavan.@global.BinaryCodec.IntToBytes(this.bN);
+			byte[] block = com.telsavan.@global.BinaryCodec.IntToBytes(this.RecordNumber);
 			this.parentOffset = 0;
-			for (int i = 0; i < this.bM.bP; i++)
+			for (int i = 0; i < this.Parent.Position; i++)
 			{
-				if (com.telsavan.@global.ArrayUtils.CompareBytes(this.bM.bJ, this.parentOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bM.bQ, block) == 0)
+				if (com.telsavan.@global.ArrayUtils.CompareBytes(this.Parent.PendingKey, this.parentOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.Parent.KeyLength, block) == 0)
 				{
 					return this.parentOffset;
 				}
-				this.parentOffset += ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bM.bQ;
+				this.parentOffset += ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.Parent.KeyLength;
 			}
-			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.bO).Tag + ": Failed to find a child node at:" + this.bN + " in his parent node.", 143360);
+			throw com.telsavan.@global.SQLState.SQLException("Please reindex index expression " + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag + ": Failed to find a child node at:" + this.RecordNumber + " in his parent node.", 143360);
 		}
 
 		/// <summary>
@@ -1191,112 +1191,112 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private void InsertInteriorEntry(int offset, byte[] key, int recordNumber, int block)
 		{
-			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
-			int capacity = this.bJ.Length / entryLength;
-			if (capacity > this.bP)
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
+			int capacity = this.PendingKey.Length / entryLength;
+			if (capacity > this.Position)
 			{
-				com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, offset, offset + entryLength, this.bP * entryLength - offset);
-				com.telsavan.@global.ArrayUtils.CopyInto(key, this.bJ, offset, ((com.Indexing.sql.ValueHolder)this.bO).Position);
-				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-				com.telsavan.@global.BinaryCodec.WriteInt(block, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
-				this.bP++;
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
+				com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, offset, offset + entryLength, this.Position * entryLength - offset);
+				com.telsavan.@global.ArrayUtils.CopyInto(key, this.PendingKey, offset, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
+				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+				com.telsavan.@global.BinaryCodec.WriteInt(block, this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
+				this.Position++;
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
 			}
 			else
 			{
-				byte[] newData = new byte[this.bJ.Length];
+				byte[] newData = new byte[this.PendingKey.Length];
 				int split = offset / entryLength;
 				if (split == 0)
 				{
 					split++;
 				}
-				else if (split == this.bP)
+				else if (split == this.Position)
 				{
 					split += -1;
 				}
-				else if (split > this.bP * 2 / 3)
+				else if (split > this.Position * 2 / 3)
 				{
-					split = this.bP * 2 / 3;
+					split = this.Position * 2 / 3;
 				}
-				else if (split > this.bP / 3)
+				else if (split > this.Position / 3)
 				{
-					split = this.bP / 2;
+					split = this.Position / 2;
 				}
 				else
 				{
-					split = this.bP / 3;
+					split = this.Position / 3;
 				}
-				int newCount = this.bP + 1 - split;
+				int newCount = this.Position + 1 - split;
 				// When the new entry falls in the left half, that half gains one entry and its
 				// former last entry moves right.
 				if (offset < split * entryLength)
 				{
 					int splitOffset = (split - 1) * entryLength;
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, splitOffset, newData, 0, newCount * entryLength);
-					com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, offset, offset + entryLength, splitOffset - offset);
-					com.telsavan.@global.ArrayUtils.CopyInto(key, this.bJ, offset, ((com.Indexing.sql.ValueHolder)this.bO).Position);
-					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-					com.telsavan.@global.BinaryCodec.WriteInt(block, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, splitOffset, newData, 0, newCount * entryLength);
+					com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, offset, offset + entryLength, splitOffset - offset);
+					com.telsavan.@global.ArrayUtils.CopyInto(key, this.PendingKey, offset, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+					com.telsavan.@global.BinaryCodec.WriteInt(block, this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 				}
 				else
 				{
 					int splitOffset = split * entryLength;
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, splitOffset, newData, 0, offset - splitOffset);
-					com.telsavan.@global.ArrayUtils.CopyInto(key, newData, offset - splitOffset, ((com.Indexing.sql.ValueHolder)this.bO).Position);
-					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, newData, offset - splitOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-					com.telsavan.@global.BinaryCodec.WriteInt(block, newData, offset - splitOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, offset, newData, offset - splitOffset + entryLength, this.bP * entryLength - offset);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, splitOffset, newData, 0, offset - splitOffset);
+					com.telsavan.@global.ArrayUtils.CopyInto(key, newData, offset - splitOffset, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, newData, offset - splitOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+					com.telsavan.@global.BinaryCodec.WriteInt(block, newData, offset - splitOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, offset, newData, offset - splitOffset + entryLength, this.Position * entryLength - offset);
 				}
 				int isRoot = ((this.nodeAttributes & 1) != 0) ? 1 : 0;
 				if (isRoot != 0)
 				{
 					this.nodeAttributes &= 65534;
-					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.nodeAttributes, this.bR, 0, 2);
+					com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.nodeAttributes, this.CurrentKey, 0, 2);
 				}
-				int newBlock = this.bO.GetRecordNumber();
+				int newBlock = this.OwnerFile.GetRecordNumber();
 				int otherBlock;
-				if (this.bM == null)
+				if (this.Parent == null)
 				{
-					otherBlock = this.bO.GetRecordNumber();
+					otherBlock = this.OwnerFile.GetRecordNumber();
 				}
 				else
 				{
-					otherBlock = this.bN;
-					this.bO.RemoveFromCache(this.bN);
+					otherBlock = this.RecordNumber;
+					this.OwnerFile.RemoveFromCache(this.RecordNumber);
 				}
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newCount, this.bR, 2, 2);
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(otherBlock, this.bR, 4, 4);
-				this.bO.GetCurrentNode().a((long)newBlock, this.bR, newData);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(newCount, this.CurrentKey, 2, 2);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(otherBlock, this.CurrentKey, 4, 4);
+				this.OwnerFile.GetCurrentNode().a((long)newBlock, this.CurrentKey, newData);
 				this.LinkSibling(this.rightSibling, newBlock, true);
-				this.bP = split;
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.leftSibling, this.bR, 4, 4);
+				this.Position = split;
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.leftSibling, this.CurrentKey, 4, 4);
 				this.rightSibling = newBlock;
-				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.rightSibling, this.bR, 8, 4);
+				com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.rightSibling, this.CurrentKey, 8, 4);
 				this.LinkSibling(this.leftSibling, otherBlock, false);
-				if (this.bM == null)
+				if (this.Parent == null)
 				{
-					this.bO.GetCurrentNode().a((long)otherBlock, this.bR, this.bJ);
+					this.OwnerFile.GetCurrentNode().a((long)otherBlock, this.CurrentKey, this.PendingKey);
 					int leftLastOffset = (split - 1) * entryLength;
-					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, leftLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, leftLastOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
 					int rightLastOffset = (newCount - 1) * entryLength;
-					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-					IndexNode3.MakeRoot(this, this.bJ, leftLastOffset, leftLastRecord, otherBlock, newData, rightLastOffset, rightLastRecord, newBlock);
+					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+					IndexNode3.MakeRoot(this, this.PendingKey, leftLastOffset, leftLastRecord, otherBlock, newData, rightLastOffset, rightLastRecord, newBlock);
 				}
 				else
 				{
 					int leftLastOffset = (split - 1) * entryLength;
-					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, leftLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+					int leftLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, leftLastOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
 					int slot = this.FindParentOffset();
-					com.telsavan.@global.ArrayUtils.CopyBytes(this.bJ, leftLastOffset, this.bM.bJ, slot, ((com.Indexing.sql.ValueHolder)this.bO).Position);
-					com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.bM.bJ, slot + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
+					com.telsavan.@global.ArrayUtils.CopyBytes(this.PendingKey, leftLastOffset, this.Parent.PendingKey, slot, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(leftLastRecord, this.Parent.PendingKey, slot + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
 					int rightLastOffset = (newCount - 1) * entryLength;
-					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-					((IndexNode3)this.bM).InsertInteriorEntry(slot + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bM.bQ, com.telsavan.@global.ArrayUtils.CopyRange(newData, rightLastOffset, ((com.Indexing.sql.ValueHolder)this.bO).Position), rightLastRecord, newBlock);
+					int rightLastRecord = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(newData, rightLastOffset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+					((IndexNode3)this.Parent).InsertInteriorEntry(slot + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.Parent.KeyLength, com.telsavan.@global.ArrayUtils.CopyRange(newData, rightLastOffset, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position), rightLastRecord, newBlock);
 				}
 			}
-			this.bT = true;
-			this.bL = true;
+			this.HasCurrentKey = true;
+			this.HasPendingKey = true;
 			this.@void();
 		}
 
@@ -1448,19 +1448,19 @@ namespace com.telsavan.sql.Dbf
 				{
 					if (nextBlock == -1)
 					{
-						block = root.bO.GetRecordNumber();
+						block = root.OwnerFile.GetRecordNumber();
 					}
 					else
 					{
 						block = nextBlock;
-						root.bO.RemoveFromCache(block);
+						root.OwnerFile.RemoveFromCache(block);
 					}
-					nextBlock = root.bO.GetRecordNumber();
+					nextBlock = root.OwnerFile.GetRecordNumber();
 					IndexNode3.WriteHeaderExtended(templates[width], attributes, count, free, previousBlock, nextBlock, keyBits, entryLengths[width]);
-					root.bO.GetCurrentNode().@if((long)block, templates[width]);
+					root.OwnerFile.GetCurrentNode().@if((long)block, templates[width]);
 					previousBlock = block;
 					com.telsavan.@global.ArrayUtils.ClearRange(templates[width], 24, 488);
-					Array.Copy(root.bO.Transform(previousKey), 0, entry, 0, keyLength);
+					Array.Copy(root.OwnerFile.Transform(previousKey), 0, entry, 0, keyLength);
 					com.telsavan.@global.BinaryCodec.WriteInt(lastRecord, entry, keyLength, 4);
 					com.telsavan.@global.BinaryCodec.WriteInt(block, entry, keyLength + 4, 4);
 					writer.Write(entry);
@@ -1474,20 +1474,20 @@ namespace com.telsavan.sql.Dbf
 			// If only one leaf was written, it goes at the root block with the root flag set.
 			if (nextBlock == -1)
 			{
-				block = root.bN;
+				block = root.RecordNumber;
 				attributes |= 1;
 			}
 			else
 			{
 				block = nextBlock;
 				nextBlock = -1;
-				Array.Copy(root.bO.Transform(previousKey), 0, entry, 0, keyLength);
+				Array.Copy(root.OwnerFile.Transform(previousKey), 0, entry, 0, keyLength);
 				com.telsavan.@global.BinaryCodec.WriteInt(lastRecord, entry, keyLength, 4);
 				com.telsavan.@global.BinaryCodec.WriteInt(block, entry, keyLength + 4, 4);
 				writer.Write(entry);
 			}
 			IndexNode3.WriteHeaderExtended(templates[width], attributes, count, free, previousBlock, nextBlock, keyBits, entryLengths[width]);
-			root.bO.GetCurrentNode().@if((long)block, templates[width]);
+			root.OwnerFile.GetCurrentNode().@if((long)block, templates[width]);
 			if (writer.GetBlockCount() > 0)
 			{
 				attributes = 0;
@@ -1516,16 +1516,16 @@ namespace com.telsavan.sql.Dbf
 						{
 							if (nextBlock == -1)
 							{
-								block = root.bO.GetRecordNumber();
+								block = root.OwnerFile.GetRecordNumber();
 							}
 							else
 							{
 								block = nextBlock;
-								root.bO.RemoveFromCache(block);
+								root.OwnerFile.RemoveFromCache(block);
 							}
-							nextBlock = root.bO.GetRecordNumber();
+							nextBlock = root.OwnerFile.GetRecordNumber();
 							IndexNode3.WriteHeader(node, attributes, count, previousBlock, nextBlock);
-							root.bO.GetCurrentNode().@if((long)block, node);
+							root.OwnerFile.GetCurrentNode().@if((long)block, node);
 							previousBlock = block;
 							com.telsavan.@global.ArrayUtils.ClearRange(node, 12, 500);
 							// Re-reads the last entry placed in the full node and writes it with
@@ -1539,7 +1539,7 @@ namespace com.telsavan.sql.Dbf
 					}
 					if (nextBlock == -1)
 					{
-						block = root.bN;
+						block = root.RecordNumber;
 						attributes |= 1;
 					}
 					else
@@ -1550,7 +1550,7 @@ namespace com.telsavan.sql.Dbf
 						writer.Write(entry);
 					}
 					IndexNode3.WriteHeader(node, attributes, count, previousBlock, nextBlock);
-					root.bO.GetCurrentNode().@if((long)block, node);
+					root.OwnerFile.GetCurrentNode().@if((long)block, node);
 					levelStart = levelEnd;
 				}
 			}
@@ -1563,10 +1563,10 @@ namespace com.telsavan.sql.Dbf
 		private IndexNode3 CreateChildLeaf(int offset)
 		{
 			byte[] header = new byte[bS];
-			int keyBits = IndexNode3.BitLength(((com.Indexing.sql.ValueHolder)this.bO).Position);
+			int keyBits = IndexNode3.BitLength(((com.Indexing.sql.ValueHolder)this.OwnerFile).Position);
 			IndexNode3.WriteHeaderExtended(header, 2, 0, 488, -1, -1, keyBits, 3);
-			int block = this.bO.GetRecordNumber();
-			this.bO.GetCurrentNode().@if((long)block, header);
+			int block = this.OwnerFile.GetRecordNumber();
+			this.OwnerFile.GetCurrentNode().@if((long)block, header);
 			return IndexNode3.GetChild(this, block, offset);
 		}
 
@@ -1581,9 +1581,9 @@ namespace com.telsavan.sql.Dbf
 			{
 				return this.InsertIntoLeaf(keys, recordNumber);
 			}
-			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
-			int position = (((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? com.telsavan.@global.ArrayUtils.BinarySearchRecords(this.bJ, 0, this.bP, entryLength, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchRecords3(this.bJ, 0, this.bP, entryLength, keys[1]);
-			int found = (((com.Indexing.sql.ValueHolder)this.bO).Kind == 1) ? 1 : 0;
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
+			int position = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? com.telsavan.@global.ArrayUtils.BinarySearchRecords(this.PendingKey, 0, this.Position, entryLength, keys[1]) : com.telsavan.@global.ArrayUtils.BinarySearchRecords3(this.PendingKey, 0, this.Position, entryLength, keys[1]);
+			int found = (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1) ? 1 : 0;
 			if (position < 0)
 			{
 				position = -1 - position;
@@ -1593,42 +1593,42 @@ namespace com.telsavan.sql.Dbf
 			int previousComparison = -1;
 			// With duplicates allowed, an equal preceding separator may mean the key belongs to
 			// the earlier child.
-			if (position > 0 && ((com.Indexing.sql.ValueHolder)this.bO).Kind == 1)
+			if (position > 0 && ((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind == 1)
 			{
-				previousComparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset - entryLength, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[1]);
-				if (position == this.bP)
+				previousComparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, offset - entryLength, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, keys[1]);
+				if (position == this.Position)
 				{
 					found = previousComparison;
 				}
 			}
-			if (this.bP == 0)
+			if (this.Position == 0)
 			{
 				IndexNode3 leaf = this.CreateChildLeaf(0);
 				leaf.Insert(keys, recordNumber);
 				leaf.@void();
-				this.InsertInteriorEntry(offset, keys[1], recordNumber, leaf.bN);
+				this.InsertInteriorEntry(offset, keys[1], recordNumber, leaf.RecordNumber);
 				return true;
 			}
 			// Key equals the last separator: only its record number is refreshed, and that child
 			// gets the key.
-			if (position == this.bP && found == 0)
+			if (position == this.Position && found == 0)
 			{
 				position += -1;
 				offset -= entryLength;
-				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-				this.bL = true;
+				com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+				this.HasPendingKey = true;
 				this.@void();
 			}
 			IndexNode3 child;
 			int block;
-			if (position < this.bP)
+			if (position < this.Position)
 			{
-				block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+				block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 				child = IndexNode3.GetChild(this, block, offset);
-				if (found > 0 && previousComparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(child.bJ, 0, ((com.Indexing.sql.ValueHolder)this.bO).Position, keys[1]) > 0)
+				if (found > 0 && previousComparison == 0 && com.telsavan.@global.ArrayUtils.CompareBytes(child.PendingKey, 0, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, keys[1]) > 0)
 				{
 					offset -= entryLength;
-					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 					child = IndexNode3.GetChild(this, block, offset);
 				}
 			}
@@ -1637,15 +1637,15 @@ namespace com.telsavan.sql.Dbf
 				child = this;
 				do
 				{
-					offset = (child.bP - 1) * (((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + child.bQ);
-					com.telsavan.@global.ArrayUtils.CopyInto(keys[1], child.bJ, offset, ((com.Indexing.sql.ValueHolder)child.bO).Position);
-					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, child.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position, 4);
-					child.bL = true;
+					offset = (child.Position - 1) * (((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + child.KeyLength);
+					com.telsavan.@global.ArrayUtils.CopyInto(keys[1], child.PendingKey, offset, ((com.Indexing.sql.ValueHolder)child.OwnerFile).Position);
+					com.telsavan.@global.BinaryCodec.WriteInt(recordNumber, child.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, 4);
+					child.HasPendingKey = true;
 					child.@void();
-					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(child.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, child.bQ);
+					block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(child.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, child.KeyLength);
 					child = IndexNode3.GetChild(child, block, offset);
 				}
-				while (child.bP > 0 && (child.nodeAttributes & 2) == 0);
+				while (child.Position > 0 && (child.nodeAttributes & 2) == 0);
 			}
 			bool inserted = child.Insert(keys, recordNumber);
 			child.@void();
@@ -1658,22 +1658,22 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private void RemoveInteriorEntry(int offset)
 		{
-			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
-			com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, offset + entryLength, offset, (this.bP - 1) * entryLength - offset);
-			this.bP--;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
-			if (this.bM != null && this.bP == 0)
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
+			com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, offset + entryLength, offset, (this.Position - 1) * entryLength - offset);
+			this.Position--;
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
+			if (this.Parent != null && this.Position == 0)
 			{
 				this.LinkSibling(this.leftSibling, this.rightSibling, false);
 				this.LinkSibling(this.rightSibling, this.leftSibling, true);
 				int slot = this.FindParentOffset();
-				this.bO.SetPosition(this.bN);
-				this.bO.AddToCache(this);
-				((IndexNode3)this.bM).RemoveInteriorEntry(slot);
-				this.bM.@void();
+				this.OwnerFile.SetPosition(this.RecordNumber);
+				this.OwnerFile.AddToCache(this);
+				((IndexNode3)this.Parent).RemoveInteriorEntry(slot);
+				this.Parent.@void();
 			}
-			this.bT = true;
-			this.bL = true;
+			this.HasCurrentKey = true;
+			this.HasPendingKey = true;
 		}
 
 		private bool DeleteFromNode(byte[][] keys, byte[] recordBytes, int recordNumber)
@@ -1682,24 +1682,24 @@ namespace com.telsavan.sql.Dbf
 			{
 				return this.DeleteFromLeaf(keys, recordNumber);
 			}
-			int entryLength = ((com.Indexing.sql.ValueHolder)this.bO).Position + 4 + this.bQ;
-			int start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.bJ, 0, this.bP, entryLength, keys[1]);
-			int end = this.bP;
+			int entryLength = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4 + this.KeyLength;
+			int start = com.telsavan.@global.ArrayUtils.BinarySearchRecords2(this.PendingKey, 0, this.Position, entryLength, keys[1]);
+			int end = this.Position;
 			if (start < 0)
 			{
 				start = -1 - start;
 			}
-			if (((com.Indexing.sql.ValueHolder)this.bO).Kind != 1 && start < this.bP)
+			if (((com.Indexing.sql.ValueHolder)this.OwnerFile).Kind != 1 && start < this.Position)
 			{
 				end = start + 1;
 			}
 			int offset = start * entryLength;
 			for (int i = start; i < end; i++)
 			{
-				int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.bJ, offset, keys[1]);
+				int comparison = com.telsavan.@global.ArrayUtils.CompareBytes(this.PendingKey, offset, keys[1]);
 				if (comparison >= 0)
 				{
-					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.bJ, offset + ((com.Indexing.sql.ValueHolder)this.bO).Position + 4, this.bQ);
+					int block = com.telsavan.@global.BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, offset + ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position + 4, this.KeyLength);
 					IndexNode3 child = IndexNode3.GetChild(this, block, offset);
 					if (child.DeleteFromNode(keys, recordBytes, recordNumber))
 					{
@@ -1723,11 +1723,11 @@ namespace com.telsavan.sql.Dbf
 		/// </summary>
 		private bool DeleteFromLeaf(byte[][] keys, int recordNumber)
 		{
-			byte[] previousKey = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
+			byte[] previousKey = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
 			int previousTrailing = 0;
-			byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.bO).Position];
-			int entryOffset = -this.bQ;
-			int keyOffset = this.bJ.Length;
+			byte[] key = new byte[((com.Indexing.sql.ValueHolder)this.OwnerFile).Position];
+			int entryOffset = -this.KeyLength;
+			int keyOffset = this.PendingKey.Length;
 			int stored = 0;
 			int recordBytes = this.recordNumberBits / 8 + ((this.recordNumberBits % 8 != 0) ? 1 : 0);
 			if (recordBytes > 4)
@@ -1735,17 +1735,17 @@ namespace com.telsavan.sql.Dbf
 				recordBytes = 4;
 			}
 			int position;
-			for (position = 0; position < this.bP; position++)
+			for (position = 0; position < this.Position; position++)
 			{
-				entryOffset += this.bQ;
-				int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-				int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+				entryOffset += this.KeyLength;
+				int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+				int trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, entryOffset + this.trailingByteOffset, this.trailingBitShift);
+				stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 				keyOffset -= stored;
 				this.CheckLeafEntry(entryOffset, stored, keyOffset);
 				for (int k = 0; k < stored; k++)
 				{
-					key[duplicates + k] = this.bJ[keyOffset + k];
+					key[duplicates + k] = this.PendingKey[keyOffset + k];
 				}
 				for (int k = duplicates + stored; k < key.Length; k++)
 				{
@@ -1756,7 +1756,7 @@ namespace com.telsavan.sql.Dbf
 				{
 					return false;
 				}
-				if (comparison == 0 && (com.telsavan.Codec.ByteCodec.DecodeInt32(this.bJ, entryOffset, recordBytes) & this.recordNumberMask) == recordNumber)
+				if (comparison == 0 && (com.telsavan.Codec.ByteCodec.DecodeInt32(this.PendingKey, entryOffset, recordBytes) & this.recordNumberMask) == recordNumber)
 				{
 					break;
 				}
@@ -1770,26 +1770,26 @@ namespace com.telsavan.sql.Dbf
 				}
 				previousTrailing = trailing;
 			}
-			if (position == this.bP)
+			if (position == this.Position)
 			{
 				return false;
 			}
 			// Bytes freed start as the removed entry's stored key, then get the next key's change
 			// in stored length.
 			int released = stored;
-			if (position < this.bP - 1)
+			if (position < this.Position - 1)
 			{
 				int removedStored = stored;
 				int removedKeyOffset = keyOffset;
-				com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, entryOffset + this.bQ, entryOffset, (this.bP - position - 1) * this.bQ);
-				int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.bJ, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
-				int trailing = IndexNode3.ExtractBits(this.trailingMask, this.bJ, entryOffset + this.trailingByteOffset, this.trailingBitShift);
-				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+				com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, entryOffset + this.KeyLength, entryOffset, (this.Position - position - 1) * this.KeyLength);
+				int duplicates = IndexNode3.ExtractBits(this.duplicateMask, this.PendingKey, entryOffset + this.duplicateByteOffset, this.duplicateBitShift);
+				int trailing = IndexNode3.ExtractBits(this.trailingMask, this.PendingKey, entryOffset + this.trailingByteOffset, this.trailingBitShift);
+				stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 				keyOffset -= stored;
 				this.CheckLeafEntry(entryOffset, stored, keyOffset);
 				for (int k = 0; k < stored; k++)
 				{
-					key[duplicates + k] = this.bJ[keyOffset + k];
+					key[duplicates + k] = this.PendingKey[keyOffset + k];
 				}
 				for (int k = duplicates + stored; k < key.Length; k++)
 				{
@@ -1804,31 +1804,31 @@ namespace com.telsavan.sql.Dbf
 					duplicates = IndexNode3.CommonPrefixLength(previousKey, key, key.Length - trailing);
 				}
 				released += stored;
-				stored = ((com.Indexing.sql.ValueHolder)this.bO).Position - duplicates - trailing;
+				stored = ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position - duplicates - trailing;
 				released -= stored;
 				// Closes the gap in the key area by shifting the bytes before it toward the end by
 				// the freed amount.
-				com.telsavan.Codec.ByteCodec.CopyBytes(this.bJ, this.bP * this.bQ, this.bP * this.bQ + released, keyOffset - this.bP * this.bQ);
-				com.telsavan.@global.ArrayUtils.CopyBytes(key, duplicates, this.bJ, removedKeyOffset + removedStored - stored, stored);
-				this.WriteCounts(this.bJ, entryOffset, duplicates, trailing);
+				com.telsavan.Codec.ByteCodec.CopyBytes(this.PendingKey, this.Position * this.KeyLength, this.Position * this.KeyLength + released, keyOffset - this.Position * this.KeyLength);
+				com.telsavan.@global.ArrayUtils.CopyBytes(key, duplicates, this.PendingKey, removedKeyOffset + removedStored - stored, stored);
+				this.WriteCounts(this.PendingKey, entryOffset, duplicates, trailing);
 			}
-			released += this.bQ;
-			this.bP--;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.bP, this.bR, 2, 2);
+			released += this.KeyLength;
+			this.Position--;
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
 			this.freeSpace += released;
-			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.bR, 12, 2);
-			if (this.bM != null && this.bP == 0)
+			com.telsavan.Codec.ByteCodec.WriteInt32Bytes(this.freeSpace, this.CurrentKey, 12, 2);
+			if (this.Parent != null && this.Position == 0)
 			{
 				this.LinkSibling(this.leftSibling, this.rightSibling, false);
 				this.LinkSibling(this.rightSibling, this.leftSibling, true);
 				int slot = this.FindParentOffset();
-				this.bO.SetPosition(this.bN);
-				this.bO.AddToCache(this);
-				((IndexNode3)this.bM).RemoveInteriorEntry(slot);
-				this.bM.@void();
+				this.OwnerFile.SetPosition(this.RecordNumber);
+				this.OwnerFile.AddToCache(this);
+				((IndexNode3)this.Parent).RemoveInteriorEntry(slot);
+				this.Parent.@void();
 			}
-			this.bT = true;
-			this.bL = true;
+			this.HasCurrentKey = true;
+			this.HasPendingKey = true;
 			return true;
 		}
 
