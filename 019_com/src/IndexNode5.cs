@@ -54,30 +54,30 @@ namespace com
                         // The first two bytes are read alone, because the flags decide how large
                         // the header and body are.
                         byte[] y = new byte[2];
-                        this.Tree.GetCurrentNode().Read((long)this.Position, y);
+                        this.OwnerFile.GetCurrentNode().Read((long)this.RecordNumber, y);
                         this.Flags = ByteCodec.DecodeInt32(y, 0, 2);
                         bool z = (this.Flags & 2) != 0;
                         if (z)
                         {
                             // A leaf header is 16 bytes, adding a 4-byte base record at offset 12;
                             // both layouts make 512 bytes together with the body.
-                            this.Header = new byte[16];
-                            this.Body = new byte[496];
+                            this.CurrentKey = new byte[16];
+                            this.PendingKey = new byte[496];
                         }
                         else
                         {
-                            this.Header = new byte[12];
-                            this.Body = new byte[500];
+                            this.CurrentKey = new byte[12];
+                            this.PendingKey = new byte[500];
                         }
-                        this.Tree.GetCurrentNode().ReadBlock((long)this.Position, this.Header, this.Body);
+                        this.OwnerFile.GetCurrentNode().ReadBlock((long)this.RecordNumber, this.CurrentKey, this.PendingKey);
                         // Header layout: flags at 0, count at 2, left sibling at 4, right sibling
                         // at 8, and for leaves the base record at 12.
-                        this.Count = ByteCodec.DecodeInt32(this.Header, 2, 2);
-                        this.LeftSibling = ByteCodec.DecodeInt32(this.Header, 4, 4);
-                        this.RightSibling = ByteCodec.DecodeInt32(this.Header, 8, 4);
+                        this.Position = ByteCodec.DecodeInt32(this.CurrentKey, 2, 2);
+                        this.LeftSibling = ByteCodec.DecodeInt32(this.CurrentKey, 4, 4);
+                        this.RightSibling = ByteCodec.DecodeInt32(this.CurrentKey, 8, 4);
                         if (z)
                         {
-                            this.BaseRecord = BinaryCodec.ReadBigEndianUnsigned(this.Header, 12, 4);
+                            this.BaseRecord = BinaryCodec.ReadBigEndianUnsigned(this.CurrentKey, 12, 4);
                         }
                     }
 
@@ -102,10 +102,10 @@ namespace com
                         // A cached node is reused when its parent is this node; if it has a
                         // different parent object at the same position, it is re-parented.
                         // Otherwise it is reloaded from disk and cached.
-                        IndexNodeBase ab = y.Tree.GetRow(z);
+                        IndexNodeBase ab = y.OwnerFile.GetRow(z);
                         if ((object)ab != null && (object)ab.Parent != (object)y)
                         {
-                            if (ab.Parent.Position == y.Position)
+                            if (ab.Parent.RecordNumber == y.RecordNumber)
                             {
                                 ab.Parent = y;
                             }
@@ -117,7 +117,7 @@ namespace com
                         if ((object)ab == null)
                         {
                             ab = new IndexNode5(y, z, aa);
-                            y.Tree.CacheRow(ab);
+                            y.OwnerFile.CacheRow(ab);
                         }
                         return (IndexNode5)ab;
                     }
@@ -140,9 +140,9 @@ namespace com
                                 // Reads the key byte as signed, because bits are compared in
                                 // signed form.
                                 int bit = (sbyte)aa[0][0];
-                                for (; ac < this.Count; ac++)
+                                for (; ac < this.Position; ac++)
                                 {
-                                    if ((sbyte)BitHelper.GetBit(this.Body[ac / 8], ac % 8) == bit)
+                                    if ((sbyte)BitHelper.GetBit(this.PendingKey[ac / 8], ac % 8) == bit)
                                     {
                                         y.Step(this.BaseRecord + ac);
                                     }
@@ -150,10 +150,10 @@ namespace com
                                 return;
                             }
                             byte[] an = new byte[1];
-                            for (; ac < this.Count; ac++)
+                            for (; ac < this.Position; ac++)
                             {
-                                an[0] = (byte)BitHelper.GetBit(this.Body[ac / 8], ac % 8);
-                                int af = MatchKey(this.Tree, an, 0, ((com.Indexing.sql.ValueHolder)this.Tree).Position, aa, 0, z);
+                                an[0] = (byte)BitHelper.GetBit(this.PendingKey[ac / 8], ac % 8);
+                                int af = MatchKey(this.OwnerFile, an, 0, ((com.Indexing.sql.ValueHolder)this.OwnerFile).Position, aa, 0, z);
                                 // Bit 1 of MatchKey's result marks a match.
                                 if ((af & 1) != 0)
                                 {
@@ -166,10 +166,10 @@ namespace com
                             // Every child is visited in entry order, and the matches come out in
                             // that same order.
                             int ag = 0;
-                            for (int af = 0; af < this.Count; af++)
+                            for (int af = 0; af < this.Position; af++)
                             {
                                 // The child block number sits 4 bytes into each 8-byte entry.
-                                int child = BinaryCodec.ReadBigEndianUnsigned(this.Body, ag + 4, this.PointerSize);
+                                int child = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, ag + 4, this.KeyLength);
                                 IndexNode5 ah = GetChild(this, child, ag);
                                 ah.CollectMatches(y, z, aa, ab);
                                 ag += 8;
@@ -185,7 +185,7 @@ namespace com
                         {
                             // Same start rule as CollectMatches: record 0 is skipped when the base
                             // is 0.
-                            for (int z = (this.BaseRecord != 0) ? 0 : 1; z < this.Count; z++)
+                            for (int z = (this.BaseRecord != 0) ? 0 : 1; z < this.Position; z++)
                             {
                                 y.Step(this.BaseRecord + z);
                             }
@@ -193,9 +193,9 @@ namespace com
                         else
                         {
                             int aa = 0;
-                            for (int ab = 0; ab < this.Count; ab++)
+                            for (int ab = 0; ab < this.Position; ab++)
                             {
-                                int ac = BinaryCodec.ReadBigEndianUnsigned(this.Body, aa + 4, this.PointerSize);
+                                int ac = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, aa + 4, this.KeyLength);
                                 IndexNode5 ad = GetChild(this, ac, aa);
                                 ad.VisitAll(y);
                                 aa += 8;
@@ -213,18 +213,18 @@ namespace com
                             // Only a record already inside the leaf's counted range is updated;
                             // one at or beyond Count returns false, which Insert handles instead.
                             aa = z - this.BaseRecord;
-                            if (aa >= 0 && aa < this.Count)
+                            if (aa >= 0 && aa < this.Position)
                             {
                                 // A key byte of 1 sets the bit and any other value clears it.
                                 if ((sbyte)y[0][0] == 1)
                                 {
-                                    this.Body[aa / 8] = (byte)BitHelper.SetBit(this.Body[aa / 8], aa % 8);
+                                    this.PendingKey[aa / 8] = (byte)BitHelper.SetBit(this.PendingKey[aa / 8], aa % 8);
                                 }
                                 else
                                 {
-                                    this.Body[aa / 8] = (byte)BitHelper.ClearBit(this.Body[aa / 8], aa % 8);
+                                    this.PendingKey[aa / 8] = (byte)BitHelper.ClearBit(this.PendingKey[aa / 8], aa % 8);
                                 }
-                                this.Dirty = true;
+                                this.HasPendingKey = true;
                                 this.MarkChanged();
                                 return true;
                             }
@@ -232,14 +232,14 @@ namespace com
                         else
                         {
                             aa = 0;
-                            for (int ab = 0; ab < this.Count; ab++)
+                            for (int ab = 0; ab < this.Position; ab++)
                             {
-                                int ac = BinaryCodec.ReadBigEndianUnsigned(this.Body, aa, this.PointerSize);
+                                int ac = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, aa, this.KeyLength);
                                 // The first entry whose key is at or above the record is taken; if
                                 // every key is smaller the method returns false.
                                 if (ac >= z)
                                 {
-                                    int ad = BinaryCodec.ReadBigEndianUnsigned(this.Body, aa + 4, this.PointerSize);
+                                    int ad = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, aa + 4, this.KeyLength);
                                     IndexNode5 ae = GetChild(this, ad, aa);
                                     return ae.UpdateEntry(y, z);
                                 }
@@ -287,19 +287,19 @@ namespace com
                         {
                             if ((sbyte)y[0][0] == 1)
                             {
-                                this.Body[aa / 8] = (byte)BitHelper.SetBit(this.Body[aa / 8], aa % 8);
+                                this.PendingKey[aa / 8] = (byte)BitHelper.SetBit(this.PendingKey[aa / 8], aa % 8);
                             }
                             else
                             {
-                                this.Body[aa / 8] = (byte)BitHelper.ClearBit(this.Body[aa / 8], aa % 8);
+                                this.PendingKey[aa / 8] = (byte)BitHelper.ClearBit(this.PendingKey[aa / 8], aa % 8);
                             }
-                            if (aa >= this.Count)
+                            if (aa >= this.Position)
                             {
-                                this.Count = aa + 1;
-                                ByteCodec.WriteInt32Bytes(this.Count, this.Header, 2, 2);
+                                this.Position = aa + 1;
+                                ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
                             }
-                            this.Modified = true;
-                            this.Dirty = true;
+                            this.HasCurrentKey = true;
+                            this.HasPendingKey = true;
                             this.MarkChanged();
                             return true;
                         }
@@ -308,15 +308,15 @@ namespace com
                         // fresh block. A non-root stays where it is and is taken out of the cache.
                         if ((object)this.Parent == null)
                         {
-                            ab = this.Tree.GetRecordNumber();
+                            ab = this.OwnerFile.GetRecordNumber();
                         }
                         else
                         {
-                            ab = this.Position;
-                            this.Tree.RemoveFromCache(this.Position);
+                            ab = this.RecordNumber;
+                            this.OwnerFile.RemoveFromCache(this.RecordNumber);
                         }
                         // Block for the new leaf that holds the record outside this window.
-                        int ac = this.Tree.GetRecordNumber();
+                        int ac = this.OwnerFile.GetRecordNumber();
                         byte[] ad = new byte[this.BlockSize];
                         // A record below the window gets a new leaf on the left; otherwise the new
                         // leaf goes on the right, linked in as the sibling.
@@ -324,23 +324,23 @@ namespace com
                         {
                             WriteNode(ad, 2, y[1], z, this.LeftSibling, ab);
                             this.LeftSibling = ac;
-                            ByteCodec.WriteInt32Bytes(this.LeftSibling, this.Header, 4, 4);
+                            ByteCodec.WriteInt32Bytes(this.LeftSibling, this.CurrentKey, 4, 4);
                         }
                         else
                         {
                             WriteNode(ad, 2, y[1], z, ab, this.RightSibling);
                             this.RightSibling = ac;
-                            ByteCodec.WriteInt32Bytes(this.RightSibling, this.Header, 8, 4);
+                            ByteCodec.WriteInt32Bytes(this.RightSibling, this.CurrentKey, 8, 4);
                         }
                         // Flag bit 1 marks the root; it is cleared because this node will no
                         // longer be the root.
                         if ((this.Flags & 1) != 0)
                         {
                             this.Flags &= 65534;
-                            ByteCodec.WriteInt32Bytes(this.Flags, this.Header, 0, 2);
+                            ByteCodec.WriteInt32Bytes(this.Flags, this.CurrentKey, 0, 2);
                         }
-                        this.Tree.GetCurrentNode().WriteBlock((long)ab, this.Header, this.Body);
-                        this.Tree.GetCurrentNode().Write((long)ac, ad);
+                        this.OwnerFile.GetCurrentNode().WriteBlock((long)ab, this.CurrentKey, this.PendingKey);
+                        this.OwnerFile.GetCurrentNode().Write((long)ac, ad);
                         if ((object)this.Parent == null)
                         {
                             int af;
@@ -363,8 +363,8 @@ namespace com
                                 ah = z / BitsPerNode * BitsPerNode + BitsPerNode - 1;
                             }
                             InitializeRoot(this, ag, ab, ah, ac);
-                            this.Modified = true;
-                            this.Dirty = true;
+                            this.HasCurrentKey = true;
+                            this.HasPendingKey = true;
                             this.MarkChanged();
                         }
                         else
@@ -387,8 +387,8 @@ namespace com
                     {
                         byte[] ad = new byte[this.BlockSize];
                         WriteNode(ad, y, z, aa, ab, ac);
-                        int ae = this.Tree.GetRecordNumber();
-                        this.Tree.GetCurrentNode().Write((long)ae, ad);
+                        int ae = this.OwnerFile.GetRecordNumber();
+                        this.OwnerFile.GetCurrentNode().Write((long)ae, ad);
                         return ae;
                     }
 
@@ -399,17 +399,17 @@ namespace com
                         int ab = 8;
                         // With room left, entries from the offset onward move up by 8 bytes and
                         // the new entry is written in the gap.
-                        if (MaxPointers > this.Count)
+                        if (MaxPointers > this.Position)
                         {
-                            ByteCodec.CopyBytes(this.Body, y, y + ab, this.Count * ab - y);
-                            BinaryCodec.WriteInt(z, this.Body, y, this.PointerSize);
-                            BinaryCodec.WriteInt(aa, this.Body, y + 4, this.PointerSize);
-                            this.Count++;
-                            ByteCodec.WriteInt32Bytes(this.Count, this.Header, 2, 2);
+                            ByteCodec.CopyBytes(this.PendingKey, y, y + ab, this.Position * ab - y);
+                            BinaryCodec.WriteInt(z, this.PendingKey, y, this.KeyLength);
+                            BinaryCodec.WriteInt(aa, this.PendingKey, y + 4, this.KeyLength);
+                            this.Position++;
+                            ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
                         }
                         else
                         {
-                            byte[] ac = new byte[this.Body.Length];
+                            byte[] ac = new byte[this.PendingKey.Length];
                             // Chooses the split point in entries, keeping at least one entry on
                             // each side and leaning towards the insert position. Example: with 62
                             // entries and an insert at entry 50, 50 is above 41, so the node keeps
@@ -419,23 +419,23 @@ namespace com
                             {
                                 ad++;
                             }
-                            else if (ad == this.Count)
+                            else if (ad == this.Position)
                             {
                                 ad--;
                             }
-                            else if (ad > this.Count * 2 / 3)
+                            else if (ad > this.Position * 2 / 3)
                             {
-                                ad = this.Count * 2 / 3;
+                                ad = this.Position * 2 / 3;
                             }
-                            else if (ad > this.Count / 3)
+                            else if (ad > this.Position / 3)
                             {
-                                ad = this.Count / 2;
+                                ad = this.Position / 2;
                             }
                             else
                             {
-                                ad = this.Count / 3;
+                                ad = this.Position / 3;
                             }
-                            int ae = this.Count + 1 - ad;
+                            int ae = this.Position + 1 - ad;
                             int af;
                             // An insert in the left half keeps ad - 1 old entries plus the new one
                             // on the left; otherwise the new entry goes into the right buffer at
@@ -443,50 +443,50 @@ namespace com
                             if (y < ad * ab)
                             {
                                 af = (ad - 1) * ab;
-                                ArrayUtils.CopyBytes(this.Body, af, ac, 0, ae * ab);
-                                ByteCodec.CopyBytes(this.Body, y, y + ab, af - y);
-                                BinaryCodec.WriteInt(z, this.Body, y, this.PointerSize);
-                                BinaryCodec.WriteInt(aa, this.Body, y + 4, this.PointerSize);
+                                ArrayUtils.CopyBytes(this.PendingKey, af, ac, 0, ae * ab);
+                                ByteCodec.CopyBytes(this.PendingKey, y, y + ab, af - y);
+                                BinaryCodec.WriteInt(z, this.PendingKey, y, this.KeyLength);
+                                BinaryCodec.WriteInt(aa, this.PendingKey, y + 4, this.KeyLength);
                             }
                             else
                             {
                                 af = ad * ab;
-                                ArrayUtils.CopyBytes(this.Body, af, ac, 0, y - af);
-                                BinaryCodec.WriteInt(z, ac, y - af, this.PointerSize);
-                                BinaryCodec.WriteInt(aa, ac, y - af + 4, this.PointerSize);
-                                ArrayUtils.CopyBytes(this.Body, y, ac, y - af + ab, this.Count * ab - y);
+                                ArrayUtils.CopyBytes(this.PendingKey, af, ac, 0, y - af);
+                                BinaryCodec.WriteInt(z, ac, y - af, this.KeyLength);
+                                BinaryCodec.WriteInt(aa, ac, y - af + 4, this.KeyLength);
+                                ArrayUtils.CopyBytes(this.PendingKey, y, ac, y - af + ab, this.Position * ab - y);
                             }
                             if ((this.Flags & 1) != 0)
                             {
                                 this.Flags &= 65534;
-                                ByteCodec.WriteInt32Bytes(this.Flags, this.Header, 0, 2);
+                                ByteCodec.WriteInt32Bytes(this.Flags, this.CurrentKey, 0, 2);
                             }
                             // The right half always gets a new block; the left half keeps the
                             // position, or gets a new block when this node was the root.
-                            int ag = this.Tree.GetRecordNumber();
+                            int ag = this.OwnerFile.GetRecordNumber();
                             int ah;
                             if ((object)this.Parent == null)
                             {
-                                ah = this.Tree.GetRecordNumber();
+                                ah = this.OwnerFile.GetRecordNumber();
                             }
                             else
                             {
-                                ah = this.Position;
-                                this.Tree.RemoveFromCache(this.Position);
+                                ah = this.RecordNumber;
+                                this.OwnerFile.RemoveFromCache(this.RecordNumber);
                             }
                             // The header is first filled for the right node (count ae, left link
                             // to the left half) and written, then reused for the left half.
-                            ByteCodec.WriteInt32Bytes(ae, this.Header, 2, 2);
-                            ByteCodec.WriteInt32Bytes(ah, this.Header, 4, 4);
-                            this.Tree.GetCurrentNode().WriteBlock((long)ag, this.Header, ac);
+                            ByteCodec.WriteInt32Bytes(ae, this.CurrentKey, 2, 2);
+                            ByteCodec.WriteInt32Bytes(ah, this.CurrentKey, 4, 4);
+                            this.OwnerFile.GetCurrentNode().WriteBlock((long)ag, this.CurrentKey, ac);
                             // The old right neighbour's left link is pointed at the new right
                             // node, and the cached copy of that neighbour is dropped.
                             this.UpdateSiblingLink(this.RightSibling, ag, true);
-                            this.Count = ad;
-                            ByteCodec.WriteInt32Bytes(this.Count, this.Header, 2, 2);
-                            ByteCodec.WriteInt32Bytes(this.LeftSibling, this.Header, 4, 4);
+                            this.Position = ad;
+                            ByteCodec.WriteInt32Bytes(this.Position, this.CurrentKey, 2, 2);
+                            ByteCodec.WriteInt32Bytes(this.LeftSibling, this.CurrentKey, 4, 4);
                             this.RightSibling = ag;
-                            ByteCodec.WriteInt32Bytes(this.RightSibling, this.Header, 8, 4);
+                            ByteCodec.WriteInt32Bytes(this.RightSibling, this.CurrentKey, 8, 4);
                             this.UpdateSiblingLink(this.LeftSibling, ah, false);
                             int ai;
                             int aj;
@@ -497,29 +497,29 @@ namespace com
                                 // A root split writes the left half to its new block, then
                                 // rebuilds this block as a root with two entries keyed by each
                                 // half's last key.
-                                this.Tree.GetCurrentNode().WriteBlock((long)ah, this.Header, this.Body);
+                                this.OwnerFile.GetCurrentNode().WriteBlock((long)ah, this.CurrentKey, this.PendingKey);
                                 ai = (ad - 1) * ab;
-                                aj = BinaryCodec.ReadBigEndianUnsigned(this.Body, ai, this.PointerSize);
+                                aj = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, ai, this.KeyLength);
                                 ak = (ae - 1) * ab;
-                                al = BinaryCodec.ReadBigEndianUnsigned(ac, ak, this.PointerSize);
+                                al = BinaryCodec.ReadBigEndianUnsigned(ac, ak, this.KeyLength);
                                 InitializeRoot(this, aj, ah, al, ag);
                             }
                             else
                             {
                                 ai = (ad - 1) * ab;
-                                aj = BinaryCodec.ReadBigEndianUnsigned(this.Body, ai, this.PointerSize);
+                                aj = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, ai, this.KeyLength);
                                 ak = this.FindParentOffset();
                                 // The parent entry's key is lowered to the left half's new last
                                 // key before the right half's entry is inserted after it; this can
                                 // split the parent in turn.
-                                BinaryCodec.WriteInt(aj, this.Parent.Body, ak, this.PointerSize);
+                                BinaryCodec.WriteInt(aj, this.Parent.PendingKey, ak, this.KeyLength);
                                 al = (ae - 1) * ab;
-                                int am = BinaryCodec.ReadBigEndianUnsigned(ac, al, this.PointerSize);
+                                int am = BinaryCodec.ReadBigEndianUnsigned(ac, al, this.KeyLength);
                                 ((IndexNode5)this.Parent).InsertPointer(ak + ab, am, ag);
                             }
                         }
-                        this.Modified = true;
-                        this.Dirty = true;
+                        this.HasCurrentKey = true;
+                        this.HasPendingKey = true;
                         this.MarkChanged();
                     }
 
@@ -533,12 +533,12 @@ namespace com
                         }
                         int aa = 0;
                         int ab = 0;
-                        for (int ac = 0; ac < this.Count; ac++)
+                        for (int ac = 0; ac < this.Position; ac++)
                         {
-                            int ad = BinaryCodec.ReadBigEndianUnsigned(this.Body, aa, this.PointerSize);
+                            int ad = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, aa, this.KeyLength);
                             if (ad >= z)
                             {
-                                ab = BinaryCodec.ReadBigEndianUnsigned(this.Body, aa + 4, this.PointerSize);
+                                ab = BinaryCodec.ReadBigEndianUnsigned(this.PendingKey, aa + 4, this.KeyLength);
                                 break;
                             }
                             aa += 8;
@@ -566,8 +566,8 @@ namespace com
                         }
                         // The sibling link is patched on disk: offset 4 is the left link and
                         // offset 8 the right link; -1 means there is no neighbour.
-                        this.Tree.GetCurrentNode().Write((long)(y + ((ab == 0) ? 8 : 4)), ByteCodec.EncodeInt32(z));
-                        this.Tree.RemoveFromCache(y);
+                        this.OwnerFile.GetCurrentNode().Write((long)(y + ((ab == 0) ? 8 : 4)), ByteCodec.EncodeInt32(z));
+                        this.OwnerFile.RemoveFromCache(y);
                         return true;
                     }
 
@@ -576,28 +576,28 @@ namespace com
                     {
                         // A 16-byte header means this was a leaf, so the buffers are resized to
                         // the branch layout before entries are written.
-                        if (y.Header.Length == 16)
+                        if (y.CurrentKey.Length == 16)
                         {
-                            y.Header = new byte[12];
-                            y.Body = new byte[500];
-                            y.PointerSize = 4;
+                            y.CurrentKey = new byte[12];
+                            y.PendingKey = new byte[500];
+                            y.KeyLength = 4;
                         }
                         y.Flags = 1;
-                        ByteCodec.WriteInt32Bytes(y.Flags, y.Header, 0, 2);
-                        y.Count = 2;
-                        ByteCodec.WriteInt32Bytes(y.Count, y.Header, 2, 2);
+                        ByteCodec.WriteInt32Bytes(y.Flags, y.CurrentKey, 0, 2);
+                        y.Position = 2;
+                        ByteCodec.WriteInt32Bytes(y.Position, y.CurrentKey, 2, 2);
                         y.LeftSibling = -1;
-                        ByteCodec.WriteInt32Bytes(y.LeftSibling, y.Header, 4, 4);
+                        ByteCodec.WriteInt32Bytes(y.LeftSibling, y.CurrentKey, 4, 4);
                         y.RightSibling = -1;
-                        ByteCodec.WriteInt32Bytes(y.RightSibling, y.Header, 8, 4);
+                        ByteCodec.WriteInt32Bytes(y.RightSibling, y.CurrentKey, 8, 4);
                         int ad = 0;
-                        BinaryCodec.WriteInt(z, y.Body, ad, 4);
+                        BinaryCodec.WriteInt(z, y.PendingKey, ad, 4);
                         ad += 4;
-                        BinaryCodec.WriteInt(aa, y.Body, ad, y.PointerSize);
-                        ad += y.PointerSize;
-                        BinaryCodec.WriteInt(ab, y.Body, ad, 4);
+                        BinaryCodec.WriteInt(aa, y.PendingKey, ad, y.KeyLength);
+                        ad += y.KeyLength;
+                        BinaryCodec.WriteInt(ab, y.PendingKey, ad, 4);
                         ad += 4;
-                        BinaryCodec.WriteInt(ac, y.Body, ad, y.PointerSize);
+                        BinaryCodec.WriteInt(ac, y.PendingKey, ad, y.KeyLength);
                     }
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -606,26 +606,26 @@ namespace com
                     {
                         if ((object)this.Parent == null)
                         {
-                            throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)this.Tree).Tag).append(": Failed to find his parent node for a child index node at:").append(this.Position).toString(), 143360);
+                            throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag).append(": Failed to find his parent node for a child index node at:").append(this.RecordNumber).toString(), 143360);
                         }
                         // The remembered offset is checked first; if it is stale, the parent's
                         // entries are scanned, and finding none throws an error asking for a
                         // reindex.
-                        if (this.Position == BinaryCodec.ReadBigEndianUnsigned(this.Parent.Body, this.ParentOffset + 4, this.PointerSize))
+                        if (this.RecordNumber == BinaryCodec.ReadBigEndianUnsigned(this.Parent.PendingKey, this.ParentOffset + 4, this.KeyLength))
                         {
                             return this.ParentOffset;
                         }
-                        byte[] y = BinaryCodec.IntToBytes(this.Position);
+                        byte[] y = BinaryCodec.IntToBytes(this.RecordNumber);
                         this.ParentOffset = 0;
-                        for (int z = 0; z < this.Parent.Count; z++)
+                        for (int z = 0; z < this.Parent.Position; z++)
                         {
-                            if (ArrayUtils.CompareBytes(this.Parent.Body, this.ParentOffset + 4, this.PointerSize, y) == 0)
+                            if (ArrayUtils.CompareBytes(this.Parent.PendingKey, this.ParentOffset + 4, this.KeyLength, y) == 0)
                             {
                                 return this.ParentOffset;
                             }
                             this.ParentOffset += 8;
                         }
-                        throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)this.Tree).Tag).append(": Failed to find a child node at:").append(this.Position).append(" in his parent node.").toString(), 143360);
+                        throw SQLState.SQLException(new StringBuffer().append("Please reindex index expression ").append(((com.Indexing.sql.ValueHolder)this.OwnerFile).Tag).append(": Failed to find a child node at:").append(this.RecordNumber).append(" in his parent node.").toString(), 143360);
                     }
 
                     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
