@@ -35,4 +35,20 @@ public class Part011Tests
         Assert.Equal(1, run.sizeOfFootnoteReferenceArray());
         Assert.Equal(1, ctr.sizeOfTArray());
     }
+    [Fact]
+    public void RunChildrenWithoutShippedImplementationsBindToTheirInterfaces()
+    {
+        // CTRPr, CTEmpty and STDecimalNumber have no implementation class in the part; the filled
+        // ones let the accessors' casts hold, and the decimal id reads as an integer and a decimal.
+        CTR ctr = CTR.Factory.parse("<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:rPr><w:b/></w:rPr><w:monthShort/><w:footnoteReference w:id=\"3\"/></w:r>");
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl run = (org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl)ctr;
+        Assert.IsAssignableFrom<CTRPr>(run.getRPr());
+        Assert.IsAssignableFrom<CTEmpty>(run.getMonthShortArray(0));
+        CTFtnEdnRef note = run.getFootnoteReferenceArray(0);
+        Assert.Equal("3", note.getId().toString());
+        STDecimalNumber id = note.xgetId();
+        Assert.Equal("3", id.getBigDecimalValue().toString());
+        note.setId(new java.math.BigInteger("12"));
+        Assert.Equal("12", id.getStringValue());
+    }
 }

@@ -176,6 +176,10 @@ namespace org.apache.xmlbeans.impl.values
             }
             if (simple || (iface != null && typeof(XmlAnySimpleType).IsAssignableFrom(iface)))
                 return new JavaStringHolder(new BoundSchemaType(iface));
+            // A plain object cannot stand for a known binding interface: the generated accessor would
+            // fail later on its cast, far from the cause, so the missing class is named here.
+            if (iface != null)
+                throw new global::java.lang.IllegalStateException("no implementation class " + iface.Namespace + ".impl." + iface.Name + "Impl for the binding interface " + iface.FullName);
             return new XmlAnyTypeImpl(new BoundSchemaType(iface));
         }
 

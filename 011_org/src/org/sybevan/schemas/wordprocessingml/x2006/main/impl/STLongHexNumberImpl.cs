@@ -3,12 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using org.apache.xmlbeans;
 using org.apache.xmlbeans.impl.values;
-using org.apache.xmlbeans.impl.common;
-using org.apache.xmlbeans.impl.xb.xsdschema;
-using org.apache.xmlbeans.impl.xb.xmlconfig;
-using org.apache.xmlbeans.impl.schema;
-using org.apache.xmlbeans.impl.util;
-using org.apache.xmlbeans.impl.validator;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 
@@ -38,7 +32,6 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 		}
 		
-		[System.Runtime.CompilerServices.SpecialName]
 		[HideFromJava]
 		static STLongHexNumberImpl()
 		{
