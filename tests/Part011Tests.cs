@@ -51,4 +51,23 @@ public class Part011Tests
         note.setId(new java.math.BigInteger("12"));
         Assert.Equal("12", id.getStringValue());
     }
+    [Fact]
+    public void HyperlinkListsReachTheirElementsThroughTheDynamicBindings()
+    {
+        // CTHyperlinkImpl builds its run, permission-start and math lists through IKVM's dynamic
+        // binding (the local classes CTHyperlinkImpl$1RList...), and its permission accessors
+        // return object, so the stand-in finds the element type from the list getter's signature.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHyperlinkImpl link = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHyperlinkImpl(null);
+        CTR run = link.addNewR();
+        java.util.List runs = link.getRList();
+        Assert.Equal(1, runs.size());
+        Assert.Same(run, runs.get(0));
+        Assert.IsAssignableFrom<CTPermStart>(link.addNewPermStart());
+        java.util.List perms = link.getPermStartList();
+        Assert.Equal(1, perms.size());
+        Assert.IsAssignableFrom<CTPermStart>(perms.remove(0));
+        Assert.Equal(0, link.sizeOfPermStartArray());
+        Assert.Equal(0, link.getOMathList().size());
+        Assert.Contains("<r xmlns=\"http://schemas.sybevan.org/wordprocessingml/2006/main\" />", link.xmlText());
+    }
 }

@@ -58,6 +58,9 @@ namespace java.lang
                 LoadFolder(AppDomain.CurrentDomain.RelativeSearchPath);
                 found = Find(net);
             }
+            // A Java local class is named Outer$1Name; IKVM declares it as the nested type Name.
+            if (found == null && global::System.Text.RegularExpressions.Regex.IsMatch(net, @"\+[0-9]+[^+0-9]"))
+                found = Resolve(global::System.Text.RegularExpressions.Regex.Replace(name, @"\$[0-9]+(?=[^$0-9])", "$"));
             if (found != null) byName[name] = found;
             return found;
         }

@@ -155,6 +155,20 @@ namespace org.apache.xmlbeans.impl.values
                     Type r = m.ReturnType;
                     if (r.IsInterface && typeof(XmlObject).IsAssignableFrom(r)) return r;
                 }
+            // Where the element type was missing when the jar was compiled, the accessors return
+            // object and only the Java signature of the list getter names it: List<LCTPermStart;>.
+            if (!attribute)
+                foreach (MethodInfo m in parent.GetMethods(PublicInstance))
+                {
+                    if (!string.Equals(m.Name, "get" + localName + "List", StringComparison.OrdinalIgnoreCase) || m.GetParameters().Length != 0) continue;
+                    global::IKVM.Attributes.SignatureAttribute sig = (global::IKVM.Attributes.SignatureAttribute)Attribute.GetCustomAttribute(m, typeof(global::IKVM.Attributes.SignatureAttribute));
+                    if (sig == null) continue;
+                    int start = sig.Signature.IndexOf("<L", StringComparison.Ordinal), end = sig.Signature.IndexOf(";>", StringComparison.Ordinal);
+                    if (start < 0 || end < start) continue;
+                    Type r = global::java.lang.Class.Resolve(sig.Signature.Substring(start + 2, end - start - 2).Replace('/', '.'));
+                    if (r == null) continue;
+                    if (r.IsInterface && typeof(XmlObject).IsAssignableFrom(r)) return r;
+                }
             return null;
         }
 
@@ -179,7 +193,7 @@ namespace org.apache.xmlbeans.impl.values
             // A plain object cannot stand for a known binding interface: the generated accessor would
             // fail later on its cast, far from the cause, so the missing class is named here.
             if (iface != null)
-                throw new global::java.lang.IllegalStateException("no implementation class " + iface.Namespace + ".impl." + iface.Name + "Impl for the binding interface " + iface.FullName);
+                throw new global::java.lang.IllegalStateException("no implementation class " + iface.Namespace + ".impl." + iface.Name + "Impl (with a SchemaType constructor) for the binding interface " + iface.FullName);
             return new XmlAnyTypeImpl(new BoundSchemaType(iface));
         }
 

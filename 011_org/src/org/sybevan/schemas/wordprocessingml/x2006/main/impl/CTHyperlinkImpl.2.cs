@@ -15,7 +15,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // Checks that this object is still attached to a live store before touching it;
                 // every accessor below repeats this first step for the same reason.
                 this.check_orphaned();
-                this.store.remove_element(CTHyperlinkImpl.ahbl, i);
+                this.store.remove_element(CTHyperlinkImpl.MOVEFROMRANGEEND_QNAME, i);
             }
         }
         /// <summary>
@@ -39,7 +39,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 ArrayList arrayList = new ArrayList();
-                this.store.find_all_element_users(CTHyperlinkImpl.ahbm, arrayList);
+                this.store.find_all_element_users(CTHyperlinkImpl.MOVETORANGESTART_QNAME, arrayList);
                 var array = new CTMoveBookmark[arrayList.size()];
                 arrayList.toArray(array);
                 return array;
@@ -52,7 +52,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMoveBookmark getMoveToRangeStartArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMoveBookmark = (CTMoveBookmark)this.store.find_element_user(CTHyperlinkImpl.ahbm, i);
+                var cTMoveBookmark = (CTMoveBookmark)this.store.find_element_user(CTHyperlinkImpl.MOVETORANGESTART_QNAME, i);
                 if (cTMoveBookmark == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -62,7 +62,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeStartArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(CTHyperlinkImpl.ahbm);
+                return this.store.count_elements(CTHyperlinkImpl.MOVETORANGESTART_QNAME);
             }
         }
         /// <summary>
@@ -72,7 +72,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(CTMoveBookmark[] ctmbarr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctmbarr, CTHyperlinkImpl.ahbm);
+                this.arraySetterHelper(ctmbarr, CTHyperlinkImpl.MOVETORANGESTART_QNAME);
             }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(int i, CTMoveBookmark ctmb) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMoveBookmark = (CTMoveBookmark)this.store.find_element_user(CTHyperlinkImpl.ahbm, i);
+                var cTMoveBookmark = (CTMoveBookmark)this.store.find_element_user(CTHyperlinkImpl.MOVETORANGESTART_QNAME, i);
                 if (cTMoveBookmark == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -99,7 +99,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMoveBookmark insertNewMoveToRangeStart(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMoveBookmark)this.store.insert_element_user(CTHyperlinkImpl.ahbm, i);
+                var result = (CTMoveBookmark)this.store.insert_element_user(CTHyperlinkImpl.MOVETORANGESTART_QNAME, i);
                 return result;
             }
         }
@@ -110,7 +110,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMoveBookmark addNewMoveToRangeStart() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMoveBookmark)this.store.add_element_user(CTHyperlinkImpl.ahbm);
+                var result = (CTMoveBookmark)this.store.add_element_user(CTHyperlinkImpl.MOVETORANGESTART_QNAME);
                 return result;
             }
         }
@@ -121,7 +121,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeMoveToRangeStart(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(CTHyperlinkImpl.ahbm, i);
+                this.store.remove_element(CTHyperlinkImpl.MOVETORANGESTART_QNAME, i);
             }
         }
         [Signature("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/" +
@@ -140,7 +140,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 ArrayList arrayList = new ArrayList();
-                this.store.find_all_element_users(CTHyperlinkImpl.ahbn, arrayList);
+                this.store.find_all_element_users(CTHyperlinkImpl.MOVETORANGEEND_QNAME, arrayList);
                 var array = new CTMarkupRange[arrayList.size()];
                 arrayList.toArray(array);
                 return array;
@@ -153,7 +153,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange getMoveToRangeEndArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.ahbn, i);
+                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.MOVETORANGEEND_QNAME, i);
                 if (cTMarkupRange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -163,13 +163,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeEndArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(CTHyperlinkImpl.ahbn);
+                return this.store.count_elements(CTHyperlinkImpl.MOVETORANGEEND_QNAME);
             }
         }
         public virtual void setMoveToRangeEndArray(CTMarkupRange[] ctmrarr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctmrarr, CTHyperlinkImpl.ahbn);
+                this.arraySetterHelper(ctmrarr, CTHyperlinkImpl.MOVETORANGEEND_QNAME);
             }
         }
         /// <summary>
@@ -179,7 +179,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeEndArray(int i, CTMarkupRange ctmr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.ahbn, i);
+                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.MOVETORANGEEND_QNAME, i);
                 if (cTMarkupRange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -192,21 +192,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange insertNewMoveToRangeEnd(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMarkupRange)this.store.insert_element_user(CTHyperlinkImpl.ahbn, i);
+                var result = (CTMarkupRange)this.store.insert_element_user(CTHyperlinkImpl.MOVETORANGEEND_QNAME, i);
                 return result;
             }
         }
         public virtual CTMarkupRange addNewMoveToRangeEnd() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMarkupRange)this.store.add_element_user(CTHyperlinkImpl.ahbn);
+                var result = (CTMarkupRange)this.store.add_element_user(CTHyperlinkImpl.MOVETORANGEEND_QNAME);
                 return result;
             }
         }
         public virtual void removeMoveToRangeEnd(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(CTHyperlinkImpl.ahbn, i);
+                this.store.remove_element(CTHyperlinkImpl.MOVETORANGEEND_QNAME, i);
             }
         }
         /// <summary>
@@ -228,7 +228,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 ArrayList arrayList = new ArrayList();
-                this.store.find_all_element_users(CTHyperlinkImpl.ahbo, arrayList);
+                this.store.find_all_element_users(CTHyperlinkImpl.COMMENTRANGESTART_QNAME, arrayList);
                 var array = new CTMarkupRange[arrayList.size()];
                 arrayList.toArray(array);
                 return array;
@@ -237,7 +237,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange getCommentRangeStartArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.ahbo, i);
+                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.COMMENTRANGESTART_QNAME, i);
                 if (cTMarkupRange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -247,13 +247,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeStartArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(CTHyperlinkImpl.ahbo);
+                return this.store.count_elements(CTHyperlinkImpl.COMMENTRANGESTART_QNAME);
             }
         }
         public virtual void setCommentRangeStartArray(CTMarkupRange[] ctmrarr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctmrarr, CTHyperlinkImpl.ahbo);
+                this.arraySetterHelper(ctmrarr, CTHyperlinkImpl.COMMENTRANGESTART_QNAME);
             }
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeStartArray(int i, CTMarkupRange ctmr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.ahbo, i);
+                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.COMMENTRANGESTART_QNAME, i);
                 if (cTMarkupRange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -273,14 +273,14 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange insertNewCommentRangeStart(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMarkupRange)this.store.insert_element_user(CTHyperlinkImpl.ahbo, i);
+                var result = (CTMarkupRange)this.store.insert_element_user(CTHyperlinkImpl.COMMENTRANGESTART_QNAME, i);
                 return result;
             }
         }
         public virtual CTMarkupRange addNewCommentRangeStart() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMarkupRange)this.store.add_element_user(CTHyperlinkImpl.ahbo);
+                var result = (CTMarkupRange)this.store.add_element_user(CTHyperlinkImpl.COMMENTRANGESTART_QNAME);
                 return result;
             }
         }
@@ -290,7 +290,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeCommentRangeStart(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(CTHyperlinkImpl.ahbo, i);
+                this.store.remove_element(CTHyperlinkImpl.COMMENTRANGESTART_QNAME, i);
             }
         }
         [Signature("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/" +
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 ArrayList arrayList = new ArrayList();
-                this.store.find_all_element_users(CTHyperlinkImpl.ahbp, arrayList);
+                this.store.find_all_element_users(CTHyperlinkImpl.COMMENTRANGEEND_QNAME, arrayList);
                 var array = new CTMarkupRange[arrayList.size()];
                 arrayList.toArray(array);
                 return array;
@@ -318,7 +318,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange getCommentRangeEndArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.ahbp, i);
+                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.COMMENTRANGEEND_QNAME, i);
                 if (cTMarkupRange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -328,13 +328,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeEndArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(CTHyperlinkImpl.ahbp);
+                return this.store.count_elements(CTHyperlinkImpl.COMMENTRANGEEND_QNAME);
             }
         }
         public virtual void setCommentRangeEndArray(CTMarkupRange[] ctmrarr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(ctmrarr, CTHyperlinkImpl.ahbp);
+                this.arraySetterHelper(ctmrarr, CTHyperlinkImpl.COMMENTRANGEEND_QNAME);
             }
         }
         /// <summary>
@@ -344,7 +344,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeEndArray(int i, CTMarkupRange ctmr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.ahbp, i);
+                var cTMarkupRange = (CTMarkupRange)this.store.find_element_user(CTHyperlinkImpl.COMMENTRANGEEND_QNAME, i);
                 if (cTMarkupRange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -354,21 +354,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkupRange insertNewCommentRangeEnd(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMarkupRange)this.store.insert_element_user(CTHyperlinkImpl.ahbp, i);
+                var result = (CTMarkupRange)this.store.insert_element_user(CTHyperlinkImpl.COMMENTRANGEEND_QNAME, i);
                 return result;
             }
         }
         public virtual CTMarkupRange addNewCommentRangeEnd() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var result = (CTMarkupRange)this.store.add_element_user(CTHyperlinkImpl.ahbp);
+                var result = (CTMarkupRange)this.store.add_element_user(CTHyperlinkImpl.COMMENTRANGEEND_QNAME);
                 return result;
             }
         }
         public virtual void removeCommentRangeEnd(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(CTHyperlinkImpl.ahbp, i);
+                this.store.remove_element(CTHyperlinkImpl.COMMENTRANGEEND_QNAME, i);
             }
         }
         /// <summary>
@@ -390,7 +390,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 ArrayList arrayList = new ArrayList();
-                this.store.find_all_element_users(CTHyperlinkImpl.ahbq, arrayList);
+                this.store.find_all_element_users(CTHyperlinkImpl.CUSTOMXMLINSRANGESTART_QNAME, arrayList);
                 var array = new CTTrackChange[arrayList.size()];
                 arrayList.toArray(array);
                 return array;
@@ -402,7 +402,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTTrackChange getCustomXmlInsRangeStartArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                var cTTrackChange = (CTTrackChange)this.store.find_element_user(CTHyperlinkImpl.ahbq, i);
+                var cTTrackChange = (CTTrackChange)this.store.find_element_user(CTHyperlinkImpl.CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (cTTrackChange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -416,7 +416,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlInsRangeStartArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(CTHyperlinkImpl.ahbq);
+                return this.store.count_elements(CTHyperlinkImpl.CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
     }

@@ -21,7 +21,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// that no longer belongs to a document fails at once instead of reading or
 				// changing stale state.
 				this.check_orphaned();
-				this.arraySetterHelper(cttcarr, ahbq);
+				this.arraySetterHelper(cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The lookup returns null for any index outside the current run, including a
 				// negative one or one equal to the count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 
 				// A missing marker becomes IndexOutOfBoundsException here, so an index that is out
 				// of range never grows the run; use an insert or add method to create markers.
@@ -62,7 +62,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The new marker is returned live, so fields set on it afterwards change the
 				// document directly with no further set call.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(ahbq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				return cTTrackChange;
 			}
 		}
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(ahbq);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
 				return cTTrackChange;
 			}
 		}
@@ -92,7 +92,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(ahbq, i);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(ahbr, (global::java.util.List)arrayList);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, (global::java.util.List)arrayList);
 				// The array is sized from the collected count before copying, so toArray fills it
 				// in place and the result has exactly one slot per marker found.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] cTMarkupArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[arrayList.size()];
@@ -146,7 +146,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbr, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 
 				if (cTMarkup == null)
 				{
@@ -167,7 +167,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(ahbr);
+				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctmarr, ahbr);
+				this.arraySetterHelper(ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbr, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 
 				if (cTMarkup == null)
 				{
@@ -215,7 +215,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(ahbr, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				return cTMarkup;
 			}
 		}
@@ -226,7 +226,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(ahbr);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
 				return cTMarkup;
 			}
 		}
@@ -241,7 +241,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(ahbr, i);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(ahbs, (global::java.util.List)arrayList);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] cTTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[arrayList.size()];
 				arrayList.toArray(cTTrackChangeArray);
 				return cTTrackChangeArray;
@@ -287,7 +287,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbs, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 
 				if (cTTrackChange == null)
 				{
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(ahbs);
+				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(cttcarr, ahbs);
+				this.arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbs, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 
 				if (cTTrackChange == null)
 				{
@@ -347,7 +347,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(ahbs, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				return cTTrackChange;
 			}
 		}
@@ -358,7 +358,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(ahbs);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
 				return cTTrackChange;
 			}
 		}
@@ -372,7 +372,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(ahbs, i);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(ahbt, (global::java.util.List)arrayList);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] cTMarkupArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[arrayList.size()];
 				arrayList.toArray(cTMarkupArray);
 				return cTMarkupArray;
@@ -415,7 +415,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbt, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 
 				if (cTMarkup == null)
 				{
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(ahbt);
+				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 
@@ -442,7 +442,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctmarr, ahbt);
+				this.arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 
@@ -455,7 +455,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbt, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 
 				if (cTMarkup == null)
 				{
@@ -472,7 +472,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(ahbt, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				return cTMarkup;
 			}
 		}
@@ -483,7 +483,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(ahbt);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
 				return cTMarkup;
 			}
 		}
@@ -497,7 +497,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(ahbt, i);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(ahbu, (global::java.util.List)arrayList);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] cTTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[arrayList.size()];
 				arrayList.toArray(cTTrackChangeArray);
 				return cTTrackChangeArray;
@@ -540,7 +540,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 
 				if (cTTrackChange == null)
 				{
@@ -557,7 +557,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(ahbu);
+				return ((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -567,7 +567,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(cttcarr, ahbu);
+				this.arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -581,7 +581,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(ahbu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 
 				if (cTTrackChange == null)
 				{
@@ -602,7 +602,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(ahbu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				return cTTrackChange;
 			}
 		}
@@ -613,7 +613,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(ahbu);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 				return cTTrackChange;
 			}
 		}
@@ -627,7 +627,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(ahbu, i);
+				((global::org.apache.xmlbeans.impl.values.TypeStore)this.store).remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 	}

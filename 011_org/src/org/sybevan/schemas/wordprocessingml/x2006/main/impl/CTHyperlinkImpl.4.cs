@@ -12,7 +12,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // The orphan check must come before get_store(), so a detached hyperlink fails
                 // here instead of touching a store it no longer belongs to.
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(ahbz, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(DEL_QNAME, i);
                 // A null from find_element_user means no deletion exists at position i; it becomes
                 // an IndexOutOfBoundsException so that setting an index past the end never appends
                 // silently.
@@ -31,7 +31,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The new element goes in at position i and later deletions move up by one; with
                 // three deletions, inserting at 1 leaves the old index 1 at index 2.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(ahbz, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(DEL_QNAME, i);
                 return c;
             }
         }
@@ -42,7 +42,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The new deletion is appended after any existing ones and returned empty, for the
                 // caller to fill in.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(ahbz);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(DEL_QNAME);
                 return c;
             }
         }
@@ -53,7 +53,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Later deletions move down by one, so a caller removing several by index should
                 // go from the highest index to the lowest.
-                get_store().remove_element(ahbz, i);
+                get_store().remove_element(DEL_QNAME, i);
             }
         }
 
@@ -76,7 +76,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // array sized to its count, so no moved-from runs gives an empty array rather than
                 // null.
                 global::java.util.ArrayList c = new global::java.util.ArrayList();
-                get_store().find_all_element_users(ahca, c);
+                get_store().find_all_element_users(MOVEFROM_QNAME, c);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] d = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[c.size()];
                 // Because d already has exactly c.size() slots, toArray fills d itself and needs
                 // no larger array.
@@ -89,7 +89,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange getMoveFromArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(ahca, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(MOVEFROM_QNAME, i);
                 // A missing element at i is reported as IndexOutOfBoundsException rather than
                 // returned as null, so callers never see a null entry.
                 if (c == null) {
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Only moved-from elements are counted, not every child of the hyperlink.
-                return get_store().count_elements(ahca);
+                return get_store().count_elements(MOVEFROM_QNAME);
             }
         }
 
@@ -114,7 +114,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The whole array replaces the current moved-from set in one call under the lock,
                 // so other threads never see a partial mix of old and new entries.
-                arraySetterHelper(ctrtcarr, ahca);
+                arraySetterHelper(ctrtcarr, MOVEFROM_QNAME);
             }
         }
 
@@ -122,7 +122,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveFromArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrtc) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(ahca, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(MOVEFROM_QNAME, i);
                 // Same bounds rule as the indexed getter: setting never adds an element, so i must
                 // be below sizeOfMoveFromArray().
                 if (c == null) {
@@ -139,7 +139,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Elements from position i onward shift up by one to make room.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(ahca, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(MOVEFROM_QNAME, i);
                 return c;
             }
         }
@@ -149,7 +149,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Appended after the existing moved-from runs.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(ahca);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(MOVEFROM_QNAME);
                 return c;
             }
         }
@@ -159,7 +159,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Removing shifts later moved-from indices down by one.
-                get_store().remove_element(ahca, i);
+                get_store().remove_element(MOVEFROM_QNAME, i);
             }
         }
 
@@ -181,7 +181,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // An array sized to the match count; with no moved-to runs the result is empty,
                 // never null.
                 global::java.util.ArrayList c = new global::java.util.ArrayList();
-                get_store().find_all_element_users(ahcb, c);
+                get_store().find_all_element_users(MOVETO_QNAME, c);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] d = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[c.size()];
                 c.toArray(d);
                 return d;
@@ -192,7 +192,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange getMoveToArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(ahcb, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(MOVETO_QNAME, i);
                 // An index with no element raises IndexOutOfBoundsException instead of returning
                 // null.
                 if (c == null) {
@@ -206,7 +206,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ahcb);
+                return get_store().count_elements(MOVETO_QNAME);
             }
         }
 
@@ -216,7 +216,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The replacement happens as one step under the lock, so the moved-to set is never
                 // half replaced.
-                arraySetterHelper(ctrtcarr, ahcb);
+                arraySetterHelper(ctrtcarr, MOVETO_QNAME);
             }
         }
 
@@ -224,7 +224,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrtc) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(ahcb, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(MOVETO_QNAME, i);
                 // Setting requires an element to exist already at i; it never grows the sequence.
                 if (c == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -239,7 +239,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later moved-to runs shift up one position.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(ahcb, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(MOVETO_QNAME, i);
                 return c;
             }
         }
@@ -248,7 +248,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange addNewMoveTo() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(ahcb);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange c = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(MOVETO_QNAME);
                 return c;
             }
         }
@@ -258,7 +258,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later moved-to runs shift down one position after removal.
-                get_store().remove_element(ahcb, i);
+                get_store().remove_element(MOVETO_QNAME, i);
             }
         }
 
@@ -279,7 +279,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.ArrayList c = new global::java.util.ArrayList();
                 // Collected in document order into an exactly sized array; empty when the
                 // hyperlink holds no math paragraphs.
-                get_store().find_all_element_users(ahcc, c);
+                get_store().find_all_element_users(OMATHPARA_QNAME, c);
                 global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara[] d = new global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara[c.size()];
                 c.toArray(d);
                 return d;
@@ -290,7 +290,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara getOMathParaArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().find_element_user(ahcc, i);
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().find_element_user(OMATHPARA_QNAME, i);
                 // An index with no element raises IndexOutOfBoundsException rather than returning
                 // null.
                 if (c == null) {
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfOMathParaArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ahcc);
+                return get_store().count_elements(OMATHPARA_QNAME);
             }
         }
 
@@ -313,7 +313,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces every math paragraph at once under the lock.
-                arraySetterHelper(ctomparr, ahcc);
+                arraySetterHelper(ctomparr, OMATHPARA_QNAME);
             }
         }
 
@@ -321,7 +321,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setOMathParaArray(int i, global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara ctomp) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().find_element_user(ahcc, i);
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().find_element_user(OMATHPARA_QNAME, i);
                 // The index must already exist; set never appends.
                 if (c == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -336,7 +336,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Paragraphs from position i onward shift up by one.
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().insert_element_user(ahcc, i);
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().insert_element_user(OMATHPARA_QNAME, i);
                 return c;
             }
         }
@@ -345,7 +345,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara addNewOMathPara() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().add_element_user(ahcc);
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)get_store().add_element_user(OMATHPARA_QNAME);
                 return c;
             }
         }
@@ -355,7 +355,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later math paragraphs shift down by one after removal.
-                get_store().remove_element(ahcc, i);
+                get_store().remove_element(OMATHPARA_QNAME, i);
             }
         }
 
@@ -376,7 +376,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.ArrayList c = new global::java.util.ArrayList();
                 // Collected into an exactly sized array; empty, not null, when there are no
                 // formulas.
-                get_store().find_all_element_users(ahcd, c);
+                get_store().find_all_element_users(OMATH_QNAME, c);
                 global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath[] d = new global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath[c.size()];
                 c.toArray(d);
                 return d;
@@ -387,7 +387,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath getOMathArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath)get_store().find_element_user(ahcd, i);
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath)get_store().find_element_user(OMATH_QNAME, i);
                 // An index with no element raises IndexOutOfBoundsException instead of returning
                 // null.
                 if (c == null) {
@@ -401,7 +401,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfOMathArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ahcd);
+                return get_store().count_elements(OMATH_QNAME);
             }
         }
 
@@ -410,7 +410,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces all formulas in one step under the lock.
-                arraySetterHelper(ctomarr, ahcd);
+                arraySetterHelper(ctomarr, OMATH_QNAME);
             }
         }
 
@@ -418,7 +418,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setOMathArray(int i, global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath ctom) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath)get_store().find_element_user(ahcd, i);
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath c = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath)get_store().find_element_user(OMATH_QNAME, i);
                 // The index must already exist; set never adds a formula.
                 if (c == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();

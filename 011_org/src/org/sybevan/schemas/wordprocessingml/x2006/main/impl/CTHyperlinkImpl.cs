@@ -28,7 +28,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				ArrayList arrayList = new ArrayList();
 				// Elements are collected in document order into a fresh list, so the returned
 				// array is a snapshot that later edits do not change.
-				base.store.find_all_element_users(ahbd, (java.util.List)(object)arrayList);
+				base.store.find_all_element_users(SDT_QNAME, (java.util.List)(object)arrayList);
 				CTSdtRun[] array = new CTSdtRun[((java.util.List)(object)arrayList).size()];
 				((java.util.List)(object)arrayList).toArray((object[])(object)array);
 				return array;
@@ -44,7 +44,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// find_element_user returns null for an index past the end, which is turned into
 				// IndexOutOfBoundsException; with two elements, index 2 throws.
-				CTSdtRun ctSdtRun = (CTSdtRun)base.store.find_element_user(ahbd, i);
+				CTSdtRun ctSdtRun = (CTSdtRun)base.store.find_element_user(SDT_QNAME, i);
 				if (ctSdtRun == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -62,7 +62,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Only children with this element name are counted, so runs, proofing marks and
 				// permission markers each keep their own count.
-				return base.store.count_elements(ahbd);
+				return base.store.count_elements(SDT_QNAME);
 			}
 		}
 
@@ -75,7 +75,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The whole set of children with this name is replaced by the given array,
 				// matching its length and order.
 				base.check_orphaned();
-				((CTHyperlinkImpl)this).arraySetterHelper((XmlObject[])(object)ctsrarr, ahbd);
+				((CTHyperlinkImpl)this).arraySetterHelper((XmlObject[])(object)ctsrarr, SDT_QNAME);
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTSdtRun ctSdtRun = (CTSdtRun)base.store.find_element_user(ahbd, i);
+				CTSdtRun ctSdtRun = (CTSdtRun)base.store.find_element_user(SDT_QNAME, i);
 				if (ctSdtRun == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new empty element goes before the current element at index i, so the ones at
 				// i and after each move up by one.
-				CTSdtRun ctSdtRun = (CTSdtRun)base.store.insert_element_user(ahbd, i);
+				CTSdtRun ctSdtRun = (CTSdtRun)base.store.insert_element_user(SDT_QNAME, i);
 				return ctSdtRun;
 			}
 		}
@@ -118,7 +118,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new empty element is appended after the last existing child of this name and
 				// returned for the caller to fill.
-				CTSdtRun ctSdtRun = (CTSdtRun)base.store.add_element_user(ahbd);
+				CTSdtRun ctSdtRun = (CTSdtRun)base.store.add_element_user(SDT_QNAME);
 				return ctSdtRun;
 			}
 		}
@@ -132,7 +132,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Removing shifts later elements of this name down by one, so an index kept from
 				// before the removal may now point at the next element.
-				base.store.remove_element(ahbd, i);
+				base.store.remove_element(SDT_QNAME, i);
 			}
 		}
 
@@ -170,7 +170,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(ahbe, (java.util.List)(object)arrayList);
+				base.store.find_all_element_users(R_QNAME, (java.util.List)(object)arrayList);
 				CTR[] array = new CTR[((java.util.List)(object)arrayList).size()];
 				((java.util.List)(object)arrayList).toArray((object[])(object)array);
 				return array;
@@ -184,7 +184,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTR cTR = (CTR)base.store.find_element_user(ahbe, i);
+				CTR cTR = (CTR)base.store.find_element_user(R_QNAME, i);
 				if (cTR == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -200,7 +200,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				return base.store.count_elements(ahbe);
+				return base.store.count_elements(R_QNAME);
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				((CTHyperlinkImpl)this).arraySetterHelper((XmlObject[])(object)ctrarr, ahbe);
+				((CTHyperlinkImpl)this).arraySetterHelper((XmlObject[])(object)ctrarr, R_QNAME);
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTR cTR = (CTR)base.store.find_element_user(ahbe, i);
+				CTR cTR = (CTR)base.store.find_element_user(R_QNAME, i);
 				if (cTR == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -238,7 +238,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTR cTR = (CTR)base.store.insert_element_user(ahbe, i);
+				CTR cTR = (CTR)base.store.insert_element_user(R_QNAME, i);
 				return cTR;
 			}
 		}
@@ -250,7 +250,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTR cTR = (CTR)base.store.add_element_user(ahbe);
+				CTR cTR = (CTR)base.store.add_element_user(R_QNAME);
 				return cTR;
 			}
 		}
@@ -262,7 +262,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				base.store.remove_element(ahbe, i);
+				base.store.remove_element(R_QNAME, i);
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(ahbf, (java.util.List)(object)arrayList);
+				base.store.find_all_element_users(PROOFERR_QNAME, (java.util.List)(object)arrayList);
 				CTProofErr[] array = new CTProofErr[((java.util.List)(object)arrayList).size()];
 				((java.util.List)(object)arrayList).toArray((object[])(object)array);
 				return array;
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.find_element_user(ahbf, i);
+				CTProofErr cTProofErr = (CTProofErr)base.store.find_element_user(PROOFERR_QNAME, i);
 				if (cTProofErr == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -325,7 +325,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				return base.store.count_elements(ahbf);
+				return base.store.count_elements(PROOFERR_QNAME);
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				((CTHyperlinkImpl)this).arraySetterHelper((XmlObject[])(object)ctpearr, ahbf);
+				((CTHyperlinkImpl)this).arraySetterHelper((XmlObject[])(object)ctpearr, PROOFERR_QNAME);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.find_element_user(ahbf, i);
+				CTProofErr cTProofErr = (CTProofErr)base.store.find_element_user(PROOFERR_QNAME, i);
 				if (cTProofErr == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -363,7 +363,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.insert_element_user(ahbf, i);
+				CTProofErr cTProofErr = (CTProofErr)base.store.insert_element_user(PROOFERR_QNAME, i);
 				return cTProofErr;
 			}
 		}
@@ -375,7 +375,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.add_element_user(ahbf);
+				CTProofErr cTProofErr = (CTProofErr)base.store.add_element_user(PROOFERR_QNAME);
 				return cTProofErr;
 			}
 		}
@@ -387,7 +387,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				base.store.remove_element(ahbf, i);
+				base.store.remove_element(PROOFERR_QNAME, i);
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(ahbg, (java.util.List)(object)arrayList);
+				base.store.find_all_element_users(PERMSTART_QNAME, (java.util.List)(object)arrayList);
 				// The array is created at runtime with the element type resolved by arop(), so
 				// callers receive a typed array even though the signature says object; an empty
 				// store gives a zero-length array, never null.
@@ -437,7 +437,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				object element = base.store.find_element_user(ahbg, i);
+				object element = base.store.find_element_user(PERMSTART_QNAME, i);
 				if (element != null)
 				{
 					// The runtime cast only runs on a non-null element, so a missing index falls
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				return base.store.count_elements(ahbg);
+				return base.store.count_elements(PERMSTART_QNAME);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				CTHyperlinkImpl hyperlinkImpl = this;
 				object source = ctpsarr;
-				QName qName = ahbg;
+				QName qName = PERMSTART_QNAME;
 				XmlObject[] xmlObjects;
 				if (source != null)
 				{
@@ -517,7 +517,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				object element = base.store.find_element_user(ahbg, i);
+				object element = base.store.find_element_user(PERMSTART_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, arop());
@@ -559,7 +559,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The inserted element is cast to the type resolved by arop() so callers get the
 				// permission start type, although the signature returns object.
-				object element = base.store.insert_element_user(ahbg, i);
+				object element = base.store.insert_element_user(PERMSTART_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, arop());
@@ -576,7 +576,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				object element = base.store.add_element_user(ahbg);
+				object element = base.store.add_element_user(PERMSTART_QNAME);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, arop());
@@ -593,7 +593,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				base.store.remove_element(ahbg, i);
+				base.store.remove_element(PERMSTART_QNAME, i);
 			}
 		}
 
@@ -626,7 +626,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(ahbh, (java.util.List)(object)arrayList);
+				base.store.find_all_element_users(PERMEND_QNAME, (java.util.List)(object)arrayList);
 				// As with the permission starts, the array's element type is resolved at runtime,
 				// here by aros().
 				object array = ByteCodeHelper.DynamicNewarray(((java.util.List)(object)arrayList).size(), aros());
@@ -644,7 +644,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// A missing index yields null and skips the cast, then throws
 				// IndexOutOfBoundsException below.
-				object element = base.store.find_element_user(ahbh, i);
+				object element = base.store.find_element_user(PERMEND_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, aros());
@@ -665,7 +665,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (obj)
 			{
 				base.check_orphaned();
-				return base.store.count_elements(ahbh);
+				return base.store.count_elements(PERMEND_QNAME);
 			}
 		}
 	}

@@ -72,6 +72,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static global::javax.xml.@namespace.QName RSIDP_QNAME;
 
+        // Gap filled: the constructor the XMLBeans type system calls with the schema type, missing
+        // from the part, in the shape of its siblings (CTRImpl).
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public CTPImpl(global::org.apache.xmlbeans.SchemaType st) : base(st)
+        {
+        }
+
         static CTPImpl()
         {
             global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__n3f1040d18b54b1c2cd1e4b5e();

@@ -41,7 +41,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// XML do not change it, and an element with no such children gives an empty array,
 				// not null.
 				List val = new ArrayList();
-				store.find_all_element_users(ahbv, val);
+				store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, val);
 				// Sizing the array to the count found lets toArray fill it in place. Three
 				// children give a length-three array in document order.
 				CTMarkup[] result = new CTMarkup[val.size()];
@@ -58,7 +58,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// find_element_user gives null when no child exists at position i, and the null is
 				// turned into IndexOutOfBoundsException. With two children, i = 2 throws.
-				CTMarkup val = (CTMarkup)store.find_element_user(ahbv, i);
+				CTMarkup val = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -73,7 +73,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahbv);
+				return store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmarr, ahbv);
+				arraySetterHelper(ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The index is checked the same way as in the getter, so replacing an item never
 				// appends one. An index equal to the current count throws instead of growing the
 				// list.
-				CTMarkup val = (CTMarkup)store.find_element_user(ahbv, i);
+				CTMarkup val = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -121,7 +121,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTMarkup)store.insert_element_user(ahbv, i);
+				return (CTMarkup)store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTMarkup)store.add_element_user(ahbv);
+				return (CTMarkup)store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 
@@ -149,7 +149,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ahbv, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 
@@ -175,9 +175,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				List val = new ArrayList();
-				// ahbw selects the move-to range start children. Each kind of child uses its own
+				// CUSTOMXMLMOVETORANGESTART_QNAME selects the move-to range start children. Each kind of child uses its own
 				// name field, so mixing them up would read or write the wrong elements.
-				store.find_all_element_users(ahbw, val);
+				store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, val);
 				CTTrackChange[] result = new CTTrackChange[val.size()];
 				val.toArray(result);
 				return result;
@@ -190,7 +190,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTrackChange val = (CTTrackChange)store.find_element_user(ahbw, i);
+				CTTrackChange val = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -205,7 +205,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahbw);
+				return store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(cttcarr, ahbw);
+				arraySetterHelper(cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// As with the other indexed setters, a missing item at i throws before set is
 				// called, so nothing is created.
-				CTTrackChange val = (CTTrackChange)store.find_element_user(ahbw, i);
+				CTTrackChange val = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -242,7 +242,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTTrackChange)store.insert_element_user(ahbw, i);
+				return (CTTrackChange)store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTTrackChange)store.add_element_user(ahbw);
+				return (CTTrackChange)store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ahbw, i);
+				store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				List val = new ArrayList();
-				store.find_all_element_users(ahbx, val);
+				store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, val);
 				CTMarkup[] result = new CTMarkup[val.size()];
 				val.toArray(result);
 				return result;
@@ -301,7 +301,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkup val = (CTMarkup)store.find_element_user(ahbx, i);
+				CTMarkup val = (CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahbx);
+				return store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmarr, ahbx);
+				arraySetterHelper(ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkup val = (CTMarkup)store.find_element_user(ahbx, i);
+				CTMarkup val = (CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -351,7 +351,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTMarkup)store.insert_element_user(ahbx, i);
+				return (CTMarkup)store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 			}
 		}
 
@@ -361,7 +361,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTMarkup)store.add_element_user(ahbx);
+				return (CTMarkup)store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ahbx, i);
+				store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 			}
 		}
 
@@ -397,9 +397,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				List val = new ArrayList();
-				// ahby selects inserted runs and ahbz selects deleted runs. Both return the same
+				// INS_QNAME selects inserted runs and DEL_QNAME selects deleted runs. Both return the same
 				// type, so only the name field tells them apart.
-				store.find_all_element_users(ahby, val);
+				store.find_all_element_users(INS_QNAME, val);
 				CTRunTrackChange[] result = new CTRunTrackChange[val.size()];
 				val.toArray(result);
 				return result;
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTRunTrackChange val = (CTRunTrackChange)store.find_element_user(ahby, i);
+				CTRunTrackChange val = (CTRunTrackChange)store.find_element_user(INS_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -427,7 +427,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahby);
+				return store.count_elements(INS_QNAME);
 			}
 		}
 
@@ -437,7 +437,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctrtcarr, ahby);
+				arraySetterHelper(ctrtcarr, INS_QNAME);
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTRunTrackChange val = (CTRunTrackChange)store.find_element_user(ahby, i);
+				CTRunTrackChange val = (CTRunTrackChange)store.find_element_user(INS_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -466,7 +466,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTRunTrackChange)store.insert_element_user(ahby, i);
+				return (CTRunTrackChange)store.insert_element_user(INS_QNAME, i);
 			}
 		}
 
@@ -476,7 +476,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTRunTrackChange)store.add_element_user(ahby);
+				return (CTRunTrackChange)store.add_element_user(INS_QNAME);
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ahby, i);
+				store.remove_element(INS_QNAME, i);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				List val = new ArrayList();
-				store.find_all_element_users(ahbz, val);
+				store.find_all_element_users(DEL_QNAME, val);
 				CTRunTrackChange[] result = new CTRunTrackChange[val.size()];
 				val.toArray(result);
 				return result;
@@ -525,7 +525,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTRunTrackChange val = (CTRunTrackChange)store.find_element_user(ahbz, i);
+				CTRunTrackChange val = (CTRunTrackChange)store.find_element_user(DEL_QNAME, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -540,7 +540,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ahbz);
+				return store.count_elements(DEL_QNAME);
 			}
 		}
 
@@ -550,7 +550,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctrtcarr, ahbz);
+				arraySetterHelper(ctrtcarr, DEL_QNAME);
 			}
 		}
 	}
