@@ -70,4 +70,18 @@ public class Part011Tests
         Assert.Equal(0, link.getOMathList().size());
         Assert.Contains("<r xmlns=\"http://schemas.sybevan.org/wordprocessingml/2006/main\" />", link.xmlText());
     }
+    [Fact]
+    public void RunLevelContentControlKeepsItsBookmarksInALiveList()
+    {
+        // CTSdtContentRunImpl builds its bookmark lists through the dynamic bindings
+        // (CTSdtContentRunImpl$1BookmarkStartList) and its permission-end accessors return object.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentRunImpl content = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentRunImpl(null);
+        CTBookmark mark = content.addNewBookmarkStart();
+        mark.setId(new java.math.BigInteger("5"));
+        java.util.List marks = content.getBookmarkStartList();
+        Assert.Equal(1, marks.size());
+        Assert.Equal("5", ((CTBookmark)marks.get(0)).getId().toString());
+        Assert.IsAssignableFrom<CTPerm>(content.addNewPermEnd());
+        Assert.Equal(0, content.getOMathParaList().size());
+    }
 }

@@ -141,7 +141,7 @@ namespace org.apache.xmlbeans.impl.values
         const BindingFlags PublicInstance = BindingFlags.Public | BindingFlags.Instance;
 
         /// <summary>The interface an accessor of the parent's class gives for a child element or attribute.</summary>
-        internal static Type ChildInterface(Type parent, string localName, bool attribute)
+        internal static Type ChildInterface(Type parent, string localName, bool attribute, bool askSiblings = true)
         {
             string[] names = attribute
                 ? new[] { "xget" + localName }
@@ -169,8 +169,25 @@ namespace org.apache.xmlbeans.impl.values
                     if (r == null) continue;
                     if (r.IsInterface && typeof(XmlObject).IsAssignableFrom(r)) return r;
                 }
+            // With neither, the element has the type the other generated classes of the package give
+            // it (w:permEnd is a CTPerm wherever it occurs).
+            if (!attribute && askSiblings)
+                return siblingAnswers.GetOrAdd(parent.Namespace + "|" + localName, key =>
+                {
+                    Type[] types;
+                    try { types = parent.Assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
+                    foreach (Type sibling in types)
+                    {
+                        if (sibling == null || sibling == parent || sibling.IsInterface || sibling.Namespace != parent.Namespace || !typeof(XmlObjectBase).IsAssignableFrom(sibling)) continue;
+                        Type r = ChildInterface(sibling, localName, false, false);
+                        if (r != null) return r;
+                    }
+                    return null;
+                });
             return null;
         }
+
+        static readonly global::System.Collections.Concurrent.ConcurrentDictionary<string, Type> siblingAnswers = new global::System.Collections.Concurrent.ConcurrentDictionary<string, Type>();
 
         /// <summary>The generated class that implements a binding interface: package.impl.NameImpl.</summary>
         internal static Type ImplOf(Type iface)

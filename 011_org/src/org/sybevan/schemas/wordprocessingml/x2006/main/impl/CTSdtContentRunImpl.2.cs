@@ -19,10 +19,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // document.
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
-                // Gathers every child element under the ajcz name in document order; the copy is
+                // Gathers every child element under the CUSTOMXMLMOVEFROMRANGEEND_QNAME name in document order; the copy is
                 // filled while the lock is held, so it is a consistent snapshot, but later edits
                 // to the element do not show up in the returned array.
-                store.find_all_element_users(ajcz, objectValList);
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, objectValList);
                 // The array is sized from the gathered list, so an element with no matching
                 // children yields an empty array, never null.
                 CTMarkup[] result = new CTMarkup[objectValList.size()];
@@ -41,7 +41,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The lookup returns null when index i is negative or not below the current count,
                 // and that null becomes an IndexOutOfBoundsException instead of being handed to
                 // the caller.
-                target = (CTMarkup) store.find_element_user(ajcz, i);
+                target = (CTMarkup) store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -56,7 +56,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ajcz);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
 
@@ -66,9 +66,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Replaces the whole ajcz sequence with the contents of ctmarr, so children not
+                // Replaces the whole CUSTOMXMLMOVEFROMRANGEEND_QNAME sequence with the contents of ctmarr, so children not
                 // represented in the array are gone afterwards.
-                arraySetterHelper(ctmarr, ajcz);
+                arraySetterHelper(ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
 
@@ -79,7 +79,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)store.find_element_user(ajcz, i);
+                target = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -97,9 +97,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target = null;
-                // The new empty child is placed at index i among the ajcz children, and those at i
+                // The new empty child is placed at index i among the CUSTOMXMLMOVEFROMRANGEEND_QNAME children, and those at i
                 // and after shift up by one.
-                target = (CTMarkup)store.insert_element_user(ajcz, i);
+                target = (CTMarkup)store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 return (CTMarkup)target;
             }
         }
@@ -111,9 +111,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target = null;
-                // Appends a new empty child after the existing ajcz children and returns it, so
+                // Appends a new empty child after the existing CUSTOMXMLMOVEFROMRANGEEND_QNAME children and returns it, so
                 // the caller fills in its attributes afterwards.
-                target = (CTMarkup)store.add_element_user(ajcz);
+                target = (CTMarkup)store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
                 return (CTMarkup)target;
             }
         }
@@ -124,14 +124,14 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Removing a child shifts every later ajcz child down by one, so a loop that
+                // Removing a child shifts every later CUSTOMXMLMOVEFROMRANGEEND_QNAME child down by one, so a loop that
                 // removes by index must run from the highest index down or re-read the count.
-                store.remove_element(ajcz, i);
+                store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
             }
         }
 
         /// <summary>
-        /// Move-to range starts are stored under ajda and typed as CTTrackChange, unlike the range
+        /// Move-to range starts are stored under CUSTOMXMLMOVETORANGESTART_QNAME and typed as CTTrackChange, unlike the range
         /// ends, which use CTMarkup.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -154,8 +154,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
-                // Same snapshot rule as the other array getters, applied to the ajda children.
-                store.find_all_element_users(ajda, objectValList);
+                // Same snapshot rule as the other array getters, applied to the CUSTOMXMLMOVETORANGESTART_QNAME children.
+                store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, objectValList);
                 CTTrackChange[] result = new CTTrackChange[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -169,9 +169,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTTrackChange target;
-                // An index outside the current ajda count gives null here, which is turned into
+                // An index outside the current CUSTOMXMLMOVETORANGESTART_QNAME count gives null here, which is turned into
                 // IndexOutOfBoundsException below.
-                target = (CTTrackChange) store.find_element_user(ajda, i);
+                target = (CTTrackChange) store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -186,7 +186,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ajda);
+                return store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
 
@@ -196,8 +196,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The ajda sequence ends up matching cttcarr exactly, in length and order.
-                arraySetterHelper(cttcarr, ajda);
+                // The CUSTOMXMLMOVETORANGESTART_QNAME sequence ends up matching cttcarr exactly, in length and order.
+                arraySetterHelper(cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
 
@@ -208,12 +208,12 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTTrackChange target = null;
-                target = (CTTrackChange)store.find_element_user(ajda, i);
+                target = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
-                // Only the content at index i changes; the position and the count of ajda children
+                // Only the content at index i changes; the position and the count of CUSTOMXMLMOVETORANGESTART_QNAME children
                 // stay the same.
                 target.set(cttc);
             }
@@ -226,9 +226,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTTrackChange target = null;
-                // Inserting at index i pushes existing ajda children at i and later one place
+                // Inserting at index i pushes existing CUSTOMXMLMOVETORANGESTART_QNAME children at i and later one place
                 // back.
-                target = (CTTrackChange)store.insert_element_user(ajda, i);
+                target = (CTTrackChange)store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 return (CTTrackChange)target;
             }
         }
@@ -240,7 +240,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTTrackChange target = null;
-                target = (CTTrackChange)store.add_element_user(ajda);
+                target = (CTTrackChange)store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
                 return (CTTrackChange)target;
             }
         }
@@ -251,8 +251,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Later ajda children move down one index after this call.
-                store.remove_element(ajda, i);
+                // Later CUSTOMXMLMOVETORANGESTART_QNAME children move down one index after this call.
+                store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
             }
         }
 
@@ -263,7 +263,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Live view over the ajdb children; it is not detached from later edits.
+                // Live view over the CUSTOMXMLMOVETORANGEEND_QNAME children; it is not detached from later edits.
                 return new CustomXmlMoveToRangeEndList(this);
             }
         }
@@ -275,9 +275,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
-                // Snapshot of the ajdb children taken under the lock; an empty result is a
+                // Snapshot of the CUSTOMXMLMOVETORANGEEND_QNAME children taken under the lock; an empty result is a
                 // zero-length array.
-                store.find_all_element_users(ajdb, objectValList);
+                store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, objectValList);
                 CTMarkup[] result = new CTMarkup[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -291,9 +291,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target;
-                // Null from the store means index i is outside the ajdb range, reported as
+                // Null from the store means index i is outside the CUSTOMXMLMOVETORANGEEND_QNAME range, reported as
                 // IndexOutOfBoundsException.
-                target = (CTMarkup) store.find_element_user(ajdb, i);
+                target = (CTMarkup) store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -308,7 +308,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ajdb);
+                return store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
 
@@ -318,9 +318,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // After this call the ajdb children are exactly those in ctmarr, in the same
+                // After this call the CUSTOMXMLMOVETORANGEEND_QNAME children are exactly those in ctmarr, in the same
                 // order.
-                arraySetterHelper(ctmarr, ajdb);
+                arraySetterHelper(ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
 
@@ -331,7 +331,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)store.find_element_user(ajdb, i);
+                target = (CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -349,9 +349,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target = null;
-                // The new child takes index i, and existing ajdb children from i onward shift up
+                // The new child takes index i, and existing CUSTOMXMLMOVETORANGEEND_QNAME children from i onward shift up
                 // by one.
-                target = (CTMarkup)store.insert_element_user(ajdb, i);
+                target = (CTMarkup)store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 return (CTMarkup)target;
             }
         }
@@ -363,7 +363,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)store.add_element_user(ajdb);
+                target = (CTMarkup)store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
                 return (CTMarkup)target;
             }
         }
@@ -374,8 +374,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Indices of later ajdb children drop by one after removal.
-                store.remove_element(ajdb, i);
+                // Indices of later CUSTOMXMLMOVETORANGEEND_QNAME children drop by one after removal.
+                store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
             }
         }
 
@@ -387,7 +387,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Insertions and deletions share the CTRunTrackChange type but sit under separate
-                // names, ajdc and ajdd, so each list sees only its own kind.
+                // names, INS_QNAME and DEL_QNAME, so each list sees only its own kind.
                 return new InsList(this);
             }
         }
@@ -399,9 +399,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
-                // Snapshot of the ajdc children; editing the returned array does not change the
+                // Snapshot of the INS_QNAME children; editing the returned array does not change the
                 // document.
-                store.find_all_element_users(ajdc, objectValList);
+                store.find_all_element_users(INS_QNAME, objectValList);
                 CTRunTrackChange[] result = new CTRunTrackChange[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -415,9 +415,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTRunTrackChange target;
-                // An index outside the ajdc count is reported as IndexOutOfBoundsException rather
+                // An index outside the INS_QNAME count is reported as IndexOutOfBoundsException rather
                 // than returned as null.
-                target = (CTRunTrackChange) store.find_element_user(ajdc, i);
+                target = (CTRunTrackChange) store.find_element_user(INS_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ajdc);
+                return store.count_elements(INS_QNAME);
             }
         }
 
@@ -442,8 +442,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Replaces all ajdc children with the contents of ctrtcarr.
-                arraySetterHelper(ctrtcarr, ajdc);
+                // Replaces all INS_QNAME children with the contents of ctrtcarr.
+                arraySetterHelper(ctrtcarr, INS_QNAME);
             }
         }
 
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)store.find_element_user(ajdc, i);
+                target = (CTRunTrackChange)store.find_element_user(INS_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -471,8 +471,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTRunTrackChange target = null;
-                // Inserting at i shifts the existing ajdc children at i and after up one place.
-                target = (CTRunTrackChange)store.insert_element_user(ajdc, i);
+                // Inserting at i shifts the existing INS_QNAME children at i and after up one place.
+                target = (CTRunTrackChange)store.insert_element_user(INS_QNAME, i);
                 return (CTRunTrackChange)target;
             }
         }
@@ -484,9 +484,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTRunTrackChange target = null;
-                // The new insertion is appended last among the ajdc children and is returned
+                // The new insertion is appended last among the INS_QNAME children and is returned
                 // empty.
-                target = (CTRunTrackChange)store.add_element_user(ajdc);
+                target = (CTRunTrackChange)store.add_element_user(INS_QNAME);
                 return (CTRunTrackChange)target;
             }
         }
@@ -497,8 +497,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Later ajdc children move down one index after removal.
-                store.remove_element(ajdc, i);
+                // Later INS_QNAME children move down one index after removal.
+                store.remove_element(INS_QNAME, i);
             }
         }
 
@@ -509,7 +509,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Live view over the ajdd children; each access goes to the store again.
+                // Live view over the DEL_QNAME children; each access goes to the store again.
                 return new DelList(this);
             }
         }
@@ -521,8 +521,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
-                // Snapshot of the ajdd children under the lock; none present gives an empty array.
-                store.find_all_element_users(ajdd, objectValList);
+                // Snapshot of the DEL_QNAME children under the lock; none present gives an empty array.
+                store.find_all_element_users(DEL_QNAME, objectValList);
                 CTRunTrackChange[] result = new CTRunTrackChange[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -536,9 +536,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTRunTrackChange target;
-                // An index outside the ajdd count gives null here, which is raised as
+                // An index outside the DEL_QNAME count gives null here, which is raised as
                 // IndexOutOfBoundsException.
-                target = (CTRunTrackChange) store.find_element_user(ajdd, i);
+                target = (CTRunTrackChange) store.find_element_user(DEL_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -553,7 +553,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(ajdd);
+                return store.count_elements(DEL_QNAME);
             }
         }
 
@@ -564,7 +564,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The deletion children become exactly those in ctrtcarr, in order.
-                arraySetterHelper(ctrtcarr, ajdd);
+                arraySetterHelper(ctrtcarr, DEL_QNAME);
             }
         }
 
@@ -575,7 +575,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)store.find_element_user(ajdd, i);
+                target = (CTRunTrackChange)store.find_element_user(DEL_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();

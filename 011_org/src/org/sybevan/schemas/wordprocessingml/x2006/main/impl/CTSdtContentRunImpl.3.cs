@@ -44,9 +44,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Inserts a fresh element at index i among those under ajdd, shifting the existing
+                // Inserts a fresh element at index i among those under DEL_QNAME, shifting the existing
                 // ones from i onward up by one. Passing i equal to the current count appends.
-                change = (CTRunTrackChange) base.store.insert_element_user(ajdd, i);
+                change = (CTRunTrackChange) base.store.insert_element_user(DEL_QNAME, i);
             }
             finally
             {
@@ -63,9 +63,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Appends a fresh element after the last existing one under ajdd and returns it
+                // Appends a fresh element after the last existing one under DEL_QNAME and returns it
                 // for the caller to fill in.
-                change = (CTRunTrackChange) base.store.add_element_user(ajdd);
+                change = (CTRunTrackChange) base.store.add_element_user(DEL_QNAME);
             }
             finally
             {
@@ -81,9 +81,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // The count covers only elements under ajde, not the other kinds stored in the
+                // The count covers only elements under MOVEFROM_QNAME, not the other kinds stored in the
                 // same content.
-                return base.store.count_elements(ajde);
+                return base.store.count_elements(MOVEFROM_QNAME);
             }
             finally
             {
@@ -98,9 +98,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Removes the element at index i under ajdd; later elements move down by one, so
+                // Removes the element at index i under DEL_QNAME; later elements move down by one, so
                 // indexes held across this call no longer refer to the same nodes.
-                base.store.remove_element(ajdd, i);
+                base.store.remove_element(DEL_QNAME, i);
             }
             finally
             {
@@ -118,7 +118,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // A null result means index i does not exist, which is reported as
                 // IndexOutOfBoundsException instead of returning null.
-                CTRunTrackChange change2 = (CTRunTrackChange) base.store.find_element_user(ajde, i);
+                CTRunTrackChange change2 = (CTRunTrackChange) base.store.find_element_user(MOVEFROM_QNAME, i);
                 if (change2 == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -133,7 +133,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns a new array holding the elements under ajde in document order. An empty result
+        /// Returns a new array holding the elements under MOVEFROM_QNAME in document order. An empty result
         /// gives a zero-length array, never null, and changing the array does not change the
         /// document.
         /// </summary>
@@ -148,7 +148,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // not known until the store has been scanned; the array is then sized exactly to
                 // that count.
                 ArrayList list = new ArrayList();
-                base.store.find_all_element_users(ajde, list);
+                base.store.find_all_element_users(MOVEFROM_QNAME, list);
                 CTRunTrackChange[] changeArray = new CTRunTrackChange[list.size()];
                 list.toArray(changeArray);
                 return changeArray;
@@ -167,9 +167,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Inserts at index i under ajde, shifting later elements up; i equal to the count
+                // Inserts at index i under MOVEFROM_QNAME, shifting later elements up; i equal to the count
                 // appends.
-                change = (CTRunTrackChange) base.store.insert_element_user(ajde, i);
+                change = (CTRunTrackChange) base.store.insert_element_user(MOVEFROM_QNAME, i);
             }
             finally
             {
@@ -186,7 +186,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                change = (CTRunTrackChange) base.store.add_element_user(ajde);
+                change = (CTRunTrackChange) base.store.add_element_user(MOVEFROM_QNAME);
             }
             finally
             {
@@ -196,7 +196,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Copies ctrtc into the existing element at index i under ajde with set(), so the stored
+        /// Copies ctrtc into the existing element at index i under MOVEFROM_QNAME with set(), so the stored
         /// node keeps its position and later changes to ctrtc are not reflected in the document.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -206,7 +206,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                CTRunTrackChange change = (CTRunTrackChange) base.store.find_element_user(ajde, i);
+                CTRunTrackChange change = (CTRunTrackChange) base.store.find_element_user(MOVEFROM_QNAME, i);
                 if (change == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Replaces the whole sequence under ajde with ctrtcarr through arraySetterHelper; elements
+        /// Replaces the whole sequence under MOVEFROM_QNAME with ctrtcarr through arraySetterHelper; elements
         /// beyond the new length are dropped and missing ones are created.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -230,7 +230,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                base.arraySetterHelper(ctrtcarr, ajde);
+                base.arraySetterHelper(ctrtcarr, MOVEFROM_QNAME);
             }
             finally
             {
@@ -245,9 +245,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Removing shifts later elements under ajde down by one, so saved indexes become
+                // Removing shifts later elements under MOVEFROM_QNAME down by one, so saved indexes become
                 // stale.
-                base.store.remove_element(ajde, i);
+                base.store.remove_element(MOVEFROM_QNAME, i);
             }
             finally
             {
@@ -256,7 +256,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns a live list view over the elements under ajdf; the lock covers only creating the
+        /// Returns a live list view over the elements under MOVETO_QNAME; the lock covers only creating the
         /// view, not its later use.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining), Signature("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
@@ -281,7 +281,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                return base.store.count_elements(ajdf);
+                return base.store.count_elements(MOVETO_QNAME);
             }
             finally
             {
@@ -297,7 +297,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                CTRunTrackChange change2 = (CTRunTrackChange) base.store.find_element_user(ajdf, i);
+                CTRunTrackChange change2 = (CTRunTrackChange) base.store.find_element_user(MOVETO_QNAME, i);
                 if (change2 == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -312,7 +312,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns a new array holding the elements under ajdf in document order; the result is
+        /// Returns a new array holding the elements under MOVETO_QNAME in document order; the result is
         /// zero-length when there are none.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -323,7 +323,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 ArrayList list = new ArrayList();
-                base.store.find_all_element_users(ajdf, list);
+                base.store.find_all_element_users(MOVETO_QNAME, list);
                 CTRunTrackChange[] changeArray = new CTRunTrackChange[list.size()];
                 list.toArray(changeArray);
                 return changeArray;
@@ -342,9 +342,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Inserts at index i under ajdf, shifting later elements up; i equal to the count
+                // Inserts at index i under MOVETO_QNAME, shifting later elements up; i equal to the count
                 // appends.
-                change = (CTRunTrackChange) base.store.insert_element_user(ajdf, i);
+                change = (CTRunTrackChange) base.store.insert_element_user(MOVETO_QNAME, i);
             }
             finally
             {
@@ -361,7 +361,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                change = (CTRunTrackChange) base.store.add_element_user(ajdf);
+                change = (CTRunTrackChange) base.store.add_element_user(MOVETO_QNAME);
             }
             finally
             {
@@ -371,7 +371,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Replaces the whole sequence under ajdf with ctrtcarr, in the same way as
+        /// Replaces the whole sequence under MOVETO_QNAME with ctrtcarr, in the same way as
         /// setMoveFromArray(CTRunTrackChange[]).
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -381,7 +381,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                base.arraySetterHelper(ctrtcarr, ajdf);
+                base.arraySetterHelper(ctrtcarr, MOVETO_QNAME);
             }
             finally
             {
@@ -390,7 +390,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Copies ctrtc into the existing element at index i under ajdf; the index must already
+        /// Copies ctrtc into the existing element at index i under MOVETO_QNAME; the index must already
         /// exist, otherwise IndexOutOfBoundsException is thrown and nothing is changed.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -400,7 +400,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                CTRunTrackChange change = (CTRunTrackChange) base.store.find_element_user(ajdf, i);
+                CTRunTrackChange change = (CTRunTrackChange) base.store.find_element_user(MOVETO_QNAME, i);
                 if (change == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -420,9 +420,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Removing shifts later elements under ajdf down by one, so saved indexes become
+                // Removing shifts later elements under MOVETO_QNAME down by one, so saved indexes become
                 // stale.
-                base.store.remove_element(ajdf, i);
+                base.store.remove_element(MOVETO_QNAME, i);
             }
             finally
             {
@@ -431,7 +431,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns a live list view over the elements under ajdg; the lock covers only creating the
+        /// Returns a live list view over the elements under OMATHPARA_QNAME; the lock covers only creating the
         /// view.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining), Signature("()Ljava/util/List<Lorg/sybevan/schemas/officeDocument/x2006/math/CTOMathPara;>;")]
@@ -456,7 +456,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                return base.store.count_elements(ajdg);
+                return base.store.count_elements(OMATHPARA_QNAME);
             }
             finally
             {
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // Returns the stored element untyped; a null result means index i does not exist
                 // and becomes IndexOutOfBoundsException.
-                object para2 = base.store.find_element_user(ajdg, i);
+                object para2 = base.store.find_element_user(OMATHPARA_QNAME, i);
                 if (para2 == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -489,7 +489,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns the elements under ajdg as a new XmlObject[] in document order, typed as object.
+        /// Returns the elements under OMATHPARA_QNAME as a new XmlObject[] in document order, typed as object.
         /// Callers must cast the result; when there are no matches it is a zero-length array.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -500,7 +500,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 ArrayList list = new ArrayList();
-                base.store.find_all_element_users(ajdg, list);
+                base.store.find_all_element_users(OMATHPARA_QNAME, list);
                 XmlObject[] paraArray = new XmlObject[list.size()];
                 list.toArray(paraArray);
                 return paraArray;
@@ -519,9 +519,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Inserts a new element at index i under ajdg and returns it untyped; i equal to
+                // Inserts a new element at index i under OMATHPARA_QNAME and returns it untyped; i equal to
                 // the count appends.
-                para = base.store.insert_element_user(ajdg, i);
+                para = base.store.insert_element_user(OMATHPARA_QNAME, i);
             }
             finally
             {
@@ -538,7 +538,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                para = base.store.add_element_user(ajdg);
+                para = base.store.add_element_user(OMATHPARA_QNAME);
             }
             finally
             {
@@ -548,7 +548,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Replaces every element stored under ajdg with the contents of the array, in order. The
+        /// Replaces every element stored under OMATHPARA_QNAME with the contents of the array, in order. The
         /// argument is typed object but is cast to XmlObject[]; anything else fails with an
         /// InvalidCastException before the store is touched, and the lock is still released by the
         /// finally block.
@@ -560,7 +560,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                base.arraySetterHelper((XmlObject[]) ctomparr, ajdg);
+                base.arraySetterHelper((XmlObject[]) ctomparr, OMATHPARA_QNAME);
             }
             finally
             {
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 
         /// <summary>
         /// Overwrites the contents of the existing element at index i rather than inserting a new
-        /// one, so the count under ajdg stays the same. The replacement is cast to XmlObject, so a
+        /// one, so the count under OMATHPARA_QNAME stays the same. The replacement is cast to XmlObject, so a
         /// value of another type fails with an InvalidCastException.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -583,7 +583,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // find_element_user yields null when i is past the end, which is turned into
                 // IndexOutOfBoundsException so callers see the same failure for every list in this
                 // class.
-                XmlObject para = (XmlObject) base.store.find_element_user(ajdg, i);
+                XmlObject para = (XmlObject) base.store.find_element_user(OMATHPARA_QNAME, i);
                 if (para == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -603,9 +603,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Removing shifts later elements under ajdg down by one, so saved indexes become
+                // Removing shifts later elements under OMATHPARA_QNAME down by one, so saved indexes become
                 // stale.
-                base.store.remove_element(ajdg, i);
+                base.store.remove_element(OMATHPARA_QNAME, i);
             }
             finally
             {
@@ -614,7 +614,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns a live list view over the elements under ajdh; the lock covers only creating the
+        /// Returns a live list view over the elements under OMATH_QNAME; the lock covers only creating the
         /// view.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining), Signature("()Ljava/util/List<Lorg/sybevan/schemas/officeDocument/x2006/math/CTOMath;>;")]
@@ -639,7 +639,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                return base.store.count_elements(ajdh);
+                return base.store.count_elements(OMATH_QNAME);
             }
             finally
             {
@@ -655,9 +655,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // A null result means index i does not exist under ajdh and becomes
+                // A null result means index i does not exist under OMATH_QNAME and becomes
                 // IndexOutOfBoundsException.
-                object math2 = base.store.find_element_user(ajdh, i);
+                object math2 = base.store.find_element_user(OMATH_QNAME, i);
                 if (math2 == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -672,7 +672,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Returns the elements under ajdh as a new XmlObject[] typed as object; when there are no
+        /// Returns the elements under OMATH_QNAME as a new XmlObject[] typed as object; when there are no
         /// matches it is a zero-length array.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -683,7 +683,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 ArrayList list = new ArrayList();
-                base.store.find_all_element_users(ajdh, list);
+                base.store.find_all_element_users(OMATH_QNAME, list);
                 XmlObject[] mathArray = new XmlObject[list.size()];
                 list.toArray(mathArray);
                 return mathArray;
@@ -702,9 +702,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                // Inserts a new element at index i under ajdh and returns it untyped; i equal to
+                // Inserts a new element at index i under OMATH_QNAME and returns it untyped; i equal to
                 // the count appends.
-                math = base.store.insert_element_user(ajdh, i);
+                math = base.store.insert_element_user(OMATH_QNAME, i);
             }
             finally
             {
@@ -714,7 +714,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Same contract as setOMathParaArray(object) but for elements under ajdh. An empty array
+        /// Same contract as setOMathParaArray(object) but for elements under OMATH_QNAME. An empty array
         /// leaves no elements under that name; a non-array argument fails the cast before any
         /// change is made.
         /// </summary>
@@ -725,7 +725,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                base.arraySetterHelper((XmlObject[]) ctomarr, ajdh);
+                base.arraySetterHelper((XmlObject[]) ctomarr, OMATH_QNAME);
             }
             finally
             {
@@ -734,7 +734,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Overwrites the element at index i under ajdh in place; the element count does not change
+        /// Overwrites the element at index i under OMATH_QNAME in place; the element count does not change
         /// and a missing index throws IndexOutOfBoundsException.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -744,7 +744,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             try
             {
                 base.check_orphaned();
-                XmlObject math = (XmlObject) base.store.find_element_user(ajdh, i);
+                XmlObject math = (XmlObject) base.store.find_element_user(OMATH_QNAME, i);
                 if (math == null)
                 {
                     throw new IndexOutOfBoundsException();

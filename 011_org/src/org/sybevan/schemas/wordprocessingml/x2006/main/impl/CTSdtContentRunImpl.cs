@@ -40,7 +40,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// find_element_user returns null when index i has no permission-end child, which
 				// is turned into IndexOutOfBoundsException below rather than silently adding an
 				// element.
-				object target = this.store.find_element_user(ajcl, i);
+				object target = this.store.find_element_user(PERMEND_QNAME, i);
 				if ((target != null)) {
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asph());
 				}
@@ -71,7 +71,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				object target = this.store.insert_element_user(ajcl, i);
+				object target = this.store.insert_element_user(PERMEND_QNAME, i);
 				if ((target != null)) {
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asph());
 				}
@@ -88,7 +88,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				object target = this.store.add_element_user(ajcl);
+				object target = this.store.add_element_user(PERMEND_QNAME);
 				if ((target != null)) {
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asph());
 				}
@@ -105,7 +105,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.store.remove_element(ajcl, i);
+				this.store.remove_element(PERMEND_QNAME, i);
 			}
 		}
 		
@@ -118,7 +118,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.arraySetterHelper(((XmlObject[]) ctbarr), ajcm);
+				this.arraySetterHelper(((XmlObject[]) ctbarr), BOOKMARKSTART_QNAME);
 			}
 		}
 		
@@ -132,7 +132,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(ajcm, targetList);
+				this.store.find_all_element_users(BOOKMARKSTART_QNAME, targetList);
 				// Sizing the array to the list count lets toArray fill it in place, so for three
 				// children result has length 3 and no second array is allocated.
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[] result = new CTBookmark[targetList.size()];
@@ -151,7 +151,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.find_element_user(ajcm, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.find_element_user(BOOKMARKSTART_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -168,7 +168,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				return this.store.count_elements(ajcm);
+				return this.store.count_elements(BOOKMARKSTART_QNAME);
 			}
 		}
 		
@@ -182,7 +182,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.find_element_user(ajcm, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.find_element_user(BOOKMARKSTART_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -200,7 +200,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.insert_element_user(ajcm, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.insert_element_user(BOOKMARKSTART_QNAME, i));
 				return target;
 			}
 		}
@@ -211,7 +211,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.add_element_user(ajcm));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark) this.store.add_element_user(BOOKMARKSTART_QNAME));
 				return target;
 			}
 		}
@@ -224,7 +224,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.store.remove_element(ajcm, i);
+				this.store.remove_element(BOOKMARKSTART_QNAME, i);
 			}
 		}
 		
@@ -245,7 +245,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		}
 		
 		/// <summary>
-		/// Bookmark ends share the CTMarkupRange type with moved-text range ends, but ajcn keeps
+		/// Bookmark ends share the CTMarkupRange type with moved-text range ends, but BOOKMARKEND_QNAME keeps
 		/// this setter to bookmark-end children only.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.arraySetterHelper(((XmlObject[]) ctmrarr), ajcn);
+				this.arraySetterHelper(((XmlObject[]) ctmrarr), BOOKMARKEND_QNAME);
 			}
 		}
 		
@@ -266,7 +266,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(ajcn, targetList);
+				this.store.find_all_element_users(BOOKMARKEND_QNAME, targetList);
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -279,7 +279,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(ajcn, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(BOOKMARKEND_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -295,7 +295,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				return this.store.count_elements(ajcn);
+				return this.store.count_elements(BOOKMARKEND_QNAME);
 			}
 		}
 		
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(ajcn, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(BOOKMARKEND_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -326,7 +326,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.insert_element_user(ajcn, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.insert_element_user(BOOKMARKEND_QNAME, i));
 				return target;
 			}
 		}
@@ -337,7 +337,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.add_element_user(ajcn));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.add_element_user(BOOKMARKEND_QNAME));
 				return target;
 			}
 		}
@@ -350,7 +350,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.store.remove_element(ajcn, i);
+				this.store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 		}
 		
@@ -378,7 +378,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.arraySetterHelper(((XmlObject[]) ctmbarr), ajco);
+				this.arraySetterHelper(((XmlObject[]) ctmbarr), MOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -391,7 +391,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(ajco, targetList);
+				this.store.find_all_element_users(MOVEFROMRANGESTART_QNAME, targetList);
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] result = new CTMoveBookmark[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -404,7 +404,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.find_element_user(ajco, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -420,7 +420,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				return this.store.count_elements(ajco);
+				return this.store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -433,7 +433,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.find_element_user(ajco, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -450,7 +450,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.insert_element_user(ajco, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.insert_element_user(MOVEFROMRANGESTART_QNAME, i));
 				return target;
 			}
 		}
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.add_element_user(ajco));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) this.store.add_element_user(MOVEFROMRANGESTART_QNAME));
 				return target;
 			}
 		}
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.store.remove_element(ajco, i);
+				this.store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -494,7 +494,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		}
 		
 		/// <summary>
-		/// Replaces only moved-from range end children, selected by ajcp, even though bookmark ends
+		/// Replaces only moved-from range end children, selected by MOVEFROMRANGEEND_QNAME, even though bookmark ends
 		/// use the same element type.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -502,7 +502,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.arraySetterHelper(((XmlObject[]) ctmrarr), ajcp);
+				this.arraySetterHelper(((XmlObject[]) ctmrarr), MOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -515,7 +515,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(ajcp, targetList);
+				this.store.find_all_element_users(MOVEFROMRANGEEND_QNAME, targetList);
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -528,7 +528,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(ajcp, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -544,7 +544,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				return this.store.count_elements(ajcp);
+				return this.store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -557,7 +557,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(ajcp, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i));
 				if ((target == null)) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -574,7 +574,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.insert_element_user(ajcp, i));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.insert_element_user(MOVEFROMRANGEEND_QNAME, i));
 				return target;
 			}
 		}
@@ -585,7 +585,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(this.monitor()) {
 				this.check_orphaned();
 				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.add_element_user(ajcp));
+				target = ((org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) this.store.add_element_user(MOVEFROMRANGEEND_QNAME));
 				return target;
 			}
 		}
@@ -598,7 +598,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		{
 			lock(this.monitor()) {
 				this.check_orphaned();
-				this.store.remove_element(ajcp, i);
+				this.store.remove_element(MOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 		
