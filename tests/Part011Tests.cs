@@ -84,4 +84,18 @@ public class Part011Tests
         Assert.IsAssignableFrom<CTPerm>(content.addNewPermEnd());
         Assert.Equal(0, content.getOMathParaList().size());
     }
+    [Fact]
+    public void SmartTagKeepsItsCommentRangesAndBookmarksInLiveLists()
+    {
+        // CTSmartTagRunImpl makes some lists through factories (createCommentRangeStartList) and
+        // others through the dynamic bindings (CTSmartTagRunImpl$1BookmarkStartList).
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl tag = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl(null);
+        CTMarkupRange range = tag.addNewCommentRangeStart();
+        java.util.List ranges = tag.getCommentRangeStartList();
+        Assert.Equal(1, ranges.size());
+        Assert.Same(range, ranges.remove(0));
+        Assert.Equal(0, tag.sizeOfCommentRangeStartArray());
+        tag.addNewBookmarkStart();
+        Assert.Equal(1, tag.getBookmarkStartList().size());
+    }
 }

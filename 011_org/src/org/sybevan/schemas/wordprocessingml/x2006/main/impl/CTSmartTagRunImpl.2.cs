@@ -16,7 +16,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // removed from the document fails here instead of reading or writing detached
                 // data.
                 check_orphaned();
-                arraySetterHelper(ctmrarr, ajzl);
+                arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -30,7 +30,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // find_element_user returns null when no element of this kind exists at position
                 // i. That null is the only out-of-range signal this method gets.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzl, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(MOVEFROMRANGEEND_QNAME, i);
                 if (ctmr0 == null) {
                     // A Java exception type is thrown so callers written against the Java
                     // interface can catch the same type they expect there.
@@ -51,7 +51,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange insertNewMoveFromRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(ajzl, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(MOVEFROMRANGEEND_QNAME, i);
                 return ctmr;
             }
         }
@@ -64,7 +64,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange addNewMoveFromRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(ajzl);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(MOVEFROMRANGEEND_QNAME);
                 return ctmr;
             }
         }
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeMoveFromRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                get_store().remove_element(ajzl, i);
+                get_store().remove_element(MOVEFROMRANGEEND_QNAME, i);
             }
         }
         
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList ctmbarr0 = new global::java.util.ArrayList();
-                get_store().find_all_element_users(ajzm, ctmbarr0);
+                get_store().find_all_element_users(MOVETORANGESTART_QNAME, ctmbarr0);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] ctmbarr1 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[ctmbarr0.size()];
                 ctmbarr0.toArray(ctmbarr1);
                 return ctmbarr1;
@@ -119,7 +119,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark getMoveToRangeStartArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(ajzm, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(MOVETORANGESTART_QNAME, i);
                 if (ctmb == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -135,7 +135,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ajzm);
+                return get_store().count_elements(MOVETORANGESTART_QNAME);
             }
         }
         
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] ctmbarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(ctmbarr, ajzm);
+                arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME);
             }
         }
         
@@ -159,7 +159,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(ajzm, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(MOVETORANGESTART_QNAME, i);
                 if (ctmb0 == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -175,7 +175,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark insertNewMoveToRangeStart(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().insert_element_user(ajzm, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().insert_element_user(MOVETORANGESTART_QNAME, i);
                 return ctmb;
             }
         }
@@ -187,7 +187,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark addNewMoveToRangeStart() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().add_element_user(ajzm);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().add_element_user(MOVETORANGESTART_QNAME);
                 return ctmb;
             }
         }
@@ -199,7 +199,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeMoveToRangeStart(int i) {
             lock (monitor()) {
                 check_orphaned();
-                get_store().remove_element(ajzm, i);
+                get_store().remove_element(MOVETORANGESTART_QNAME, i);
             }
         }
         
@@ -224,7 +224,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList ctmrarr0 = new global::java.util.ArrayList();
-                get_store().find_all_element_users(ajzn, ctmrarr0);
+                get_store().find_all_element_users(MOVETORANGEEND_QNAME, ctmrarr0);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr1 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[ctmrarr0.size()];
                 ctmrarr0.toArray(ctmrarr1);
                 return ctmrarr1;
@@ -239,7 +239,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange getMoveToRangeEndArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzn, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(MOVETORANGEEND_QNAME, i);
                 if (ctmr == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -254,7 +254,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ajzn);
+                return get_store().count_elements(MOVETORANGEEND_QNAME);
             }
         }
         
@@ -265,7 +265,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeEndArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(ctmrarr, ajzn);
+                arraySetterHelper(ctmrarr, MOVETORANGEEND_QNAME);
             }
         }
         
@@ -277,7 +277,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeEndArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzn, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(MOVETORANGEEND_QNAME, i);
                 if (ctmr0 == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -292,7 +292,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange insertNewMoveToRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(ajzn, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(MOVETORANGEEND_QNAME, i);
                 return ctmr;
             }
         }
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange addNewMoveToRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(ajzn);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(MOVETORANGEEND_QNAME);
                 return ctmr;
             }
         }
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeMoveToRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                get_store().remove_element(ajzn, i);
+                get_store().remove_element(MOVETORANGEEND_QNAME, i);
             }
         }
         
@@ -340,7 +340,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList ctmrarr0 = new global::java.util.ArrayList();
-                get_store().find_all_element_users(ajzo, ctmrarr0);
+                get_store().find_all_element_users(COMMENTRANGESTART_QNAME, ctmrarr0);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr1 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[ctmrarr0.size()];
                 ctmrarr0.toArray(ctmrarr1);
                 return ctmrarr1;
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange getCommentRangeStartArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzo, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (ctmr == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -369,7 +369,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ajzo);
+                return get_store().count_elements(COMMENTRANGESTART_QNAME);
             }
         }
         
@@ -380,7 +380,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeStartArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(ctmrarr, ajzo);
+                arraySetterHelper(ctmrarr, COMMENTRANGESTART_QNAME);
             }
         }
         
@@ -391,7 +391,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeStartArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzo, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (ctmr0 == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -406,7 +406,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange insertNewCommentRangeStart(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(ajzo, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(COMMENTRANGESTART_QNAME, i);
                 return ctmr;
             }
         }
@@ -418,7 +418,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange addNewCommentRangeStart() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(ajzo);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(COMMENTRANGESTART_QNAME);
                 return ctmr;
             }
         }
@@ -430,7 +430,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeCommentRangeStart(int i) {
             lock (monitor()) {
                 check_orphaned();
-                get_store().remove_element(ajzo, i);
+                get_store().remove_element(COMMENTRANGESTART_QNAME, i);
             }
         }
         
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList ctmrarr0 = new global::java.util.ArrayList();
-                get_store().find_all_element_users(ajzp, ctmrarr0);
+                get_store().find_all_element_users(COMMENTRANGEEND_QNAME, ctmrarr0);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr1 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[ctmrarr0.size()];
                 ctmrarr0.toArray(ctmrarr1);
                 return ctmrarr1;
@@ -468,7 +468,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange getCommentRangeEndArray(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzp, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (ctmr == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -483,7 +483,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(ajzp);
+                return get_store().count_elements(COMMENTRANGEEND_QNAME);
             }
         }
         
@@ -494,7 +494,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeEndArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr) {
             lock (monitor()) {
                 check_orphaned();
-                arraySetterHelper(ctmrarr, ajzp);
+                arraySetterHelper(ctmrarr, COMMENTRANGEEND_QNAME);
             }
         }
         
@@ -505,7 +505,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeEndArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(ajzp, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr0 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (ctmr0 == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -520,7 +520,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange insertNewCommentRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(ajzp, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(COMMENTRANGEEND_QNAME, i);
                 return ctmr;
             }
         }
@@ -532,7 +532,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange addNewCommentRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(ajzp);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(COMMENTRANGEEND_QNAME);
                 return ctmr;
             }
         }
@@ -544,7 +544,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeCommentRangeEnd(int i) {
             lock (monitor()) {
                 check_orphaned();
-                get_store().remove_element(ajzp, i);
+                get_store().remove_element(COMMENTRANGEEND_QNAME, i);
             }
         }
     }

@@ -39,9 +39,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::java.util.ArrayList targetList;
                 targetList = new global::java.util.ArrayList();
-                // Collects every child element stored under the ajzq key, in document order, into
+                // Collects every child element stored under the CUSTOMXMLINSRANGESTART_QNAME key, in document order, into
                 // the temporary list.
-                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq, ((global::java.util.List)(targetList)));
+                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME, ((global::java.util.List)(targetList)));
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result;
                 // The array is sized to the exact count, so toArray fills it in place and no
                 // second array is made.
@@ -58,9 +58,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                // The index counts only the elements stored under ajzq, starting at 0, not all
+                // The index counts only the elements stored under CUSTOMXMLINSRANGESTART_QNAME, starting at 0, not all
                 // children of the run. For example, with 3 such markers, valid indexes are 0 to 2.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME, i)));
                 // The store returns null for an index past the end. That null becomes
                 // IndexOutOfBoundsException, so callers never receive a null marker.
                 if (target == null) {
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The store's count is cast to int. It agrees with the length of the array getter
                 // and sets the upper bound for the indexed getter and setter.
-                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq)));
+                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME)));
             }
         }
 
@@ -87,9 +87,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] cttcarr) {
             lock (monitor()) {
                 check_orphaned();
-                // Replaces the whole run of ajzq elements with copies built from the given array,
+                // Replaces the whole run of CUSTOMXMLINSRANGESTART_QNAME elements with copies built from the given array,
                 // in the same order. An empty array leaves none.
-                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(cttcarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq);
+                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(cttcarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
 
@@ -103,7 +103,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
                 // The setter only overwrites an element that already exists at index i. It never
                 // adds one, so an index equal to the current size fails here instead of appending.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -118,10 +118,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                // Creates an empty marker so that it ends up at position i among the ajzq
+                // Creates an empty marker so that it ends up at position i among the CUSTOMXMLINSRANGESTART_QNAME
                 // elements. Those after it move up by one. For example, inserting at 1 when there
                 // are 3 makes the old element 1 become element 2.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME, i)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(target));
             }
         }
@@ -132,9 +132,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                // Appends a new empty marker after the existing ajzq elements. The caller fills in
+                // Appends a new empty marker after the existing CUSTOMXMLINSRANGESTART_QNAME elements. The caller fills in
                 // its attributes on the returned bean.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(target));
             }
         }
@@ -145,9 +145,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     int i) {
             lock (monitor()) {
                 check_orphaned();
-                // Removes the i-th ajzq element. Later indexes shift down by one, so when removing
+                // Removes the i-th CUSTOMXMLINSRANGESTART_QNAME element. Later indexes shift down by one, so when removing
                 // several, go from the highest index to the lowest.
-                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzq, i);
+                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGESTART_QNAME, i);
             }
         }
 
@@ -180,9 +180,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::java.util.ArrayList targetList;
                 targetList = new global::java.util.ArrayList();
-                // End markers are stored under ajzr, separate from the start markers, so their
+                // End markers are stored under CUSTOMXMLINSRANGEEND_QNAME, separate from the start markers, so their
                 // counts and indexes are independent of each other.
-                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr, ((global::java.util.List)(targetList)));
+                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME, ((global::java.util.List)(targetList)));
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result;
                 result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List)(targetList)).size()];
                 ((global::java.util.List)(targetList)).toArray(((object[])(result)));
@@ -197,9 +197,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
-                // Index i counts only ajzr elements. An index past the end makes the store return
+                // Index i counts only CUSTOMXMLINSRANGEEND_QNAME elements. An index past the end makes the store return
                 // null, which is turned into IndexOutOfBoundsException below.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -212,7 +212,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 sizeOfCustomXmlInsRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr)));
+                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME)));
             }
         }
 
@@ -222,9 +222,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] ctmarr) {
             lock (monitor()) {
                 check_orphaned();
-                // Replaces all ajzr elements with copies of the array's items, in order. An empty
+                // Replaces all CUSTOMXMLINSRANGEEND_QNAME elements with copies of the array's items, in order. An empty
                 // array removes them all.
-                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(ctmarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr);
+                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(ctmarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
 
@@ -238,7 +238,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
                 // Only an existing end marker can be overwritten. Use the insert or add methods to
                 // grow the sequence.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -253,9 +253,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
-                // The new end marker lands at position i among ajzr elements, and later ones shift
+                // The new end marker lands at position i among CUSTOMXMLINSRANGEEND_QNAME elements, and later ones shift
                 // up.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME, i)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(target));
             }
         }
@@ -266,7 +266,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(target));
             }
         }
@@ -277,8 +277,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     int i) {
             lock (monitor()) {
                 check_orphaned();
-                // Removing shifts later ajzr indexes down by one.
-                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzr, i);
+                // Removing shifts later CUSTOMXMLINSRANGEEND_QNAME indexes down by one.
+                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLINSRANGEEND_QNAME, i);
             }
         }
 
@@ -309,9 +309,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::java.util.ArrayList targetList;
                 targetList = new global::java.util.ArrayList();
-                // Deletion start markers are kept under ajzs. The snapshot array is empty, not
+                // Deletion start markers are kept under CUSTOMXMLDELRANGESTART_QNAME. The snapshot array is empty, not
                 // null, when there are none.
-                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs, ((global::java.util.List)(targetList)));
+                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME, ((global::java.util.List)(targetList)));
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result;
                 result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)(targetList)).size()];
                 ((global::java.util.List)(targetList)).toArray(((object[])(result)));
@@ -326,9 +326,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                // An index past the last ajzs element gives null from the store, and that is
+                // An index past the last CUSTOMXMLDELRANGESTART_QNAME element gives null from the store, and that is
                 // reported as IndexOutOfBoundsException.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -341,7 +341,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 sizeOfCustomXmlDelRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs)));
+                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME)));
             }
         }
 
@@ -351,8 +351,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] cttcarr) {
             lock (monitor()) {
                 check_orphaned();
-                // Replaces the whole ajzs sequence with copies, keeping the array order.
-                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(cttcarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs);
+                // Replaces the whole CUSTOMXMLDELRANGESTART_QNAME sequence with copies, keeping the array order.
+                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(cttcarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
 
@@ -365,7 +365,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
                 // Overwrites in place with a copy of cttc. It never appends.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -380,8 +380,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                // The insert position counts only ajzs elements, and later ones shift up by one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs, i)));
+                // The insert position counts only CUSTOMXMLDELRANGESTART_QNAME elements, and later ones shift up by one.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME, i)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(target));
             }
         }
@@ -392,7 +392,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(target));
             }
         }
@@ -403,8 +403,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     int i) {
             lock (monitor()) {
                 check_orphaned();
-                // Later ajzs indexes shift down after removal.
-                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzs, i);
+                // Later CUSTOMXMLDELRANGESTART_QNAME indexes shift down after removal.
+                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGESTART_QNAME, i);
             }
         }
 
@@ -434,8 +434,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::java.util.ArrayList targetList;
                 targetList = new global::java.util.ArrayList();
-                // Deletion end markers live under ajzt, independent of the ajzs start markers.
-                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt, ((global::java.util.List)(targetList)));
+                // Deletion end markers live under CUSTOMXMLDELRANGEEND_QNAME, independent of the CUSTOMXMLDELRANGESTART_QNAME start markers.
+                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME, ((global::java.util.List)(targetList)));
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result;
                 result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List)(targetList)).size()];
                 ((global::java.util.List)(targetList)).toArray(((object[])(result)));
@@ -451,7 +451,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
                 // An out-of-range index becomes IndexOutOfBoundsException, not a null return.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -464,7 +464,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 sizeOfCustomXmlDelRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt)));
+                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME)));
             }
         }
 
@@ -474,8 +474,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] ctmarr) {
             lock (monitor()) {
                 check_orphaned();
-                // Replaces all ajzt elements with copies, in order.
-                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(ctmarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt);
+                // Replaces all CUSTOMXMLDELRANGEEND_QNAME elements with copies, in order.
+                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(ctmarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
 
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
                 // Only an existing element at i is overwritten. The size is unchanged.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -503,8 +503,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
-                // Shifts the ajzt elements at i and above up by one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt, i)));
+                // Shifts the CUSTOMXMLDELRANGEEND_QNAME elements at i and above up by one.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME, i)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(target));
             }
         }
@@ -515,7 +515,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME)));
                 return ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(target));
             }
         }
@@ -526,8 +526,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     int i) {
             lock (monitor()) {
                 check_orphaned();
-                // Later ajzt indexes shift down by one.
-                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzt, i);
+                // Later CUSTOMXMLDELRANGEEND_QNAME indexes shift down by one.
+                store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLDELRANGEEND_QNAME, i);
             }
         }
 
@@ -558,9 +558,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::java.util.ArrayList targetList;
                 targetList = new global::java.util.ArrayList();
-                // Move-from start markers are kept under ajzu. An empty result gives a zero-length
+                // Move-from start markers are kept under CUSTOMXMLMOVEFROMRANGESTART_QNAME. An empty result gives a zero-length
                 // array.
-                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzu, ((global::java.util.List)(targetList)));
+                store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, ((global::java.util.List)(targetList)));
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result;
                 result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)(targetList)).size()];
                 ((global::java.util.List)(targetList)).toArray(((object[])(result)));
@@ -575,8 +575,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor()) {
                 check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target;
-                // An index past the end of the ajzu elements raises IndexOutOfBoundsException.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzu, i)));
+                // An index past the end of the CUSTOMXMLMOVEFROMRANGESTART_QNAME elements raises IndexOutOfBoundsException.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i)));
                 if (target == null) {
                     throw ((global::java.lang.Throwable)new global::java.lang.IndexOutOfBoundsException());
                 }
@@ -589,8 +589,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 sizeOfCustomXmlMoveFromRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                // The count of ajzu elements is the exclusive upper bound for indexed access.
-                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzu)));
+                // The count of CUSTOMXMLMOVEFROMRANGESTART_QNAME elements is the exclusive upper bound for indexed access.
+                return ((int)(store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME)));
             }
         }
 
@@ -600,8 +600,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                     org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] cttcarr) {
             lock (monitor()) {
                 check_orphaned();
-                // Replaces the ajzu sequence with copies of the array's items, in order.
-                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(cttcarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.ajzu);
+                // Replaces the CUSTOMXMLMOVEFROMRANGESTART_QNAME sequence with copies of the array's items, in order.
+                arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])(cttcarr)), org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSmartTagRunImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
     }

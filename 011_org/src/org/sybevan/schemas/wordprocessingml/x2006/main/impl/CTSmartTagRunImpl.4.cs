@@ -19,7 +19,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Looks up the existing move-from range start at position i among children of that
 				// one element name only, so the index counts just those children, not all children
 				// of the run.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajzu, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				// A null lookup means i is negative or not less than the current count; the
 				// replace never appends, so setting at index equal to the count also lands here.
 				if (cTTrackChange == null)
@@ -41,7 +41,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserts a new empty element before the existing one at position i of this
 				// element name; the new child is returned so the caller can fill it in place.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(ajzu, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				return result;
 			}
 		}
@@ -54,7 +54,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appends after the last existing move-from range start, so the new child becomes
 				// the highest index; the empty element is already in the document when returned.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(ajzu);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 				return result;
 			}
 		}
@@ -68,7 +68,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Removes by position within this element name, so every later move-from range
 				// start shifts down by one; indexes held from before this call then refer to
 				// different children.
-				store.remove_element(ajzu, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// copies them into a typed array; the array is a snapshot and edits to it do not
 				// change the document.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajzv, (global::java.util.List)arrayList);
+				store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, (global::java.util.List)arrayList);
 				// Sized from the gathered count, so an empty run gives a zero-length array rather
 				// than null.
 				global::System.Object[] array = new org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[arrayList.size()];
@@ -113,7 +113,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Index counts only move-from range end children; out of range yields null, turned
 				// into an exception below.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajzv, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -130,7 +130,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Counts only children of this one element name, so the result matches the valid
 				// index range 0 to count minus one for the indexed accessors.
-				int result = store.count_elements(ajzv);
+				int result = store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 				return result;
 			}
 		}
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces the whole set of move-from range end children with the given array, so
 				// the count afterwards equals the array length.
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctmarr, ajzv);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Same rule as the other indexed setters: only an existing child can be replaced,
 				// and its contents are overwritten by a copy of ctm.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajzv, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -172,7 +172,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// New empty range end lands before the current one at index i, shifting it and all
 				// later ones up by one.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(ajzv, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				return result;
 			}
 		}
@@ -183,7 +183,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock ((object)monitor())
 			{
 				check_orphaned();
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(ajzv);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 				return result;
 			}
 		}
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later move-from range ends move down one position after this removal.
-				store.remove_element(ajzv, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Snapshot of move-to range starts in document order; an empty run yields a
 				// zero-length array.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajzw, (global::java.util.List)arrayList);
+				store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, (global::java.util.List)arrayList);
 				global::System.Object[] array = new org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[arrayList.size()];
 				arrayList.toArray(array);
 				return (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[])array;
@@ -236,7 +236,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Position is counted among move-to range start children only; a missing index
 				// becomes an IndexOutOfBoundsException rather than a null return.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajzw, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -251,7 +251,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock ((object)monitor())
 			{
 				check_orphaned();
-				int result = store.count_elements(ajzw);
+				int result = store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
 				return result;
 			}
 		}
@@ -264,7 +264,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces all move-to range start children with the array contents; the count
 				// afterwards equals the array length.
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])cttcarr, ajzw);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The child at i must already exist; appending goes through the add method
 				// instead.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajzw, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -292,7 +292,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Existing move-to range starts at i and after shift up one index.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(ajzw, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				return result;
 			}
 		}
@@ -303,7 +303,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock ((object)monitor())
 			{
 				check_orphaned();
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(ajzw);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
 				return result;
 			}
 		}
@@ -315,7 +315,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later move-to range starts shift down by one after removal.
-				store.remove_element(ajzw, i);
+				store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Snapshot copy of the move-to range ends; changing the array does not alter the
 				// document.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajzx, (global::java.util.List)arrayList);
+				store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, (global::java.util.List)arrayList);
 				global::System.Object[] array = new org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[arrayList.size()];
 				arrayList.toArray(array);
 				return (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[])array;
@@ -355,7 +355,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Out-of-range indexes give null from the store and are reported as an exception.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajzx, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -370,7 +370,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock ((object)monitor())
 			{
 				check_orphaned();
-				int result = store.count_elements(ajzx);
+				int result = store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
 				return result;
 			}
 		}
@@ -382,7 +382,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Whole-set replacement of move-to range end children by the given array.
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctmarr, ajzx);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -393,7 +393,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Only existing children are replaced, by copying ctm into them.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajzx, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup cTMarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -409,7 +409,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Inserted before the move-to range end currently at i; later ones shift up.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(ajzx, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				return result;
 			}
 		}
@@ -420,7 +420,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock ((object)monitor())
 			{
 				check_orphaned();
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(ajzx);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
 				return result;
 			}
 		}
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removal shifts later move-to range ends down by one.
-				store.remove_element(ajzx, i);
+				store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
 			}
 		}
 
@@ -459,7 +459,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Snapshot of inserted-run revisions in document order; zero-length when none
 				// exist.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajzy, (global::java.util.List)arrayList);
+				store.find_all_element_users(INS_QNAME, (global::java.util.List)arrayList);
 				global::System.Object[] array = new org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
 				arrayList.toArray(array);
 				return (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[])array;
@@ -473,7 +473,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Index counts inserted-run revisions only, not deleted ones or range markers.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(ajzy, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(INS_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock ((object)monitor())
 			{
 				check_orphaned();
-				int result = store.count_elements(ajzy);
+				int result = store.count_elements(INS_QNAME);
 				return result;
 			}
 		}
@@ -501,7 +501,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every inserted-run revision with the array contents, leaving other
 				// child kinds in place.
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctrtcarr, ajzy);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctrtcarr, INS_QNAME);
 			}
 		}
 
@@ -513,7 +513,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces an existing inserted-run revision by copying ctrtc into it; index equal
 				// to the count throws.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(ajzy, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(INS_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -529,7 +529,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// New empty inserted-run revision goes before the one at i.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(ajzy, i);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(INS_QNAME, i);
 				return result;
 			}
 		}
@@ -541,7 +541,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Appended as the last inserted-run revision.
-				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(ajzy);
+				org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange result = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(INS_QNAME);
 				return result;
 			}
 		}
@@ -553,7 +553,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later inserted-run revisions shift down one index.
-				store.remove_element(ajzy, i);
+				store.remove_element(INS_QNAME, i);
 			}
 		}
 

@@ -24,7 +24,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // object.
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(CTSmartTagRunImpl.ajzz, (global::java.util.List)targetList);
+                this.store.find_all_element_users(CTSmartTagRunImpl.DEL_QNAME, (global::java.util.List)targetList);
                 // The array is sized from the list just filled, so toArray copies into it without
                 // growing it. With no "del" elements it has length 0, not null.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result2 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List)targetList).size()];
@@ -46,7 +46,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.ajzz, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.DEL_QNAME, (int)i));
                 // A null from find_element_user means there is no element at index i. It is turned
                 // into an IndexOutOfBoundsException instead of being handed to the caller.
                 if (target == null)
@@ -70,7 +70,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The count uses the same key as the other "del" accessors. It is 0 when there are
                 // none, and valid indexes run from 0 to this count minus 1.
-                result = this.store.count_elements(CTSmartTagRunImpl.ajzz);
+                result = this.store.count_elements(CTSmartTagRunImpl.DEL_QNAME);
             }
             return result;
         }
@@ -86,7 +86,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The whole run of "del" elements is replaced by the given array, in order. Other
                 // element kinds are keyed differently and are not touched.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, CTSmartTagRunImpl.ajzz);
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, CTSmartTagRunImpl.DEL_QNAME);
             }
         }
         
@@ -101,7 +101,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The element at i must already exist. This overload never appends, so i equal to
                 // the current count fails.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.ajzz, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.DEL_QNAME, (int)i));
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -125,7 +125,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The new element goes in at index i, and the elements that were at i and after
                 // move up by one. For example, with 3 "del" elements, inserting at 1 moves the old
                 // 1 and 2 to 2 and 3.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.ajzz, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.DEL_QNAME, (int)i));
                 result = target;
             }
             return result;
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The new element goes after the last "del". Its index equals the count before the
                 // call, so it is 0 when the list was empty.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.ajzz));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.DEL_QNAME));
                 result = target;
             }
             return result;
@@ -160,7 +160,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // Unlike the getters and setters, this has no null check of its own. The effect of
                 // an out-of-range i depends entirely on remove_element.
-                this.store.remove_element(CTSmartTagRunImpl.ajzz, i);
+                this.store.remove_element(CTSmartTagRunImpl.DEL_QNAME, i);
             }
         }
         
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // The key is the one shared by all "moveFrom" accessors. Using the "del" key here
                 // would mix the two element kinds.
-                this.store.find_all_element_users(CTSmartTagRunImpl.akaa, (global::java.util.List)targetList);
+                this.store.find_all_element_users(CTSmartTagRunImpl.MOVEFROM_QNAME, (global::java.util.List)targetList);
                 // The array is sized from the filled list. It has length 0 when there are no
                 // "moveFrom" elements.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result2 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List)targetList).size()];
@@ -215,7 +215,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akaa, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.MOVEFROM_QNAME, (int)i));
                 // A missing index is reported as an IndexOutOfBoundsException rather than a null
                 // return.
                 if (target == null)
@@ -237,7 +237,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                result = this.store.count_elements(CTSmartTagRunImpl.akaa);
+                result = this.store.count_elements(CTSmartTagRunImpl.MOVEFROM_QNAME);
             }
             return result;
         }
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // Only the "moveFrom" run is replaced. The "del" and "moveTo" elements keep their
                 // order and content.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, CTSmartTagRunImpl.akaa);
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, CTSmartTagRunImpl.MOVEFROM_QNAME);
             }
         }
         
@@ -267,7 +267,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The element at i must already exist; i equal to the count does not append.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akaa, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.MOVEFROM_QNAME, (int)i));
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // Inserting at i moves the elements from i onward up by one. For example,
                 // inserting at 0 into 2 elements makes the old 0 and 1 become 1 and 2.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.akaa, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.MOVEFROM_QNAME, (int)i));
                 result = target;
             }
             return result;
@@ -306,7 +306,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The new element is appended after the last "moveFrom" and gets index count minus
                 // 1 afterward.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.akaa));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.MOVEFROM_QNAME));
                 result = target;
             }
             return result;
@@ -322,7 +322,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // No bounds check is done here. Any handling of a bad i comes from remove_element.
-                this.store.remove_element(CTSmartTagRunImpl.akaa, i);
+                this.store.remove_element(CTSmartTagRunImpl.MOVEFROM_QNAME, i);
             }
         }
         
@@ -357,7 +357,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // The key is the one shared by all "moveTo" accessors. The array gets its own
                 // snapshot and has length 0 when there are none.
-                this.store.find_all_element_users(CTSmartTagRunImpl.akab, (global::java.util.List)targetList);
+                this.store.find_all_element_users(CTSmartTagRunImpl.MOVETO_QNAME, (global::java.util.List)targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result2 = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((global::System.Object[])result2);
                 result = result2;
@@ -375,7 +375,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akab, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.MOVETO_QNAME, (int)i));
                 // A missing index is reported as an IndexOutOfBoundsException rather than a null
                 // return.
                 if (target == null)
@@ -397,7 +397,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                result = this.store.count_elements(CTSmartTagRunImpl.akab);
+                result = this.store.count_elements(CTSmartTagRunImpl.MOVETO_QNAME);
             }
             return result;
         }
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Only the "moveTo" run is replaced. The other element kinds stay as they are.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, CTSmartTagRunImpl.akab);
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, CTSmartTagRunImpl.MOVETO_QNAME);
             }
         }
         
@@ -426,7 +426,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The element at i must already exist; this overload does not append.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akab, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.MOVETO_QNAME, (int)i));
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -447,7 +447,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Inserting at i moves the elements from i onward up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.akab, (int)i));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.MOVETO_QNAME, (int)i));
                 result = target;
             }
             return result;
@@ -464,7 +464,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The new element is appended after the last "moveTo".
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.akab));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.MOVETO_QNAME));
                 result = target;
             }
             return result;
@@ -480,7 +480,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // No bounds check is done here. Any handling of a bad i comes from remove_element.
-                this.store.remove_element(CTSmartTagRunImpl.akab, i);
+                this.store.remove_element(CTSmartTagRunImpl.MOVETO_QNAME, i);
             }
         }
         
@@ -517,7 +517,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // The key is the one shared by all "oMathPara" accessors.
-                this.store.find_all_element_users(CTSmartTagRunImpl.akac, (global::java.util.List)targetList);
+                this.store.find_all_element_users(CTSmartTagRunImpl.OMATHPARA_QNAME, (global::java.util.List)targetList);
                 global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara[] result2 = new global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((global::System.Object[])result2);
                 result = result2;
@@ -537,7 +537,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akac, (int)i));
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.OMATHPARA_QNAME, (int)i));
                 // A missing index is reported as an IndexOutOfBoundsException rather than a null
                 // return.
                 if (target == null)
@@ -560,7 +560,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The count is 0 when there are no "oMathPara" elements.
-                result = this.store.count_elements(CTSmartTagRunImpl.akac);
+                result = this.store.count_elements(CTSmartTagRunImpl.OMATHPARA_QNAME);
             }
             return result;
         }
@@ -578,7 +578,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctomparr2, CTSmartTagRunImpl.akac);
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctomparr2, CTSmartTagRunImpl.OMATHPARA_QNAME);
             }
         }
         
@@ -595,7 +595,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The element at i must already exist; this overload does not append.
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akac, (int)i));
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.OMATHPARA_QNAME, (int)i));
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -616,7 +616,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Inserting at i moves the elements from i onward up by one.
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.akac, (int)i));
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.insert_element_user(CTSmartTagRunImpl.OMATHPARA_QNAME, (int)i));
                 result = target;
             }
             return result;
@@ -634,7 +634,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.akac));
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.add_element_user(CTSmartTagRunImpl.OMATHPARA_QNAME));
                 result = target;
             }
             return result;
@@ -650,7 +650,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // No bounds check is done here. Any handling of a bad i comes from remove_element.
-                this.store.remove_element(CTSmartTagRunImpl.akac, i);
+                this.store.remove_element(CTSmartTagRunImpl.OMATHPARA_QNAME, i);
             }
         }
         
@@ -687,7 +687,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // The key is the one shared by all "oMath" accessors. The array has length 0 when
                 // there are none.
-                this.store.find_all_element_users(CTSmartTagRunImpl.akad, (global::java.util.List)targetList);
+                this.store.find_all_element_users(CTSmartTagRunImpl.OMATH_QNAME, (global::java.util.List)targetList);
                 global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath[] result2 = new global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((global::System.Object[])result2);
                 result = result2;
@@ -706,7 +706,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.akad, (int)i));
+                global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath target = (global::org.sybevan.schemas.officeDocument.x2006.math.CTOMath)((global::org.apache.xmlbeans.impl.values.TypeStoreUser)this.store.find_element_user(CTSmartTagRunImpl.OMATH_QNAME, (int)i));
                 // A missing index is reported as an IndexOutOfBoundsException rather than a null
                 // return.
                 if (target == null)
@@ -730,7 +730,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The count is 0 when there are no "oMath" elements, and valid indexes run from 0
                 // to this count minus 1.
-                result = this.store.count_elements(CTSmartTagRunImpl.akad);
+                result = this.store.count_elements(CTSmartTagRunImpl.OMATH_QNAME);
             }
             return result;
         }

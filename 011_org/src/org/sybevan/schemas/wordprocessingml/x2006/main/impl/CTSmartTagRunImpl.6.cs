@@ -9,8 +9,6 @@ using java.io;
 using java.lang;
 using java.util;
 using org.apache.xmlbeans;
-using org.apache.xmlbeans.impl.common;
-using org.apache.xmlbeans.impl.schema;
 using org.apache.xmlbeans.impl.values;
 using org.apache.xmlbeans.xml.stream;
 

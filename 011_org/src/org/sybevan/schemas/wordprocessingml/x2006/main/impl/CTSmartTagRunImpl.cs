@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// later inserts or removals in the store do not change it, and an empty store
 				// yields a zero-length array.
 				java.util.List list = new java.util.ArrayList();
-				store.find_all_element_users(ajzh, (java.util.List)(object)list);
+				store.find_all_element_users(PERMEND_QNAME, (java.util.List)(object)list);
 				// The element type is resolved at run time, so the array is created with that type
 				// rather than as object[]; toArray then fills it in place because its length
 				// already equals the list size.
@@ -39,7 +39,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				object found = store.find_element_user(ajzh, i);
+				object found = store.find_element_user(PERMEND_QNAME, i);
 				if (found != null)
 				{
 					found = ByteCodeHelper.DynamicCast(found, atar());
@@ -70,7 +70,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(ajzh);
+				return store.count_elements(PERMEND_QNAME);
 			}
 			finally
 			{
@@ -95,7 +95,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The whole set of perm-end elements is replaced by the contents of the array; the
 				// cast back to XmlObject[] throws IncompatibleClassChangeError if the argument is
 				// not an XmlObject array.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((ctparr != null) ? (ctparr as global::org.apache.xmlbeans.XmlObject[] ?? throw new global::java.lang.IncompatibleClassChangeError()) : null), ajzh);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((ctparr != null) ? (ctparr as global::org.apache.xmlbeans.XmlObject[] ?? throw new global::java.lang.IncompatibleClassChangeError()) : null), PERMEND_QNAME);
 			}
 			finally
 			{
@@ -117,7 +117,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				object found = store.find_element_user(ajzh, i);
+				object found = store.find_element_user(PERMEND_QNAME, i);
 				if (found != null)
 				{
 					found = ByteCodeHelper.DynamicCast(found, atar());
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new element is placed at position i and elements from i onward shift up by
 				// one; the cast only runs when the store returned an element.
-				object inserted = store.insert_element_user(ajzh, i);
+				object inserted = store.insert_element_user(PERMEND_QNAME, i);
 				if (inserted != null)
 				{
 					inserted = ByteCodeHelper.DynamicCast(inserted, atar());
@@ -169,7 +169,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Appends after the last existing perm-end element.
-				object added = store.add_element_user(ajzh);
+				object added = store.add_element_user(PERMEND_QNAME);
 				if (added != null)
 				{
 					added = ByteCodeHelper.DynamicCast(added, atar());
@@ -192,7 +192,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing shifts later elements down, so removing several by index in ascending
 				// order skips elements; remove from the highest index down.
-				store.remove_element(ajzh, i);
+				store.remove_element(PERMEND_QNAME, i);
 			}
 			finally
 			{
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.List list = new java.util.ArrayList();
-				store.find_all_element_users(ajzi, (java.util.List)(object)list);
+				store.find_all_element_users(BOOKMARKSTART_QNAME, (java.util.List)(object)list);
 				// The array has the typed element class directly, unlike the perm-end getter, so
 				// no run-time array creation is needed.
 				CTBookmark[] array = new CTBookmark[((java.util.List)(object)list).size()];
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark bookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)store.find_element_user(ajzi, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark bookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (bookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -274,7 +274,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(ajzi);
+				return store.count_elements(BOOKMARKSTART_QNAME);
 			}
 			finally
 			{
@@ -290,7 +290,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// A null array is passed through unchanged to the helper.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])(object)ctbarr, ajzi);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])(object)ctbarr, BOOKMARKSTART_QNAME);
 			}
 			finally
 			{
@@ -305,7 +305,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTBookmark bookmark = (CTBookmark)store.find_element_user(ajzi, i);
+				CTBookmark bookmark = (CTBookmark)store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (bookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -329,7 +329,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// With 3 bookmark starts, i = 1 puts the new element second and moves the old
 				// second and third to positions 2 and 3.
-				CTBookmark bookmark = (CTBookmark)store.insert_element_user(ajzi, i);
+				CTBookmark bookmark = (CTBookmark)store.insert_element_user(BOOKMARKSTART_QNAME, i);
 				result = bookmark;
 			}
 			finally
@@ -349,7 +349,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTBookmark bookmark = (CTBookmark)store.add_element_user(ajzi);
+				CTBookmark bookmark = (CTBookmark)store.add_element_user(BOOKMARKSTART_QNAME);
 				result = bookmark;
 			}
 			finally
@@ -366,7 +366,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				store.remove_element(ajzi, i);
+				store.remove_element(BOOKMARKSTART_QNAME, i);
 			}
 			finally
 			{
@@ -403,7 +403,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.List list = new java.util.ArrayList();
-				store.find_all_element_users(ajzj, (java.util.List)(object)list);
+				store.find_all_element_users(BOOKMARKEND_QNAME, (java.util.List)(object)list);
 				CTMarkupRange[] array = new CTMarkupRange[((java.util.List)(object)list).size()];
 				((java.util.List)(object)list).toArray((object[])(object)array);
 				return array;
@@ -421,7 +421,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange markupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(ajzj, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange markupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (markupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -442,7 +442,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(ajzj);
+				return store.count_elements(BOOKMARKEND_QNAME);
 			}
 			finally
 			{
@@ -457,7 +457,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])(object)ctmrarr, ajzj);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])(object)ctmrarr, BOOKMARKEND_QNAME);
 			}
 			finally
 			{
@@ -472,7 +472,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange markupRange = (CTMarkupRange)store.find_element_user(ajzj, i);
+				CTMarkupRange markupRange = (CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (markupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -494,7 +494,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange markupRange = (CTMarkupRange)store.insert_element_user(ajzj, i);
+				CTMarkupRange markupRange = (CTMarkupRange)store.insert_element_user(BOOKMARKEND_QNAME, i);
 				result = markupRange;
 			}
 			finally
@@ -512,7 +512,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange markupRange = (CTMarkupRange)store.add_element_user(ajzj);
+				CTMarkupRange markupRange = (CTMarkupRange)store.add_element_user(BOOKMARKEND_QNAME);
 				result = markupRange;
 			}
 			finally
@@ -531,7 +531,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Only elements under the bookmark-end name are counted for i, so index 0 is the
 				// first bookmark end regardless of other children.
-				store.remove_element(ajzj, i);
+				store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 			finally
 			{
@@ -567,7 +567,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.List list = new java.util.ArrayList();
-				store.find_all_element_users(ajzk, (java.util.List)(object)list);
+				store.find_all_element_users(MOVEFROMRANGESTART_QNAME, (java.util.List)(object)list);
 				CTMoveBookmark[] array = new CTMoveBookmark[((java.util.List)(object)list).size()];
 				((java.util.List)(object)list).toArray((object[])(object)array);
 				return array;
@@ -587,7 +587,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Move-from starts use CTMoveBookmark, while the matching ends use CTMarkupRange
 				// like bookmark ends.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark moveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.find_element_user(ajzk, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark moveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (moveBookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -608,7 +608,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(ajzk);
+				return store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -623,7 +623,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])(object)ctmbarr, ajzk);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])(object)ctmbarr, MOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -638,7 +638,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMoveBookmark moveBookmark = (CTMoveBookmark)store.find_element_user(ajzk, i);
+				CTMoveBookmark moveBookmark = (CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (moveBookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -660,7 +660,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMoveBookmark moveBookmark = (CTMoveBookmark)store.insert_element_user(ajzk, i);
+				CTMoveBookmark moveBookmark = (CTMoveBookmark)store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
 				result = moveBookmark;
 			}
 			finally
@@ -678,7 +678,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMoveBookmark moveBookmark = (CTMoveBookmark)store.add_element_user(ajzk);
+				CTMoveBookmark moveBookmark = (CTMoveBookmark)store.add_element_user(MOVEFROMRANGESTART_QNAME);
 				result = moveBookmark;
 			}
 			finally
@@ -697,7 +697,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The same ordering rule as the other removals applies here: indexes above i move
 				// down by one.
-				store.remove_element(ajzk, i);
+				store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -735,7 +735,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				java.util.List list = new java.util.ArrayList();
 				// Move-from ends have their own element name, separate from bookmark ends, even
 				// though both use CTMarkupRange.
-				store.find_all_element_users(ajzl, (java.util.List)(object)list);
+				store.find_all_element_users(MOVEFROMRANGEEND_QNAME, (java.util.List)(object)list);
 				CTMarkupRange[] array = new CTMarkupRange[((java.util.List)(object)list).size()];
 				((java.util.List)(object)list).toArray((object[])(object)array);
 				return array;
@@ -753,7 +753,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange markupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(ajzl, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange markupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (markupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -776,7 +776,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Counts only move-from-range end elements; this count gives the valid index range
 				// 0 to count minus 1 for the indexed calls.
-				return store.count_elements(ajzl);
+				return store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
