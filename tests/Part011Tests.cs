@@ -98,4 +98,17 @@ public class Part011Tests
         tag.addNewBookmarkStart();
         Assert.Equal(1, tag.getBookmarkStartList().size());
     }
+    [Fact]
+    public void SimpleFieldKeepsItsInstructionAndRuns()
+    {
+        // CTSimpleFieldImpl: the instr attribute through its joined QName, the runs through the
+        // dynamic binding of CTSimpleFieldImpl$1RList.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSimpleFieldImpl field = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSimpleFieldImpl(null);
+        field.setInstr(" PAGE ");
+        Assert.Equal(" PAGE ", field.getInstr());
+        CTR run = field.addNewR();
+        Assert.Equal(1, field.getRList().size());
+        Assert.Same(run, field.getRList().get(0));
+        Assert.Contains(":instr=\" PAGE \"", field.xmlText());
+    }
 }

@@ -15,7 +15,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList j = new global::java.util.ArrayList();
 				// Matches are collected in document order under the lock, so the snapshot is
 				// consistent even if another thread edits the field right afterwards.
-				this.store.find_all_element_users(ajug, (global::java.util.List)j);
+				this.store.find_all_element_users(PERMEND_QNAME, (global::java.util.List)j);
 				// The array is created with the run-time element type so that toArray fills an
 				// array of that type rather than a plain object array; its length always equals
 				// the number of matches, which may be zero.
@@ -31,7 +31,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				object k_ctemp = this.store.find_element_user(ajug, i);
+				object k_ctemp = this.store.find_element_user(PERMEND_QNAME, i);
 				if (k_ctemp != null)
 				{
 					// The cast runs only on a non-null result, so a missing index falls through to
@@ -55,7 +55,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return this.store.count_elements(ajug);
+				return this.store.count_elements(PERMEND_QNAME);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				base.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])k_ctparr, ajug);
+				base.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])k_ctparr, PERMEND_QNAME);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				object k_ctemp = this.store.find_element_user(ajug, i);
+				object k_ctemp = this.store.find_element_user(PERMEND_QNAME, i);
 				if (k_ctemp != null)
 				{
 					k_ctemp = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(k_ctemp, asxr());
@@ -125,7 +125,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				object k_ctemp = this.store.insert_element_user(ajug, i);
+				object k_ctemp = this.store.insert_element_user(PERMEND_QNAME, i);
 				if (k_ctemp != null)
 				{
 					k_ctemp = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(k_ctemp, asxr());
@@ -144,7 +144,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				object k_ctemp = this.store.add_element_user(ajug);
+				object k_ctemp = this.store.add_element_user(PERMEND_QNAME);
 				if (k_ctemp != null)
 				{
 					k_ctemp = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(k_ctemp, asxr());
@@ -163,7 +163,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				this.store.remove_element(ajug, i);
+				this.store.remove_element(PERMEND_QNAME, i);
 			}
 		}
 
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The snapshot array has one slot per bookmark start found, so an empty field
 				// yields a zero-length array rather than null.
 				global::java.util.ArrayList j = new global::java.util.ArrayList();
-				this.store.find_all_element_users(ajuh, (global::java.util.List)j);
+				this.store.find_all_element_users(BOOKMARKSTART_QNAME, (global::java.util.List)j);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[] k = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[((global::java.util.List)j).size()];
 				((global::java.util.List)j).toArray((object[])k);
 				return k;
@@ -210,7 +210,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The cast to CTBookmark takes place before the null check, so a missing index
 				// still reaches the exception branch, because casting null succeeds.
-				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(ajuh, i);
+				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (k == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -224,7 +224,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return this.store.count_elements(ajuh);
+				return this.store.count_elements(BOOKMARKSTART_QNAME);
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Every existing bookmark start is replaced by the given array, in the array's
 				// order.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctbarr, ajuh);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctbarr, BOOKMARKSTART_QNAME);
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(ajuh, i);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (j == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -266,7 +266,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// With i equal to the current count, this appends at the end of the list.
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.insert_element_user(ajuh, i);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.insert_element_user(BOOKMARKSTART_QNAME, i);
 				return j;
 			}
 		}
@@ -277,7 +277,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.add_element_user(ajuh);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.add_element_user(BOOKMARKSTART_QNAME);
 				return j;
 			}
 		}
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Later bookmark starts move down one index after the removal.
-				this.store.remove_element(ajuh, i);
+				this.store.remove_element(BOOKMARKSTART_QNAME, i);
 			}
 		}
 
@@ -314,10 +314,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				global::java.util.ArrayList j = new global::java.util.ArrayList();
-				// Only elements under the ajui name are collected, so bookmark ends and other
+				// Only elements under the BOOKMARKEND_QNAME name are collected, so bookmark ends and other
 				// markup-range children stay separate even though they share the CTMarkupRange
 				// type.
-				this.store.find_all_element_users(ajui, (global::java.util.List)j);
+				this.store.find_all_element_users(BOOKMARKEND_QNAME, (global::java.util.List)j);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] k = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)j).size()];
 				((global::java.util.List)j).toArray((object[])k);
 				return k;
@@ -329,7 +329,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(ajui, i);
+				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (k == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -344,7 +344,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return this.store.count_elements(ajui);
+				return this.store.count_elements(BOOKMARKEND_QNAME);
 			}
 		}
 
@@ -356,7 +356,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Bookmark ends and moved-from range ends are both CTMarkupRange and differ only
 				// by element name, so the name passed here decides which set is replaced.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, ajui);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, BOOKMARKEND_QNAME);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// A null result from find_element_user means i is past the last bookmark end, and
 				// the method throws instead of creating one.
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(ajui, i);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (j == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -383,7 +383,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(ajui, i);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(BOOKMARKEND_QNAME, i);
 				return j;
 			}
 		}
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(ajui);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(BOOKMARKEND_QNAME);
 				return j;
 			}
 		}
@@ -405,7 +405,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				this.store.remove_element(ajui, i);
+				this.store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList j = new global::java.util.ArrayList();
 				// Moved-from range starts are gathered separately from bookmark starts, even
 				// though the two types are closely related.
-				this.store.find_all_element_users(ajuj, (global::java.util.List)j);
+				this.store.find_all_element_users(MOVEFROMRANGESTART_QNAME, (global::java.util.List)j);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] k = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[((global::java.util.List)j).size()];
 				((global::java.util.List)j).toArray((object[])k);
 				return k;
@@ -445,7 +445,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(ajuj, i);
+				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (k == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -460,7 +460,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return this.store.count_elements(ajuj);
+				return this.store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmbarr, ajuj);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmbarr, MOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -481,7 +481,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// The index is checked by looking the element up; no count is compared beforehand.
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(ajuj, i);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (j == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -498,7 +498,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new moved-from range start is empty; the caller fills in its properties
 				// after it has been inserted.
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(ajuj, i);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
 				return j;
 			}
 		}
@@ -509,7 +509,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(ajuj);
+				var j = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(MOVEFROMRANGESTART_QNAME);
 				return j;
 			}
 		}
@@ -520,7 +520,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				this.store.remove_element(ajuj, i);
+				this.store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 
@@ -545,9 +545,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				global::java.util.ArrayList j = new global::java.util.ArrayList();
-				// Elements are read under ajuk, the moved-from range end name, not under ajui,
+				// Elements are read under MOVEFROMRANGEEND_QNAME, the moved-from range end name, not under BOOKMARKEND_QNAME,
 				// even though both hold CTMarkupRange values.
-				this.store.find_all_element_users(ajuk, (global::java.util.List)j);
+				this.store.find_all_element_users(MOVEFROMRANGEEND_QNAME, (global::java.util.List)j);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] k = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)j).size()];
 				((global::java.util.List)j).toArray((object[])k);
 				return k;
@@ -562,7 +562,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Indexes count only moved-from range ends and do not include any other child
 				// elements of the field.
-				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(ajuk, i);
+				var k = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (k == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -576,9 +576,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				// The count covers only ajuk elements and is taken under the lock, so it matches
+				// The count covers only MOVEFROMRANGEEND_QNAME elements and is taken under the lock, so it matches
 				// the state at the moment of the call.
-				return this.store.count_elements(ajuk);
+				return this.store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 		}
 	}

@@ -11,10 +11,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // changed on an element that has been detached. Keep it ahead of any store call if
                 // these methods are edited.
                 this.check_orphaned();
-                // arraySetterHelper replaces every element stored under the key ajuk with the
+                // arraySetterHelper replaces every element stored under the key MOVEFROMRANGEEND_QNAME with the
                 // elements of ctmrarr. Whatever was stored under that key before does not stay
                 // alongside the new entries.
-                this.arraySetterHelper(ctmrarr, ajuk);
+                this.arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -25,7 +25,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // A null from the lookup means there is no element at index i, so this throws
                 // IndexOutOfBoundsException instead of handing null to set. For example, with two
                 // elements stored, i = 2 throws and nothing changes.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajuk, i)))));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -42,9 +42,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // insert_element_user puts a new empty element at position i among those stored
-                // under ajuk. Elements from i onward move up by one, so an insert at 0 followed by
+                // under MOVEFROMRANGEEND_QNAME. Elements from i onward move up by one, so an insert at 0 followed by
                 // a read at 0 returns the new element.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(ajuk, i)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(MOVEFROMRANGEEND_QNAME, i)))));
                 return target;
             }
         }
@@ -55,9 +55,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // add_element_user places the new empty element after the existing ones stored
-                // under ajuk. After the call, sizeOfMoveFromRangeEndArray would return one more
+                // under MOVEFROMRANGEEND_QNAME. After the call, sizeOfMoveFromRangeEndArray would return one more
                 // than before.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(ajuk)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(MOVEFROMRANGEEND_QNAME)))));
                 return target;
             }
         }
@@ -66,10 +66,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeMoveFromRangeEnd(int i) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // Removing shifts later elements under ajuk down by one. Callers removing several
+                // Removing shifts later elements under MOVEFROMRANGEEND_QNAME down by one. Callers removing several
                 // entries in a loop should go from the highest index down, so the indexes they
                 // still hold stay valid.
-                this.store.remove_element(ajuk, i);
+                this.store.remove_element(MOVEFROMRANGEEND_QNAME, i);
             }
         }
         
@@ -91,10 +91,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // find_all_element_users fills targetList with every element stored under ajul, in
+                // find_all_element_users fills targetList with every element stored under MOVETORANGESTART_QNAME, in
                 // document order. With none present, the list stays empty and the method returns
                 // an empty array, not null.
-                this.store.find_all_element_users(ajul, targetList);
+                this.store.find_all_element_users(MOVETORANGESTART_QNAME, targetList);
                 // The array is sized from the list after it has been filled, so toArray writes
                 // into it and does not allocate another. The array holds the elements found at
                 // call time; later adds or removes do not change its length.
@@ -109,9 +109,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-                // The cast to CTMoveBookmark relies on everything stored under ajul being of that
+                // The cast to CTMoveBookmark relies on everything stored under MOVETORANGESTART_QNAME being of that
                 // type. A null result means index i is out of range.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajul, i)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(MOVETORANGESTART_QNAME, i)))));
                 // An out-of-range index throws here rather than returning null. Callers can check
                 // sizeOfMoveToRangeStartArray first to avoid the exception.
                 if ((target == null)) {
@@ -125,10 +125,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeStartArray() {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // count_elements counts only the elements stored under ajul. The result is zero
+                // count_elements counts only the elements stored under MOVETORANGESTART_QNAME. The result is zero
                 // when none are present, and it is the upper bound (exclusive) for the indexed
                 // getters and setters.
-                return this.store.count_elements(ajul);
+                return this.store.count_elements(MOVETORANGESTART_QNAME);
             }
         }
         
@@ -136,9 +136,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] ctmbarr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // This replaces the whole set of move-to start markers under ajul with ctmbarr. An
+                // This replaces the whole set of move-to start markers under MOVETORANGESTART_QNAME with ctmbarr. An
                 // empty array leaves no such markers behind.
-                this.arraySetterHelper(ctmbarr, ajul);
+                this.arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME);
             }
         }
         
@@ -146,9 +146,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeStartArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // The element to update is looked up under ajul at index i. It must already exist;
+                // The element to update is looked up under MOVETORANGESTART_QNAME at index i. It must already exist;
                 // this setter never adds an element.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajul, i)))));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(MOVETORANGESTART_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -163,9 +163,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-                // The new marker goes in at position i, and later markers under ajul move up by
+                // The new marker goes in at position i, and later markers under MOVETORANGESTART_QNAME move up by
                 // one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(ajul, i)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(MOVETORANGESTART_QNAME, i)))));
                 return target;
             }
         }
@@ -175,7 +175,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(ajul)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(MOVETORANGESTART_QNAME)))));
                 return target;
             }
         }
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 // Removal shifts the following move-to start markers down by one index.
-                this.store.remove_element(ajul, i);
+                this.store.remove_element(MOVETORANGESTART_QNAME, i);
             }
         }
         
@@ -204,9 +204,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // Collects the markers stored under ajum in document order. If none are present,
+                // Collects the markers stored under MOVETORANGEEND_QNAME in document order. If none are present,
                 // the result is an empty array.
-                this.store.find_all_element_users(ajum, targetList);
+                this.store.find_all_element_users(MOVETORANGEEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -218,8 +218,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                // A null result here means i is outside 0 to count minus one under ajum.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajum, i)))));
+                // A null result here means i is outside 0 to count minus one under MOVETORANGEEND_QNAME.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(MOVETORANGEEND_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -231,7 +231,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveToRangeEndArray() {
             lock(this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ajum);
+                return this.store.count_elements(MOVETORANGEEND_QNAME);
             }
         }
         
@@ -239,8 +239,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeEndArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // All move-to end markers under ajum are replaced by the contents of ctmrarr.
-                this.arraySetterHelper(ctmrarr, ajum);
+                // All move-to end markers under MOVETORANGEEND_QNAME are replaced by the contents of ctmrarr.
+                this.arraySetterHelper(ctmrarr, MOVETORANGEEND_QNAME);
             }
         }
         
@@ -248,9 +248,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setMoveToRangeEndArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // The lookup must find an existing element under ajum. Otherwise the next line
+                // The lookup must find an existing element under MOVETORANGEEND_QNAME. Otherwise the next line
                 // throws and nothing is written.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajum, i)))));
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(MOVETORANGEEND_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -263,8 +263,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                // Inserting at i moves existing ajum markers at i and above up by one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(ajum, i)))));
+                // Inserting at i moves existing MOVETORANGEEND_QNAME markers at i and above up by one.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(MOVETORANGEEND_QNAME, i)))));
                 return target;
             }
         }
@@ -274,7 +274,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(ajum)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(MOVETORANGEEND_QNAME)))));
                 return target;
             }
         }
@@ -283,8 +283,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeMoveToRangeEnd(int i) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // Removal shifts the later markers under ajum down by one index.
-                this.store.remove_element(ajum, i);
+                // Removal shifts the later markers under MOVETORANGEEND_QNAME down by one index.
+                this.store.remove_element(MOVETORANGEEND_QNAME, i);
             }
         }
         
@@ -303,9 +303,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // Collects the comment range start markers under ajun in document order. If none
+                // Collects the comment range start markers under COMMENTRANGESTART_QNAME in document order. If none
                 // are present, the result is an empty array.
-                this.store.find_all_element_users(ajun, targetList);
+                this.store.find_all_element_users(COMMENTRANGESTART_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -317,8 +317,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                // A null result means i is out of range for the elements under ajun.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajun, i)))));
+                // A null result means i is out of range for the elements under COMMENTRANGESTART_QNAME.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(COMMENTRANGESTART_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -330,7 +330,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeStartArray() {
             lock(this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ajun);
+                return this.store.count_elements(COMMENTRANGESTART_QNAME);
             }
         }
         
@@ -338,8 +338,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeStartArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // All comment range start markers under ajun are replaced by ctmrarr.
-                this.arraySetterHelper(ctmrarr, ajun);
+                // All comment range start markers under COMMENTRANGESTART_QNAME are replaced by ctmrarr.
+                this.arraySetterHelper(ctmrarr, COMMENTRANGESTART_QNAME);
             }
         }
         
@@ -347,8 +347,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeStartArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // The existing element at i under ajun is required. No element is created here.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajun, i)))));
+                // The existing element at i under COMMENTRANGESTART_QNAME is required. No element is created here.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(COMMENTRANGESTART_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -361,8 +361,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                // The new marker goes in at position i, and later ajun markers move up by one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(ajun, i)))));
+                // The new marker goes in at position i, and later COMMENTRANGESTART_QNAME markers move up by one.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(COMMENTRANGESTART_QNAME, i)))));
                 return target;
             }
         }
@@ -372,7 +372,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(ajun)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(COMMENTRANGESTART_QNAME)))));
                 return target;
             }
         }
@@ -381,8 +381,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeCommentRangeStart(int i) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // Removal shifts the later markers under ajun down by one index.
-                this.store.remove_element(ajun, i);
+                // Removal shifts the later markers under COMMENTRANGESTART_QNAME down by one index.
+                this.store.remove_element(COMMENTRANGESTART_QNAME, i);
             }
         }
         
@@ -401,9 +401,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // Collects the comment range end markers under ajuo in document order. If none are
+                // Collects the comment range end markers under COMMENTRANGEEND_QNAME in document order. If none are
                 // present, the result is an empty array.
-                this.store.find_all_element_users(ajuo, targetList);
+                this.store.find_all_element_users(COMMENTRANGEEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -415,8 +415,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                // A null result means i is out of range for the elements under ajuo.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajuo, i)))));
+                // A null result means i is out of range for the elements under COMMENTRANGEEND_QNAME.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(COMMENTRANGEEND_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -428,7 +428,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCommentRangeEndArray() {
             lock(this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(ajuo);
+                return this.store.count_elements(COMMENTRANGEEND_QNAME);
             }
         }
         
@@ -436,8 +436,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeEndArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] ctmrarr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // All comment range end markers under ajuo are replaced by ctmrarr.
-                this.arraySetterHelper(ctmrarr, ajuo);
+                // All comment range end markers under COMMENTRANGEEND_QNAME are replaced by ctmrarr.
+                this.arraySetterHelper(ctmrarr, COMMENTRANGEEND_QNAME);
             }
         }
         
@@ -445,8 +445,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCommentRangeEndArray(int i, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // The existing element at i under ajuo is required. No element is created here.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(ajuo, i)))));
+                // The existing element at i under COMMENTRANGEEND_QNAME is required. No element is created here.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.find_element_user(COMMENTRANGEEND_QNAME, i)))));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -459,8 +459,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                // The new marker goes in at position i, and later ajuo markers move up by one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(ajuo, i)))));
+                // The new marker goes in at position i, and later COMMENTRANGEEND_QNAME markers move up by one.
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.insert_element_user(COMMENTRANGEEND_QNAME, i)))));
                 return target;
             }
         }
@@ -470,7 +470,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock(this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(ajuo)))));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(((global::org.apache.xmlbeans.impl.values.XmlObjectBase)(this.store.add_element_user(COMMENTRANGEEND_QNAME)))));
                 return target;
             }
         }
@@ -479,8 +479,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void removeCommentRangeEnd(int i) {
             lock(this.monitor()) {
                 this.check_orphaned();
-                // Removal shifts the later markers under ajuo down by one index.
-                this.store.remove_element(ajuo, i);
+                // Removal shifts the later markers under COMMENTRANGEEND_QNAME down by one index.
+                this.store.remove_element(COMMENTRANGEEND_QNAME, i);
             }
         }
     }

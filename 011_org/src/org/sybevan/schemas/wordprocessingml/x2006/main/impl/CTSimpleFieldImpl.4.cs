@@ -49,7 +49,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajup, targetList);
+				store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, targetList);
 				// The array is sized from the collected list so toArray fills it in place instead
 				// of allocating a second array.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
@@ -68,7 +68,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajup, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				// The store gives null for an index past the end, which is turned into an
 				// exception so callers never receive null.
 				if (target == null)
@@ -80,7 +80,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		}
 		
 		/// <summary>
-		/// The count covers only children under the ajup name, so it bounds i for the indexed
+		/// The count covers only children under the CUSTOMXMLINSRANGESTART_QNAME name, so it bounds i for the indexed
 		/// methods on this marker kind.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -89,13 +89,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajup);
+				return store.count_elements(CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 		
 		/// <summary>
 		/// Replaces every insertion-start marker with the given array; arraySetterHelper sets the
-		/// children under the ajup name to match the array's length and order.
+		/// children under the CUSTOMXMLINSRANGESTART_QNAME name to match the array's length and order.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setCustomXmlInsRangeStartArray(global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] customXmlInsRangeStartArray)
@@ -103,7 +103,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(customXmlInsRangeStartArray, ajup);
+				arraySetterHelper(customXmlInsRangeStartArray, CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 		
@@ -119,7 +119,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Looking the marker up first makes an out-of-range index fail before anything is
 				// written.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajup, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -139,7 +139,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(ajup, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -154,7 +154,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(ajup);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -169,13 +169,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajup, i);
+				store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
 			}
 		}
 		
 		/// <summary>
 		/// Same live-list pattern as the insertion-start list, for insertion-end markers under the
-		/// ajuq name, created through aszl.
+		/// CUSTOMXMLINSRANGEEND_QNAME name, created through aszl.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
@@ -211,7 +211,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajuq, targetList);
+				store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -228,7 +228,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajuq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -243,7 +243,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajuq);
+				return store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 		
@@ -256,7 +256,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(customXmlInsRangeEndArray, ajuq);
+				arraySetterHelper(customXmlInsRangeEndArray, CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 		
@@ -269,7 +269,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajuq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -287,7 +287,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(ajuq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -298,7 +298,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(ajuq);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -312,12 +312,12 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajuq, i);
+				store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 		}
 		
 		/// <summary>
-		/// Live list of deletion-start markers under the ajur name, checked and built as the
+		/// Live list of deletion-start markers under the CUSTOMXMLDELRANGESTART_QNAME name, checked and built as the
 		/// insertion lists are, through asyd and aszm.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajur, targetList);
+				store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -370,7 +370,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajur, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -385,7 +385,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajur);
+				return store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -398,7 +398,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(customXmlDelRangeStartArray, ajur);
+				arraySetterHelper(customXmlDelRangeStartArray, CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajur, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -430,7 +430,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(ajur, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -441,7 +441,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(ajur);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -455,12 +455,12 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajur, i);
+				store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 		}
 		
 		/// <summary>
-		/// Live list of deletion-end markers under the ajus name, using asye and aszn.
+		/// Live list of deletion-end markers under the CUSTOMXMLDELRANGEEND_QNAME name, using asye and aszn.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
@@ -495,7 +495,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajus, targetList);
+				store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -511,7 +511,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajus, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -526,7 +526,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajus);
+				return store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -539,7 +539,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(customXmlDelRangeEndArray, ajus);
+				arraySetterHelper(customXmlDelRangeEndArray, CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -552,7 +552,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(ajus, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(ajus, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -581,7 +581,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(ajus);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -595,12 +595,12 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajus, i);
+				store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 		}
 		
 		/// <summary>
-		/// Live list of move-source start markers under the ajut name, using asyf and aszo,
+		/// Live list of move-source start markers under the CUSTOMXMLMOVEFROMRANGESTART_QNAME name, using asyf and aszo,
 		/// following the same null and type rules as the other lists.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -637,7 +637,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajut, targetList);
+				store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -653,7 +653,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(ajut, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -668,7 +668,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajut);
+				return store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -681,7 +681,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(customXmlMoveFromRangeStartArray, ajut);
+				arraySetterHelper(customXmlMoveFromRangeStartArray, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 	}

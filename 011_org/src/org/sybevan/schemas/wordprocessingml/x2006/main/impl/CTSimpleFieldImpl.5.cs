@@ -15,7 +15,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajuy, (global::java.util.List)arrayList);
+				store.find_all_element_users(DEL_QNAME, (global::java.util.List)arrayList);
 				// The array is sized from the collected list before copying, so toArray fills it
 				// in place and returns it without reallocating; an empty child set yields a
 				// zero-length array, never null.
@@ -40,7 +40,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The store returns null for an index with no matching child, so the null check
 				// doubles as the bounds check and reports it as IndexOutOfBoundsException.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(ajuy, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(DEL_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -64,7 +64,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The count is read under the same lock as the other accessors, yet it can be out
 				// of date as soon as the lock is released if another thread changes the children.
-				result = store.count_elements(ajuy);
+				result = store.count_elements(DEL_QNAME);
 			}
 			finally
 			{
@@ -82,7 +82,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// All deletion children are replaced as a group under one lock, so other threads
 				// never see a partly replaced set.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, ajuy);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, DEL_QNAME);
 			}
 			finally
 			{
@@ -100,7 +100,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Replacing in place requires the slot to exist already; set copies the given
 				// content into the existing child rather than swapping the object, so references
 				// held by callers stay attached.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(ajuy, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(DEL_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -124,7 +124,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The new element is inserted before position i, so existing children at i and
 				// later shift up by one; for example inserting at 0 into three children leaves
 				// four, with the old first child now at 1.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.insert_element_user(ajuy, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.insert_element_user(DEL_QNAME, i);
 				result = cTRunTrackChange;
 			}
 			finally
@@ -144,7 +144,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new child is appended after the last existing deletion child and returned so
 				// the caller can fill it in.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.add_element_user(ajuy);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.add_element_user(DEL_QNAME);
 				result = cTRunTrackChange;
 			}
 			finally
@@ -163,7 +163,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing shifts later children down by one, so indexes taken before the call no
 				// longer match; for example removing 1 of three leaves the former 2 at 1.
-				store.remove_element(ajuy, i);
+				store.remove_element(DEL_QNAME, i);
 			}
 			finally
 			{
@@ -216,9 +216,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// This collects only the children of the kind selected by ajuz, in document order,
+				// This collects only the children of the kind selected by MOVEFROM_QNAME, in document order,
 				// so positions match the indexes used by the indexed accessors.
-				store.find_all_element_users(ajuz, (global::java.util.List)arrayList);
+				store.find_all_element_users(MOVEFROM_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] cTRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])cTRunTrackChangeArray);
 				result = cTRunTrackChangeArray;
@@ -238,7 +238,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(ajuz, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(MOVEFROM_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -260,7 +260,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				result = store.count_elements(ajuz);
+				result = store.count_elements(MOVEFROM_QNAME);
 			}
 			finally
 			{
@@ -277,7 +277,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The whole set of these children is replaced in one call while the lock is held.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, ajuz);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, MOVEFROM_QNAME);
 			}
 			finally
 			{
@@ -294,7 +294,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// An index with no matching child throws before any content is copied, so a bad
 				// index changes nothing.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(ajuz, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(MOVEFROM_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Inserting at i shifts children at i and beyond up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.insert_element_user(ajuz, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.insert_element_user(MOVEFROM_QNAME, i);
 				result = cTRunTrackChange;
 			}
 			finally
@@ -334,7 +334,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.add_element_user(ajuz);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.add_element_user(MOVEFROM_QNAME);
 				result = cTRunTrackChange;
 			}
 			finally
@@ -352,7 +352,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later children move down by one after this removal.
-				store.remove_element(ajuz, i);
+				store.remove_element(MOVEFROM_QNAME, i);
 			}
 			finally
 			{
@@ -401,9 +401,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// Children of the kind selected by ajva are collected in document order, matching
+				// Children of the kind selected by MOVETO_QNAME are collected in document order, matching
 				// the indexes that getMoveToArray(int) and removeMoveTo use.
-				store.find_all_element_users(ajva, (global::java.util.List)arrayList);
+				store.find_all_element_users(MOVETO_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] cTRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])cTRunTrackChangeArray);
 				result = cTRunTrackChangeArray;
@@ -423,7 +423,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(ajva, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(MOVETO_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -445,7 +445,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				result = store.count_elements(ajva);
+				result = store.count_elements(MOVETO_QNAME);
 			}
 			finally
 			{
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, ajva);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, MOVETO_QNAME);
 			}
 			finally
 			{
@@ -478,7 +478,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The target slot must already exist; its content is overwritten in place from the
 				// given element.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(ajva, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.find_element_user(MOVETO_QNAME, i);
 				if (cTRunTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -500,7 +500,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Insertion before i shifts later children up by one position.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.insert_element_user(ajva, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.insert_element_user(MOVETO_QNAME, i);
 				result = cTRunTrackChange;
 			}
 			finally
@@ -518,7 +518,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.add_element_user(ajva);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange cTRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(object)store.add_element_user(MOVETO_QNAME);
 				result = cTRunTrackChange;
 			}
 			finally
@@ -536,7 +536,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Indexes after i each drop by one once this child is removed.
-				store.remove_element(ajva, i);
+				store.remove_element(MOVETO_QNAME, i);
 			}
 			finally
 			{
@@ -585,7 +585,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajvb, (global::java.util.List)arrayList);
+				store.find_all_element_users(OMATHPARA_QNAME, (global::java.util.List)arrayList);
 				// The element type is not statically known here, so the array is created through
 				// the runtime helper using the type handle from asyo(); the result must still be
 				// an object array for toArray to fill it.
@@ -616,7 +616,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				object cTOMathPara = store.find_element_user(ajvb, i);
+				object cTOMathPara = store.find_element_user(OMATHPARA_QNAME, i);
 				// The cast is applied only to a found element; a missing index leaves null, which
 				// the next check turns into IndexOutOfBoundsException.
 				if (cTOMathPara != null)
@@ -646,7 +646,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// This count bounds the indexes accepted by the indexed accessors for these
 				// children, from 0 to count minus one.
 				check_orphaned();
-				result = store.count_elements(ajvb);
+				result = store.count_elements(OMATHPARA_QNAME);
 			}
 			finally
 			{
@@ -675,7 +675,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IncompatibleClassChangeError();
 				}
-				arraySetterHelper(xmlObjects, ajvb);
+				arraySetterHelper(xmlObjects, OMATHPARA_QNAME);
 			}
 			finally
 			{
@@ -698,7 +698,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The existing child is looked up first so that an index past the end throws
 				// IndexOutOfBoundsException instead of creating a new element.
-				object cTOMathPara = store.find_element_user(ajvb, i);
+				object cTOMathPara = store.find_element_user(OMATHPARA_QNAME, i);
 				if (cTOMathPara != null)
 				{
 					cTOMathPara = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(cTOMathPara, asyo());
@@ -732,7 +732,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserted content children come back from the store untyped and are cast to the
 				// element type from asyo() before being returned.
-				cTOMathPara = store.insert_element_user(ajvb, i);
+				cTOMathPara = store.insert_element_user(OMATHPARA_QNAME, i);
 				if (cTOMathPara != null)
 				{
 					cTOMathPara = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(cTOMathPara, asyo());
@@ -755,7 +755,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null from the store is returned as null without the cast; any other value must
 				// match the element type or the cast throws.
-				cTOMathPara = store.add_element_user(ajvb);
+				cTOMathPara = store.add_element_user(OMATHPARA_QNAME);
 				if (cTOMathPara != null)
 				{
 					cTOMathPara = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(cTOMathPara, asyo());
@@ -777,7 +777,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removal uses the same index space as getOMathParaArray(int), counting only the
 				// children of this kind.
-				store.remove_element(ajvb, i);
+				store.remove_element(OMATHPARA_QNAME, i);
 			}
 			finally
 			{
@@ -827,7 +827,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(ajvc, (global::java.util.List)arrayList);
+				store.find_all_element_users(OMATH_QNAME, (global::java.util.List)arrayList);
 				// The array is sized from the collected list, so an empty child set gives a
 				// zero-length array of the type from asyr().
 				object cTOMathArray = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)arrayList).size(), asyr());
@@ -856,7 +856,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Only a found element is cast; a missing one stays null and is reported as
 				// IndexOutOfBoundsException.
-				object cTOMath = store.find_element_user(ajvc, i);
+				object cTOMath = store.find_element_user(OMATH_QNAME, i);
 				if (cTOMath != null)
 				{
 					cTOMath = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(cTOMath, asyr());
@@ -884,7 +884,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The count covers only children of this kind, matching the valid indexes 0 to
 				// count minus one for getOMathArray(int).
-				result = store.count_elements(ajvc);
+				result = store.count_elements(OMATH_QNAME);
 			}
 			finally
 			{

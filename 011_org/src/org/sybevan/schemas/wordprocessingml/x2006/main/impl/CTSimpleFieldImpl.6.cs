@@ -34,7 +34,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				CTSimpleFieldImpl obj6 = this;
 				object obj2 = ctomarr;
-				javax.xml.@namespace.QName qname = ajvc;
+				javax.xml.@namespace.QName qname = OMATH_QNAME;
 				if (obj2 != null)
 				{
 					// If an object gets past the dynamic cast above but is not an XmlObject array,
@@ -60,7 +60,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		
 		/// <summary>
 		/// Overwrites the math child at position i in place. Indexes start at zero and count only
-		/// elements named by ajvc.
+		/// elements named by OMATH_QNAME.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setOMathArray(int i, object ctom)
@@ -78,7 +78,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				object obj3 = base.store.find_element_user(ajvc, i);
+				object obj3 = base.store.find_element_user(OMATH_QNAME, i);
 				if (obj3 != null)
 				{
 					obj3 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj3, typeof(org.sybevan.schemas.officeDocument.x2006.math.CTOMath));
@@ -130,7 +130,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				object obj = base.store.insert_element_user(ajvc, i);
+				object obj = base.store.insert_element_user(OMATH_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, typeof(org.sybevan.schemas.officeDocument.x2006.math.CTOMath));
@@ -158,7 +158,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				object obj = base.store.add_element_user(ajvc);
+				object obj = base.store.add_element_user(OMATH_QNAME);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, typeof(org.sybevan.schemas.officeDocument.x2006.math.CTOMath));
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				base.store.remove_element(ajvc, i);
+				base.store.remove_element(OMATH_QNAME, i);
 			}
 			finally
 			{
@@ -251,7 +251,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				base.store.find_all_element_users(ajvd, arraylist);
+				base.store.find_all_element_users(FLDSIMPLE_QNAME, arraylist);
 				// Sizing the array to arraylist.size() lets toArray fill it directly instead of
 				// allocating a second array.
 				CTSimpleField[] obj6 = new CTSimpleField[arraylist.size()];
@@ -278,7 +278,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTSimpleField obj = (CTSimpleField)base.store.find_element_user(ajvd, i);
+				CTSimpleField obj = (CTSimpleField)base.store.find_element_user(FLDSIMPLE_QNAME, i);
 				if (obj == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -293,7 +293,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 		}
 		
 		/// <summary>
-		/// Counts only the children named by ajvd. Math zones, hyperlinks and subdocument
+		/// Counts only the children named by FLDSIMPLE_QNAME. Math zones, hyperlinks and subdocument
 		/// references are counted by their own methods.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -305,7 +305,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				obj2 = base.store.count_elements(ajvd);
+				obj2 = base.store.count_elements(FLDSIMPLE_QNAME);
 			}
 			finally
 			{
@@ -326,7 +326,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctsfarr, ajvd);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctsfarr, FLDSIMPLE_QNAME);
 			}
 			finally
 			{
@@ -346,7 +346,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTSimpleField obj = (CTSimpleField)base.store.find_element_user(ajvd, i);
+				CTSimpleField obj = (CTSimpleField)base.store.find_element_user(FLDSIMPLE_QNAME, i);
 				if (obj == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -372,7 +372,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTSimpleField obj = (CTSimpleField)base.store.insert_element_user(ajvd, i);
+				CTSimpleField obj = (CTSimpleField)base.store.insert_element_user(FLDSIMPLE_QNAME, i);
 				obj2 = obj;
 			}
 			finally
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTSimpleField obj = (CTSimpleField)base.store.add_element_user(ajvd);
+				CTSimpleField obj = (CTSimpleField)base.store.add_element_user(FLDSIMPLE_QNAME);
 				obj2 = obj;
 			}
 			finally
@@ -415,7 +415,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				base.store.remove_element(ajvd, i);
+				base.store.remove_element(FLDSIMPLE_QNAME, i);
 			}
 			finally
 			{
@@ -475,7 +475,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				base.store.find_all_element_users(ajve, arraylist);
+				base.store.find_all_element_users(HYPERLINK_QNAME, arraylist);
 				CTHyperlink[] obj6 = new CTHyperlink[arraylist.size()];
 				arraylist.toArray(obj6);
 				obj7 = obj6;
@@ -499,7 +499,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTHyperlink obj = (CTHyperlink)base.store.find_element_user(ajve, i);
+				CTHyperlink obj = (CTHyperlink)base.store.find_element_user(HYPERLINK_QNAME, i);
 				if (obj == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -522,7 +522,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				obj2 = base.store.count_elements(ajve);
+				obj2 = base.store.count_elements(HYPERLINK_QNAME);
 			}
 			finally
 			{
@@ -542,7 +542,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctharr, ajve);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctharr, HYPERLINK_QNAME);
 			}
 			finally
 			{
@@ -562,7 +562,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTHyperlink obj = (CTHyperlink)base.store.find_element_user(ajve, i);
+				CTHyperlink obj = (CTHyperlink)base.store.find_element_user(HYPERLINK_QNAME, i);
 				if (obj == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -587,7 +587,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTHyperlink obj = (CTHyperlink)base.store.insert_element_user(ajve, i);
+				CTHyperlink obj = (CTHyperlink)base.store.insert_element_user(HYPERLINK_QNAME, i);
 				obj2 = obj;
 			}
 			finally
@@ -606,7 +606,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTHyperlink obj = (CTHyperlink)base.store.add_element_user(ajve);
+				CTHyperlink obj = (CTHyperlink)base.store.add_element_user(HYPERLINK_QNAME);
 				obj2 = obj;
 			}
 			finally
@@ -627,7 +627,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				base.store.remove_element(ajve, i);
+				base.store.remove_element(HYPERLINK_QNAME, i);
 			}
 			finally
 			{
@@ -687,7 +687,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				base.store.find_all_element_users(ajvf, arraylist);
+				base.store.find_all_element_users(SUBDOC_QNAME, arraylist);
 				CTRel[] obj6 = new CTRel[arraylist.size()];
 				arraylist.toArray(obj6);
 				obj7 = obj6;
@@ -711,7 +711,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTRel obj = (CTRel)base.store.find_element_user(ajvf, i);
+				CTRel obj = (CTRel)base.store.find_element_user(SUBDOC_QNAME, i);
 				if (obj == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -734,7 +734,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				obj2 = base.store.count_elements(ajvf);
+				obj2 = base.store.count_elements(SUBDOC_QNAME);
 			}
 			finally
 			{
@@ -754,7 +754,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctrarr, ajvf);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctrarr, SUBDOC_QNAME);
 			}
 			finally
 			{
@@ -774,7 +774,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTRel obj = (CTRel)base.store.find_element_user(ajvf, i);
+				CTRel obj = (CTRel)base.store.find_element_user(SUBDOC_QNAME, i);
 				if (obj == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -799,7 +799,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTRel obj = (CTRel)base.store.insert_element_user(ajvf, i);
+				CTRel obj = (CTRel)base.store.insert_element_user(SUBDOC_QNAME, i);
 				obj2 = obj;
 			}
 			finally
@@ -818,7 +818,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				CTRel obj = (CTRel)base.store.add_element_user(ajvf);
+				CTRel obj = (CTRel)base.store.add_element_user(SUBDOC_QNAME);
 				obj2 = obj;
 			}
 			finally
@@ -839,7 +839,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				base.store.remove_element(ajvf, i);
+				base.store.remove_element(SUBDOC_QNAME, i);
 			}
 			finally
 			{
@@ -861,7 +861,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// return inside try still runs the finally block, so the monitor is released on
 				// every path out of this method.
-				org.apache.xmlbeans.SimpleValue obj1 = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(ajvg);
+				org.apache.xmlbeans.SimpleValue obj1 = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(INSTR_QNAME);
 				if (obj1 == null)
 				{
 					return null;
@@ -886,7 +886,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				STString obj = (STString)base.store.find_attribute_user(ajvg);
+				STString obj = (STString)base.store.find_attribute_user(INSTR_QNAME);
 				obj2 = obj;
 			}
 			finally
@@ -908,10 +908,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				org.apache.xmlbeans.SimpleValue obj = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(ajvg);
+				org.apache.xmlbeans.SimpleValue obj = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(INSTR_QNAME);
 				if (obj == null)
 				{
-					obj = (org.apache.xmlbeans.SimpleValue)base.store.add_attribute_user(ajvg);
+					obj = (org.apache.xmlbeans.SimpleValue)base.store.add_attribute_user(INSTR_QNAME);
 				}
 				obj.setStringValue(str);
 			}
@@ -933,10 +933,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				STString obj = (STString)base.store.find_attribute_user(ajvg);
+				STString obj = (STString)base.store.find_attribute_user(INSTR_QNAME);
 				if (obj == null)
 				{
-					obj = (STString)base.store.add_attribute_user(ajvg);
+					obj = (STString)base.store.add_attribute_user(INSTR_QNAME);
 				}
 				obj.set(sts);
 			}
@@ -958,7 +958,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				org.apache.xmlbeans.SimpleValue obj1 = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(ajvh);
+				org.apache.xmlbeans.SimpleValue obj1 = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(FLDLOCK_QNAME);
 				if (obj1 == null)
 				{
 					return null;
@@ -980,7 +980,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				STOnOff obj = (STOnOff)base.store.find_attribute_user(ajvh);
+				STOnOff obj = (STOnOff)base.store.find_attribute_user(FLDLOCK_QNAME);
 				obj2 = obj;
 			}
 			finally
@@ -1003,7 +1003,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				int obj = (base.store.find_attribute_user(ajvh) != null) ? 1 : 0;
+				int obj = (base.store.find_attribute_user(FLDLOCK_QNAME) != null) ? 1 : 0;
 				obj3 = (obj != 0);
 			}
 			finally
@@ -1025,10 +1025,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				org.apache.xmlbeans.SimpleValue obj = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(ajvh);
+				org.apache.xmlbeans.SimpleValue obj = (org.apache.xmlbeans.SimpleValue)base.store.find_attribute_user(FLDLOCK_QNAME);
 				if (obj == null)
 				{
-					obj = (org.apache.xmlbeans.SimpleValue)base.store.add_attribute_user(ajvh);
+					obj = (org.apache.xmlbeans.SimpleValue)base.store.add_attribute_user(FLDLOCK_QNAME);
 				}
 				obj.setEnumValue((org.apache.xmlbeans.StringEnumAbstractBase)stooe);
 			}

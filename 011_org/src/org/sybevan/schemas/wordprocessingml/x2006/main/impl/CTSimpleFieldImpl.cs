@@ -9,7 +9,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTSmartTagRun)store.insert_element_user(ajub, i);
+				return (CTSmartTagRun)store.insert_element_user(SMARTTAG_QNAME, i);
 			}
 		}
 
@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTSmartTagRun)store.add_element_user(ajub);
+				return (CTSmartTagRun)store.add_element_user(SMARTTAG_QNAME);
 			}
 		}
 
@@ -27,7 +27,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajub, i);
+				store.remove_element(SMARTTAG_QNAME, i);
 			}
 		}
 
@@ -54,7 +54,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Collects every smart-tag-free content control child in document order into a
 				// fresh array; an empty element yields a zero-length array, never null.
 				java.util.ArrayList targets = new java.util.ArrayList();
-				store.find_all_element_users(ajuc, targets);
+				store.find_all_element_users(SDT_QNAME, targets);
 				CTSdtRun[] result = new CTSdtRun[targets.size()];
 				targets.toArray(result);
 				return result;
@@ -70,7 +70,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTSdtRun target = (CTSdtRun)store.find_element_user(ajuc, i);
+				CTSdtRun target = (CTSdtRun)store.find_element_user(SDT_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -84,7 +84,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajuc);
+				return store.count_elements(SDT_QNAME);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctsrarr, ajuc);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctsrarr, SDT_QNAME);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTSdtRun target = (CTSdtRun)store.find_element_user(ajuc, i);
+				CTSdtRun target = (CTSdtRun)store.find_element_user(SDT_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -128,7 +128,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTSdtRun)store.insert_element_user(ajuc, i);
+				return (CTSdtRun)store.insert_element_user(SDT_QNAME, i);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTSdtRun)store.add_element_user(ajuc);
+				return (CTSdtRun)store.add_element_user(SDT_QNAME);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajuc, i);
+				store.remove_element(SDT_QNAME, i);
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList targets = new java.util.ArrayList();
-				store.find_all_element_users(ajud, targets);
+				store.find_all_element_users(R_QNAME, targets);
 				CTR[] result = new CTR[targets.size()];
 				targets.toArray(result);
 				return result;
@@ -190,7 +190,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTR target = (CTR)store.find_element_user(ajud, i);
+				CTR target = (CTR)store.find_element_user(R_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -204,7 +204,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajud);
+				return store.count_elements(R_QNAME);
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctrarr, ajud);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctrarr, R_QNAME);
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTR target = (CTR)store.find_element_user(ajud, i);
+				CTR target = (CTR)store.find_element_user(R_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -236,7 +236,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTR)store.insert_element_user(ajud, i);
+				return (CTR)store.insert_element_user(R_QNAME, i);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTR)store.add_element_user(ajud);
+				return (CTR)store.add_element_user(R_QNAME);
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajud, i);
+				store.remove_element(R_QNAME, i);
 			}
 		}
 
@@ -275,7 +275,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList targets = new java.util.ArrayList();
-				store.find_all_element_users(ajue, targets);
+				store.find_all_element_users(PROOFERR_QNAME, targets);
 				CTProofErr[] result = new CTProofErr[targets.size()];
 				targets.toArray(result);
 				return result;
@@ -290,7 +290,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTProofErr target = (CTProofErr)store.find_element_user(ajue, i);
+				CTProofErr target = (CTProofErr)store.find_element_user(PROOFERR_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajue);
+				return store.count_elements(PROOFERR_QNAME);
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctpearr, ajue);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctpearr, PROOFERR_QNAME);
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTProofErr target = (CTProofErr)store.find_element_user(ajue, i);
+				CTProofErr target = (CTProofErr)store.find_element_user(PROOFERR_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -336,7 +336,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTProofErr)store.insert_element_user(ajue, i);
+				return (CTProofErr)store.insert_element_user(PROOFERR_QNAME, i);
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTProofErr)store.add_element_user(ajue);
+				return (CTProofErr)store.add_element_user(PROOFERR_QNAME);
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajue, i);
+				store.remove_element(PROOFERR_QNAME, i);
 			}
 		}
 
@@ -375,7 +375,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList targets = new java.util.ArrayList();
-				store.find_all_element_users(ajuf, targets);
+				store.find_all_element_users(PERMSTART_QNAME, targets);
 				// The result array is created with its element type resolved at run time, so
 				// toArray can fill it; an empty store gives a zero-length array.
 				object result = IKVM.Runtime.ByteCodeHelper.DynamicNewarray(targets.size(), asxo());
@@ -392,7 +392,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object target = store.find_element_user(ajuf, i);
+				object target = store.find_element_user(PERMSTART_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -406,7 +406,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(ajuf);
+				return store.count_elements(PERMSTART_QNAME);
 			}
 		}
 
@@ -424,7 +424,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctpsarr, ajuf);
+				arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctpsarr, PERMSTART_QNAME);
 			}
 		}
 
@@ -441,7 +441,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object target = store.find_element_user(ajuf, i);
+				object target = store.find_element_user(PERMSTART_QNAME, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -458,7 +458,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object target = store.insert_element_user(ajuf, i);
+				object target = store.insert_element_user(PERMSTART_QNAME, i);
 				// A null from the store is passed back unchanged; only a real element gets the
 				// run-time type check.
 				if (target != null)
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object target = store.add_element_user(ajuf);
+				object target = store.add_element_user(PERMSTART_QNAME);
 				if (target != null)
 				{
 					target = IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asxo());
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(ajuf, i);
+				store.remove_element(PERMSTART_QNAME, i);
 			}
 		}
 
