@@ -65,7 +65,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// The matches are gathered into a scratch list first because the store fills a
 				// collection, and the array size is known only after that.
-				base.store.find_all_element_users(CTTblImpl.akhy, arrayList);
+				base.store.find_all_element_users(CTTblImpl.MOVEFROMRANGEEND_QNAME, arrayList);
 				// The array is sized to the exact match count, so toArray fills it in place; with
 				// no matches the result is an empty array, never null.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
@@ -90,7 +90,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The store returns null, not an exception, for an index with no element, which
 				// covers both negative indexes and indexes at or past the count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akhy, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.MOVEFROMRANGEEND_QNAME, i);
 				if (ctmr == null)
 				{
 					// The null from the store is turned into IndexOutOfBoundsException here, so
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The count is read under the same lock as the index accessors, so a caller
 				// holding that monitor can rely on indexes from zero to count minus one.
-				return base.store.count_elements(CTTblImpl.akhy);
+				return base.store.count_elements(CTTblImpl.MOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -133,7 +133,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The whole group is replaced by the given array under one lock, so no other
 				// caller sees a half-replaced set of markers.
-				this.arraySetterHelper(ctmrarr, CTTblImpl.akhy);
+				this.arraySetterHelper(ctmrarr, CTTblImpl.MOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -151,7 +151,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The existing element is looked up first, so an index out of range throws before
 				// anything is written.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akhy, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.MOVEFROMRANGEEND_QNAME, i);
 				if (ctmr2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -176,7 +176,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new element goes at position i and the elements from i onward shift up by
 				// one. Range checking for i is left to the store.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.akhy, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.MOVEFROMRANGEEND_QNAME, i);
 				return result;
 			}
 			finally
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new element is appended after the last existing one of this group, so its
 				// index equals the count before the call.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.add_element_user(CTTblImpl.akhy);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.add_element_user(CTTblImpl.MOVEFROMRANGEEND_QNAME);
 				return result;
 			}
 			finally
@@ -214,7 +214,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Elements after i shift down by one, so a loop that removes by index must run
 				// from the highest index down. Range checking for i is left to the store.
-				base.store.remove_element(CTTblImpl.akhy, i);
+				base.store.remove_element(CTTblImpl.MOVEFROMRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -272,7 +272,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// The store is queried with the element name for move-to range starts, so only
 				// those markers are collected.
-				base.store.find_all_element_users(CTTblImpl.akhz, arrayList);
+				base.store.find_all_element_users(CTTblImpl.MOVETORANGESTART_QNAME, arrayList);
 				// The array is sized to the match count, so an empty result gives a zero-length
 				// array.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[arrayList.size()];
@@ -295,7 +295,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// A null from the store for an out-of-range index is turned into an exception
 				// below.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.find_element_user(CTTblImpl.akhz, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.find_element_user(CTTblImpl.MOVETORANGESTART_QNAME, i);
 				if (ctmb == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				return base.store.count_elements(CTTblImpl.akhz);
+				return base.store.count_elements(CTTblImpl.MOVETORANGESTART_QNAME);
 			}
 			finally
 			{
@@ -333,7 +333,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// The whole group of move-to range starts is replaced under one lock.
-				this.arraySetterHelper(ctmbarr, CTTblImpl.akhz);
+				this.arraySetterHelper(ctmbarr, CTTblImpl.MOVETORANGESTART_QNAME);
 			}
 			finally
 			{
@@ -350,7 +350,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// The lookup comes before the write, so a bad index leaves the document unchanged.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.find_element_user(CTTblImpl.akhz, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.find_element_user(CTTblImpl.MOVETORANGESTART_QNAME, i);
 				if (ctmb2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -374,7 +374,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Insertion at i shifts later move-to range starts up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.insert_element_user(CTTblImpl.akhz, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.insert_element_user(CTTblImpl.MOVETORANGESTART_QNAME, i);
 				return result;
 			}
 			finally
@@ -393,7 +393,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new element is appended after the last existing one of this group, so its
 				// index equals the count before the call.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.add_element_user(CTTblImpl.akhz);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark) base.store.add_element_user(CTTblImpl.MOVETORANGESTART_QNAME);
 				return result;
 			}
 			finally
@@ -411,7 +411,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Removal at i shifts later move-to range starts down by one.
-				base.store.remove_element(CTTblImpl.akhz, i);
+				base.store.remove_element(CTTblImpl.MOVETORANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -466,7 +466,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Only move-to range end markers are matched by this element name.
-				base.store.find_all_element_users(CTTblImpl.akia, arrayList);
+				base.store.find_all_element_users(CTTblImpl.MOVETORANGEEND_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -486,7 +486,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Null from the store means no element exists at i.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akia, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.MOVETORANGEEND_QNAME, i);
 				if (ctmr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -507,7 +507,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				return base.store.count_elements(CTTblImpl.akia);
+				return base.store.count_elements(CTTblImpl.MOVETORANGEEND_QNAME);
 			}
 			finally
 			{
@@ -524,7 +524,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// The whole group of move-to range ends is replaced under one lock.
-				this.arraySetterHelper(ctmrarr, CTTblImpl.akia);
+				this.arraySetterHelper(ctmrarr, CTTblImpl.MOVETORANGEEND_QNAME);
 			}
 			finally
 			{
@@ -541,7 +541,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Look up before write, so an invalid index throws with no change made.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akia, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.MOVETORANGEEND_QNAME, i);
 				if (ctmr2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -563,7 +563,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Later move-to range ends shift up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.akia, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.MOVETORANGEEND_QNAME, i);
 				return result;
 			}
 			finally
@@ -582,7 +582,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new element is appended after the last existing one of this group, so its
 				// index equals the count before the call.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.add_element_user(CTTblImpl.akia);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.add_element_user(CTTblImpl.MOVETORANGEEND_QNAME);
 				return result;
 			}
 			finally
@@ -600,7 +600,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Later move-to range ends shift down by one.
-				base.store.remove_element(CTTblImpl.akia, i);
+				base.store.remove_element(CTTblImpl.MOVETORANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -655,7 +655,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Only comment range start markers are matched.
-				base.store.find_all_element_users(CTTblImpl.akib, arrayList);
+				base.store.find_all_element_users(CTTblImpl.COMMENTRANGESTART_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -675,7 +675,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Null from the store for a missing index is turned into an exception below.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akib, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.COMMENTRANGESTART_QNAME, i);
 				if (ctmr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -696,7 +696,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				return base.store.count_elements(CTTblImpl.akib);
+				return base.store.count_elements(CTTblImpl.COMMENTRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -713,7 +713,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// The whole group of comment range starts is replaced under one lock.
-				this.arraySetterHelper(ctmrarr, CTTblImpl.akib);
+				this.arraySetterHelper(ctmrarr, CTTblImpl.COMMENTRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -730,7 +730,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// A bad index throws here, before any write.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akib, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.COMMENTRANGESTART_QNAME, i);
 				if (ctmr2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -753,7 +753,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Later comment range starts shift up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.akib, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.COMMENTRANGESTART_QNAME, i);
 				return result;
 			}
 			finally
@@ -772,7 +772,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The new element is appended after the last existing one of this group, so its
 				// index equals the count before the call.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.add_element_user(CTTblImpl.akib);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.add_element_user(CTTblImpl.COMMENTRANGESTART_QNAME);
 				return result;
 			}
 			finally
@@ -790,7 +790,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Later comment range starts shift down by one.
-				base.store.remove_element(CTTblImpl.akib, i);
+				base.store.remove_element(CTTblImpl.COMMENTRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -845,7 +845,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Only comment range end markers are matched.
-				base.store.find_all_element_users(CTTblImpl.akic, arrayList);
+				base.store.find_all_element_users(CTTblImpl.COMMENTRANGEEND_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -865,7 +865,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Null from the store means no element exists at i.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akic, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.COMMENTRANGEEND_QNAME, i);
 				if (ctmr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -886,7 +886,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				base.check_orphaned();
-				return base.store.count_elements(CTTblImpl.akic);
+				return base.store.count_elements(CTTblImpl.COMMENTRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -903,7 +903,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// The whole group of comment range ends is replaced under one lock.
-				this.arraySetterHelper(ctmrarr, CTTblImpl.akic);
+				this.arraySetterHelper(ctmrarr, CTTblImpl.COMMENTRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -920,7 +920,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// A bad index throws before anything is written.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.akic, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.find_element_user(CTTblImpl.COMMENTRANGEEND_QNAME, i);
 				if (ctmr2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -943,7 +943,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				// Later comment range ends shift up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.akic, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange) base.store.insert_element_user(CTTblImpl.COMMENTRANGEEND_QNAME, i);
 				return result;
 			}
 			finally

@@ -26,7 +26,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new empty "commentRangeEnd" element goes after the existing ones and is
 				// returned so the caller can fill it in.
-				return (CTMarkupRange)store.add_element_user(akic);
+				return (CTMarkupRange)store.add_element_user(COMMENTRANGEEND_QNAME);
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing at i shifts later "commentRangeEnd" elements down by one. For example,
 				// after removing index 1 of 3, the old index 2 becomes index 1.
-				store.remove_element(akic, i);
+				store.remove_element(COMMENTRANGEEND_QNAME, i);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The matches are collected into a fresh list while the lock is held, so the
 				// returned array does not track later inserts or removals.
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				store.find_all_element_users(akid, arraylist);
+				store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, arraylist);
                 // The array is sized to the exact match count so toArray fills it and returns it
                 // rather than allocating another one. With no matches this gives a zero-length
                 // array, never null.
@@ -97,7 +97,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null lookup result means index i is negative or past the last match. It is
 				// turned into IndexOutOfBoundsException so callers see one error for a bad index.
-				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(akid, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (ctTrackChange == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
 				return ctTrackChange;
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The count comes from the store under the lock, but it can change as soon as the
 				// lock is released. Re-read it before indexing from another thread.
-				return store.count_elements(akid);
+				return store.count_elements(CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 		
@@ -131,7 +131,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// This replaces the whole "customXmlInsRangeStart" sequence under the same lock.
 				// Elements that callers fetched earlier may no longer be part of the table
 				// afterward.
-				arraySetterHelper(cttcarr, akid);
+				arraySetterHelper(cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 		
@@ -146,7 +146,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index is checked before writing, so this setter never creates an element. To
 				// grow the sequence, use insertNew or addNew first.
-				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(akid, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (ctTrackChange == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
                 // The new value's content is copied into the element already at index i. The
@@ -167,7 +167,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new element takes position i and the element that was there moves to i+1.
 				// For example, inserting at 0 into [a, b] gives [new, a, b].
-				return (CTTrackChange)store.insert_element_user(akid, i);
+				return (CTTrackChange)store.insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -182,7 +182,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appending always puts the new element after every existing
 				// "customXmlInsRangeStart" element, whatever the count.
-				return (CTTrackChange)store.add_element_user(akid);
+				return (CTTrackChange)store.add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 		
@@ -197,7 +197,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Later "customXmlInsRangeStart" indices drop by one, so removing several in a
 				// loop should go from the highest index down.
-				store.remove_element(akid, i);
+				store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -231,7 +231,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				store.find_all_element_users(akie, arraylist);
+				store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, arraylist);
                 // The array length matches the number of "customXmlInsRangeEnd" elements found, so
                 // toArray fills it in place. It is empty when there are none.
                 CTMarkup[] array = new CTMarkup[((global::java.util.List)arraylist).size()];
@@ -251,7 +251,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A missing element at i becomes IndexOutOfBoundsException rather than a null
 				// return.
-				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(akie, i);
+				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (ctMarkup == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
 				return ctMarkup;
@@ -267,7 +267,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(akie);
+				return store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 		
@@ -281,7 +281,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The whole "customXmlInsRangeEnd" sequence is replaced in one locked step.
-				arraySetterHelper(ctmarr, akie);
+				arraySetterHelper(ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 		
@@ -294,7 +294,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(akie, i);
+				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (ctMarkup == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
                 // The content is copied into the existing element at i. Its position is unchanged.
@@ -312,7 +312,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Inserting at i shifts the existing element at i and after up by one.
-				return (CTMarkup)store.insert_element_user(akie, i);
+				return (CTMarkup)store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -325,7 +325,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTMarkup)store.add_element_user(akie);
+				return (CTMarkup)store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 		
@@ -339,7 +339,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removing shifts later "customXmlInsRangeEnd" indices down by one.
-				store.remove_element(akie, i);
+				store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -373,7 +373,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				store.find_all_element_users(akif, arraylist);
+				store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, arraylist);
                 // The array is sized to the number of "customXmlDelRangeStart" matches. It is
                 // empty, not null, when there are none.
                 CTTrackChange[] array = new CTTrackChange[((global::java.util.List)arraylist).size()];
@@ -392,7 +392,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// An out-of-range i gives IndexOutOfBoundsException.
-				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(akif, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (ctTrackChange == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
 				return ctTrackChange;
@@ -408,7 +408,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(akif);
+				return store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -422,7 +422,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// This replaces every "customXmlDelRangeStart" element under the lock.
-				arraySetterHelper(cttcarr, akif);
+				arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -435,7 +435,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(akif, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (ctTrackChange == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
                 // The value is copied into the element found at i, which stays in place.
@@ -453,7 +453,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The new element takes index i and later ones move up by one.
-				return (CTTrackChange)store.insert_element_user(akif, i);
+				return (CTTrackChange)store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -466,7 +466,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTTrackChange)store.add_element_user(akif);
+				return (CTTrackChange)store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -480,7 +480,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later "customXmlDelRangeStart" indices drop by one after removal.
-				store.remove_element(akif, i);
+				store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -514,7 +514,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				store.find_all_element_users(akig, arraylist);
+				store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, arraylist);
                 // The array length equals the number of "customXmlDelRangeEnd" elements found, so
                 // it is empty when there are none.
                 CTMarkup[] array = new CTMarkup[((global::java.util.List)arraylist).size()];
@@ -533,7 +533,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// An out-of-range i gives IndexOutOfBoundsException.
-				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(akig, i);
+				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (ctMarkup == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
 				return ctMarkup;
@@ -549,7 +549,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(akig);
+				return store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -563,7 +563,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// This replaces the whole "customXmlDelRangeEnd" sequence in one locked step.
-				arraySetterHelper(ctmarr, akig);
+				arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -576,7 +576,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(akig, i);
+				CTMarkup ctMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (ctMarkup == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
                 // The content is copied into the existing element at i rather than replacing the
@@ -595,7 +595,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The new element is placed at i and the rest shift up by one.
-				return (CTMarkup)store.insert_element_user(akig, i);
+				return (CTMarkup)store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -608,7 +608,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return (CTMarkup)store.add_element_user(akig);
+				return (CTMarkup)store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -622,7 +622,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later "customXmlDelRangeEnd" indices drop by one.
-				store.remove_element(akig, i);
+				store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -655,7 +655,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-				store.find_all_element_users(akih, arraylist);
+				store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, arraylist);
                 // The array is sized to the number of "customXmlMoveFromRangeStart" matches, so
                 // toArray fills it in place.
                 CTTrackChange[] array = new CTTrackChange[((global::java.util.List)arraylist).size()];
@@ -674,7 +674,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// An out-of-range i gives IndexOutOfBoundsException instead of returning null.
-				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(akih, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (ctTrackChange == null)
 					throw new global::java.lang.IndexOutOfBoundsException();
 				return ctTrackChange;
@@ -690,7 +690,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(akih);
+				return store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -704,7 +704,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// This replaces all "customXmlMoveFromRangeStart" elements under the lock.
-				arraySetterHelper(cttcarr, akih);
+				arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The store returns null rather than throwing when index i has no matching
 				// element, so the null check below is the only bounds check this setter performs.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow ctr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow)get_store().find_element_user((global::javax.xml.@namespace.QName)akin, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow ctr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow)get_store().find_element_user((global::javax.xml.@namespace.QName)TR_QNAME, i);
 				if (ctr2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -33,7 +33,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new row is placed at index i among the rows, and the rows after it move up
 				// by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow ctr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow)get_store().insert_element_user((global::javax.xml.@namespace.QName)akin, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow ctr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow)get_store().insert_element_user((global::javax.xml.@namespace.QName)TR_QNAME, i);
 				return ctr;
 			}
 		}
@@ -43,7 +43,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow ctr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow)get_store().add_element_user((global::javax.xml.@namespace.QName)akin);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow ctr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow)get_store().add_element_user((global::javax.xml.@namespace.QName)TR_QNAME);
 				return ctr;
 			}
 		}
@@ -54,7 +54,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removing row i renumbers every later row down by one.
-				get_store().remove_element((global::javax.xml.@namespace.QName)akin, i);
+				get_store().remove_element((global::javax.xml.@namespace.QName)TR_QNAME, i);
 			}
 		}
 		// instance method CTTblImpl.getCustomXmlList()
@@ -84,7 +84,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// exactly. For example, three matching elements give an array of length 3, and
 				// none give an empty array, never null.
 				global::java.util.ArrayList val = new global::java.util.ArrayList();
-				get_store().find_all_element_users((global::javax.xml.@namespace.QName)akio, (global::java.util.List)val);
+				get_store().find_all_element_users((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME, (global::java.util.List)val);
 				// The array is created with the element type rather than as a plain Object[], so
 				// callers can cast the result to the typed array.
 				global::System.Object cs = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(val.size(), atea());
@@ -98,7 +98,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)akio, i);
+				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME, i);
 				// The cast runs only on a non-null store result. A missing element stays null and
 				// turns into IndexOutOfBoundsException below.
 				object result = obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, atea());
@@ -117,7 +117,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Counts only elements under this one name. Rows, content-control rows, proofing
 				// marks and permission starts are each counted separately.
-				return get_store().count_elements((global::javax.xml.@namespace.QName)akio);
+				return get_store().count_elements((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setCustomXmlArray(java.lang.Object)
@@ -135,7 +135,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// A null array is passed through to arraySetterHelper as null. Anything that is
 				// not an XmlObject[] raises IncompatibleClassChangeError while still inside the
 				// lock, before any element is changed.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((object)ctcxrarr == null ? (global::System.Object[])null : (global::System.Object[])((object)ctcxrarr is global::org.apache.xmlbeans.XmlObject[] ? (global::System.Object)(global::System.Object)ctcxrarr : throw new global::java.lang.IncompatibleClassChangeError())), (global::javax.xml.@namespace.QName)akio);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((object)ctcxrarr == null ? (global::System.Object[])null : (global::System.Object[])((object)ctcxrarr is global::org.apache.xmlbeans.XmlObject[] ? (global::System.Object)(global::System.Object)ctcxrarr : throw new global::java.lang.IncompatibleClassChangeError())), (global::javax.xml.@namespace.QName)CUSTOMXML_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setCustomXmlArray(int, java.lang.Object)
@@ -153,7 +153,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The lookup and the null check come before the source conversion. An out-of-range
 				// index is therefore reported as IndexOutOfBoundsException even when ctcxr is also
 				// unusable.
-				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)akio, i);
+				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME, i);
 				object target = obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, atea());
 				if (target == null)
 				{
@@ -173,7 +173,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserting at i shifts the existing element at i and all later ones up by one.
 				// The new, empty element is returned for the caller to fill in.
-				global::System.Object obj = get_store().insert_element_user((global::javax.xml.@namespace.QName)akio, i);
+				global::System.Object obj = get_store().insert_element_user((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME, i);
 				return obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, atea());
 			}
 		}
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appends after the last element of this kind. Unlike insertNewCustomXml, it needs
 				// no index and cannot be out of range.
-				global::System.Object obj = get_store().add_element_user((global::javax.xml.@namespace.QName)akio);
+				global::System.Object obj = get_store().add_element_user((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME);
 				return obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, atea());
 			}
 		}
@@ -197,7 +197,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing shifts later elements down by one, so indexes taken before the call are
 				// stale afterwards.
-				get_store().remove_element((global::javax.xml.@namespace.QName)akio, i);
+				get_store().remove_element((global::javax.xml.@namespace.QName)CUSTOMXML_QNAME, i);
 			}
 		}
 		// instance method CTTblImpl.getSdtList()
@@ -221,7 +221,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList val = new global::java.util.ArrayList();
-				get_store().find_all_element_users((global::javax.xml.@namespace.QName)akip, (global::java.util.List)val);
+				get_store().find_all_element_users((global::javax.xml.@namespace.QName)SDT_QNAME, (global::java.util.List)val);
 				// The array is typed from ated and sized from the collected list. Zero matches
 				// give a zero-length array.
 				global::System.Object cs = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(val.size(), ated());
@@ -235,7 +235,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)akip, i);
+				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)SDT_QNAME, i);
 				object result = obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, ated());
 				if (result == null)
 				{
@@ -250,7 +250,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements((global::javax.xml.@namespace.QName)akip);
+				return get_store().count_elements((global::javax.xml.@namespace.QName)SDT_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setSdtArray(java.lang.Object)
@@ -265,7 +265,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((object)ctsrarr == null ? (global::System.Object[])null : (global::System.Object[])((object)ctsrarr is global::org.apache.xmlbeans.XmlObject[] ? (global::System.Object)(global::System.Object)ctsrarr : throw new global::java.lang.IncompatibleClassChangeError())), (global::javax.xml.@namespace.QName)akip);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((object)ctsrarr == null ? (global::System.Object[])null : (global::System.Object[])((object)ctsrarr is global::org.apache.xmlbeans.XmlObject[] ? (global::System.Object)(global::System.Object)ctsrarr : throw new global::java.lang.IncompatibleClassChangeError())), (global::javax.xml.@namespace.QName)SDT_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setSdtArray(int, java.lang.Object)
@@ -280,7 +280,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The existing content-control row at i must already exist. This method replaces
 				// its content through atfx and never appends.
-				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)akip, i);
+				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)SDT_QNAME, i);
 				object target = obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, ated());
 				if (target == null)
 				{
@@ -299,7 +299,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Inserting at index i moves the existing entries from i onward up by one.
-				global::System.Object obj = get_store().insert_element_user((global::javax.xml.@namespace.QName)akip, i);
+				global::System.Object obj = get_store().insert_element_user((global::javax.xml.@namespace.QName)SDT_QNAME, i);
 				return obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, ated());
 			}
 		}
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::System.Object obj = get_store().add_element_user((global::javax.xml.@namespace.QName)akip);
+				global::System.Object obj = get_store().add_element_user((global::javax.xml.@namespace.QName)SDT_QNAME);
 				return obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, ated());
 			}
 		}
@@ -320,7 +320,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later content-control rows move down by one after the removal.
-				get_store().remove_element((global::javax.xml.@namespace.QName)akip, i);
+				get_store().remove_element((global::javax.xml.@namespace.QName)SDT_QNAME, i);
 			}
 		}
 		// instance method CTTblImpl.getProofErrList()
@@ -344,7 +344,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList val = new global::java.util.ArrayList();
-				get_store().find_all_element_users((global::javax.xml.@namespace.QName)akiq, (global::java.util.List)val);
+				get_store().find_all_element_users((global::javax.xml.@namespace.QName)PROOFERR_QNAME, (global::java.util.List)val);
 				// Proofing-error marks use a statically typed array, so no dynamic array creation
 				// is needed. An empty table part yields a zero-length array.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr[val.size()];
@@ -360,7 +360,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null from the store for index i means no mark there, and it is reported as
 				// IndexOutOfBoundsException.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().find_element_user((global::javax.xml.@namespace.QName)akiq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().find_element_user((global::javax.xml.@namespace.QName)PROOFERR_QNAME, i);
 				if (cTProofErr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -374,7 +374,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements((global::javax.xml.@namespace.QName)akiq);
+				return get_store().count_elements((global::javax.xml.@namespace.QName)PROOFERR_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setProofErrArray(org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr[])
@@ -385,7 +385,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The typed array is handed straight to arraySetterHelper, with no extra
 				// conversion step as in the Object-typed setters.
-				arraySetterHelper(ctpearr, (global::javax.xml.@namespace.QName)akiq);
+				arraySetterHelper(ctpearr, (global::javax.xml.@namespace.QName)PROOFERR_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setProofErrArray(int, org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().find_element_user((global::javax.xml.@namespace.QName)akiq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().find_element_user((global::javax.xml.@namespace.QName)PROOFERR_QNAME, i);
 				if (cTProofErr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -411,7 +411,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Marks at index i and beyond shift up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().insert_element_user((global::javax.xml.@namespace.QName)akiq, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().insert_element_user((global::javax.xml.@namespace.QName)PROOFERR_QNAME, i);
 				return cTProofErr;
 			}
 		}
@@ -421,7 +421,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().add_element_user((global::javax.xml.@namespace.QName)akiq);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr cTProofErr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTProofErr)get_store().add_element_user((global::javax.xml.@namespace.QName)PROOFERR_QNAME);
 				return cTProofErr;
 			}
 		}
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removing renumbers the later marks down by one.
-				get_store().remove_element((global::javax.xml.@namespace.QName)akiq, i);
+				get_store().remove_element((global::javax.xml.@namespace.QName)PROOFERR_QNAME, i);
 			}
 		}
 		// instance method CTTblImpl.getPermStartList()
@@ -455,7 +455,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList val = new global::java.util.ArrayList();
-				get_store().find_all_element_users((global::javax.xml.@namespace.QName)akir, (global::java.util.List)val);
+				get_store().find_all_element_users((global::javax.xml.@namespace.QName)PERMSTART_QNAME, (global::java.util.List)val);
 				// The array is typed from ateh with one slot per permission start found.
 				global::System.Object cs = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(val.size(), ateh());
 				val.toArray((global::System.Object)cs == null ? (global::System.Object[])null : (global::System.Object[])((global::System.Object)cs is global::System.Object[] ? (global::System.Object)(global::System.Object)cs : throw new global::java.lang.IncompatibleClassChangeError()));
@@ -468,7 +468,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)akir, i);
+				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)PERMSTART_QNAME, i);
 				// The cast is applied only to a non-null element. An absent index ends in
 				// IndexOutOfBoundsException.
 				object result = obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, ateh());
@@ -485,7 +485,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements((global::javax.xml.@namespace.QName)akir);
+				return get_store().count_elements((global::javax.xml.@namespace.QName)PERMSTART_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setPermStartArray(java.lang.Object)
@@ -499,7 +499,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((object)ctpsarr == null ? (global::System.Object[])null : (global::System.Object[])((object)ctpsarr is global::org.apache.xmlbeans.XmlObject[] ? (global::System.Object)(global::System.Object)ctpsarr : throw new global::java.lang.IncompatibleClassChangeError())), (global::javax.xml.@namespace.QName)akir);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])((object)ctpsarr == null ? (global::System.Object[])null : (global::System.Object[])((object)ctpsarr is global::org.apache.xmlbeans.XmlObject[] ? (global::System.Object)(global::System.Object)ctpsarr : throw new global::java.lang.IncompatibleClassChangeError())), (global::javax.xml.@namespace.QName)PERMSTART_QNAME);
 			}
 		}
 		// instance method CTTblImpl.setPermStartArray(int, java.lang.Object)
@@ -512,7 +512,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)akir, i);
+				global::System.Object obj = get_store().find_element_user((global::javax.xml.@namespace.QName)PERMSTART_QNAME, i);
 				// The existing permission start at i must be present, because the method replaces
 				// in place and never adds.
 				object target = obj == null ? (global::System.Object)null : (global::System.Object)(global::System.Object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, ateh());

@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Inserting at i shifts the existing permission starts at i and after it one place
                 // later.
-                object target = store.insert_element_user(akir, i);
+                object target = store.insert_element_user(PERMSTART_QNAME, i);
                 if (target != null)
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, ateh());
@@ -35,7 +35,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                object target = store.add_element_user(akir);
+                object target = store.add_element_user(PERMSTART_QNAME);
                 if (target != null)
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, ateh());
@@ -53,7 +53,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(akir, i);
+                store.remove_element(PERMSTART_QNAME, i);
             }
         }
 
@@ -88,7 +88,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                store.find_all_element_users(akis, arrayList);
+                store.find_all_element_users(PERMEND_QNAME, arrayList);
                 // The array is created with the element type at run time so that toArray fills an
                 // array of that exact type, not object[]. The size is fixed from the count found
                 // just above.
@@ -107,7 +107,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                object target = store.find_element_user(akis, i);
+                object target = store.find_element_user(PERMEND_QNAME, i);
                 if (target != null)
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atek());
@@ -125,7 +125,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(akis);
+                return store.count_elements(PERMEND_QNAME);
             }
         }
 
@@ -144,7 +144,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Replaces the whole set of permission ends with the given array, in its order.
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, akis);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, PERMEND_QNAME);
             }
         }
 
@@ -163,7 +163,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Only an existing index can be overwritten. An index equal to the count throws
                 // rather than appending.
-                object target = store.find_element_user(akis, i);
+                object target = store.find_element_user(PERMEND_QNAME, i);
                 if (target != null)
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atek());
@@ -186,7 +186,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                object target = store.insert_element_user(akis, i);
+                object target = store.insert_element_user(PERMEND_QNAME, i);
                 if (target != null)
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atek());
@@ -200,7 +200,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                object target = store.add_element_user(akis);
+                object target = store.add_element_user(PERMEND_QNAME);
                 if (target != null)
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atek());
@@ -217,7 +217,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(akis, i);
+                store.remove_element(PERMEND_QNAME, i);
             }
         }
 
@@ -248,7 +248,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                store.find_all_element_users(akit, arrayList);
+                store.find_all_element_users(INS_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray((object[])array);
                 return array;
@@ -262,7 +262,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The cast on the store result is not guarded. A null from the store stays null
                 // and is reported as IndexOutOfBoundsException just below.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(akit, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(INS_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(akit);
+                return store.count_elements(INS_QNAME);
             }
         }
 
@@ -289,7 +289,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, akit);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, INS_QNAME);
             }
         }
 
@@ -302,7 +302,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(akit, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(INS_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -319,7 +319,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(akit, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(INS_QNAME, i);
                 return target;
             }
         }
@@ -332,7 +332,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(akit);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(INS_QNAME);
                 return target;
             }
         }
@@ -346,7 +346,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(akit, i);
+                store.remove_element(INS_QNAME, i);
             }
         }
 
@@ -373,7 +373,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                store.find_all_element_users(akiu, arrayList);
+                store.find_all_element_users(DEL_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray((object[])array);
                 return array;
@@ -388,7 +388,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(akiu, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(DEL_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -402,7 +402,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(akiu);
+                return store.count_elements(DEL_QNAME);
             }
         }
 
@@ -411,7 +411,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, akiu);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, DEL_QNAME);
             }
         }
 
@@ -424,7 +424,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(akiu, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(DEL_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -438,7 +438,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(akiu, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(DEL_QNAME, i);
                 return target;
             }
         }
@@ -448,7 +448,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(akiu);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(DEL_QNAME);
                 return target;
             }
         }
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(akiu, i);
+                store.remove_element(DEL_QNAME, i);
             }
         }
 
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                store.find_all_element_users(akiv, arrayList);
+                store.find_all_element_users(MOVEFROM_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray((object[])array);
                 return array;
@@ -500,7 +500,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(akiv, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(MOVEFROM_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -514,7 +514,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(akiv);
+                return store.count_elements(MOVEFROM_QNAME);
             }
         }
 
@@ -523,7 +523,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, akiv);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, MOVEFROM_QNAME);
             }
         }
 
@@ -535,7 +535,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(akiv, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(MOVEFROM_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -549,7 +549,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(akiv, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(MOVEFROM_QNAME, i);
                 return target;
             }
         }
@@ -559,7 +559,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(akiv);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(MOVEFROM_QNAME);
                 return target;
             }
         }
@@ -572,7 +572,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(akiv, i);
+                store.remove_element(MOVEFROM_QNAME, i);
             }
         }
 
@@ -599,7 +599,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                store.find_all_element_users(akiw, arrayList);
+                store.find_all_element_users(MOVETO_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray((object[])array);
                 return array;
