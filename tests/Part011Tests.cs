@@ -111,4 +111,18 @@ public class Part011Tests
         Assert.Same(run, field.getRList().get(0));
         Assert.Contains(":instr=\" PAGE \"", field.xmlText());
     }
+    [Fact]
+    public void TableRowsBindToTheRowImplementationAndKeepTheirBookmarks()
+    {
+        // CTTblImpl hands out rows (w:tr) bound to CTRowImpl; the row's bookmark list is made by
+        // the joined factory (newBookmarkStartList) after the dynamic class check.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTblImpl table = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTblImpl(null);
+        CTRow row = table.addNewTr();
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRowImpl rowImpl = Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRowImpl>(row);
+        rowImpl.addNewBookmarkStart();
+        Assert.Equal(1, rowImpl.getBookmarkStartList().size());
+        table.addNewBookmarkStart();
+        Assert.Equal(1, table.getBookmarkStartList().size());
+        Assert.Contains("<tr xmlns=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><bookmarkStart /></tr>", table.xmlText());
+    }
 }

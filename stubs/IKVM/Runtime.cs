@@ -77,6 +77,9 @@ namespace IKVM.Runtime
 
         public static bool DynamicInstanceOf(object obj, java.lang.Class clazz) => obj != null && clazz.isInstance(obj);
 
+        // Some callers hand the class over typed as object (a Class, or a .NET type).
+        public static void DynamicNewCheckOnly(object clazz) => DynamicNewCheckOnly(clazz as java.lang.Class ?? java.lang.Class.FromType((Type)clazz));
+
         public static void DynamicNewCheckOnly(java.lang.Class clazz)
         {
             if (clazz.isInterface() || clazz.Type.IsAbstract)

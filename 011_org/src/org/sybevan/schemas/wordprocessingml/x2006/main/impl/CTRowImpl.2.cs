@@ -15,9 +15,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The new element is appended after the existing elements that match aicx, and it
+                // The new element is appended after the existing elements that match MOVETORANGESTART_QNAME, and it
                 // is returned already attached to this row.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(aicx);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark result = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(MOVETORANGESTART_QNAME);
                 return result;
             }
         }
@@ -29,9 +29,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The index counts only the elements that match aicx, not every child of the row.
+                // The index counts only the elements that match MOVETORANGESTART_QNAME, not every child of the row.
                 // With three such elements, 0 removes the first and 2 removes the last.
-                this.store.remove_element(aicx, i);
+                this.store.remove_element(MOVETORANGESTART_QNAME, i);
             }
         }
 
@@ -56,10 +56,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The array is a snapshot. Elements that match aicy and are added or removed after
+                // The array is a snapshot. Elements that match MOVETORANGEEND_QNAME and are added or removed after
                 // this call do not show up in it.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aicy, (global::java.util.List)targetList);
+                this.store.find_all_element_users(MOVETORANGEEND_QNAME, (global::java.util.List)targetList);
                 // The array gets exactly the number of matches, so toArray fills it in place. With
                 // 3 matches it has length 3. With none it has length 0, and the method never
                 // returns null.
@@ -76,8 +76,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // When no element matches aicy at index i, the lookup gives null.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicy, i);
+                // When no element matches MOVETORANGEEND_QNAME at index i, the lookup gives null.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(MOVETORANGEEND_QNAME, i);
                 if (target == null)
                 {
                     // A null lookup becomes an IndexOutOfBoundsException, so callers never receive
@@ -95,8 +95,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The count includes only elements that match aicy. It is 0 when there are none.
-                return this.store.count_elements(aicy);
+                // The count includes only elements that match MOVETORANGEEND_QNAME. It is 0 when there are none.
+                return this.store.count_elements(MOVETORANGEEND_QNAME);
             }
         }
 
@@ -108,8 +108,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The whole array is cast to XmlObject[] so the shared helper can replace every
-                // element that matches aicy with the contents of ctmrarr, in the order given.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, aicy);
+                // element that matches MOVETORANGEEND_QNAME with the contents of ctmrarr, in the order given.
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, MOVETORANGEEND_QNAME);
             }
         }
 
@@ -121,7 +121,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The lookup runs first so that a bad index fails before anything changes.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicy, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(MOVETORANGEEND_QNAME, i);
                 if (target == null)
                 {
                     // The row is left unchanged when this throws.
@@ -132,7 +132,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Position i counts only the elements that match aicy. The new empty element takes that
+        /// Position i counts only the elements that match MOVETORANGEEND_QNAME. The new empty element takes that
         /// position, and the ones that were at i and after it move up by one.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -144,7 +144,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The element returned is the new one inside the document, not a separate copy, so
                 // later changes to it show up in the row.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(aicy, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(MOVETORANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -157,8 +157,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Unlike insertNewMoveToRangeEnd, this always places the new element after the
-                // last element that matches aicy.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(aicy);
+                // last element that matches MOVETORANGEEND_QNAME.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(MOVETORANGEEND_QNAME);
                 return target;
             }
         }
@@ -170,9 +170,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The index counts only elements that match aicy. With three of them, valid values
+                // The index counts only elements that match MOVETORANGEEND_QNAME. With three of them, valid values
                 // are 0 to 2.
-                this.store.remove_element(aicy, i);
+                this.store.remove_element(MOVETORANGEEND_QNAME, i);
             }
         }
 
@@ -197,9 +197,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The result is a snapshot of the elements that match aicz at this moment.
+                // The result is a snapshot of the elements that match COMMENTRANGESTART_QNAME at this moment.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aicz, (global::java.util.List)targetList);
+                this.store.find_all_element_users(COMMENTRANGESTART_QNAME, (global::java.util.List)targetList);
                 // The array length equals the number of matches, so an empty row gives an empty
                 // array, never null.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)targetList).size()];
@@ -215,7 +215,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicz, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(COMMENTRANGESTART_QNAME, i);
                 // A missing index is reported as IndexOutOfBoundsException instead of returning
                 // null.
                 if (target == null)
@@ -233,8 +233,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The count includes only elements that match aicz.
-                return this.store.count_elements(aicz);
+                // The count includes only elements that match COMMENTRANGESTART_QNAME.
+                return this.store.count_elements(COMMENTRANGESTART_QNAME);
             }
         }
 
@@ -245,8 +245,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The contents of ctmrarr replace every element that matches aicz, in array order.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, aicz);
+                // The contents of ctmrarr replace every element that matches COMMENTRANGESTART_QNAME, in array order.
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, COMMENTRANGESTART_QNAME);
             }
         }
 
@@ -259,7 +259,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The element is found first so that an index outside 0 to count-1 throws before
                 // any change is made.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicz, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -275,8 +275,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // Position i counts only elements that match aicz. Later elements shift up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(aicz, i);
+                // Position i counts only elements that match COMMENTRANGESTART_QNAME. Later elements shift up by one.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(COMMENTRANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -288,8 +288,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The new element always goes after the last element that matches aicz.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(aicz);
+                // The new element always goes after the last element that matches COMMENTRANGESTART_QNAME.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(COMMENTRANGESTART_QNAME);
                 return target;
             }
         }
@@ -301,8 +301,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The index counts only elements that match aicz.
-                this.store.remove_element(aicz, i);
+                // The index counts only elements that match COMMENTRANGESTART_QNAME.
+                this.store.remove_element(COMMENTRANGESTART_QNAME, i);
             }
         }
 
@@ -326,10 +326,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The result is a snapshot of the elements that match aida. Later edits do not
+                // The result is a snapshot of the elements that match COMMENTRANGEEND_QNAME. Later edits do not
                 // appear in the array.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aida, (global::java.util.List)targetList);
+                this.store.find_all_element_users(COMMENTRANGEEND_QNAME, (global::java.util.List)targetList);
                 // The array is sized exactly to the number of matches, so an empty row gives a
                 // zero-length array.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)targetList).size()];
@@ -347,7 +347,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // When index i has no match, this is reported as IndexOutOfBoundsException rather
                 // than returned as null.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aida, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -363,8 +363,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The count includes only elements that match aida.
-                return this.store.count_elements(aida);
+                // The count includes only elements that match COMMENTRANGEEND_QNAME.
+                return this.store.count_elements(COMMENTRANGEEND_QNAME);
             }
         }
 
@@ -375,8 +375,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The contents of the array replace all elements that match aida, in order.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, aida);
+                // The contents of the array replace all elements that match COMMENTRANGEEND_QNAME, in order.
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, COMMENTRANGEEND_QNAME);
             }
         }
 
@@ -388,7 +388,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The lookup comes before the copy, so a bad index leaves the row unchanged.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aida, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -404,9 +404,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // Position i counts only elements that match aida. Elements at i and after it move
+                // Position i counts only elements that match COMMENTRANGEEND_QNAME. Elements at i and after it move
                 // up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(aida, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(COMMENTRANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -418,8 +418,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The new element always goes after the last element that matches aida.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(aida);
+                // The new element always goes after the last element that matches COMMENTRANGEEND_QNAME.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(COMMENTRANGEEND_QNAME);
                 return target;
             }
         }
@@ -431,8 +431,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The index counts only elements that match aida.
-                this.store.remove_element(aida, i);
+                // The index counts only elements that match COMMENTRANGEEND_QNAME.
+                this.store.remove_element(COMMENTRANGEEND_QNAME, i);
             }
         }
 
@@ -458,9 +458,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // The result is a snapshot of the elements that match aidb, typed as
+                // The result is a snapshot of the elements that match CUSTOMXMLINSRANGESTART_QNAME, typed as
                 // CTTrackChange.
-                this.store.find_all_element_users(aidb, (global::java.util.List)targetList);
+                this.store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, (global::java.util.List)targetList);
                 // The array has exactly one slot per match and is zero-length when there are none.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((object[])result);
@@ -477,7 +477,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // When index i has no match, the lookup gives null, and the check below turns that
                 // into an exception.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(aidb, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -493,8 +493,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The count includes only elements that match aidb.
-                return this.store.count_elements(aidb);
+                // The count includes only elements that match CUSTOMXMLINSRANGESTART_QNAME.
+                return this.store.count_elements(CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
 
@@ -505,8 +505,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The contents of cttcarr replace all elements that match aidb, in order.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, aidb);
+                // The contents of cttcarr replace all elements that match CUSTOMXMLINSRANGESTART_QNAME, in order.
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
 
@@ -519,7 +519,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The lookup happens before the copy, so an out-of-range index throws with no
                 // change made.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(aidb, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -535,8 +535,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // Position i counts only elements that match aidb. Later elements shift up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.insert_element_user(aidb, i);
+                // Position i counts only elements that match CUSTOMXMLINSRANGESTART_QNAME. Later elements shift up by one.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -548,8 +548,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The new element always goes after the last element that matches aidb.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.add_element_user(aidb);
+                // The new element always goes after the last element that matches CUSTOMXMLINSRANGESTART_QNAME.
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
                 return target;
             }
         }
@@ -561,8 +561,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The index counts only elements that match aidb.
-                this.store.remove_element(aidb, i);
+                // The index counts only elements that match CUSTOMXMLINSRANGESTART_QNAME.
+                this.store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
             }
         }
 
@@ -587,8 +587,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // The result is a snapshot of the elements that match aidc, typed as CTMarkup.
-                this.store.find_all_element_users(aidc, (global::java.util.List)targetList);
+                // The result is a snapshot of the elements that match CUSTOMXMLINSRANGEEND_QNAME, typed as CTMarkup.
+                this.store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, (global::java.util.List)targetList);
                 // The array is sized exactly to the number of matches, so it has length 0 when
                 // there are none.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List)targetList).size()];
@@ -606,7 +606,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // When index i has no match, this is reported as IndexOutOfBoundsException, never
                 // as null.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)this.store.find_element_user(aidc, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)this.store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -622,8 +622,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The count includes only elements that match aidc.
-                return this.store.count_elements(aidc);
+                // The count includes only elements that match CUSTOMXMLINSRANGEEND_QNAME.
+                return this.store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
 
@@ -634,8 +634,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(obj)
             {
                 this.check_orphaned();
-                // The contents of ctmarr replace all elements that match aidc, in array order.
-                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, aidc);
+                // The contents of ctmarr replace all elements that match CUSTOMXMLINSRANGEEND_QNAME, in array order.
+                this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
     }

@@ -3,7 +3,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 	public partial class CTRowImpl : global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRow, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlTokenSource {
 		
 		/// <summary>
-		/// The index counts only the elements named by aidc, not all children of the row. Index 0
+		/// The index counts only the elements named by CUSTOMXMLINSRANGEEND_QNAME, not all children of the row. Index 0
 		/// is the first such marker, whatever other children come before it.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -13,7 +13,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// A null here means no marker exists at index i. This covers negative indexes and
 				// indexes equal to or past the count.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(aidc, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (target == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -35,7 +35,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// The returned object is live and already attached to the store. Changes made to
 				// it later show up in the row without any further set call.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(aidc, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -47,7 +47,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// Adds the new marker after the last existing one of its kind. Under the schema
 				// order, that can still place it before other kinds of children.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(aidc);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -62,7 +62,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				// Removing shifts every later marker of this kind down by one index. To remove
 				// several, go from the highest index down.
-				store.remove_element(aidc, i);
+				store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -90,7 +90,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // Collects matching children in document order. An empty row gives an empty array,
                 // never null.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                store.find_all_element_users(aidd, targetList);
+                store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, targetList);
                 // The array is sized from the collected count, so toArray fills it exactly and
                 // leaves no trailing nulls.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
@@ -106,9 +106,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-                // Uses the element name in aidd, which is distinct from the name in aidc used by
+                // Uses the element name in CUSTOMXMLDELRANGESTART_QNAME, which is distinct from the name in CUSTOMXMLINSRANGEEND_QNAME used by
                 // the insert-range end markers.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(aidd, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 // Signals a bad index with the Java exception type rather than a .NET one. Callers
                 // must catch java.lang.IndexOutOfBoundsException.
                 if (target == null) {
@@ -122,9 +122,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfCustomXmlDelRangeStartArray() {
 			lock(monitor()) {
                 check_orphaned();
-                // Counts only the markers named by aidd. The valid indexes for the indexed methods
+                // Counts only the markers named by CUSTOMXMLDELRANGESTART_QNAME. The valid indexes for the indexed methods
                 // are 0 up to this value minus one.
-                return store.count_elements(aidd);
+                return store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				// Replaces the whole set of markers of this kind with copies of the array's
 				// contents. Passing an empty array removes them all.
-				arraySetterHelper(cttcarr, aidd);
+				arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 		
@@ -145,7 +145,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
 				// Both setter overloads go through find_element_user, so neither one can grow the
 				// collection. Use the insert or add methods to create new entries.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(aidd, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (target == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -162,7 +162,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
 				// Allowed indexes run from 0 to the current count. Inserting at the count acts
 				// like adding after the last marker of this kind.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(aidd, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -174,7 +174,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
 				// The new element is empty. Any required attributes must be set on the returned
 				// object before the document is saved.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(aidd);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				// A later read of the same index returns what used to be the next marker. Any
 				// reference held to the removed one no longer belongs to this row.
-				store.remove_element(aidd, i);
+				store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -207,9 +207,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // The delete-range end markers use aide, so they are counted and indexed apart
+                // The delete-range end markers use CUSTOMXMLDELRANGEEND_QNAME, so they are counted and indexed apart
                 // from the delete-range start markers.
-                store.find_all_element_users(aide, targetList);
+                store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -223,7 +223,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
                 // Start and end markers are held apart. Index i here does not have to pair with
                 // index i of the start collection.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(aide, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -237,7 +237,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // This is a count of end markers only. It can differ from the count of
                 // delete-range start markers.
-                return store.count_elements(aide);
+                return store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -247,7 +247,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				// The array is copied into the store. Changing the array afterwards has no effect
 				// on the row.
-				arraySetterHelper(ctmarr, aide);
+				arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 		
@@ -258,7 +258,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// A missing element causes an exception rather than a silent append, which keeps
 				// the indexes dense.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(aide, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (target == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -271,8 +271,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				// The insert is positioned relative only to other markers named by aide.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(aide, i);
+				// The insert is positioned relative only to other markers named by CUSTOMXMLDELRANGEEND_QNAME.
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -282,7 +282,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(aide);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -291,9 +291,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void removeCustomXmlDelRangeEnd(int i) {
 			lock(monitor()) {
                 check_orphaned();
-				// This removes from the aide collection only. The matching start marker, if there
+				// This removes from the CUSTOMXMLDELRANGEEND_QNAME collection only. The matching start marker, if there
 				// is one, stays in place.
-				store.remove_element(aide, i);
+				store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -314,8 +314,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // The move-from start markers use aidf.
-                store.find_all_element_users(aidf, targetList);
+                // The move-from start markers use CUSTOMXMLMOVEFROMRANGESTART_QNAME.
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -329,7 +329,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
                 // Throws when i is negative or is equal to or greater than
                 // sizeOfCustomXmlMoveFromRangeStartArray.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(aidf, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -341,7 +341,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfCustomXmlMoveFromRangeStartArray() {
 			lock(monitor()) {
                 check_orphaned();
-                return store.count_elements(aidf);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -350,7 +350,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				// The existing move-from start markers are replaced, not merged.
-				arraySetterHelper(cttcarr, aidf);
+				arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -359,7 +359,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(aidf, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (target == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -374,7 +374,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
 				// Later markers shift up by one.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(aidf, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -384,7 +384,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(aidf);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				// Later markers shift down by one.
-				store.remove_element(aidf, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -414,8 +414,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // The move-from end markers use aidg.
-                store.find_all_element_users(aidg, targetList);
+                // The move-from end markers use CUSTOMXMLMOVEFROMRANGEEND_QNAME.
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -428,7 +428,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
                 // Throws when i is outside the range from 0 to the count minus one.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(aidg, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -440,7 +440,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfCustomXmlMoveFromRangeEndArray() {
 			lock(monitor()) {
                 check_orphaned();
-                return store.count_elements(aidg);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -449,7 +449,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				// An empty array clears all move-from end markers.
-				arraySetterHelper(ctmarr, aidg);
+				arraySetterHelper(ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -458,7 +458,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(aidg, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (target == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
@@ -472,7 +472,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// Allowed indexes run from 0 to the count inclusive.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(aidg, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -482,7 +482,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(aidg);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -492,7 +492,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
 				// Later markers shift down by one.
-				store.remove_element(aidg, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -512,8 +512,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock(monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // The move-to start markers use aidh.
-                store.find_all_element_users(aidh, targetList);
+                // The move-to start markers use CUSTOMXMLMOVETORANGESTART_QNAME.
+                store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -526,7 +526,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
                 // Throws when i is outside the range of current move-to start markers.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(aidh, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }

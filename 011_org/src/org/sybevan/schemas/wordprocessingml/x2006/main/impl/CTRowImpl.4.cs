@@ -20,10 +20,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         // check_orphaned runs before any store access so that a row already removed from its
         // document fails here and never reads or writes a detached store.
         base.check_orphaned();
-        // Counts only the elements under the aidh name. Other marker kinds in the same row are
+        // Counts only the elements under the CUSTOMXMLMOVETORANGESTART_QNAME name. Other marker kinds in the same row are
         // counted by their own size methods, so the counts are independent, and an empty row gives
         // 0.
-        return base.store.count_elements(aidh);
+        return base.store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
       }
       finally
       {
@@ -39,9 +39,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // arraySetterHelper replaces the whole aidh sequence with the given array, so elements
+        // arraySetterHelper replaces the whole CUSTOMXMLMOVETORANGESTART_QNAME sequence with the given array, so elements
         // beyond the new length are dropped and an empty array clears the sequence.
-        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) cttcarr, aidh);
+        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
       }
       finally
       {
@@ -59,7 +59,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         base.check_orphaned();
         // find_element_user returns null for an index outside the current range, and that null is
         // the only range check before the write.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange) base.store.find_element_user(aidh, i);
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange) base.store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
         if (ctTrackChange == null)
         {
           // A missing index is reported as the Java IndexOutOfBoundsException, not the .NET
@@ -85,10 +85,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Inserts a fresh element at position i within the aidh sequence only; existing elements
+        // Inserts a fresh element at position i within the CUSTOMXMLMOVETORANGESTART_QNAME sequence only; existing elements
         // from i onward shift up by one, so with three elements and i = 1, the old index 1 becomes
         // index 2.
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange) base.store.insert_element_user(aidh, i);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange) base.store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
       }
       finally
       {
@@ -104,9 +104,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Appends after the last aidh element and returns the new, empty element for the caller to
+        // Appends after the last CUSTOMXMLMOVETORANGESTART_QNAME element and returns the new, empty element for the caller to
         // fill in.
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange) base.store.add_element_user(aidh);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange) base.store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
       }
       finally
       {
@@ -124,7 +124,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         base.check_orphaned();
         // Removing shifts every later element down one index, so code that removes several entries
         // by index should remove from the highest index to the lowest.
-        base.store.remove_element(aidh, i);
+        base.store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
       }
       finally
       {
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
         // The elements are gathered into a temporary list while the lock is held. The array
         // returned is a snapshot: adding or removing elements later does not change it.
-        base.store.find_all_element_users(aidi, (global::java.util.List) arrayList);
+        base.store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, (global::java.util.List) arrayList);
         // The array is sized from the gathered count, so toArray fills it exactly. When there are
         // no elements the result is an empty array, never null.
         global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] ctMarkupArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List) arrayList).size()];
@@ -208,7 +208,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         base.check_orphaned();
         // Unlike the single-element setter, this getter returns the live element, so changes to it
         // write straight into the document.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.find_element_user(aidi, i);
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
         if (ctMarkup == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -232,9 +232,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // The aidi count is separate from the aidh count above; end markers are not matched with
+        // The CUSTOMXMLMOVETORANGEEND_QNAME count is separate from the CUSTOMXMLMOVETORANGESTART_QNAME count above; end markers are not matched with
         // start markers here, so the two counts can differ.
-        return base.store.count_elements(aidi);
+        return base.store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
       }
       finally
       {
@@ -250,9 +250,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // The whole aidi sequence is replaced with the array contents, and its length becomes the
+        // The whole CUSTOMXMLMOVETORANGEEND_QNAME sequence is replaced with the array contents, and its length becomes the
         // array's length.
-        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctmarr, aidi);
+        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
       }
       finally
       {
@@ -270,7 +270,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         base.check_orphaned();
         // A missing element at index i is detected by the null result and reported with the Java
         // exception below.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.find_element_user(aidi, i);
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctMarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
         if (ctMarkup == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -294,8 +294,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // The index refers to aidi elements only, not to the row's combined child order.
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.insert_element_user(aidi, i);
+        // The index refers to CUSTOMXMLMOVETORANGEEND_QNAME elements only, not to the row's combined child order.
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
       }
       finally
       {
@@ -311,7 +311,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.add_element_user(aidi);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup) base.store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
       }
       finally
       {
@@ -327,8 +327,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Later aidi indices shift down by one after the removal.
-        base.store.remove_element(aidi, i);
+        // Later CUSTOMXMLMOVETORANGEEND_QNAME indices shift down by one after the removal.
+        base.store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
       }
       finally
       {
@@ -380,9 +380,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-        // Gathers a snapshot of the aidj elements under the lock; the array does not follow later
+        // Gathers a snapshot of the INS_QNAME elements under the lock; the array does not follow later
         // changes to the row.
-        base.store.find_all_element_users(aidj, (global::java.util.List) arrayList);
+        base.store.find_all_element_users(INS_QNAME, (global::java.util.List) arrayList);
         global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] ctRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List) arrayList).size()];
         ((global::java.util.List) arrayList).toArray((object[]) ctRunTrackChangeArray);
         return ctRunTrackChangeArray;
@@ -401,8 +401,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // A null result means index i is outside the aidj sequence.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(aidj, i);
+        // A null result means index i is outside the INS_QNAME sequence.
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(INS_QNAME, i);
         if (ctRunTrackChange == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -426,8 +426,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // The count covers aidj elements only and is 0 when none exist.
-        return base.store.count_elements(aidj);
+        // The count covers INS_QNAME elements only and is 0 when none exist.
+        return base.store.count_elements(INS_QNAME);
       }
       finally
       {
@@ -443,8 +443,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Replaces every aidj element at once; passing an empty array removes them all.
-        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctrtcarr, aidj);
+        // Replaces every INS_QNAME element at once; passing an empty array removes them all.
+        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctrtcarr, INS_QNAME);
       }
       finally
       {
@@ -462,7 +462,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         base.check_orphaned();
         // Copies the contents of ctrtc into the existing element rather than storing ctrtc itself,
         // so the caller's object stays separate from the document.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(aidj, i);
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(INS_QNAME, i);
         if (ctRunTrackChange == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -487,7 +487,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         // Elements at index i and after shift up by one to make room.
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.insert_element_user(aidj, i);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.insert_element_user(INS_QNAME, i);
       }
       finally
       {
@@ -503,7 +503,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.add_element_user(aidj);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.add_element_user(INS_QNAME);
       }
       finally
       {
@@ -519,8 +519,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Later aidj indices shift down one after the removal.
-        base.store.remove_element(aidj, i);
+        // Later INS_QNAME indices shift down one after the removal.
+        base.store.remove_element(INS_QNAME, i);
       }
       finally
       {
@@ -569,8 +569,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-        // Snapshot of the aidk elements taken under the lock.
-        base.store.find_all_element_users(aidk, (global::java.util.List) arrayList);
+        // Snapshot of the DEL_QNAME elements taken under the lock.
+        base.store.find_all_element_users(DEL_QNAME, (global::java.util.List) arrayList);
         global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] ctRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List) arrayList).size()];
         ((global::java.util.List) arrayList).toArray((object[]) ctRunTrackChangeArray);
         return ctRunTrackChangeArray;
@@ -589,8 +589,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // A null result signals an index outside the aidk sequence.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(aidk, i);
+        // A null result signals an index outside the DEL_QNAME sequence.
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(DEL_QNAME, i);
         if (ctRunTrackChange == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -614,8 +614,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Independent of the aidj count even though both methods return the same element type.
-        return base.store.count_elements(aidk);
+        // Independent of the INS_QNAME count even though both methods return the same element type.
+        return base.store.count_elements(DEL_QNAME);
       }
       finally
       {
@@ -631,8 +631,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Replaces the whole aidk sequence with the array.
-        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctrtcarr, aidk);
+        // Replaces the whole DEL_QNAME sequence with the array.
+        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctrtcarr, DEL_QNAME);
       }
       finally
       {
@@ -649,7 +649,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         // The copy goes into the existing element; ctrtc is not attached to the document.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(aidk, i);
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(DEL_QNAME, i);
         if (ctRunTrackChange == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -673,8 +673,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Inserting shifts later aidk elements up by one.
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.insert_element_user(aidk, i);
+        // Inserting shifts later DEL_QNAME elements up by one.
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.insert_element_user(DEL_QNAME, i);
       }
       finally
       {
@@ -690,7 +690,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.add_element_user(aidk);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.add_element_user(DEL_QNAME);
       }
       finally
       {
@@ -706,8 +706,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Later aidk indices move down one after the removal.
-        base.store.remove_element(aidk, i);
+        // Later DEL_QNAME indices move down one after the removal.
+        base.store.remove_element(DEL_QNAME, i);
       }
       finally
       {
@@ -756,8 +756,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-        // Snapshot of the aidl elements taken under the lock.
-        base.store.find_all_element_users(aidl, (global::java.util.List) arrayList);
+        // Snapshot of the MOVEFROM_QNAME elements taken under the lock.
+        base.store.find_all_element_users(MOVEFROM_QNAME, (global::java.util.List) arrayList);
         global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] ctRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List) arrayList).size()];
         ((global::java.util.List) arrayList).toArray((object[]) ctRunTrackChangeArray);
         return ctRunTrackChangeArray;
@@ -776,8 +776,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // A null result signals an index outside the aidl sequence.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(aidl, i);
+        // A null result signals an index outside the MOVEFROM_QNAME sequence.
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(MOVEFROM_QNAME, i);
         if (ctRunTrackChange == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -801,7 +801,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        return base.store.count_elements(aidl);
+        return base.store.count_elements(MOVEFROM_QNAME);
       }
       finally
       {
@@ -817,8 +817,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Replaces the whole aidl sequence with the array.
-        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctrtcarr, aidl);
+        // Replaces the whole MOVEFROM_QNAME sequence with the array.
+        this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[]) ctrtcarr, MOVEFROM_QNAME);
       }
       finally
       {
@@ -835,7 +835,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         // Contents are copied into the found element, so ctrtc stays separate from the document.
-        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(aidl, i);
+        global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctRunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.find_element_user(MOVEFROM_QNAME, i);
         if (ctRunTrackChange == null)
         {
           throw new global::java.lang.IndexOutOfBoundsException();
@@ -859,8 +859,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Inserting shifts later aidl elements up by one.
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.insert_element_user(aidl, i);
+        // Inserting shifts later MOVEFROM_QNAME elements up by one.
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.insert_element_user(MOVEFROM_QNAME, i);
       }
       finally
       {
@@ -876,7 +876,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.add_element_user(aidl);
+        return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange) base.store.add_element_user(MOVEFROM_QNAME);
       }
       finally
       {
@@ -892,8 +892,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       try
       {
         base.check_orphaned();
-        // Later aidl indices move down one after the removal.
-        base.store.remove_element(aidl, i);
+        // Later MOVEFROM_QNAME indices move down one after the removal.
+        base.store.remove_element(MOVEFROM_QNAME, i);
       }
       finally
       {
@@ -944,9 +944,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
       {
         base.check_orphaned();
         global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-        // Snapshot of the aidm elements taken under the lock; an empty sequence yields an empty
+        // Snapshot of the MOVETO_QNAME elements taken under the lock; an empty sequence yields an empty
         // array.
-        base.store.find_all_element_users(aidm, (global::java.util.List) arrayList);
+        base.store.find_all_element_users(MOVETO_QNAME, (global::java.util.List) arrayList);
         global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] ctRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[((global::java.util.List) arrayList).size()];
         ((global::java.util.List) arrayList).toArray((object[]) ctRunTrackChangeArray);
         return ctRunTrackChangeArray;

@@ -6,8 +6,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         /// <summary>
         /// Each marker kind in a row is reached through one family of members: a live list, a
         /// snapshot array, indexed get and set, count, insert, add and remove. The bookmark start
-        /// family uses aict, bookmark end uses aicu, move-from start uses aicv, move-from end uses
-        /// aicw and move-to start uses aicx. Every member takes the document monitor first and then
+        /// family uses BOOKMARKSTART_QNAME, bookmark end uses BOOKMARKEND_QNAME, move-from start uses MOVEFROMRANGESTART_QNAME, move-from end uses
+        /// MOVEFROMRANGEEND_QNAME and move-to start uses MOVETORANGESTART_QNAME. Every member takes the document monitor first and then
         /// calls check_orphaned before it touches the store, so no store access happens on an
         /// orphaned object or outside the lock.
         /// </summary>
@@ -42,7 +42,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The result is a snapshot. Later inserts or removals do not change the array, and
                 // the array is empty, never null, when the row holds no bookmark starts.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aict, targetList);
+                this.store.find_all_element_users(BOOKMARKSTART_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[] result =
                     new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((object[])result);
@@ -60,7 +60,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The store returns null when no element exists at i. That null becomes
                 // IndexOutOfBoundsException, so callers never receive null from the indexed
                 // getter.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(aict, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(BOOKMARKSTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -75,9 +75,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                // The count covers only elements under aict. Valid indices for the indexed members
+                // The count covers only elements under BOOKMARKSTART_QNAME. Valid indices for the indexed members
                 // run from 0 to this count minus one, and insert also accepts the count itself.
-                return this.store.count_elements(aict);
+                return this.store.count_elements(BOOKMARKSTART_QNAME);
             }
         }
         
@@ -89,7 +89,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // The whole run of bookmark starts is replaced to match the array. Existing
                 // elements beyond the new length are dropped and any extra ones are appended.
-                this.arraySetterHelper(ctbarr, aict);
+                this.arraySetterHelper(ctbarr, BOOKMARKSTART_QNAME);
             }
         }
         
@@ -102,7 +102,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
                 // The index is checked before anything is written, so an out-of-range i changes
                 // nothing.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(aict, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.find_element_user(BOOKMARKSTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -123,7 +123,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
                 // The new, empty element goes in at position i among the bookmark starts. Elements
                 // that were at i or later each move up by one index.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.insert_element_user(aict, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.insert_element_user(BOOKMARKSTART_QNAME, i);
                 return target;
             }
         }
@@ -137,7 +137,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark target = null;
                 // The new, empty element goes after the last existing bookmark start. Elements of
                 // other kinds do not affect where it lands among its own kind.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.add_element_user(aict);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)this.store.add_element_user(BOOKMARKSTART_QNAME);
                 return target;
             }
         }
@@ -151,7 +151,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // Later bookmark starts each move down one index. A loop that removes by rising
                 // index will therefore skip elements, while removing from the highest index down
                 // does not.
-                this.store.remove_element(aict, i);
+                this.store.remove_element(BOOKMARKSTART_QNAME, i);
             }
         }
         
@@ -178,7 +178,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // This is a snapshot of bookmark ends. It is empty when there are none.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aicu, targetList);
+                this.store.find_all_element_users(BOOKMARKEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result =
                     new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((object[])result);
@@ -194,7 +194,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // A missing index becomes IndexOutOfBoundsException rather than null.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicu, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(BOOKMARKEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -209,7 +209,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(aicu);
+                return this.store.count_elements(BOOKMARKEND_QNAME);
             }
         }
         
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The whole bookmark end run is replaced to match the array's length and order.
-                this.arraySetterHelper(ctmrarr, aicu);
+                this.arraySetterHelper(ctmrarr, BOOKMARKEND_QNAME);
             }
         }
         
@@ -232,7 +232,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // The index is checked first, so nothing is written when i is out of range.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicu, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(BOOKMARKEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -250,7 +250,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // Bookmark ends at i and later shift up by one.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(aicu, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(BOOKMARKEND_QNAME, i);
                 return target;
             }
         }
@@ -263,7 +263,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // The new element is appended after the last bookmark end.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(aicu);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(BOOKMARKEND_QNAME);
                 return target;
             }
         }
@@ -275,7 +275,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Later bookmark ends shift down by one index.
-                this.store.remove_element(aicu, i);
+                this.store.remove_element(BOOKMARKEND_QNAME, i);
             }
         }
         
@@ -302,7 +302,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // This is a snapshot. It is empty when the row holds no move-from starts.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aicv, targetList);
+                this.store.find_all_element_users(MOVEFROMRANGESTART_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] result =
                     new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((object[])result);
@@ -318,7 +318,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // An absent index throws rather than returning null.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(aicv, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -333,7 +333,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(aicv);
+                return this.store.count_elements(MOVEFROMRANGESTART_QNAME);
             }
         }
         
@@ -344,7 +344,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The whole move-from start run is replaced.
-                this.arraySetterHelper(ctmbarr, aicv);
+                this.arraySetterHelper(ctmbarr, MOVEFROMRANGESTART_QNAME);
             }
         }
         
@@ -356,7 +356,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // The index is checked before writing, so a bad i leaves the row unchanged.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(aicv, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -374,7 +374,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // Move-from starts at i and later shift up by one.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(aicv, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -387,7 +387,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // The new element is appended after the last move-from start.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(aicv);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(MOVEFROMRANGESTART_QNAME);
                 return target;
             }
         }
@@ -399,7 +399,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Later move-from starts shift down by one index.
-                this.store.remove_element(aicv, i);
+                this.store.remove_element(MOVEFROMRANGESTART_QNAME, i);
             }
         }
         
@@ -425,7 +425,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // This is a snapshot of move-from ends. It is empty when there are none.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aicw, targetList);
+                this.store.find_all_element_users(MOVEFROMRANGEEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result =
                     new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((object[])result);
@@ -441,7 +441,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // An absent index throws rather than returning null.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicw, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -456,7 +456,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(aicw);
+                return this.store.count_elements(MOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -467,7 +467,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The whole move-from end run is replaced.
-                this.arraySetterHelper(ctmrarr, aicw);
+                this.arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -479,7 +479,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // The index is checked before writing.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(aicw, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -497,7 +497,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // Move-from ends at i and later shift up by one.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(aicw, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(MOVEFROMRANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -510,7 +510,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
                 // The new element is appended after the last move-from end.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(aicw);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(MOVEFROMRANGEEND_QNAME);
                 return target;
             }
         }
@@ -522,7 +522,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // Later move-from ends shift down by one index.
-                this.store.remove_element(aicw, i);
+                this.store.remove_element(MOVEFROMRANGEEND_QNAME, i);
             }
         }
         
@@ -548,7 +548,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 // This is a snapshot of move-to starts. It is empty when there are none.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aicx, targetList);
+                this.store.find_all_element_users(MOVETORANGESTART_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] result =
                     new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[((global::java.util.List)targetList).size()];
                 ((global::java.util.List)targetList).toArray((object[])result);
@@ -564,7 +564,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // An absent index throws rather than returning null.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(aicx, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(MOVETORANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -579,7 +579,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(aicx);
+                return this.store.count_elements(MOVETORANGESTART_QNAME);
             }
         }
         
@@ -590,7 +590,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 // The whole move-to start run is replaced.
-                this.arraySetterHelper(ctmbarr, aicx);
+                this.arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME);
             }
         }
         
@@ -602,7 +602,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // The index is checked before writing.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(aicx, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(MOVETORANGESTART_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -621,7 +621,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark target = null;
                 // Move-to starts at i and later shift up by one, and the returned element is new
                 // and empty.
-                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(aicx, i);
+                target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(MOVETORANGESTART_QNAME, i);
                 return target;
             }
         }
