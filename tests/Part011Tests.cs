@@ -125,4 +125,18 @@ public class Part011Tests
         Assert.Equal(1, table.getBookmarkStartList().size());
         Assert.Contains("<tr xmlns=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><bookmarkStart /></tr>", table.xmlText());
     }
+    [Fact]
+    public void TableCellHoldsParagraphsAndNestedTables()
+    {
+        // CTTcImpl binds w:p to CTPImpl and w:tbl to CTTblImpl; its table list is one of the lists
+        // built through the dynamic bindings (CTTcImpl$1TblList).
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl cell = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl(null);
+        Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTPImpl>(cell.addNewP());
+        CTTbl nested = cell.addNewTbl();
+        Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTblImpl>(nested);
+        java.util.List tables = cell.getTblList();
+        Assert.Equal(1, tables.size());
+        Assert.Same(nested, tables.get(0));
+        Assert.Equal(0, cell.getAltChunkList().size());
+    }
 }

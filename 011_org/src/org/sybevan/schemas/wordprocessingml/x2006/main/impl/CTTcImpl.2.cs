@@ -27,7 +27,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj2 = base.store.find_element_user(akpd, i);
+				object obj2 = base.store.find_element_user(PERMEND_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = ByteCodeHelper.DynamicCast(obj2, atgu());
@@ -71,7 +71,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = base.store.insert_element_user(akpd, i);
+				object obj = base.store.insert_element_user(PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, atgu());
@@ -89,7 +89,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = base.store.add_element_user(akpd);
+				object obj = base.store.add_element_user(PERMEND_QNAME);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, atgu());
@@ -106,7 +106,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				base.store.remove_element(akpd, i);
+				base.store.remove_element(PERMEND_QNAME, i);
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// still the live nodes. With no matching children the result is an empty array,
 				// not null.
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				base.store.find_all_element_users(akpe, arrayList);
+				base.store.find_all_element_users(BOOKMARKSTART_QNAME, arrayList);
 				CTBookmark[] array = new CTBookmark[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -158,7 +158,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Unlike the permission-end setter, the cast here is a plain C# cast, so a store
 				// value of another type throws InvalidCastException rather than a Java error.
-				CTBookmark ctBookmark = (CTBookmark)base.store.find_element_user(akpe, i);
+				CTBookmark ctBookmark = (CTBookmark)base.store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (ctBookmark == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -175,7 +175,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				result = base.store.count_elements(akpe);
+				result = base.store.count_elements(BOOKMARKSTART_QNAME);
 			}
 			return result;
 		}
@@ -188,7 +188,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every bookmark start with the contents of ctbarr; arraySetterHelper
 				// decides how extra or missing entries are added or dropped.
-				arraySetterHelper(ctbarr, akpe);
+				arraySetterHelper(ctbarr, BOOKMARKSTART_QNAME);
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTBookmark ctBookmark = (CTBookmark)base.store.find_element_user(akpe, i);
+				CTBookmark ctBookmark = (CTBookmark)base.store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (ctBookmark == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -216,9 +216,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Index i is a position among bookmark starts only (akpe), not among all children
+				// Index i is a position among bookmark starts only (BOOKMARKSTART_QNAME), not among all children
 				// of the cell. The new empty element is placed there and returned.
-				CTBookmark ctBookmark = (CTBookmark)base.store.insert_element_user(akpe, i);
+				CTBookmark ctBookmark = (CTBookmark)base.store.insert_element_user(BOOKMARKSTART_QNAME, i);
 				result = ctBookmark;
 			}
 			return result;
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new element goes after the last existing bookmark start, so order among
 				// starts follows call order.
-				CTBookmark ctBookmark = (CTBookmark)base.store.add_element_user(akpe);
+				CTBookmark ctBookmark = (CTBookmark)base.store.add_element_user(BOOKMARKSTART_QNAME);
 				result = ctBookmark;
 			}
 			return result;
@@ -247,7 +247,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Elements after i shift down one place, so removing while counting up skips
 				// entries; remove from the highest index down.
-				base.store.remove_element(akpe, i);
+				base.store.remove_element(BOOKMARKSTART_QNAME, i);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				base.store.find_all_element_users(akpf, arrayList);
+				base.store.find_all_element_users(BOOKMARKEND_QNAME, arrayList);
 				CTMarkupRange[] array = new CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -291,10 +291,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Each marker kind uses its own qname field (akpd, akpe, akpf, akpg, akph), so
+				// Each marker kind uses its own qname field (PERMEND_QNAME, BOOKMARKSTART_QNAME, BOOKMARKEND_QNAME, MOVEFROMRANGESTART_QNAME, MOVEFROMRANGEEND_QNAME), so
 				// index i counts only elements of that kind. Bookmark ends and move-from ends
 				// share CTMarkupRange but are kept apart by these keys.
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(akpf, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (ctMarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -311,7 +311,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				result = base.store.count_elements(akpf);
+				result = base.store.count_elements(BOOKMARKEND_QNAME);
 			}
 			return result;
 		}
@@ -322,7 +322,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmrarr, akpf);
+				arraySetterHelper(ctmrarr, BOOKMARKEND_QNAME);
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(akpf, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (ctMarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -350,7 +350,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index is checked by the store, not here; whether an out-of-range i throws
 				// depends on the store.
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.insert_element_user(akpf, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.insert_element_user(BOOKMARKEND_QNAME, i);
 				result = ctMarkupRange;
 			}
 			return result;
@@ -363,7 +363,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.add_element_user(akpf);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.add_element_user(BOOKMARKEND_QNAME);
 				result = ctMarkupRange;
 			}
 			return result;
@@ -377,7 +377,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing a bookmark end does not remove the matching bookmark start; the two
 				// lists are kept separately.
-				base.store.remove_element(akpf, i);
+				base.store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				base.store.find_all_element_users(akpg, arrayList);
+				base.store.find_all_element_users(MOVEFROMRANGESTART_QNAME, arrayList);
 				CTMoveBookmark[] array = new CTMoveBookmark[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -421,7 +421,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.find_element_user(akpg, i);
+				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (ctMoveBookmark == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -438,7 +438,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				result = base.store.count_elements(akpg);
+				result = base.store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 			return result;
 		}
@@ -451,7 +451,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every move-from range start in one step inside the lock, so no other
 				// thread sees a half-replaced list.
-				arraySetterHelper(ctmbarr, akpg);
+				arraySetterHelper(ctmbarr, MOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.find_element_user(akpg, i);
+				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (ctMoveBookmark == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -477,7 +477,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.insert_element_user(akpg, i);
+				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
 				result = ctMoveBookmark;
 			}
 			return result;
@@ -490,7 +490,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.add_element_user(akpg);
+				CTMoveBookmark ctMoveBookmark = (CTMoveBookmark)base.store.add_element_user(MOVEFROMRANGESTART_QNAME);
 				result = ctMoveBookmark;
 			}
 			return result;
@@ -502,7 +502,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				base.store.remove_element(akpg, i);
+				base.store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 
@@ -531,7 +531,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				base.store.find_all_element_users(akph, arrayList);
+				base.store.find_all_element_users(MOVEFROMRANGEEND_QNAME, arrayList);
 				CTMarkupRange[] array = new CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -546,7 +546,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(akph, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (ctMarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -563,7 +563,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				result = base.store.count_elements(akph);
+				result = base.store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 			return result;
 		}
@@ -574,7 +574,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmrarr, akph);
+				arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
 			}
 		}
 
@@ -584,7 +584,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(akph, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (ctMarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -600,7 +600,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.insert_element_user(akph, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.insert_element_user(MOVEFROMRANGEEND_QNAME, i);
 				result = ctMarkupRange;
 			}
 			return result;
@@ -613,7 +613,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.add_element_user(akph);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)base.store.add_element_user(MOVEFROMRANGEEND_QNAME);
 				result = ctMarkupRange;
 			}
 			return result;
@@ -627,7 +627,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Only the range-end marker is removed; any matching move-from start stays until
 				// it is removed on its own.
-				base.store.remove_element(akph, i);
+				base.store.remove_element(MOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 

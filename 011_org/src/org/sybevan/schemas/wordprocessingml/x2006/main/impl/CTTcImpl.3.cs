@@ -25,10 +25,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// fails fast instead of reading stale markup.
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// All elements named by akpi are gathered in document order into a fresh list, so
+				// All elements named by MOVETORANGESTART_QNAME are gathered in document order into a fresh list, so
 				// the returned array is a snapshot. Later inserts or removes do not change it, but
 				// its entries are the live element objects.
-				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi, (global::java.util.List)arrayList);
+				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME, (global::java.util.List)arrayList);
 				// The array is sized exactly to the list, so toArray fills it in place with no
 				// extra slot. With no matching elements the result is an empty array, never null.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[((global::java.util.List)arrayList).size()];
@@ -52,7 +52,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// find_element_user returns null when there is no element at index i, which covers
 				// a negative index or i >= sizeOfMoveToRangeStartArray().
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME, i));
 				bool flag = cTMoveBookmark == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -81,9 +81,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// count_elements counts only elements named by akpi, so markers of the other kinds
+				// count_elements counts only elements named by MOVETORANGESTART_QNAME, so markers of the other kinds
 				// in this cell do not affect this count.
-				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi);
+				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME);
 			}
 			finally
 			{
@@ -101,10 +101,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// arraySetterHelper replaces the whole akpi sequence with the array's contents.
+				// arraySetterHelper replaces the whole MOVETORANGESTART_QNAME sequence with the array's contents.
 				// Elements past the new length are dropped, and an empty array leaves no such
 				// markers.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmbarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmbarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME);
 			}
 			finally
 			{
@@ -123,7 +123,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The element at i must already exist, so this setter cannot append. Use addNew or
 				// insertNew to grow the sequence.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME, i));
 				bool flag = cTMoveBookmark == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -150,10 +150,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// insert_element_user creates a new empty element at position i among the akpi
+				// insert_element_user creates a new empty element at position i among the MOVETORANGESTART_QNAME
 				// elements. Later elements shift up by one; with 3 present, inserting at 1 makes
 				// the old index 1 become index 2.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME, i));
 				result = cTMoveBookmark;
 			}
 			finally
@@ -173,9 +173,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// add_element_user appends after the last akpi element, so the new marker takes
+				// add_element_user appends after the last MOVETORANGESTART_QNAME element, so the new marker takes
 				// index equal to the old count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME));
 				result = cTMoveBookmark;
 			}
 			finally
@@ -194,9 +194,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// After removal, later akpi elements shift down by one. Callers that remove
+				// After removal, later MOVETORANGESTART_QNAME elements shift down by one. Callers that remove
 				// several indices in a loop should go from the highest index down.
-				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpi, i);
+				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -260,9 +260,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// The akpj elements are collected into a fresh list, so the array does not follow
+				// The MOVETORANGEEND_QNAME elements are collected into a fresh list, so the array does not follow
 				// later edits to the cell, though its entries are the live elements.
-				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj, (global::java.util.List)arrayList);
+				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])array);
 				return array;
@@ -284,7 +284,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// find_element_user yields null for any index outside 0 to
 				// sizeOfMoveToRangeEndArray() - 1.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME, i));
 				bool flag = cTMarkupRange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -311,9 +311,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Only elements named by akpj are counted, separately from the start markers under
-				// akpi.
-				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj);
+				// Only elements named by MOVETORANGEEND_QNAME are counted, separately from the start markers under
+				// MOVETORANGESTART_QNAME.
+				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME);
 			}
 			finally
 			{
@@ -331,9 +331,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// The full akpj sequence is replaced by the array's contents. Passing an empty
+				// The full MOVETORANGEEND_QNAME sequence is replaced by the array's contents. Passing an empty
 				// array clears all these end markers.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME);
 			}
 			finally
 			{
@@ -352,7 +352,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Only an existing element can be overwritten here; an index equal to the count
 				// throws and does not append.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME, i));
 				bool flag = cTMarkupRange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -379,9 +379,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// The new empty element goes in at i, and akpj elements from i onward shift up by
+				// The new empty element goes in at i, and MOVETORANGEEND_QNAME elements from i onward shift up by
 				// one index.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME, i));
 				result = cTMarkupRange;
 			}
 			finally
@@ -401,9 +401,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// The new element goes after the last akpj element and takes index equal to the
+				// The new element goes after the last MOVETORANGEEND_QNAME element and takes index equal to the
 				// old count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME));
 				result = cTMarkupRange;
 			}
 			finally
@@ -422,8 +422,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Later akpj elements shift down by one after this call.
-				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpj, i);
+				// Later MOVETORANGEEND_QNAME elements shift down by one after this call.
+				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.MOVETORANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -483,9 +483,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// The akpk elements are copied into an exactly sized array in document order. An
+				// The COMMENTRANGESTART_QNAME elements are copied into an exactly sized array in document order. An
 				// empty result is a zero-length array.
-				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk, (global::java.util.List)arrayList);
+				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])array);
 				return array;
@@ -506,7 +506,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// An index outside 0 to sizeOfCommentRangeStartArray() - 1 gives null here.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME, i));
 				bool flag = cTMarkupRange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -532,8 +532,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Only akpk elements are counted.
-				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk);
+				// Only COMMENTRANGESTART_QNAME elements are counted.
+				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -551,8 +551,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Replaces every akpk element with the array's contents, in order.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk);
+				// Replaces every COMMENTRANGESTART_QNAME element with the array's contents, in order.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// The element must already exist at i; this does not extend the sequence.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME, i));
 				bool flag = cTMarkupRange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -596,8 +596,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Inserting at i shifts the akpk elements at i and after up by one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk, i));
+				// Inserting at i shifts the COMMENTRANGESTART_QNAME elements at i and after up by one.
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME, i));
 				result = cTMarkupRange;
 			}
 			finally
@@ -617,8 +617,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Appends after the last akpk element.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk));
+				// Appends after the last COMMENTRANGESTART_QNAME element.
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME));
 				result = cTMarkupRange;
 			}
 			finally
@@ -637,9 +637,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Removing shifts later akpk elements down, so stored indices past i become off by
+				// Removing shifts later COMMENTRANGESTART_QNAME elements down, so stored indices past i become off by
 				// one.
-				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpk, i);
+				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -699,8 +699,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// The akpl elements are snapshotted into an exactly sized array in document order.
-				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl, (global::java.util.List)arrayList);
+				// The COMMENTRANGEEND_QNAME elements are snapshotted into an exactly sized array in document order.
+				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])array);
 				return array;
@@ -721,7 +721,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// The lookup is null for any index outside 0 to sizeOfCommentRangeEndArray() - 1.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME, i));
 				bool flag = cTMarkupRange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -747,8 +747,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Counts only akpl elements, independent of the start markers.
-				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl);
+				// Counts only COMMENTRANGEEND_QNAME elements, independent of the start markers.
+				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -766,8 +766,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// The whole akpl sequence is replaced; an empty array removes every end marker.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl);
+				// The whole COMMENTRANGEEND_QNAME sequence is replaced; an empty array removes every end marker.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -785,7 +785,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// Overwrites only an existing element; it cannot append.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME, i));
 				bool flag = cTMarkupRange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -811,8 +811,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// The akpl elements at i and after move up one index.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl, i));
+				// The COMMENTRANGEEND_QNAME elements at i and after move up one index.
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME, i));
 				result = cTMarkupRange;
 			}
 			finally
@@ -833,7 +833,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// The new element takes index equal to the previous count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME));
 				result = cTMarkupRange;
 			}
 			finally
@@ -852,8 +852,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Later akpl elements shift down by one.
-				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpl, i);
+				// Later COMMENTRANGEEND_QNAME elements shift down by one.
+				store.remove_element((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.COMMENTRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -912,9 +912,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// The akpm elements are collected in document order into a fresh list and copied
+				// The CUSTOMXMLINSRANGESTART_QNAME elements are collected in document order into a fresh list and copied
 				// into an exactly sized array.
-				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm, (global::java.util.List)arrayList);
+				store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME, (global::java.util.List)arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])array);
 				return array;
@@ -936,7 +936,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The lookup gives null for an index outside 0 to
 				// sizeOfCustomXmlInsRangeStartArray() - 1.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME, i));
 				bool flag = cTTrackChange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -962,8 +962,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Only akpm elements are counted.
-				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm);
+				// Only CUSTOMXMLINSRANGESTART_QNAME elements are counted.
+				result = store.count_elements((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -981,8 +981,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Every akpm element is replaced by the array's contents, in order.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm);
+				// Every CUSTOMXMLINSRANGESTART_QNAME element is replaced by the array's contents, in order.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, (global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -1000,7 +1000,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// The element must already exist at i; this setter does not append.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.find_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME, i));
 				bool flag = cTTrackChange == null;
 				bool flag2 = flag;
 				if (flag2)
@@ -1027,7 +1027,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
 				// Elements from i onward move up one index to make room for the new empty element.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm, i));
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.insert_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME, i));
 				result = cTTrackChange;
 			}
 			finally
@@ -1047,8 +1047,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				global::org.apache.xmlbeans.impl.values.TypeStore store = this.get_store();
 				this.check_orphaned();
-				// Appends after the last akpm element, at index equal to the old count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.akpm));
+				// Appends after the last CUSTOMXMLINSRANGESTART_QNAME element, at index equal to the old count.
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cTTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)store.add_element_user((global::javax.xml.@namespace.QName)global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl.CUSTOMXMLINSRANGESTART_QNAME));
 				result = cTTrackChange;
 			}
 			finally

@@ -12,7 +12,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Removes the insertion-range start marker at position i; indexes of later markers
                 // of the same kind shift down by one.
-                store.remove_element(akpm, i);
+                store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
             }
         }
         
@@ -36,7 +36,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // present at this moment; when none exist the result is an empty array, never
                 // null.
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
-                store.find_all_element_users(akpn, objectValList);
+                store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, objectValList);
                 // The array is sized from the collected count before copying, so toArray fills it
                 // in place; with three end markers in the cell the result has length three.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[objectValList.size()];
@@ -51,7 +51,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Indexes count only elements of this one kind, in document order, starting at
                 // zero; other children of the cell do not count towards i.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(akpn, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 // A missing element comes back as null from the store, so the null test is what
                 // turns an out-of-range index, negative or too large, into an
                 // IndexOutOfBoundsException.
@@ -68,7 +68,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The count covers only insertion-range end markers; zero means the cell holds
                 // none, and valid indexes then run from zero to one less than this value.
-                return store.count_elements(akpn);
+                return store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
         
@@ -78,7 +78,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Replaces the whole set of insertion-range end markers with the given array, so
                 // markers not in the array are gone afterwards.
-                arraySetterHelper(ctmarr, akpn);
+                arraySetterHelper(ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
         
@@ -88,7 +88,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Setting by index never grows the sequence; the element must already exist at i,
                 // otherwise the call throws.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(akpn, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Inserts a new empty marker before the one now at i, so it takes index i and the
                 // later ones move up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(akpn, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Appends a new empty marker after the existing ones of this kind; its index
                 // becomes the previous size.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(akpn);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
                 return target;
             }
         }
@@ -126,7 +126,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // After removal the size drops by one, so a loop that removes by ascending index
                 // skips every second marker; removing from the highest index down avoids that.
-                store.remove_element(akpn, i);
+                store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
             }
         }
         
@@ -149,7 +149,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
                 // Collects the deletion-range start markers in document order into a new list,
                 // kept apart from the cell.
-                store.find_all_element_users(akpo, objectValList);
+                store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, objectValList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -161,7 +161,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Index i counts deletion-range start markers only, starting at zero.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(akpo, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 // A null result means no marker exists at i, which is reported as an out-of-range
                 // index rather than returned.
                 if (target == null) {
@@ -175,7 +175,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlDelRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(akpo);
+                return store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
         
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Replaces every deletion-range start marker in the cell with the contents of the
                 // given array.
-                arraySetterHelper(cttcarr, akpo);
+                arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
         
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Looks up the existing marker first, so this setter can only overwrite and never
                 // appends.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(akpo, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -209,7 +209,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The new marker takes index i and the markers formerly at i and above move up by
                 // one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(akpo, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The new marker is appended at the end, taking the index equal to the previous
                 // count.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(akpo);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
                 return target;
             }
         }
@@ -230,7 +230,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later deletion-range start markers shift down by one index after this call.
-                store.remove_element(akpo, i);
+                store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
             }
         }
         
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
                 // Snapshot of the deletion-range end markers; later changes to the cell do not
                 // alter the returned array.
-                store.find_all_element_users(akpp, objectValList);
+                store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, objectValList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -265,7 +265,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Counts deletion-range end markers only, from zero.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(akpp, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 // An absent marker at i becomes an IndexOutOfBoundsException, never a null return.
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -278,7 +278,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlDelRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(akpp);
+                return store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
         
@@ -287,7 +287,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces the full set of deletion-range end markers with the given array.
-                arraySetterHelper(ctmarr, akpp);
+                arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
         
@@ -296,7 +296,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // The marker at i must already exist; this setter does not create one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(akpp, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Inserts before position i; markers from i onward move up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(akpp, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -319,7 +319,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Appends after the last deletion-range end marker.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(akpp);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
                 return target;
             }
         }
@@ -329,7 +329,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Markers after i move down by one index once this one is removed.
-                store.remove_element(akpp, i);
+                store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
             }
         }
         
@@ -350,7 +350,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
                 // Copies the move-from range start markers into a new list, in document order.
-                store.find_all_element_users(akpq, objectValList);
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, objectValList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -362,7 +362,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Index i counts move-from range start markers only, from zero.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(akpq, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 // A null lookup means the index is out of range, so it is rejected here.
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -375,7 +375,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveFromRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(akpq);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
         
@@ -384,7 +384,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces all move-from range start markers with the given array.
-                arraySetterHelper(cttcarr, akpq);
+                arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
         
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Overwrites an existing marker only; an index past the end throws instead of
                 // appending.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(akpq, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -407,7 +407,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // The new marker takes index i, and those at i and beyond shift up by one.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(akpq, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -417,7 +417,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Appends at the end of the move-from range start markers.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(akpq);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
                 return target;
             }
         }
@@ -427,7 +427,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later move-from range start markers shift down by one after removal.
-                store.remove_element(akpq, i);
+                store.remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
             }
         }
         
@@ -449,7 +449,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 global::java.util.ArrayList objectValList = new global::java.util.ArrayList();
                 // A snapshot of the move-from range end markers; empty when the cell has none.
-                store.find_all_element_users(akpr, objectValList);
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, objectValList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[objectValList.size()];
                 objectValList.toArray(result);
                 return result;
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Index i counts move-from range end markers only, from zero.
-                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(akpr, i);
+                global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 // A missing marker at i is reported as an IndexOutOfBoundsException.
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveFromRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return store.count_elements(akpr);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -483,7 +483,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces the full set of move-from range end markers with the given array.
-                arraySetterHelper(ctmarr, akpr);
+                arraySetterHelper(ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
     }

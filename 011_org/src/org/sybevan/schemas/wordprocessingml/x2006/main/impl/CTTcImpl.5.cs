@@ -22,7 +22,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // find_element_user returns null rather than throwing when index i has no matching
                 // child, so the null check below is the only bounds check on this path. Negative
                 // or too-large indexes both end up there.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(akpr, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i)));
                 if ((target == null)) {
                     // The null result becomes the Java IndexOutOfBoundsException so callers see
                     // the same failure type as a java.util.List. Without this, target.set below
@@ -48,7 +48,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // element of this kind. Elements of this kind that were at i or later each move up
                 // one index. The caller fills in the returned object, which is already attached to
                 // the store.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(akpr, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i)));
                 return target;
             }
         }
@@ -63,7 +63,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
                 // add_element_user appends after the last element of this kind, so for a count of
                 // n before the call, the new element has index n afterwards.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(akpr)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME)));
                 return target;
             }
         }
@@ -78,7 +78,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // Removal shifts every later element of this kind down by one, so with three
                 // elements, removing index 0 leaves the old index 2 at index 1. Callers that loop
                 // over indexes while removing should go from the highest index down.
-                store.remove_element(akpr, i);
+                store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
             }
         }
         
@@ -109,7 +109,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.List targetList = new global::java.util.ArrayList();
                 // The matching elements are gathered into a temporary list while the lock is held,
                 // so the count and the contents come from one consistent state of the store.
-                store.find_all_element_users(akps, targetList);
+                store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, targetList);
                 // The array is sized to the number of elements found. With no matching children it
                 // has length zero, and the method returns an empty array, never null.
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
@@ -132,7 +132,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
                 // The cast to CTTrackChange depends on the store creating objects of that type for
                 // this element name. A mismatch would surface here as an invalid cast.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(akps, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -150,7 +150,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // The count comes straight from the store on every call, so it is only current
                 // while the caller holds no stale index. Another thread can change it as soon as
                 // the lock is released.
-                return store.count_elements(akps);
+                return store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
         
@@ -163,7 +163,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // arraySetterHelper replaces the whole set of elements of this kind with the given
                 // array, in its order. An empty array leaves no elements of this kind.
-                this.arraySetterHelper(cttcarr, akps);
+                this.arraySetterHelper(cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
         
@@ -175,7 +175,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(akps, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
                 // The new element becomes index i. Indexes above the current count are rejected or
                 // handled by the store, not by this method.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.insert_element_user(akps, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i)));
                 return target;
             }
         }
@@ -210,7 +210,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
                 // The new element is appended last among elements of this kind, with empty content
                 // that the caller is expected to fill.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.add_element_user(akps)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)(store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME)));
                 return target;
             }
         }
@@ -224,7 +224,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // Indexes after i shrink by one once this returns. The store handles indexes that
                 // do not exist.
-                store.remove_element(akps, i);
+                store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
             }
         }
         
@@ -252,7 +252,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.List targetList = new global::java.util.ArrayList();
                 // The pattern here matches the one above, keeping the count and contents read
                 // under one lock.
-                store.find_all_element_users(akpt, targetList);
+                store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -269,7 +269,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
                 // A null from the store means no element exists at index i. It becomes the Java
                 // IndexOutOfBoundsException below.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(akpt, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -284,7 +284,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveToRangeEndArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return store.count_elements(akpt);
+                return store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
         
@@ -297,7 +297,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // This replaces every existing element of this kind at once, under a single lock,
                 // so other threads never see a half-replaced set.
-                this.arraySetterHelper(ctmarr, akpt);
+                this.arraySetterHelper(ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
         
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(akpt, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -328,7 +328,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
                 // Later elements of this kind shift up by one to make room at index i.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(akpt, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i)));
                 return target;
             }
         }
@@ -341,7 +341,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(akpt)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)(store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME)));
                 return target;
             }
         }
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 // Later elements of this kind shift down by one after the removal.
-                store.remove_element(akpt, i);
+                store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
             }
         }
         
@@ -385,7 +385,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.List targetList = new global::java.util.ArrayList();
                 // The elements are collected under the lock so that the array size and contents
                 // agree.
-                store.find_all_element_users(akpu, targetList);
+                store.find_all_element_users(INS_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -402,7 +402,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // A null from the store is turned into IndexOutOfBoundsException below, so an
                 // index past the end is never returned as a null element.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(akpu, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(INS_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -419,7 +419,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // This is the live count at the time of the call, and it can change once the lock
                 // is released.
-                return store.count_elements(akpu);
+                return store.count_elements(INS_QNAME);
             }
         }
         
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // This replaces all "ins" children with the array contents, in order. Passing an
                 // empty array removes them all.
-                this.arraySetterHelper(ctrtcarr, akpu);
+                this.arraySetterHelper(ctrtcarr, INS_QNAME);
             }
         }
         
@@ -444,7 +444,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(akpu, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(INS_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -464,7 +464,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // The new empty "ins" element is placed at index i, and later ones shift up by
                 // one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.insert_element_user(akpu, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.insert_element_user(INS_QNAME, i)));
                 return target;
             }
         }
@@ -478,7 +478,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // The new empty "ins" element is placed after the last existing one.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.add_element_user(akpu)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.add_element_user(INS_QNAME)));
                 return target;
             }
         }
@@ -491,7 +491,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 // Later "ins" indexes each drop by one after this call.
-                store.remove_element(akpu, i);
+                store.remove_element(INS_QNAME, i);
             }
         }
         
@@ -520,7 +520,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.List targetList = new global::java.util.ArrayList();
                 // The elements are collected under the lock so that the array size and contents
                 // agree.
-                store.find_all_element_users(akpv, targetList);
+                store.find_all_element_users(DEL_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -537,7 +537,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // A null from the store means index i is out of range, and it is reported as
                 // IndexOutOfBoundsException below.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(akpv, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(DEL_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -552,7 +552,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfDelArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return store.count_elements(akpv);
+                return store.count_elements(DEL_QNAME);
             }
         }
         
@@ -564,7 +564,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 // This replaces all "del" children in a single locked step.
-                this.arraySetterHelper(ctrtcarr, akpv);
+                this.arraySetterHelper(ctrtcarr, DEL_QNAME);
             }
         }
         
@@ -576,7 +576,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(akpv, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.find_element_user(DEL_QNAME, i)));
                 if ((target == null)) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -595,7 +595,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // Later "del" elements shift up by one to make room at index i.
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.insert_element_user(akpv, i)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.insert_element_user(DEL_QNAME, i)));
                 return target;
             }
         }
@@ -608,7 +608,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
-                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.add_element_user(akpv)));
+                target = ((global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)(store.add_element_user(DEL_QNAME)));
                 return target;
             }
         }
@@ -621,7 +621,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                 this.check_orphaned();
                 // Later "del" indexes each drop by one after this call.
-                store.remove_element(akpv, i);
+                store.remove_element(DEL_QNAME, i);
             }
         }
         
@@ -652,7 +652,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.List targetList = new global::java.util.ArrayList();
                 // The elements are collected under the lock so that the array length matches the
                 // elements found. With none, the result is an empty array.
-                store.find_all_element_users(akpw, targetList);
+                store.find_all_element_users(MOVEFROM_QNAME, targetList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;

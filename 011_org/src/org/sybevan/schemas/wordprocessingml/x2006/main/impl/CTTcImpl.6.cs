@@ -24,7 +24,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// find_element_user returns null when index i has no element of this kind, so a
 				// null here means i is negative or not below sizeOfMoveFromArray(); it is reported
 				// as IndexOutOfBoundsException, never returned.
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.akpw, i);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.MOVEFROM_QNAME, i);
 				if (ctrunTrackChange1 == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -38,7 +38,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTcImpl.akpw);
+				return this.store.count_elements(CTTcImpl.MOVEFROM_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,7 +49,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Replaces every move-from child with copies of the given array, in order; the
 				// other kinds of children in the cell stay where they are.
-				this.arraySetterHelper(ctrtcarr, CTTcImpl.akpw);
+				this.arraySetterHelper(ctrtcarr, CTTcImpl.MOVEFROM_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -60,7 +60,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Overwrites the content of an existing element in place; it never appends, so i
 				// must already be in range or the call throws.
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.akpw, i);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.MOVEFROM_QNAME, i);
 				if (ctrunTrackChange1 == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -76,7 +76,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Inserts a new empty element before position i, counted among move-from children
 				// only; existing elements at i and after shift up by one.
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.insert_element_user(CTTcImpl.akpw, i);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.insert_element_user(CTTcImpl.MOVEFROM_QNAME, i);
 				return ctrunTrackChange1;
 			}
 		}
@@ -88,7 +88,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Appends after the last existing move-from child and returns the new element,
 				// which the caller fills in.
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.add_element_user(CTTcImpl.akpw);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.add_element_user(CTTcImpl.MOVEFROM_QNAME);
 				return ctrunTrackChange1;
 			}
 		}
@@ -100,7 +100,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Removes the element at i; later move-from children shift down by one, so
 				// removing in a loop should go from the highest index downwards.
-				this.store.remove_element(CTTcImpl.akpw, i);
+				this.store.remove_element(CTTcImpl.MOVEFROM_QNAME, i);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,7 +131,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				ArrayList targetList = new ArrayList();
 				// The snapshot is taken under the lock. Later changes to the cell do not show up
 				// in the returned array, and writing to the array does not change the cell.
-				this.store.find_all_element_users(CTTcImpl.akpx, (List) targetList);
+				this.store.find_all_element_users(CTTcImpl.MOVETO_QNAME, (List) targetList);
 				// Sized from the collected list so toArray fills it exactly; with no move-to
 				// children the result is an empty array, not null.
 				CTRunTrackChange[] ctrunTrackChangeArray = new CTRunTrackChange[((List) targetList).size()];
@@ -150,7 +150,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.akpx, i);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.MOVETO_QNAME, i);
 				if (ctrunTrackChange1 == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -164,7 +164,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTcImpl.akpx);
+				return this.store.count_elements(CTTcImpl.MOVETO_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -175,7 +175,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Replaces all move-to children at once; passing an empty array leaves the cell
 				// with none.
-				this.arraySetterHelper(ctrtcarr, CTTcImpl.akpx);
+				this.arraySetterHelper(ctrtcarr, CTTcImpl.MOVETO_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,7 +184,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.akpx, i);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.find_element_user(CTTcImpl.MOVETO_QNAME, i);
 				if (ctrunTrackChange1 == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -200,7 +200,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// i may be equal to sizeOfMoveToArray(), which puts the new element after the last
 				// one.
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.insert_element_user(CTTcImpl.akpx, i);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.insert_element_user(CTTcImpl.MOVETO_QNAME, i);
 				return ctrunTrackChange1;
 			}
 		}
@@ -210,7 +210,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.add_element_user(CTTcImpl.akpx);
+				CTRunTrackChange ctrunTrackChange1 = (CTRunTrackChange) this.store.add_element_user(CTTcImpl.MOVETO_QNAME);
 				return ctrunTrackChange1;
 			}
 		}
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.store.remove_element(CTTcImpl.akpx, i);
+				this.store.remove_element(CTTcImpl.MOVETO_QNAME, i);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -245,7 +245,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				ArrayList targetList = new ArrayList();
-				this.store.find_all_element_users(CTTcImpl.akpy, (List) targetList);
+				this.store.find_all_element_users(CTTcImpl.OMATHPARA_QNAME, (List) targetList);
 				// The element type is resolved at run time, so the result is typed as object;
 				// callers cast it to the math paragraph array type.
 				object o = ByteCodeHelper.DynamicNewarray(((List) targetList).size(), this.athr());
@@ -260,7 +260,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.find_element_user(CTTcImpl.akpy, i);
+				object o = this.store.find_element_user(CTTcImpl.OMATHPARA_QNAME, i);
 				if (o != null)
 				{
 					// The cast runs only on a found element, so an index that is out of range
@@ -281,7 +281,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTcImpl.akpy);
+				return this.store.count_elements(CTTcImpl.OMATHPARA_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -297,7 +297,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.arraySetterHelper((XmlObject[]) ctomparr, CTTcImpl.akpy);
+				this.arraySetterHelper((XmlObject[]) ctomparr, CTTcImpl.OMATHPARA_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.find_element_user(CTTcImpl.akpy, i);
+				object o = this.store.find_element_user(CTTcImpl.OMATHPARA_QNAME, i);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athr());
@@ -337,7 +337,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The insert returns the new node, which is then cast to the math paragraph type;
 				// null is returned as null.
-				object o = this.store.insert_element_user(CTTcImpl.akpy, i);
+				object o = this.store.insert_element_user(CTTcImpl.OMATHPARA_QNAME, i);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athr());
@@ -352,7 +352,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.add_element_user(CTTcImpl.akpy);
+				object o = this.store.add_element_user(CTTcImpl.OMATHPARA_QNAME);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athr());
@@ -367,7 +367,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				this.store.remove_element(CTTcImpl.akpy, i);
+				this.store.remove_element(CTTcImpl.OMATHPARA_QNAME, i);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				ArrayList targetList = new ArrayList();
-				this.store.find_all_element_users(CTTcImpl.akpz, (List) targetList);
+				this.store.find_all_element_users(CTTcImpl.OMATH_QNAME, (List) targetList);
 				// Fixed-size snapshot of the inline math children, in document order, with the
 				// element type resolved at run time.
 				object o = ByteCodeHelper.DynamicNewarray(((List) targetList).size(), this.athu());
@@ -409,7 +409,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.find_element_user(CTTcImpl.akpz, i);
+				object o = this.store.find_element_user(CTTcImpl.OMATH_QNAME, i);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athu());
@@ -428,7 +428,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTcImpl.akpz);
+				return this.store.count_elements(CTTcImpl.OMATH_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -443,7 +443,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Replaces every inline math child with the contents of the array, after the type
 				// check above.
-				this.arraySetterHelper((XmlObject[]) ctomarr, CTTcImpl.akpz);
+				this.arraySetterHelper((XmlObject[]) ctomarr, CTTcImpl.OMATH_QNAME);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -456,7 +456,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.find_element_user(CTTcImpl.akpz, i);
+				object o = this.store.find_element_user(CTTcImpl.OMATH_QNAME, i);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athu());
@@ -479,7 +479,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.insert_element_user(CTTcImpl.akpz, i);
+				object o = this.store.insert_element_user(CTTcImpl.OMATH_QNAME, i);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athu());
@@ -494,7 +494,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object o = this.store.add_element_user(CTTcImpl.akpz);
+				object o = this.store.add_element_user(CTTcImpl.OMATH_QNAME);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athu());
@@ -510,7 +510,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later inline math children shift down by one after the removal.
-				this.store.remove_element(CTTcImpl.akpz, i);
+				this.store.remove_element(CTTcImpl.OMATH_QNAME, i);
 			}
 		}
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -537,7 +537,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				ArrayList targetList = new ArrayList();
-				this.store.find_all_element_users(CTTcImpl.akqa, (List) targetList);
+				this.store.find_all_element_users(CTTcImpl.ALTCHUNK_QNAME, (List) targetList);
 				// Resolves the chunk element type at run time; with no chunks the array has length
 				// zero.
 				object o = ByteCodeHelper.DynamicNewarray(((List) targetList).size(), this.athx());
@@ -554,7 +554,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// An out-of-range index gives null here, which turns into
 				// IndexOutOfBoundsException below.
-				object o = this.store.find_element_user(CTTcImpl.akqa, i);
+				object o = this.store.find_element_user(CTTcImpl.ALTCHUNK_QNAME, i);
 				if (o != null)
 				{
 					o = ByteCodeHelper.DynamicCast(o, this.athx());
@@ -574,7 +574,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Counts only alternative content chunk children, not the cell's other children.
-				return this.store.count_elements(CTTcImpl.akqa);
+				return this.store.count_elements(CTTcImpl.ALTCHUNK_QNAME);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ public virtual CTP[] getPArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(akoz, targetList);
+                this.store.find_all_element_users(P_QNAME, targetList);
                 // Unlike the list accessor, this is a snapshot: an empty cell gives a zero-length
                 // array, and later edits do not show up in it.
                 CTP[] result = new CTP[targetList.size()];
@@ -25,7 +25,7 @@ public virtual CTP[] getPArray() {
 public virtual CTP getPArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTP target = ((CTP)(CTP)(object)this.store.find_element_user(akoz, i));
+                CTP target = ((CTP)(CTP)(object)this.store.find_element_user(P_QNAME, i));
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -37,7 +37,7 @@ public virtual CTP getPArray(int i) {
 public virtual int sizeOfPArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(akoz);
+                return this.store.count_elements(P_QNAME);
             }
         }
 
@@ -47,7 +47,7 @@ public virtual void setPArray(CTP[] ctparr) {
                 this.check_orphaned();
                 // Replaces every paragraph of this cell with the given ones, in order; other child
                 // kinds are handled by their own setters.
-                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctparr), akoz);
+                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctparr), P_QNAME);
             }
         }
 
@@ -55,7 +55,7 @@ public virtual void setPArray(CTP[] ctparr) {
 public virtual void setPArray(int i, CTP ctp) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTP target = ((CTP)(CTP)(object)this.store.find_element_user(akoz, i));
+                CTP target = ((CTP)(CTP)(object)this.store.find_element_user(P_QNAME, i));
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -72,7 +72,7 @@ public virtual CTP insertNewP(int i) {
                 this.check_orphaned();
                 // Inserts before position i, so the existing paragraphs from i onward move up by
                 // one; i equal to the current count appends.
-                CTP target = ((CTP)(CTP)(object)this.store.insert_element_user(akoz, i));
+                CTP target = ((CTP)(CTP)(object)this.store.insert_element_user(P_QNAME, i));
                 return target;
             }
         }
@@ -81,7 +81,7 @@ public virtual CTP insertNewP(int i) {
 public virtual CTP addNewP() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTP target = ((CTP)(CTP)(object)this.store.add_element_user(akoz));
+                CTP target = ((CTP)(CTP)(object)this.store.add_element_user(P_QNAME));
                 return target;
             }
         }
@@ -92,7 +92,7 @@ public virtual void removeP(int i) {
                 this.check_orphaned();
                 // Removing shifts every later paragraph down by one; when removing several, go
                 // from the highest index down so the remaining indexes stay valid.
-                this.store.remove_element(akoz, i);
+                this.store.remove_element(P_QNAME, i);
             }
         }
 
@@ -117,7 +117,7 @@ public virtual CTTbl[] getTblArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(akpa, targetList);
+                this.store.find_all_element_users(TBL_QNAME, targetList);
                 CTTbl[] result = new CTTbl[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -128,7 +128,7 @@ public virtual CTTbl[] getTblArray() {
 public virtual CTTbl getTblArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.find_element_user(akpa, i));
+                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.find_element_user(TBL_QNAME, i));
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -140,7 +140,7 @@ public virtual CTTbl getTblArray(int i) {
 public virtual int sizeOfTblArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(akpa);
+                return this.store.count_elements(TBL_QNAME);
             }
         }
 
@@ -148,7 +148,7 @@ public virtual int sizeOfTblArray() {
 public virtual void setTblArray(CTTbl[] cttarr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])cttarr), akpa);
+                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])cttarr), TBL_QNAME);
             }
         }
 
@@ -156,7 +156,7 @@ public virtual void setTblArray(CTTbl[] cttarr) {
 public virtual void setTblArray(int i, CTTbl ctt) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.find_element_user(akpa, i));
+                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.find_element_user(TBL_QNAME, i));
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -168,7 +168,7 @@ public virtual void setTblArray(int i, CTTbl ctt) {
 public virtual CTTbl insertNewTbl(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.insert_element_user(akpa, i));
+                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.insert_element_user(TBL_QNAME, i));
                 return target;
             }
         }
@@ -177,7 +177,7 @@ public virtual CTTbl insertNewTbl(int i) {
 public virtual CTTbl addNewTbl() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.add_element_user(akpa));
+                CTTbl target = ((CTTbl)(CTTbl)(object)this.store.add_element_user(TBL_QNAME));
                 return target;
             }
         }
@@ -186,7 +186,7 @@ public virtual CTTbl addNewTbl() {
 public virtual void removeTbl(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(akpa, i);
+                this.store.remove_element(TBL_QNAME, i);
             }
         }
 
@@ -206,7 +206,7 @@ public virtual CTProofErr[] getProofErrArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(akpb, targetList);
+                this.store.find_all_element_users(PROOFERR_QNAME, targetList);
                 CTProofErr[] result = new CTProofErr[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -217,7 +217,7 @@ public virtual CTProofErr[] getProofErrArray() {
 public virtual CTProofErr getProofErrArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.find_element_user(akpb, i));
+                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.find_element_user(PROOFERR_QNAME, i));
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -229,7 +229,7 @@ public virtual CTProofErr getProofErrArray(int i) {
 public virtual int sizeOfProofErrArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(akpb);
+                return this.store.count_elements(PROOFERR_QNAME);
             }
         }
 
@@ -237,7 +237,7 @@ public virtual int sizeOfProofErrArray() {
 public virtual void setProofErrArray(CTProofErr[] ctpearr) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctpearr), akpb);
+                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctpearr), PROOFERR_QNAME);
             }
         }
 
@@ -245,7 +245,7 @@ public virtual void setProofErrArray(CTProofErr[] ctpearr) {
 public virtual void setProofErrArray(int i, CTProofErr ctpe) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.find_element_user(akpb, i));
+                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.find_element_user(PROOFERR_QNAME, i));
                 if (target == null) {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
@@ -257,7 +257,7 @@ public virtual void setProofErrArray(int i, CTProofErr ctpe) {
 public virtual CTProofErr insertNewProofErr(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.insert_element_user(akpb, i));
+                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.insert_element_user(PROOFERR_QNAME, i));
                 return target;
             }
         }
@@ -266,7 +266,7 @@ public virtual CTProofErr insertNewProofErr(int i) {
 public virtual CTProofErr addNewProofErr() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.add_element_user(akpb));
+                CTProofErr target = ((CTProofErr)(CTProofErr)(object)this.store.add_element_user(PROOFERR_QNAME));
                 return target;
             }
         }
@@ -275,7 +275,7 @@ public virtual CTProofErr addNewProofErr() {
 public virtual void removeProofErr(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(akpb, i);
+                this.store.remove_element(PROOFERR_QNAME, i);
             }
         }
 
@@ -295,7 +295,7 @@ public virtual object getPermStartArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(akpc, targetList);
+                this.store.find_all_element_users(PERMSTART_QNAME, targetList);
                 // The result array is created with the run-time element type instead of as a plain
                 // object array, so the caller can cast it to the typed marker array.
                 object result = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(targetList.size(), atgr());
@@ -308,7 +308,7 @@ public virtual object getPermStartArray() {
 public virtual object getPermStartArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                object target = this.store.find_element_user(akpc, i);
+                object target = this.store.find_element_user(PERMSTART_QNAME, i);
                 // A cast is needed because this marker type is resolved at run time rather than
                 // named statically; the null guard keeps a missing element as null so it reaches
                 // the index check below.
@@ -329,7 +329,7 @@ public virtual object getPermStartArray(int i) {
 public virtual int sizeOfPermStartArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(akpc);
+                return this.store.count_elements(PERMSTART_QNAME);
             }
         }
 
@@ -343,7 +343,7 @@ public virtual void setPermStartArray(object ctpsarr) {
             }
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctpsarr), akpc);
+                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctpsarr), PERMSTART_QNAME);
             }
         }
 
@@ -356,7 +356,7 @@ public virtual void setPermStartArray(int i, object ctps) {
             }
             lock (this.monitor()) {
                 this.check_orphaned();
-                object target = this.store.find_element_user(akpc, i);
+                object target = this.store.find_element_user(PERMSTART_QNAME, i);
                 if (target != null) {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atgr());
                 }
@@ -373,7 +373,7 @@ public virtual void setPermStartArray(int i, object ctps) {
 public virtual object insertNewPermStart(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                object target = this.store.insert_element_user(akpc, i);
+                object target = this.store.insert_element_user(PERMSTART_QNAME, i);
                 // A null from the store is passed through unchanged; only a real element is cast
                 // to the marker type.
                 if (target != null) {
@@ -387,7 +387,7 @@ public virtual object insertNewPermStart(int i) {
 public virtual object addNewPermStart() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                object target = this.store.add_element_user(akpc);
+                object target = this.store.add_element_user(PERMSTART_QNAME);
                 if (target != null) {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atgr());
                 }
@@ -399,7 +399,7 @@ public virtual object addNewPermStart() {
 public virtual void removePermStart(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                this.store.remove_element(akpc, i);
+                this.store.remove_element(PERMSTART_QNAME, i);
             }
         }
 
@@ -419,7 +419,7 @@ public virtual object getPermEndArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(akpd, targetList);
+                this.store.find_all_element_users(PERMEND_QNAME, targetList);
                 object result = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(targetList.size(), atgu());
                 targetList.toArray(((object[])(object[])result));
                 return result;
@@ -430,7 +430,7 @@ public virtual object getPermEndArray() {
 public virtual object getPermEndArray(int i) {
             lock (this.monitor()) {
                 this.check_orphaned();
-                object target = this.store.find_element_user(akpd, i);
+                object target = this.store.find_element_user(PERMEND_QNAME, i);
                 if (target != null) {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, atgu());
                 }
@@ -445,7 +445,7 @@ public virtual object getPermEndArray(int i) {
 public virtual int sizeOfPermEndArray() {
             lock (this.monitor()) {
                 this.check_orphaned();
-                return this.store.count_elements(akpd);
+                return this.store.count_elements(PERMEND_QNAME);
             }
         }
 
@@ -460,7 +460,7 @@ public virtual void setPermEndArray(object ctparr) {
                 this.check_orphaned();
                 // Replaces all end markers of this cell with the given array, in order, leaving
                 // start markers alone; keeping starts and ends paired is up to the caller.
-                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctparr), akpd);
+                this.arraySetterHelper(((org.apache.xmlbeans.XmlObject[])ctparr), PERMEND_QNAME);
             }
         }
     }
