@@ -139,4 +139,17 @@ public class Part011Tests
         Assert.Same(nested, tables.get(0));
         Assert.Equal(0, cell.getAltChunkList().size());
     }
+    [Fact]
+    public void BodyHoldsParagraphsTablesAndCustomXmlBlocks()
+    {
+        // CTBodyImpl: w:p and w:tbl bind to their implementations; its customXml accessors return
+        // object, and the list getter's signature names CTCustomXmlBlock.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTBodyImpl body = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTBodyImpl(null);
+        CTP p = body.addNewP();
+        body.addNewTbl();
+        Assert.Same(p, body.getPList().get(0));
+        Assert.Equal(1, body.getTblList().size());
+        Assert.IsAssignableFrom<CTCustomXmlBlock>(body.addNewCustomXml());
+        Assert.Equal(1, body.getCustomXmlList().size());
+    }
 }

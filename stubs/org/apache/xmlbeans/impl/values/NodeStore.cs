@@ -170,19 +170,23 @@ namespace org.apache.xmlbeans.impl.values
                     if (r.IsInterface && typeof(XmlObject).IsAssignableFrom(r)) return r;
                 }
             // With neither, the element has the type the other generated classes of the package give
-            // it (w:permEnd is a CTPerm wherever it occurs).
+            // it, when they all agree (w:permEnd is a CTPerm wherever it occurs; w:customXml is not
+            // the same type in a body and in a row, so it is left unbound).
             if (!attribute && askSiblings)
                 return siblingAnswers.GetOrAdd(parent.Namespace + "|" + localName, key =>
                 {
                     Type[] types;
                     try { types = parent.Assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
+                    Type agreed = null;
                     foreach (Type sibling in types)
                     {
                         if (sibling == null || sibling == parent || sibling.IsInterface || sibling.Namespace != parent.Namespace || !typeof(XmlObjectBase).IsAssignableFrom(sibling)) continue;
                         Type r = ChildInterface(sibling, localName, false, false);
-                        if (r != null) return r;
+                        if (r == null) continue;
+                        if (agreed != null && agreed != r) return null;
+                        agreed = r;
                     }
-                    return null;
+                    return agreed;
                 });
             return null;
         }

@@ -16,7 +16,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The index counts only paragraph elements, not other body children; a null lookup
 				// means the index is past the end.
-				CTP ctp2 = (CTP)this.store.find_element_user(CTBodyImpl.agbl, i);
+				CTP ctp2 = (CTP)this.store.find_element_user(CTBodyImpl.P_QNAME, i);
 				if (ctp2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -38,7 +38,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Inserts a new empty paragraph before the i-th existing paragraph; the position
 				// is among paragraphs only, not among all body children.
-				CTP ctp = (CTP)this.store.insert_element_user(CTBodyImpl.agbl, i);
+				CTP ctp = (CTP)this.store.insert_element_user(CTBodyImpl.P_QNAME, i);
 				result = ctp;
 			}
 			return result;
@@ -52,7 +52,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Appends after the last existing paragraph and returns the new element.
-				CTP ctp = (CTP)this.store.add_element_user(CTBodyImpl.agbl);
+				CTP ctp = (CTP)this.store.add_element_user(CTBodyImpl.P_QNAME);
 				result = ctp;
 			}
 			return result;
@@ -66,7 +66,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Removes the i-th paragraph; later paragraphs shift down by one, so an index held
 				// by a caller for a later paragraph becomes one too high.
-				this.store.remove_element(CTBodyImpl.agbl, i);
+				this.store.remove_element(CTBodyImpl.P_QNAME, i);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Collects all table elements in document order while the lock is held, so the
 				// array is a snapshot and does not track later changes.
-				this.store.find_all_element_users(CTBodyImpl.agbm, arrayList);
+				this.store.find_all_element_users(CTBodyImpl.TBL_QNAME, arrayList);
 				CTTbl[] array = new CTTbl[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -130,7 +130,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				CTTbl ctTbl = (CTTbl)this.store.find_element_user(CTBodyImpl.agbm, i);
+				CTTbl ctTbl = (CTTbl)this.store.find_element_user(CTBodyImpl.TBL_QNAME, i);
 				if (ctTbl == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				result = this.store.count_elements(CTBodyImpl.agbm);
+				result = this.store.count_elements(CTBodyImpl.TBL_QNAME);
 			}
 			return result;
 		}
@@ -160,7 +160,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Replaces every table element with the contents of the given array as one step
 				// under the lock.
-				this.arraySetterHelper(cttarr, CTBodyImpl.agbm);
+				this.arraySetterHelper(cttarr, CTBodyImpl.TBL_QNAME);
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// A null lookup means i is outside the current table count.
-				CTTbl ctTbl = (CTTbl)this.store.find_element_user(CTBodyImpl.agbm, i);
+				CTTbl ctTbl = (CTTbl)this.store.find_element_user(CTBodyImpl.TBL_QNAME, i);
 				if (ctTbl == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -190,7 +190,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The new table is placed before the i-th existing table.
-				CTTbl ctTbl = (CTTbl)this.store.insert_element_user(CTBodyImpl.agbm, i);
+				CTTbl ctTbl = (CTTbl)this.store.insert_element_user(CTBodyImpl.TBL_QNAME, i);
 				result = ctTbl;
 			}
 			return result;
@@ -203,7 +203,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				CTTbl ctTbl = (CTTbl)this.store.add_element_user(CTBodyImpl.agbm);
+				CTTbl ctTbl = (CTTbl)this.store.add_element_user(CTBodyImpl.TBL_QNAME);
 				result = ctTbl;
 			}
 			return result;
@@ -216,7 +216,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Removing a table shifts the indices of the tables after it down by one.
-				this.store.remove_element(CTBodyImpl.agbm, i);
+				this.store.remove_element(CTBodyImpl.TBL_QNAME, i);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Gathers all proofing-error marks in document order into a snapshot array.
-				this.store.find_all_element_users(CTBodyImpl.agbn, arrayList);
+				this.store.find_all_element_users(CTBodyImpl.PROOFERR_QNAME, arrayList);
 				CTProofErr[] array = new CTProofErr[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// A null lookup means i is past the last proofing-error mark.
-				CTProofErr ctProofErr = (CTProofErr)this.store.find_element_user(CTBodyImpl.agbn, i);
+				CTProofErr ctProofErr = (CTProofErr)this.store.find_element_user(CTBodyImpl.PROOFERR_QNAME, i);
 				if (ctProofErr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -293,7 +293,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				result = this.store.count_elements(CTBodyImpl.agbn);
+				result = this.store.count_elements(CTBodyImpl.PROOFERR_QNAME);
 			}
 			return result;
 		}
@@ -305,7 +305,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The whole set of proofing-error marks is replaced in one step.
-				this.arraySetterHelper(ctpearr, CTBodyImpl.agbn);
+				this.arraySetterHelper(ctpearr, CTBodyImpl.PROOFERR_QNAME);
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Only an existing mark can be overwritten; out-of-range indices throw.
-				CTProofErr ctProofErr = (CTProofErr)this.store.find_element_user(CTBodyImpl.agbn, i);
+				CTProofErr ctProofErr = (CTProofErr)this.store.find_element_user(CTBodyImpl.PROOFERR_QNAME, i);
 				if (ctProofErr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -335,7 +335,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The new mark goes before the i-th existing proofing-error mark.
-				CTProofErr ctProofErr = (CTProofErr)this.store.insert_element_user(CTBodyImpl.agbn, i);
+				CTProofErr ctProofErr = (CTProofErr)this.store.insert_element_user(CTBodyImpl.PROOFERR_QNAME, i);
 				result = ctProofErr;
 			}
 			return result;
@@ -348,7 +348,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				CTProofErr ctProofErr = (CTProofErr)this.store.add_element_user(CTBodyImpl.agbn);
+				CTProofErr ctProofErr = (CTProofErr)this.store.add_element_user(CTBodyImpl.PROOFERR_QNAME);
 				result = ctProofErr;
 			}
 			return result;
@@ -361,7 +361,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later proofing-error marks shift down by one after removal.
-				this.store.remove_element(CTBodyImpl.agbn, i);
+				this.store.remove_element(CTBodyImpl.PROOFERR_QNAME, i);
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(CTBodyImpl.agbo, arrayList);
+				this.store.find_all_element_users(CTBodyImpl.PERMSTART_QNAME, arrayList);
 				// The array's element type is resolved at run time through arbn, so the array is
 				// built dynamically; an empty body yields a zero-length array, never null.
 				var ctPermStartArray = ByteCodeHelper.DynamicNewarray(arrayList.size(), this.arbn());
@@ -421,7 +421,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				object obj = this.store.find_element_user(CTBodyImpl.agbo, i);
+				object obj = this.store.find_element_user(CTBodyImpl.PERMSTART_QNAME, i);
 				if (obj != null)
 				{
 					// The permission-start type is resolved at run time through arbn, so the found
@@ -448,7 +448,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				result = this.store.count_elements(CTBodyImpl.agbo);
+				result = this.store.count_elements(CTBodyImpl.PERMSTART_QNAME);
 			}
 			return result;
 		}
@@ -467,7 +467,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The cast result above is discarded; the raw argument is what gets cast to
 				// XmlObject[] here, so a non-array argument fails at this cast inside the lock.
-				this.arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctpsarr, CTBodyImpl.agbo);
+				this.arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctpsarr, CTBodyImpl.PERMSTART_QNAME);
 			}
 		}
 
@@ -484,7 +484,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The index counts permission-start markers only.
-				object obj = this.store.find_element_user(CTBodyImpl.agbo, i);
+				object obj = this.store.find_element_user(CTBodyImpl.PERMSTART_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbn());
@@ -520,7 +520,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Returns the newly inserted marker cast to the type from arbn; a null from the
 				// store stays null.
-				object obj = this.store.insert_element_user(CTBodyImpl.agbo, i);
+				object obj = this.store.insert_element_user(CTBodyImpl.PERMSTART_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbn());
@@ -539,7 +539,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The appended marker is cast to the arbn type only when the store returns one.
-				object obj = this.store.add_element_user(CTBodyImpl.agbo);
+				object obj = this.store.add_element_user(CTBodyImpl.PERMSTART_QNAME);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbn());
@@ -558,7 +558,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later permission-start markers shift down by one.
-				this.store.remove_element(CTBodyImpl.agbo, i);
+				this.store.remove_element(CTBodyImpl.PERMSTART_QNAME, i);
 			}
 		}
 
@@ -600,7 +600,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(CTBodyImpl.agbp, arrayList);
+				this.store.find_all_element_users(CTBodyImpl.PERMEND_QNAME, arrayList);
 				// The element type comes from arbq at run time; with no permission-end markers the
 				// result is a zero-length array.
 				var ctPermEndArray = ByteCodeHelper.DynamicNewarray(arrayList.size(), arbq());
@@ -619,7 +619,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The index counts permission-end markers only; a null lookup means it is out of
 				// range.
-				object obj = this.store.find_element_user(CTBodyImpl.agbp, i);
+				object obj = this.store.find_element_user(CTBodyImpl.PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbq());
@@ -642,7 +642,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (this.monitor())
 			{
 				this.check_orphaned();
-				result = this.store.count_elements(CTBodyImpl.agbp);
+				result = this.store.count_elements(CTBodyImpl.PERMEND_QNAME);
 			}
 			return result;
 		}
@@ -660,7 +660,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// As in setPermStartArray, the dynamically cast copy is unused and the original
 				// argument is cast to XmlObject[] for the bulk replace.
-				this.arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctparr, CTBodyImpl.agbp);
+				this.arraySetterHelper((org.apache.xmlbeans.XmlObject[])ctparr, CTBodyImpl.PERMEND_QNAME);
 			}
 		}
 
@@ -676,7 +676,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Only an existing permission-end marker can be replaced.
-				object obj = this.store.find_element_user(CTBodyImpl.agbp, i);
+				object obj = this.store.find_element_user(CTBodyImpl.PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbq());
@@ -708,7 +708,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The new end marker goes before the i-th existing one and is cast to the arbq
 				// type.
-				object obj = this.store.insert_element_user(CTBodyImpl.agbp, i);
+				object obj = this.store.insert_element_user(CTBodyImpl.PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbq());
@@ -728,7 +728,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The appended end marker is cast to the arbq type when present.
-				object obj = this.store.add_element_user(CTBodyImpl.agbp);
+				object obj = this.store.add_element_user(CTBodyImpl.PERMEND_QNAME);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, this.arbq());

@@ -23,7 +23,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // detached from its document therefore fails here rather than reading or writing a
                 // tree it no longer belongs to.
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agbz, i);
+                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 // find_element_user yields null when there is no element at index i, for example
                 // when i is 3 but only 2 ends exist. That null is turned into
                 // IndexOutOfBoundsException so the caller never gets a null marker.
@@ -41,9 +41,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The count covers only elements matched by agbz. With 2 ends present, valid
+                // The count covers only elements matched by CUSTOMXMLINSRANGEEND_QNAME. With 2 ends present, valid
                 // indexes are 0 and 1.
-                return store.count_elements(agbz);
+                return store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
 
@@ -53,9 +53,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The whole group matched by agbz is replaced by the given array. The cast to
+                // The whole group matched by CUSTOMXMLINSRANGEEND_QNAME is replaced by the given array. The cast to
                 // XmlObject[] works because a CTMarkup[] is an array of XmlObject-derived items.
-                arraySetterHelper((XmlObject[])ctmarr, agbz);
+                arraySetterHelper((XmlObject[])ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
 
@@ -65,7 +65,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agbz, i);
+                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 // Replacing one item requires that the index already exists. A missing element
                 // throws instead of being created, so use insertNew or addNew to grow the group.
                 if (cTMarkup == null)
@@ -84,9 +84,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The new empty element goes in at position i among the elements matched by agbz.
+                // The new empty element goes in at position i among the elements matched by CUSTOMXMLINSRANGEEND_QNAME.
                 // The caller fills in the returned object.
-                CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(agbz, i);
+                CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 return cTMarkup;
             }
         }
@@ -97,9 +97,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The new empty element is appended after the existing ones in the agbz group and
+                // The new empty element is appended after the existing ones in the CUSTOMXMLINSRANGEEND_QNAME group and
                 // is returned for the caller to fill in.
-                CTMarkup cTMarkup = (CTMarkup)store.add_element_user(agbz);
+                CTMarkup cTMarkup = (CTMarkup)store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
                 return cTMarkup;
             }
         }
@@ -113,7 +113,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // Removing index i shifts every later element in the group down by one. Removing
                 // index 0 of 3 leaves the old items 1 and 2 at indexes 0 and 1, so indexes held
                 // from before are stale.
-                store.remove_element(agbz, i);
+                store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
             }
         }
 
@@ -156,9 +156,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 ArrayList arrayList2 = new ArrayList();
-                // All elements matched by agca are collected in document order. With none present,
+                // All elements matched by CUSTOMXMLDELRANGESTART_QNAME are collected in document order. With none present,
                 // the loop yields an empty array, not null.
-                store.find_all_element_users(agca, arrayList2);
+                store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, arrayList2);
                 // Sizing the array exactly to the list length lets toArray fill it in place. With
                 // 4 matches the array has length 4 and every slot is set.
                 CTTrackChange[] array = new CTTrackChange[arrayList2.size()];
@@ -173,7 +173,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(agca, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 // An index past the end, such as 5 when sizeOfCustomXmlDelRangeStartArray() is 5,
                 // finds nothing and throws IndexOutOfBoundsException.
                 if (cTTrackChange == null)
@@ -190,7 +190,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agca);
+                return store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
 
@@ -200,8 +200,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The whole agca group is replaced by the given array.
-                arraySetterHelper((XmlObject[])cttcarr, agca);
+                // The whole CUSTOMXMLDELRANGESTART_QNAME group is replaced by the given array.
+                arraySetterHelper((XmlObject[])cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
 
@@ -212,7 +212,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The index must already exist. A missing element throws instead of being added.
-                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(agca, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 if (cTTrackChange == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -227,8 +227,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The new element is placed at index i within the agca group.
-                CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(agca, i);
+                // The new element is placed at index i within the CUSTOMXMLDELRANGESTART_QNAME group.
+                CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 return cTTrackChange;
             }
         }
@@ -239,7 +239,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(agca);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
                 return cTTrackChange;
             }
         }
@@ -250,8 +250,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Later elements in the agca group move down by one index.
-                store.remove_element(agca, i);
+                // Later elements in the CUSTOMXMLDELRANGESTART_QNAME group move down by one index.
+                store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
             }
         }
 
@@ -289,9 +289,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 ArrayList arrayList2 = new ArrayList();
-                // All elements matched by agcb are collected in document order. With none present,
+                // All elements matched by CUSTOMXMLDELRANGEEND_QNAME are collected in document order. With none present,
                 // the result is an empty array.
-                store.find_all_element_users(agcb, arrayList2);
+                store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, arrayList2);
                 CTMarkup[] array = new CTMarkup[arrayList2.size()];
                 arrayList2.toArray(array);
                 return array;
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agcb, i);
+                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 // An absent index throws IndexOutOfBoundsException rather than returning null.
                 if (cTMarkup == null)
                 {
@@ -320,7 +320,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agcb);
+                return store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
 
@@ -330,8 +330,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The whole agcb group is replaced by the given array.
-                arraySetterHelper((XmlObject[])ctmarr, agcb);
+                // The whole CUSTOMXMLDELRANGEEND_QNAME group is replaced by the given array.
+                arraySetterHelper((XmlObject[])ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
 
@@ -343,7 +343,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The index must already exist for the replacement to happen, otherwise
                 // IndexOutOfBoundsException is thrown.
-                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agcb, i);
+                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 if (cTMarkup == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -358,7 +358,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(agcb, i);
+                CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 return cTMarkup;
             }
         }
@@ -369,7 +369,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.add_element_user(agcb);
+                CTMarkup cTMarkup = (CTMarkup)store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
                 return cTMarkup;
             }
         }
@@ -380,8 +380,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Later elements in the agcb group shift down by one after the removal.
-                store.remove_element(agcb, i);
+                // Later elements in the CUSTOMXMLDELRANGEEND_QNAME group shift down by one after the removal.
+                store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
             }
         }
 
@@ -419,9 +419,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 ArrayList arrayList2 = new ArrayList();
-                // All elements matched by agcc are collected in document order. With none present,
+                // All elements matched by CUSTOMXMLMOVEFROMRANGESTART_QNAME are collected in document order. With none present,
                 // the result is an empty array.
-                store.find_all_element_users(agcc, arrayList2);
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, arrayList2);
                 CTTrackChange[] array = new CTTrackChange[arrayList2.size()];
                 arrayList2.toArray(array);
                 return array;
@@ -434,7 +434,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(agcc, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 // An absent index throws IndexOutOfBoundsException.
                 if (cTTrackChange == null)
                 {
@@ -450,7 +450,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agcc);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
 
@@ -460,8 +460,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The whole agcc group is replaced by the given array.
-                arraySetterHelper((XmlObject[])cttcarr, agcc);
+                // The whole CUSTOMXMLMOVEFROMRANGESTART_QNAME group is replaced by the given array.
+                arraySetterHelper((XmlObject[])cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
 
@@ -473,7 +473,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The index must already exist, otherwise IndexOutOfBoundsException is thrown and
                 // nothing changes.
-                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(agcc, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 if (cTTrackChange == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(agcc, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 return cTTrackChange;
             }
         }
@@ -499,7 +499,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(agcc);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
                 return cTTrackChange;
             }
         }
@@ -510,8 +510,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Later elements in the agcc group shift down by one.
-                store.remove_element(agcc, i);
+                // Later elements in the CUSTOMXMLMOVEFROMRANGESTART_QNAME group shift down by one.
+                store.remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
             }
         }
 
@@ -549,9 +549,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 ArrayList arrayList2 = new ArrayList();
-                // All elements matched by agcd are collected in document order. With none present,
+                // All elements matched by CUSTOMXMLMOVEFROMRANGEEND_QNAME are collected in document order. With none present,
                 // the result is an empty array.
-                store.find_all_element_users(agcd, arrayList2);
+                store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, arrayList2);
                 CTMarkup[] array = new CTMarkup[arrayList2.size()];
                 arrayList2.toArray(array);
                 return array;
@@ -564,7 +564,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agcd, i);
+                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 // An absent index throws IndexOutOfBoundsException.
                 if (cTMarkup == null)
                 {
@@ -580,7 +580,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agcd);
+                return store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
 
@@ -590,8 +590,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The whole agcd group is replaced by the given array.
-                arraySetterHelper((XmlObject[])ctmarr, agcd);
+                // The whole CUSTOMXMLMOVEFROMRANGEEND_QNAME group is replaced by the given array.
+                arraySetterHelper((XmlObject[])ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
 
@@ -602,7 +602,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // The index must already exist, otherwise IndexOutOfBoundsException is thrown.
-                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agcd, i);
+                CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 if (cTMarkup == null)
                 {
                     throw new IndexOutOfBoundsException();
@@ -617,7 +617,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(agcd, i);
+                CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 return cTMarkup;
             }
         }
@@ -628,7 +628,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkup cTMarkup = (CTMarkup)store.add_element_user(agcd);
+                CTMarkup cTMarkup = (CTMarkup)store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
                 return cTMarkup;
             }
         }
@@ -639,8 +639,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // Later elements in the agcd group shift down by one.
-                store.remove_element(agcd, i);
+                // Later elements in the CUSTOMXMLMOVEFROMRANGEEND_QNAME group shift down by one.
+                store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
             }
         }
     }

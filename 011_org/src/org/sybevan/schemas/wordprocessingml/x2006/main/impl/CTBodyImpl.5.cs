@@ -48,7 +48,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.List targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(agce, targetList);
+                this.store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, targetList);
                 // The array is sized from the collected list, so an empty body yields a
                 // zero-length array, never null.
                 CTTrackChange[] result = new CTTrackChange[targetList.size()];
@@ -68,7 +68,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTTrackChange target = null;
-                target = (CTTrackChange)this.store.find_element_user(agce, i);
+                target = (CTTrackChange)this.store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 // A null from the store means no element exists at i, including a negative i or
                 // one at or past the count; this is reported as IndexOutOfBoundsException rather
                 // than returned.
@@ -81,7 +81,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Counts only elements under the agce name, so this is the valid index range for the
+        /// Counts only elements under the CUSTOMXMLMOVETORANGESTART_QNAME name, so this is the valid index range for the
         /// indexed accessors: 0 up to the count minus one.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -90,7 +90,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(agce);
+                return this.store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
 
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.arraySetterHelper(cttcarr, agce);
+                this.arraySetterHelper(cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
 
@@ -119,7 +119,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTTrackChange target = null;
-                target = (CTTrackChange)this.store.find_element_user(agce, i);
+                target = (CTTrackChange)this.store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 if (target == null)
                 {
                     // Checked before set is called, so a bad index leaves the document unchanged.
@@ -141,7 +141,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTTrackChange target = null;
-                target = (CTTrackChange)this.store.insert_element_user(agce, i);
+                target = (CTTrackChange)this.store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -157,7 +157,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTTrackChange target = null;
-                target = (CTTrackChange)this.store.add_element_user(agce);
+                target = (CTTrackChange)this.store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
                 return target;
             }
         }
@@ -172,7 +172,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.store.remove_element(agce, i);
+                this.store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
             }
         }
 
@@ -214,7 +214,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.List targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(agcf, targetList);
+                this.store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, targetList);
                 CTMarkup[] result = new CTMarkup[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -222,7 +222,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         }
 
         /// <summary>
-        /// Index counts only range end children under agcf.
+        /// Index counts only range end children under CUSTOMXMLMOVETORANGEEND_QNAME.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual CTMarkup getCustomXmlMoveToRangeEndArray(int i)
@@ -231,7 +231,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)this.store.find_element_user(agcf, i);
+                target = (CTMarkup)this.store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 if (target == null)
                 {
                     // Missing element at i is reported as IndexOutOfBoundsException rather than
@@ -248,7 +248,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(agcf);
+                return this.store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
 
@@ -258,7 +258,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.arraySetterHelper(ctmarr, agcf);
+                this.arraySetterHelper(ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
 
@@ -273,7 +273,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)this.store.find_element_user(agcf, i);
+                target = (CTMarkup)this.store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -292,7 +292,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)this.store.insert_element_user(agcf, i);
+                target = (CTMarkup)this.store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTMarkup target = null;
-                target = (CTMarkup)this.store.add_element_user(agcf);
+                target = (CTMarkup)this.store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
                 return target;
             }
         }
@@ -318,14 +318,14 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.store.remove_element(agcf, i);
+                this.store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
             }
         }
 
         /// <summary>
         /// Live list of insertion children, built through arci and ardr. These share the
         /// CTRunTrackChange type with deletions and moved-from content, but are kept apart by the
-        /// agcg name.
+        /// INS_QNAME name.
         /// </summary>
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -360,7 +360,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.List targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(agcg, targetList);
+                this.store.find_all_element_users(INS_QNAME, targetList);
                 CTRunTrackChange[] result = new CTRunTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -375,7 +375,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 CTRunTrackChange target = null;
                 // i counts insertions only.
-                target = (CTRunTrackChange)this.store.find_element_user(agcg, i);
+                target = (CTRunTrackChange)this.store.find_element_user(INS_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -390,7 +390,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(agcg);
+                return this.store.count_elements(INS_QNAME);
             }
         }
 
@@ -400,7 +400,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.arraySetterHelper(ctrtcarr, agcg);
+                this.arraySetterHelper(ctrtcarr, INS_QNAME);
             }
         }
 
@@ -414,7 +414,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.find_element_user(agcg, i);
+                target = (CTRunTrackChange)this.store.find_element_user(INS_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -433,7 +433,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.insert_element_user(agcg, i);
+                target = (CTRunTrackChange)this.store.insert_element_user(INS_QNAME, i);
                 return target;
             }
         }
@@ -445,7 +445,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.add_element_user(agcg);
+                target = (CTRunTrackChange)this.store.add_element_user(INS_QNAME);
                 return target;
             }
         }
@@ -459,13 +459,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.store.remove_element(agcg, i);
+                this.store.remove_element(INS_QNAME, i);
             }
         }
 
         /// <summary>
         /// Live list of deletion children, built through arcj and ards and kept apart from
-        /// insertions by the agch name.
+        /// insertions by the DEL_QNAME name.
         /// </summary>
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -499,7 +499,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.List targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(agch, targetList);
+                this.store.find_all_element_users(DEL_QNAME, targetList);
                 CTRunTrackChange[] result = new CTRunTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -514,7 +514,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 CTRunTrackChange target = null;
                 // i counts deletions only, so it is not interchangeable with an insertion index.
-                target = (CTRunTrackChange)this.store.find_element_user(agch, i);
+                target = (CTRunTrackChange)this.store.find_element_user(DEL_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -529,7 +529,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(agch);
+                return this.store.count_elements(DEL_QNAME);
             }
         }
 
@@ -542,7 +542,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.arraySetterHelper(ctrtcarr, agch);
+                this.arraySetterHelper(ctrtcarr, DEL_QNAME);
             }
         }
 
@@ -556,7 +556,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.find_element_user(agch, i);
+                target = (CTRunTrackChange)this.store.find_element_user(DEL_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -575,7 +575,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.insert_element_user(agch, i);
+                target = (CTRunTrackChange)this.store.insert_element_user(DEL_QNAME, i);
                 return target;
             }
         }
@@ -587,7 +587,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.add_element_user(agch);
+                target = (CTRunTrackChange)this.store.add_element_user(DEL_QNAME);
                 return target;
             }
         }
@@ -601,12 +601,12 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.store.remove_element(agch, i);
+                this.store.remove_element(DEL_QNAME, i);
             }
         }
 
         /// <summary>
-        /// Live list of moved-from children, built through arck and ardt, under the agci name.
+        /// Live list of moved-from children, built through arck and ardt, under the MOVEFROM_QNAME name.
         /// </summary>
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -641,7 +641,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 global::java.util.List targetList = new global::java.util.ArrayList();
-                this.store.find_all_element_users(agci, targetList);
+                this.store.find_all_element_users(MOVEFROM_QNAME, targetList);
                 CTRunTrackChange[] result = new CTRunTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -656,7 +656,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 this.check_orphaned();
                 CTRunTrackChange target = null;
                 // i counts moved-from elements only.
-                target = (CTRunTrackChange)this.store.find_element_user(agci, i);
+                target = (CTRunTrackChange)this.store.find_element_user(MOVEFROM_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -674,7 +674,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                return this.store.count_elements(agci);
+                return this.store.count_elements(MOVEFROM_QNAME);
             }
         }
 
@@ -687,7 +687,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (this.monitor())
             {
                 this.check_orphaned();
-                this.arraySetterHelper(ctrtcarr, agci);
+                this.arraySetterHelper(ctrtcarr, MOVEFROM_QNAME);
             }
         }
 
@@ -702,7 +702,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 this.check_orphaned();
                 CTRunTrackChange target = null;
-                target = (CTRunTrackChange)this.store.find_element_user(agci, i);
+                target = (CTRunTrackChange)this.store.find_element_user(MOVEFROM_QNAME, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();

@@ -24,7 +24,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The store returns null for any index that has no element, whether negative or at
                 // or past the count. That null is turned into an IndexOutOfBoundsException so
                 // callers get an exception instead of a null.
-                CTMoveBookmark cTMoveBookmark = (CTMoveBookmark)store.find_element_user(agbu, i);
+                CTMoveBookmark cTMoveBookmark = (CTMoveBookmark)store.find_element_user(MOVETORANGESTART_QNAME, i);
                 if (cTMoveBookmark == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -47,7 +47,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // at i and after it shift up by one, so indexes a caller saved earlier now point
                 // one element further on. The new empty element is returned for the caller to fill
                 // in.
-                CTMoveBookmark inserted = (CTMoveBookmark)store.insert_element_user(agbu, i);
+                CTMoveBookmark inserted = (CTMoveBookmark)store.insert_element_user(MOVETORANGESTART_QNAME, i);
                 return inserted;
             }
         }
@@ -61,7 +61,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Appends after the last element of this kind. No index is needed, so this call
                 // never raises an out-of-range error.
-                CTMoveBookmark inserted = (CTMoveBookmark)store.add_element_user(agbu);
+                CTMoveBookmark inserted = (CTMoveBookmark)store.add_element_user(MOVETORANGESTART_QNAME);
                 return inserted;
             }
         }
@@ -75,7 +75,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Removing at i shifts the later elements of this kind down by one. Saved indexes
                 // and array snapshots taken before the call go stale.
-                store.remove_element(agbu, i);
+                store.remove_element(MOVETORANGESTART_QNAME, i);
             }
         }
         #endregion
@@ -105,7 +105,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The result is a snapshot taken under the lock. Later inserts or removals do not
                 // change this array, though its items are the live elements.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                store.find_all_element_users(agbv, targetList);
+                store.find_all_element_users(MOVETORANGEEND_QNAME, targetList);
                 // The array is sized from the matches found. With no such markers it has length
                 // zero, not null. For example, three matches give an array of length 3 filled in
                 // document order.
@@ -124,7 +124,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // A missing element becomes an IndexOutOfBoundsException rather than a null
                 // return. A null result here therefore never means an empty slot.
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(agbv, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(MOVETORANGEEND_QNAME, i);
                 if (cTMarkupRange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The count covers only elements of this one kind in the body. It is the exclusive
                 // upper bound for the indexed get, set and remove calls, and the inclusive upper
                 // bound for insertNew.
-                return store.count_elements(agbv);
+                return store.count_elements(MOVETORANGEEND_QNAME);
             }
         }
         #endregion
@@ -157,7 +157,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // Replaces every element of this kind with the contents of the given array, in its
                 // order. A zero-length array leaves none of them. Elements of the other kinds are
                 // not touched.
-                arraySetterHelper(ctmrarr, agbv);
+                arraySetterHelper(ctmrarr, MOVETORANGEEND_QNAME);
             }
         }
         #endregion
@@ -170,7 +170,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The element at i must already exist. Setting never grows the sequence; use
                 // insertNew or addNew to add a slot first.
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(agbv, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(MOVETORANGEEND_QNAME, i);
                 if (cTMarkupRange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -186,7 +186,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange inserted = (CTMarkupRange)store.insert_element_user(agbv, i);
+                CTMarkupRange inserted = (CTMarkupRange)store.insert_element_user(MOVETORANGEEND_QNAME, i);
                 return inserted;
             }
         }
@@ -198,7 +198,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange inserted = (CTMarkupRange)store.add_element_user(agbv);
+                CTMarkupRange inserted = (CTMarkupRange)store.add_element_user(MOVETORANGEEND_QNAME);
                 return inserted;
             }
         }
@@ -210,7 +210,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(agbv, i);
+                store.remove_element(MOVETORANGEEND_QNAME, i);
             }
         }
         #endregion
@@ -239,7 +239,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // Collects the comment range start markers in document order into a temporary
                 // list, which is then copied into a typed array.
-                store.find_all_element_users(agbw, targetList);
+                store.find_all_element_users(COMMENTRANGESTART_QNAME, targetList);
                 CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(agbw, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (cTMarkupRange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -269,7 +269,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agbw);
+                return store.count_elements(COMMENTRANGESTART_QNAME);
             }
         }
         #endregion
@@ -282,7 +282,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The whole sequence of comment range start markers is rewritten. Indexes held
                 // from before this call are no longer meaningful.
-                arraySetterHelper(ctmrarr, agbw);
+                arraySetterHelper(ctmrarr, COMMENTRANGESTART_QNAME);
             }
         }
         #endregion
@@ -295,7 +295,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Writes into the existing marker at i. An index equal to the current count is
                 // rejected, unlike insertNewCommentRangeStart, which accepts it.
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(agbw, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(COMMENTRANGESTART_QNAME, i);
                 if (cTMarkupRange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -313,7 +313,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Inserting at an index equal to the current count places the marker last, the
                 // same as addNewCommentRangeStart.
-                CTMarkupRange inserted = (CTMarkupRange)store.insert_element_user(agbw, i);
+                CTMarkupRange inserted = (CTMarkupRange)store.insert_element_user(COMMENTRANGESTART_QNAME, i);
                 return inserted;
             }
         }
@@ -325,7 +325,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange inserted = (CTMarkupRange)store.add_element_user(agbw);
+                CTMarkupRange inserted = (CTMarkupRange)store.add_element_user(COMMENTRANGESTART_QNAME);
                 return inserted;
             }
         }
@@ -337,7 +337,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(agbw, i);
+                store.remove_element(COMMENTRANGESTART_QNAME, i);
             }
         }
         #endregion
@@ -364,7 +364,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // Comment range end markers are kept as a separate sequence from the start
                 // markers. The two counts are not kept equal by this class.
-                store.find_all_element_users(agbx, targetList);
+                store.find_all_element_users(COMMENTRANGEEND_QNAME, targetList);
                 CTMarkupRange[] result = new CTMarkupRange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -378,7 +378,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(agbx, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (cTMarkupRange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agbx);
+                return store.count_elements(COMMENTRANGEEND_QNAME);
             }
         }
         #endregion
@@ -405,7 +405,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                arraySetterHelper(ctmrarr, agbx);
+                arraySetterHelper(ctmrarr, COMMENTRANGEEND_QNAME);
             }
         }
         #endregion
@@ -416,7 +416,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(agbx, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)store.find_element_user(COMMENTRANGEEND_QNAME, i);
                 if (cTMarkupRange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -432,7 +432,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange inserted = (CTMarkupRange)store.insert_element_user(agbx, i);
+                CTMarkupRange inserted = (CTMarkupRange)store.insert_element_user(COMMENTRANGEEND_QNAME, i);
                 return inserted;
             }
         }
@@ -444,7 +444,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTMarkupRange inserted = (CTMarkupRange)store.add_element_user(agbx);
+                CTMarkupRange inserted = (CTMarkupRange)store.add_element_user(COMMENTRANGEEND_QNAME);
                 return inserted;
             }
         }
@@ -458,7 +458,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Removes only the end marker. Any matching start marker stays in place, so the
                 // pairing is the caller's responsibility.
-                store.remove_element(agbx, i);
+                store.remove_element(COMMENTRANGEEND_QNAME, i);
             }
         }
         #endregion
@@ -485,7 +485,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
                 // Gathers the custom XML insert range start markers, which are typed as
                 // CTTrackChange, not CTMarkupRange.
-                store.find_all_element_users(agby, targetList);
+                store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, targetList);
                 CTTrackChange[] result = new CTTrackChange[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -499,7 +499,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(agby, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (cTTrackChange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -515,7 +515,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                return store.count_elements(agby);
+                return store.count_elements(CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
         #endregion
@@ -528,7 +528,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The array replaces all custom XML insert range start markers. Contents are
                 // copied in, so the caller's objects remain separate.
-                arraySetterHelper(cttcarr, agby);
+                arraySetterHelper(cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
             }
         }
         #endregion
@@ -541,7 +541,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The index is checked through the lookup result, not against
                 // sizeOfCustomXmlInsRangeStartArray. Both give the same bound under the lock.
-                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(agby, i);
+                CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 if (cTTrackChange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -557,7 +557,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange inserted = (CTTrackChange)store.insert_element_user(agby, i);
+                CTTrackChange inserted = (CTTrackChange)store.insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
                 return inserted;
             }
         }
@@ -569,7 +569,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                CTTrackChange inserted = (CTTrackChange)store.add_element_user(agby);
+                CTTrackChange inserted = (CTTrackChange)store.add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
                 return inserted;
             }
         }
@@ -581,7 +581,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                store.remove_element(agby, i);
+                store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
             }
         }
         #endregion
@@ -609,7 +609,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The end markers of custom XML insert ranges use the plainer CTMarkup type. The
                 // array is therefore typed as CTMarkup[] and stays separate from the start
                 // markers.
-                store.find_all_element_users(agbz, targetList);
+                store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, targetList);
                 CTMarkup[] result = new CTMarkup[targetList.size()];
                 targetList.toArray(result);
                 return result;
