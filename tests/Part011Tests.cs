@@ -152,4 +152,19 @@ public class Part011Tests
         Assert.IsAssignableFrom<CTCustomXmlBlock>(body.addNewCustomXml());
         Assert.Equal(1, body.getCustomXmlList().size());
     }
+    [Fact]
+    public void HeaderHoldsParagraphsAndTables()
+    {
+        // CTHdrFtrImpl: the paragraph accessors were filled (the pieces lack them), the table
+        // accessors are the shipped ones; both lists are live.
+        CTHdrFtr header = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl(null);
+        CTP p = header.addNewP();
+        Assert.Equal(1, header.sizeOfPArray());
+        Assert.Same(p, header.getPList().get(0));
+        Assert.Same(p, header.getPArray(0));
+        header.addNewTbl();
+        Assert.Equal(1, header.getTblList().size());
+        header.removeP(0);
+        Assert.Empty(header.getPArray());
+    }
 }

@@ -19,7 +19,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// used.
 				check_orphaned();
 				// Removes the i-th permission end marker; later markers shift down one index.
-				store.remove_element(agwj, i);
+				store.remove_element(PERMEND_QNAME, i);
 			}
 		}
 		
@@ -61,7 +61,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList intList = new global::java.util.ArrayList();
-				store.find_all_element_users(agwk, intList);
+				store.find_all_element_users(BOOKMARKSTART_QNAME, intList);
 				// The array is sized from the count found while the lock is held, so it is filled
 				// exactly, with no trailing nulls.
 				CTBookmark[] array = new CTBookmark[intList.size()];
@@ -81,7 +81,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTBookmark target = default(CTBookmark);
-				target = (CTBookmark)store.find_element_user(agwk, i);
+				target = (CTBookmark)store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -96,7 +96,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(agwk);
+				return store.count_elements(BOOKMARKSTART_QNAME);
 			}
 		}
 		
@@ -110,7 +110,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbarr, agwk);
+				arraySetterHelper(ctbarr, BOOKMARKSTART_QNAME);
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTBookmark target = default(CTBookmark);
-				target = (CTBookmark)store.find_element_user(agwk, i);
+				target = (CTBookmark)store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -145,7 +145,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTBookmark target = default(CTBookmark);
-				target = (CTBookmark)store.insert_element_user(agwk, i);
+				target = (CTBookmark)store.insert_element_user(BOOKMARKSTART_QNAME, i);
 				return target;
 			}
 		}
@@ -161,7 +161,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTBookmark target = default(CTBookmark);
-				target = (CTBookmark)store.add_element_user(agwk);
+				target = (CTBookmark)store.add_element_user(BOOKMARKSTART_QNAME);
 				return target;
 			}
 		}
@@ -176,7 +176,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(agwk, i);
+				store.remove_element(BOOKMARKSTART_QNAME, i);
 			}
 		}
 		
@@ -214,7 +214,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList intList = new global::java.util.ArrayList();
-				store.find_all_element_users(agwl, intList);
+				store.find_all_element_users(BOOKMARKEND_QNAME, intList);
 				CTMarkupRange[] array = new CTMarkupRange[intList.size()];
 				intList.toArray(array);
 				return array;
@@ -228,7 +228,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.find_element_user(agwl, i);
+				target = (CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -243,7 +243,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(agwl);
+				return store.count_elements(BOOKMARKEND_QNAME);
 			}
 		}
 		
@@ -253,7 +253,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmrarr, agwl);
+				arraySetterHelper(ctmrarr, BOOKMARKEND_QNAME);
 			}
 		}
 		
@@ -264,7 +264,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.find_element_user(agwl, i);
+				target = (CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -280,7 +280,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.insert_element_user(agwl, i);
+				target = (CTMarkupRange)store.insert_element_user(BOOKMARKEND_QNAME, i);
 				return target;
 			}
 		}
@@ -292,7 +292,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.add_element_user(agwl);
+				target = (CTMarkupRange)store.add_element_user(BOOKMARKEND_QNAME);
 				return target;
 			}
 		}
@@ -303,7 +303,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(agwl, i);
+				store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 		}
 		
@@ -337,7 +337,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList intList = new global::java.util.ArrayList();
-				store.find_all_element_users(agwm, intList);
+				store.find_all_element_users(MOVEFROMRANGESTART_QNAME, intList);
 				CTMoveBookmark[] array = new CTMoveBookmark[intList.size()];
 				intList.toArray(array);
 				return array;
@@ -351,7 +351,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMoveBookmark target = default(CTMoveBookmark);
-				target = (CTMoveBookmark)store.find_element_user(agwm, i);
+				target = (CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -366,7 +366,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(agwm);
+				return store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -376,7 +376,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmbarr, agwm);
+				arraySetterHelper(ctmbarr, MOVEFROMRANGESTART_QNAME);
 			}
 		}
 		
@@ -391,7 +391,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMoveBookmark target = default(CTMoveBookmark);
-				target = (CTMoveBookmark)store.find_element_user(agwm, i);
+				target = (CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -411,7 +411,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMoveBookmark target = default(CTMoveBookmark);
-				target = (CTMoveBookmark)store.insert_element_user(agwm, i);
+				target = (CTMoveBookmark)store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -423,7 +423,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMoveBookmark target = default(CTMoveBookmark);
-				target = (CTMoveBookmark)store.add_element_user(agwm);
+				target = (CTMoveBookmark)store.add_element_user(MOVEFROMRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -434,7 +434,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(agwm, i);
+				store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -464,7 +464,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList intList = new global::java.util.ArrayList();
-				store.find_all_element_users(agwn, intList);
+				store.find_all_element_users(MOVEFROMRANGEEND_QNAME, intList);
 				CTMarkupRange[] array = new CTMarkupRange[intList.size()];
 				intList.toArray(array);
 				return array;
@@ -478,7 +478,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.find_element_user(agwn, i);
+				target = (CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -493,7 +493,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(agwn);
+				return store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -503,7 +503,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmrarr, agwn);
+				arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -514,7 +514,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.find_element_user(agwn, i);
+				target = (CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -530,7 +530,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.insert_element_user(agwn, i);
+				target = (CTMarkupRange)store.insert_element_user(MOVEFROMRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -542,7 +542,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMarkupRange target = default(CTMarkupRange);
-				target = (CTMarkupRange)store.add_element_user(agwn);
+				target = (CTMarkupRange)store.add_element_user(MOVEFROMRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -556,7 +556,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(agwn, i);
+				store.remove_element(MOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -586,7 +586,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList intList = new global::java.util.ArrayList();
-				store.find_all_element_users(agwo, intList);
+				store.find_all_element_users(MOVETORANGESTART_QNAME, intList);
 				CTMoveBookmark[] array = new CTMoveBookmark[intList.size()];
 				intList.toArray(array);
 				return array;
@@ -600,7 +600,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTMoveBookmark target = default(CTMoveBookmark);
-				target = (CTMoveBookmark)store.find_element_user(agwo, i);
+				target = (CTMoveBookmark)store.find_element_user(MOVETORANGESTART_QNAME, i);
 				if ((target == null))
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -615,7 +615,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(agwo);
+				return store.count_elements(MOVETORANGESTART_QNAME);
 			}
 		}
 		
@@ -629,7 +629,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmbarr, agwo);
+				arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME);
 			}
 		}
 	}

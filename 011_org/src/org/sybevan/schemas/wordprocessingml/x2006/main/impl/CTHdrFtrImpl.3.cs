@@ -26,7 +26,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// find_element_user returns null when there is no entry at i. That covers a
 				// negative i as well as i at or past the count.
-				CTMoveBookmark cTMoveBookmark = (CTMoveBookmark)(object)store.find_element_user(agwo, i);
+				CTMoveBookmark cTMoveBookmark = (CTMoveBookmark)(object)store.find_element_user(MOVETORANGESTART_QNAME, i);
 				if (cTMoveBookmark == null)
 				{
 					// A missing slot throws rather than appending, so this setter only overwrites
@@ -54,7 +54,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserting at i shifts the entry that was at i, and every later one, up by one
 				// index. An index held from earlier points at a different entry afterwards.
-				CTMoveBookmark result = (CTMoveBookmark)(object)store.insert_element_user(agwo, i);
+				CTMoveBookmark result = (CTMoveBookmark)(object)store.insert_element_user(MOVETORANGESTART_QNAME, i);
 				return result;
 			}
 			finally
@@ -73,7 +73,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new empty element is appended after the last existing entry of this kind and
 				// returned, so the caller can fill it in.
-				CTMoveBookmark result = (CTMoveBookmark)(object)store.add_element_user(agwo);
+				CTMoveBookmark result = (CTMoveBookmark)(object)store.add_element_user(MOVETORANGESTART_QNAME);
 				return result;
 			}
 			finally
@@ -92,7 +92,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing shifts later entries down by one, so when deleting several by index, go
 				// from the highest index to the lowest.
-				store.remove_element(agwo, i);
+				store.remove_element(MOVETORANGESTART_QNAME, i);
 				return;
 			}
 			finally
@@ -153,7 +153,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// result is a snapshot: it is zero-length when there are no entries, and it is not
 				// updated by later inserts or removals.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(agwp, (global::java.util.List)(object)arrayList);
+				store.find_all_element_users(MOVETORANGEEND_QNAME, (global::java.util.List)(object)arrayList);
 				// The array is sized from the list before copying, so toArray fills it exactly and
 				// returns this same array.
 				CTMarkupRange[] array = new CTMarkupRange[((global::java.util.AbstractCollection)arrayList).size()];
@@ -176,7 +176,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Single-index reads throw instead of returning null, so a null return never means
 				// "absent".
-				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(agwp, i);
+				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(MOVETORANGEEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -197,9 +197,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// This is the current count of agwp entries. Valid indexes for get, set and remove
+				// This is the current count of MOVETORANGEEND_QNAME entries. Valid indexes for get, set and remove
 				// run from 0 to this value minus 1, and insertNew also accepts this value itself.
-				return store.count_elements(agwp);
+				return store.count_elements(MOVETORANGEEND_QNAME);
 			}
 			finally
 			{
@@ -215,10 +215,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// arraySetterHelper replaces the whole run of agwp entries with the contents of
+				// arraySetterHelper replaces the whole run of MOVETORANGEEND_QNAME entries with the contents of
 				// ctmrarr, in array order. An entry can be added or dropped this way when the
 				// array length differs from the current count.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, agwp);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, MOVETORANGEEND_QNAME);
 			}
 			finally
 			{
@@ -236,7 +236,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// This follows the same in-place overwrite rule as the bookmark setter: an index
 				// with no existing entry throws.
-				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(agwp, i);
+				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(MOVETORANGEEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -259,7 +259,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserting shifts later comment-range markers up by one index. Read sizes and
 				// indexes again after calling this.
-				CTMarkupRange result = (CTMarkupRange)(object)store.insert_element_user(agwp, i);
+				CTMarkupRange result = (CTMarkupRange)(object)store.insert_element_user(MOVETORANGEEND_QNAME, i);
 				return result;
 			}
 			finally
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)store.add_element_user(agwp);
+				CTMarkupRange result = (CTMarkupRange)(object)store.add_element_user(MOVETORANGEEND_QNAME);
 				return result;
 			}
 			finally
@@ -293,7 +293,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				store.remove_element(agwp, i);
+				store.remove_element(MOVETORANGEEND_QNAME, i);
 				return;
 			}
 			finally
@@ -345,9 +345,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// This snapshot covers only the agwq entries. Other marker kinds on the same
+				// This snapshot covers only the COMMENTRANGESTART_QNAME entries. Other marker kinds on the same
 				// element are never included.
-				store.find_all_element_users(agwq, (global::java.util.List)(object)arrayList);
+				store.find_all_element_users(COMMENTRANGESTART_QNAME, (global::java.util.List)(object)arrayList);
 				CTMarkupRange[] array = new CTMarkupRange[((global::java.util.AbstractCollection)arrayList).size()];
 				((global::java.util.AbstractCollection)arrayList).toArray((object[])array);
 				return array;
@@ -366,7 +366,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(agwq, i);
+				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(COMMENTRANGESTART_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -387,7 +387,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(agwq);
+				return store.count_elements(COMMENTRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -403,9 +403,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// The whole-array set replaces every agwq entry. Passing an empty array leaves
+				// The whole-array set replaces every COMMENTRANGESTART_QNAME entry. Passing an empty array leaves
 				// none.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, agwq);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, COMMENTRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -421,7 +421,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(agwq, i);
+				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(COMMENTRANGESTART_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -442,7 +442,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)store.insert_element_user(agwq, i);
+				CTMarkupRange result = (CTMarkupRange)(object)store.insert_element_user(COMMENTRANGESTART_QNAME, i);
 				return result;
 			}
 			finally
@@ -459,7 +459,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)store.add_element_user(agwq);
+				CTMarkupRange result = (CTMarkupRange)(object)store.add_element_user(COMMENTRANGESTART_QNAME);
 				return result;
 			}
 			finally
@@ -476,8 +476,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// Later agwq entries move down one index after this removal.
-				store.remove_element(agwq, i);
+				// Later COMMENTRANGESTART_QNAME entries move down one index after this removal.
+				store.remove_element(COMMENTRANGESTART_QNAME, i);
 				return;
 			}
 			finally
@@ -530,8 +530,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// This snapshot is taken under the lock, so it reflects one consistent state of
-				// the agwr entries.
-				store.find_all_element_users(agwr, (global::java.util.List)(object)arrayList);
+				// the COMMENTRANGEEND_QNAME entries.
+				store.find_all_element_users(COMMENTRANGEEND_QNAME, (global::java.util.List)(object)arrayList);
 				CTMarkupRange[] array = new CTMarkupRange[((global::java.util.AbstractCollection)arrayList).size()];
 				((global::java.util.AbstractCollection)arrayList).toArray((object[])array);
 				return array;
@@ -550,7 +550,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(agwr, i);
+				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(COMMENTRANGEEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -571,7 +571,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(agwr);
+				return store.count_elements(COMMENTRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -587,8 +587,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// This replaces all agwr entries with ctmrarr, in order.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, agwr);
+				// This replaces all COMMENTRANGEEND_QNAME entries with ctmrarr, in order.
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, COMMENTRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -604,7 +604,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(agwr, i);
+				CTMarkupRange cTMarkupRange = (CTMarkupRange)(object)store.find_element_user(COMMENTRANGEEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -625,7 +625,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)store.insert_element_user(agwr, i);
+				CTMarkupRange result = (CTMarkupRange)(object)store.insert_element_user(COMMENTRANGEEND_QNAME, i);
 				return result;
 			}
 			finally
@@ -642,7 +642,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)store.add_element_user(agwr);
+				CTMarkupRange result = (CTMarkupRange)(object)store.add_element_user(COMMENTRANGEEND_QNAME);
 				return result;
 			}
 			finally
@@ -659,8 +659,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// Later agwr entries move down one index after this removal.
-				store.remove_element(agwr, i);
+				// Later COMMENTRANGEEND_QNAME entries move down one index after this removal.
+				store.remove_element(COMMENTRANGEEND_QNAME, i);
 				return;
 			}
 			finally
@@ -712,8 +712,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// The array holds CTTrackChange items and is empty when no agws entries exist.
-				store.find_all_element_users(agws, (global::java.util.List)(object)arrayList);
+				// The array holds CTTrackChange items and is empty when no CUSTOMXMLINSRANGESTART_QNAME entries exist.
+				store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, (global::java.util.List)(object)arrayList);
 				CTTrackChange[] array = new CTTrackChange[((global::java.util.AbstractCollection)arrayList).size()];
 				((global::java.util.AbstractCollection)arrayList).toArray((object[])array);
 				return array;
@@ -732,7 +732,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)(object)store.find_element_user(agws, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)(object)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -753,7 +753,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(agws);
+				return store.count_elements(CUSTOMXMLINSRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -769,8 +769,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// This replaces all agws entries with cttcarr, in order.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, agws);
+				// This replaces all CUSTOMXMLINSRANGESTART_QNAME entries with cttcarr, in order.
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -786,7 +786,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)(object)store.find_element_user(agws, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)(object)store.find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -809,7 +809,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTTrackChange result = (CTTrackChange)(object)store.insert_element_user(agws, i);
+				CTTrackChange result = (CTTrackChange)(object)store.insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				return result;
 			}
 			finally
@@ -826,7 +826,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTTrackChange result = (CTTrackChange)(object)store.add_element_user(agws);
+				CTTrackChange result = (CTTrackChange)(object)store.add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
 				return result;
 			}
 			finally
@@ -843,8 +843,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				// Later agws entries move down one index after this removal.
-				store.remove_element(agws, i);
+				// Later CUSTOMXMLINSRANGESTART_QNAME entries move down one index after this removal.
+				store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
 				return;
 			}
 			finally
@@ -896,9 +896,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// The array holds CTMarkup items. It is a snapshot of the agwt entries at the time
+				// The array holds CTMarkup items. It is a snapshot of the CUSTOMXMLINSRANGEEND_QNAME entries at the time
 				// of the call and is zero-length when there are none.
-				store.find_all_element_users(agwt, (global::java.util.List)(object)arrayList);
+				store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, (global::java.util.List)(object)arrayList);
 				CTMarkup[] array = new CTMarkup[((global::java.util.AbstractCollection)arrayList).size()];
 				((global::java.util.AbstractCollection)arrayList).toArray((object[])array);
 				return array;

@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The store answers an out-of-range index with null rather than throwing. That
 				// includes a negative index and an index equal to the count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (ctmarkup == null)
 				{
 					// Callers see the Java exception type, not a .NET ArgumentOutOfRangeException.
@@ -49,9 +49,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// An orphaned instance fails here, before it reaches the store. A count is never
 				// read from a detached node.
 				this.check_orphaned();
-				// This counts only elements under agwt. Sibling marker kinds held in the same
+				// This counts only elements under CUSTOMXMLINSRANGEEND_QNAME. Sibling marker kinds held in the same
 				// store are not included.
-				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt);
+				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -70,9 +70,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The orphan check runs before any existing elements are replaced, so a detached
 				// node is left untouched.
 				this.check_orphaned();
-				// The store's content under agwt is replaced to match the array: its length
+				// The store's content under CUSTOMXMLINSRANGEEND_QNAME is replaced to match the array: its length
 				// decides how many elements remain, and an empty array leaves none.
-				this.arraySetterHelper(ctmarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt);
+				this.arraySetterHelper(ctmarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -90,7 +90,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The element must already exist at i. Set never grows the sequence, so use
 				// insertNew or addNew to extend it.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (ctmarkup == null)
 				{
 					// Thrown before set is called, so a bad index leaves the store unchanged.
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The new element goes in at position i, and the ones from i onward move up by
 				// one. Any index a caller held for them is then stale.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME, i);
 				// The returned element is empty and already attached, so callers fill it in place.
 				result = ctmarkup;
 			}
@@ -135,9 +135,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// The new element goes after the last existing one under agwt. For n existing
+				// The new element goes after the last existing one under CUSTOMXMLINSRANGEEND_QNAME. For n existing
 				// elements, its index becomes n.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME);
 				result = ctmarkup;
 			}
 			finally
@@ -158,7 +158,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Later elements shift down by one after removal. To delete several, remove from
 				// the highest index first, or the indexes still to be removed will point at the
 				// wrong elements.
-				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwt, i);
+				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -203,9 +203,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Collected into a fresh list on each call, so the array returned is a snapshot.
 				// Elements added or removed later do not appear in it.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// Fills the list in document order with every element under agwu. With none
+				// Fills the list in document order with every element under CUSTOMXMLDELRANGESTART_QNAME. With none
 				// present, the result is an empty array, not null.
-				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu, arrayList);
+				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME, arrayList);
 				// The array is sized from the list just filled, so toArray copies into it without
 				// reallocating. Two matches give an array of length 2.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)arrayList).size()];
@@ -232,7 +232,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// A null result again means the index is outside 0 to count - 1. It does not mean
 				// an empty element.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (cttrackChange == null)
 				{
 					// The same Java exception type as the other indexed accessors, so one handler
@@ -259,7 +259,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Read under the lock. Another thread can still change the count between this call
 				// and the caller's next indexed call.
-				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu);
+				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -276,9 +276,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// A whole-sequence replacement under agwu. The other marker kinds are left as they
+				// A whole-sequence replacement under CUSTOMXMLDELRANGESTART_QNAME. The other marker kinds are left as they
 				// are.
-				this.arraySetterHelper(cttcarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu);
+				this.arraySetterHelper(cttcarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -296,7 +296,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The target is looked up first, so an index one past the end fails here rather
 				// than appending.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (cttrackChange == null)
 				{
 					// Raised before set, so nothing in the store has changed when this propagates.
@@ -321,7 +321,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Valid positions run from 0 to the current count. The element that was at i moves
 				// to i + 1.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME, i);
 				result = cttrackChange;
 			}
 			finally
@@ -340,9 +340,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Appends after the last agwu element. When the store has none, the new element
+				// Appends after the last CUSTOMXMLDELRANGESTART_QNAME element. When the store has none, the new element
 				// gets index 0.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME);
 				result = cttrackChange;
 			}
 			finally
@@ -362,7 +362,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Elements after i move down by one, so an index taken from an earlier array
 				// snapshot may no longer match.
-				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwu, i);
+				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -401,9 +401,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// Collects every element under agwv in document order. When none are present, the
+				// Collects every element under CUSTOMXMLDELRANGEEND_QNAME in document order. When none are present, the
 				// array is empty, never null.
-				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv, arrayList);
+				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME, arrayList);
 				// The length is taken from the collected list. Zero matches produce a zero-length
 				// array, and toArray then copies nothing.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List)arrayList).size()];
@@ -428,7 +428,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The store returns null for any position it does not hold, so this check is the
 				// only bounds check for reads.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (ctmarkup == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -451,9 +451,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Only agwv elements are counted. The other marker kinds are kept and counted
+				// Only CUSTOMXMLDELRANGEEND_QNAME elements are counted. The other marker kinds are kept and counted
 				// apart.
-				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv);
+				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -470,9 +470,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// After this call, the sequence under agwv matches the array supplied, in length
+				// After this call, the sequence under CUSTOMXMLDELRANGEEND_QNAME matches the array supplied, in length
 				// and order.
-				this.arraySetterHelper(ctmarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv);
+				this.arraySetterHelper(ctmarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -489,7 +489,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// A replace needs an existing element at i. It never creates one.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (ctmarkup == null)
 				{
 					// Raised while the lock is held. Exit still runs in the finally below.
@@ -514,7 +514,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The element at position i and all after it move up by one. An index equal to the
 				// count places the new element at the end.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME, i);
 				result = ctmarkup;
 			}
 			finally
@@ -533,9 +533,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// The new element goes after the existing agwv elements. It starts empty and is
+				// The new element goes after the existing CUSTOMXMLDELRANGEEND_QNAME elements. It starts empty and is
 				// already attached to the store.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME);
 				result = ctmarkup;
 			}
 			finally
@@ -555,7 +555,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Removal shifts the later elements down. Removing index 0 from three elements
 				// leaves the old indexes 1 and 2 at 0 and 1.
-				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwv, i);
+				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -597,8 +597,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// A fresh list on each call, so callers never share state through the returned
 				// array.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				// Fills the list from the agww elements in document order.
-				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww, arrayList);
+				// Fills the list from the CUSTOMXMLMOVEFROMRANGESTART_QNAME elements in document order.
+				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, arrayList);
 				// The array length equals the number of matches, so no null entries are left at
 				// the end.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)arrayList).size()];
@@ -623,7 +623,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Reads the live node at i. A null here means out of range, and it becomes an
 				// exception rather than a null return.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (cttrackChange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -646,9 +646,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// The count covers agww only. Pair it with the agww indexed accessors, not with
+				// The count covers CUSTOMXMLMOVEFROMRANGESTART_QNAME only. Pair it with the CUSTOMXMLMOVEFROMRANGESTART_QNAME indexed accessors, not with
 				// those for the other kinds.
-				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww);
+				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -665,9 +665,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Replaces the agww sequence with the array given. Elements under the other kinds
+				// Replaces the CUSTOMXMLMOVEFROMRANGESTART_QNAME sequence with the array given. Elements under the other kinds
 				// are untouched.
-				this.arraySetterHelper(cttcarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww);
+				this.arraySetterHelper(cttcarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -685,7 +685,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The slot is confirmed before writing, so a missing index can never half-apply
 				// the set.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (cttrackChange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -707,9 +707,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Inserts at i and shifts the later agww elements up. The valid range is 0 to the
+				// Inserts at i and shifts the later CUSTOMXMLMOVEFROMRANGESTART_QNAME elements up. The valid range is 0 to the
 				// current count.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				result = cttrackChange;
 			}
 			finally
@@ -728,8 +728,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Appends after the last agww element and returns the new empty node.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww);
+				// Appends after the last CUSTOMXMLMOVEFROMRANGESTART_QNAME element and returns the new empty node.
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 				result = cttrackChange;
 			}
 			finally
@@ -747,9 +747,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Later agww elements move down by one. Iterate downward when removing more than
+				// Later CUSTOMXMLMOVEFROMRANGESTART_QNAME elements move down by one. Iterate downward when removing more than
 				// one.
-				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agww, i);
+				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -787,13 +787,13 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// A new list on each call, so the array below is a point-in-time copy of the agwx
+				// A new list on each call, so the array below is a point-in-time copy of the CUSTOMXMLMOVEFROMRANGEEND_QNAME
 				// elements.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Document order is kept, so array index k matches the index used by the indexed
 				// accessors.
-				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx, arrayList);
-				// Sized exactly to the matches. With no agwx elements this is a zero-length array.
+				base.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, arrayList);
+				// Sized exactly to the matches. With no CUSTOMXMLMOVEFROMRANGEEND_QNAME elements this is a zero-length array.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray(array);
 				result = array;
@@ -816,7 +816,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Null from the store means i is outside 0 to count - 1. It is turned into an
 				// exception just below.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (ctmarkup == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -839,9 +839,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Counts agwx elements only, under the same lock as the accessors that take an
+				// Counts CUSTOMXMLMOVEFROMRANGEEND_QNAME elements only, under the same lock as the accessors that take an
 				// index.
-				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx);
+				result = base.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -858,9 +858,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// After this call, the agwx sequence mirrors the array supplied, element for
+				// After this call, the CUSTOMXMLMOVEFROMRANGEEND_QNAME sequence mirrors the array supplied, element for
 				// element.
-				this.arraySetterHelper(ctmarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx);
+				this.arraySetterHelper(ctmarr, global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -877,7 +877,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Replace only works on an existing element, so the index must already be present.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (ctmarkup == null)
 				{
 					// Raised before any change to the store, so a failed replace leaves the
@@ -901,8 +901,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// The element at i and all later agwx elements shift up by one to make room.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx, i);
+				// The element at i and all later CUSTOMXMLMOVEFROMRANGEEND_QNAME elements shift up by one to make room.
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				result = ctmarkup;
 			}
 			finally
@@ -921,9 +921,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Added at the end of the agwx sequence. Its index equals the count before the
+				// Added at the end of the CUSTOMXMLMOVEFROMRANGEEND_QNAME sequence. Its index equals the count before the
 				// call.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)base.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 				result = ctmarkup;
 			}
 			finally
@@ -941,9 +941,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				// Later agwx elements shift down by one, and any index held from before the
+				// Later CUSTOMXMLMOVEFROMRANGEEND_QNAME elements shift down by one, and any index held from before the
 				// removal is now off by one.
-				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.agwx, i);
+				base.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHdrFtrImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 			finally
 			{

@@ -37,7 +37,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // sized from the list after the search, so an element with no such children yields
                 // a zero-length array, never null.
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                store.find_all_element_users(agwy, arrayList);
+                store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] cTTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[arrayList.size()];
                 // The array is already exactly the list's size, so toArray fills it in place and
                 // no second array is made. For 3 matches, a length-3 array is filled at positions
@@ -58,7 +58,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The store signals an index outside 0 to count minus 1 by returning null rather
                 // than throwing. That null is turned into IndexOutOfBoundsException here, so a
                 // negative or too-large index never reaches the caller as null.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(agwy, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -73,10 +73,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(monitor())
             {
                 check_orphaned();
-                // The count covers only children under agwy, not other kinds of child, so it is
+                // The count covers only children under CUSTOMXMLMOVETORANGESTART_QNAME, not other kinds of child, so it is
                 // the valid index range for the indexed methods of this group. With 2 markers,
                 // indexes 0 and 1 are valid.
-                return store.count_elements(agwy);
+                return store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
 
@@ -86,9 +86,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock(monitor())
             {
                 check_orphaned();
-                // The whole group under agwy is replaced to match the given array. Its length
+                // The whole group under CUSTOMXMLMOVETORANGESTART_QNAME is replaced to match the given array. Its length
                 // becomes the new count, and children of other kinds are left in place.
-                arraySetterHelper(cttcarr, agwy);
+                arraySetterHelper(cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
             }
         }
 
@@ -101,7 +101,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // Indexed replacement only overwrites an existing child and never extends the
                 // group. An index equal to the current count fails here, so use the add method to
                 // append.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(agwy, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -122,7 +122,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 // The new empty child goes in at position i within this group, and later children
                 // move up by one. The returned object is the live child and can be filled in
                 // directly.
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(agwy, i);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 return target;
             }
         }
@@ -136,7 +136,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
                 // The new empty child is always appended after the last child of this group. For a
                 // group of 4 it becomes index 4.
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(agwy);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
                 return target;
             }
         }
@@ -149,7 +149,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Removing shifts every later child of this group down one index. When deleting
                 // several by index, go from highest to lowest so the earlier indexes stay valid.
-                store.remove_element(agwy, i);
+                store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
             }
         }
 
@@ -176,9 +176,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
                 // This snapshot holds the range-end markers, which are kept separately from the
-                // start markers under agwz. Counts for starts and ends are not tied to each other
+                // start markers under CUSTOMXMLMOVETORANGEEND_QNAME. Counts for starts and ends are not tied to each other
                 // by this code.
-                store.find_all_element_users(agwz, arrayList);
+                store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] cTMarkupArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[arrayList.size()];
                 arrayList.toArray(cTMarkupArray);
                 return cTMarkupArray;
@@ -193,7 +193,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // A null from the store for an index outside the range-end group becomes
                 // IndexOutOfBoundsException.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(agwz, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -210,7 +210,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The count is only of range-end markers and bounds the indexes accepted by the
                 // methods of this group.
-                return store.count_elements(agwz);
+                return store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
 
@@ -222,7 +222,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The range-end group is replaced to match the given array, and the start markers
                 // are untouched.
-                arraySetterHelper(ctmarr, agwz);
+                arraySetterHelper(ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
             }
         }
 
@@ -234,7 +234,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Indexed replacement of a range-end marker requires an existing child at that
                 // index.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(agwz, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -252,7 +252,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
                 // Inserting at i shifts later range-end markers up one. Start markers keep their
                 // indexes.
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(agwz, i);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 return target;
             }
         }
@@ -264,7 +264,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(agwz);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
                 return target;
             }
         }
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later range-end markers move down one index after this removal.
-                store.remove_element(agwz, i);
+                store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
             }
         }
 
@@ -302,9 +302,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                // The insertion snapshot is taken under agxa, separate from deletions and
+                // The insertion snapshot is taken under INS_QNAME, separate from deletions and
                 // moved-from content. Each of those has its own count and its own index space.
-                store.find_all_element_users(agxa, arrayList);
+                store.find_all_element_users(INS_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] cTRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray(cTRunTrackChangeArray);
                 return cTRunTrackChangeArray;
@@ -319,7 +319,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // An out-of-range index into the insertions gives null from the store, and this
                 // becomes IndexOutOfBoundsException.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(agxa, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(INS_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -336,7 +336,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // This counts only insertions and gives the bound for the insertion indexes used
                 // by the other methods.
-                return store.count_elements(agxa);
+                return store.count_elements(INS_QNAME);
             }
         }
 
@@ -348,7 +348,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The insertion group is replaced by the given array, and deletions and moves stay
                 // as they were.
-                arraySetterHelper(ctrtcarr, agxa);
+                arraySetterHelper(ctrtcarr, INS_QNAME);
             }
         }
 
@@ -359,7 +359,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Replacement needs an existing insertion at i. Appending needs addNewIns.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(agxa, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(INS_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -376,7 +376,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // Insertions from i upward shift one place up.
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(agxa, i);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(INS_QNAME, i);
                 return target;
             }
         }
@@ -388,7 +388,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(agxa);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(INS_QNAME);
                 return target;
             }
         }
@@ -400,7 +400,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Insertions after i shift one place down.
-                store.remove_element(agxa, i);
+                store.remove_element(INS_QNAME, i);
             }
         }
 
@@ -426,9 +426,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                // The deletion snapshot is taken under agxb, and its index space is independent of
+                // The deletion snapshot is taken under DEL_QNAME, and its index space is independent of
                 // insertions.
-                store.find_all_element_users(agxb, arrayList);
+                store.find_all_element_users(DEL_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] cTRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray(cTRunTrackChangeArray);
                 return cTRunTrackChangeArray;
@@ -442,7 +442,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // A bad deletion index becomes IndexOutOfBoundsException, not null.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(agxb, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(DEL_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -458,7 +458,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // This count bounds the indexes accepted by the deletion methods.
-                return store.count_elements(agxb);
+                return store.count_elements(DEL_QNAME);
             }
         }
 
@@ -469,7 +469,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Only the deletion group is replaced.
-                arraySetterHelper(ctrtcarr, agxb);
+                arraySetterHelper(ctrtcarr, DEL_QNAME);
             }
         }
 
@@ -480,7 +480,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // An existing deletion must be at i.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(agxb, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(DEL_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -497,7 +497,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
                 // Deletions from i upward shift one place up.
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(agxb, i);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.insert_element_user(DEL_QNAME, i);
                 return target;
             }
         }
@@ -509,7 +509,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
-                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(agxb);
+                target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.add_element_user(DEL_QNAME);
                 return target;
             }
         }
@@ -521,7 +521,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later deletions shift down one index.
-                store.remove_element(agxb, i);
+                store.remove_element(DEL_QNAME, i);
             }
         }
 
@@ -547,9 +547,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                // The moved-from snapshot is taken under agxc, and it is indexed apart from
+                // The moved-from snapshot is taken under MOVEFROM_QNAME, and it is indexed apart from
                 // insertions and deletions.
-                store.find_all_element_users(agxc, arrayList);
+                store.find_all_element_users(MOVEFROM_QNAME, arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] cTRunTrackChangeArray = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray(cTRunTrackChangeArray);
                 return cTRunTrackChangeArray;
@@ -563,7 +563,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // A bad moved-from index becomes IndexOutOfBoundsException.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(agxc, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(MOVEFROM_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -579,7 +579,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // This count bounds the moved-from indexes.
-                return store.count_elements(agxc);
+                return store.count_elements(MOVEFROM_QNAME);
             }
         }
 
@@ -590,7 +590,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Only the moved-from group is replaced.
-                arraySetterHelper(ctrtcarr, agxc);
+                arraySetterHelper(ctrtcarr, MOVEFROM_QNAME);
             }
         }
 
@@ -601,7 +601,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Replacement requires an existing moved-from child at i.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(agxc, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = (org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(MOVEFROM_QNAME, i);
                 if ((target == null))
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();

@@ -20,7 +20,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrunTrackChange;
                 // Inserts a new empty element at position i among the moved-from elements and
                 // returns it; the store decides what an index outside the current count does.
-                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(agxc, i);
+                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(MOVEFROM_QNAME, i);
                 return ctrunTrackChange;
             }
         }
@@ -34,7 +34,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrunTrackChange;
                 // Appends after the last existing moved-from element, so the new one always lands
                 // at the end of that group.
-                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(agxc);
+                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(MOVEFROM_QNAME);
                 return ctrunTrackChange;
             }
         }
@@ -45,7 +45,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 base.check_orphaned();
-                get_store().remove_element(agxc, i);
+                get_store().remove_element(MOVEFROM_QNAME, i);
             }
         }
         
@@ -72,7 +72,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 arrayList = new global::java.util.ArrayList();
                 // Collects the moved-to elements in document order; when there are none the result
                 // is a zero-length array.
-                get_store().find_all_element_users(agxd, (global::java.util.@List)arrayList);
+                get_store().find_all_element_users(MOVETO_QNAME, (global::java.util.@List)arrayList);
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result;
                 result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[arrayList.size()];
                 arrayList.toArray((global::System.Object[])result);
@@ -87,7 +87,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrunTrackChange;
-                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(agxd, i);
+                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(MOVETO_QNAME, i);
                 // A null from the store means no element sits at index i; it is turned into an
                 // index exception so callers never receive null here.
                 if (ctrunTrackChange == null)
@@ -104,7 +104,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 base.check_orphaned();
-                return get_store().count_elements(agxd);
+                return get_store().count_elements(MOVETO_QNAME);
             }
         }
         
@@ -116,7 +116,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // Replaces the whole group with the given elements in the given order; elements
                 // beyond the new length are removed.
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, agxd);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, MOVETO_QNAME);
             }
         }
         
@@ -129,7 +129,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrunTrackChange;
                 // The element must already exist at index i; this setter never creates one, so an
                 // index equal to the count throws.
-                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(agxd, i);
+                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().find_element_user(MOVETO_QNAME, i);
                 if (ctrunTrackChange == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrunTrackChange;
-                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(agxd, i);
+                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().insert_element_user(MOVETO_QNAME, i);
                 return ctrunTrackChange;
             }
         }
@@ -161,7 +161,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange ctrunTrackChange;
                 // Appends to the end of the moved-to group; insertNewMoveTo places it at a chosen
                 // index instead.
-                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(agxd);
+                ctrunTrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)get_store().add_element_user(MOVETO_QNAME);
                 return ctrunTrackChange;
             }
         }
@@ -174,7 +174,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // Removing shifts later moved-to elements down by one, so an index taken before
                 // the removal may point at the next element after it.
-                get_store().remove_element(agxd, i);
+                get_store().remove_element(MOVETO_QNAME, i);
             }
         }
         
@@ -198,7 +198,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 global::java.util.ArrayList arrayList;
                 arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(agxe, (global::java.util.@List)arrayList);
+                get_store().find_all_element_users(OMATHPARA_QNAME, (global::java.util.@List)arrayList);
                 object[] result;
                 // The array is created by reflection as the element's own type, so callers can
                 // cast the returned object to that array type; a plain object array would fail
@@ -216,7 +216,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctomp;
-                ctomp = (object)get_store().find_element_user(agxe, i);
+                ctomp = (object)get_store().find_element_user(OMATHPARA_QNAME, i);
                 // No element at index i gives an index exception rather than a null result.
                 if (ctomp == null)
                 {
@@ -232,7 +232,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 base.check_orphaned();
-                return get_store().count_elements(agxe);
+                return get_store().count_elements(OMATHPARA_QNAME);
             }
         }
         
@@ -244,7 +244,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // The argument must be an array of XML objects; any other object fails the cast
                 // before the store is changed.
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctomparr, agxe);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctomparr, OMATHPARA_QNAME);
             }
         }
         
@@ -255,7 +255,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctompRef;
-                ctompRef = (object)get_store().find_element_user(agxe, i);
+                ctompRef = (object)get_store().find_element_user(OMATHPARA_QNAME, i);
                 if (ctompRef == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -271,7 +271,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctomp;
-                ctomp = (object)get_store().insert_element_user(agxe, i);
+                ctomp = (object)get_store().insert_element_user(OMATHPARA_QNAME, i);
                 return ctomp;
             }
         }
@@ -283,7 +283,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctomp;
-                ctomp = (object)get_store().add_element_user(agxe);
+                ctomp = (object)get_store().add_element_user(OMATHPARA_QNAME);
                 return ctomp;
             }
         }
@@ -295,7 +295,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 // Later math paragraphs move down one index after a removal.
-                get_store().remove_element(agxe, i);
+                get_store().remove_element(OMATHPARA_QNAME, i);
             }
         }
         
@@ -318,7 +318,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 global::java.util.ArrayList arrayList;
                 arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(agxf, (global::java.util.@List)arrayList);
+                get_store().find_all_element_users(OMATH_QNAME, (global::java.util.@List)arrayList);
                 object[] result;
                 // The array is built by reflection with the element type, so the result casts to
                 // that typed array rather than being a plain object array.
@@ -335,7 +335,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctom;
-                ctom = (object)get_store().find_element_user(agxf, i);
+                ctom = (object)get_store().find_element_user(OMATH_QNAME, i);
                 if (ctom == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -350,7 +350,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 base.check_orphaned();
-                return get_store().count_elements(agxf);
+                return get_store().count_elements(OMATH_QNAME);
             }
         }
         
@@ -362,7 +362,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // The argument must be an XML object array, or the cast throws before anything is
                 // replaced.
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctomarr, agxf);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctomarr, OMATH_QNAME);
             }
         }
         
@@ -373,7 +373,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctomRef;
-                ctomRef = (object)get_store().find_element_user(agxf, i);
+                ctomRef = (object)get_store().find_element_user(OMATH_QNAME, i);
                 if (ctomRef == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -389,7 +389,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctom;
-                ctom = (object)get_store().insert_element_user(agxf, i);
+                ctom = (object)get_store().insert_element_user(OMATH_QNAME, i);
                 return ctom;
             }
         }
@@ -401,7 +401,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctom;
-                ctom = (object)get_store().add_element_user(agxf);
+                ctom = (object)get_store().add_element_user(OMATH_QNAME);
                 return ctom;
             }
         }
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 base.check_orphaned();
-                get_store().remove_element(agxf, i);
+                get_store().remove_element(OMATH_QNAME, i);
             }
         }
         
@@ -437,7 +437,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 global::java.util.ArrayList arrayList;
                 arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(agxg, (global::java.util.@List)arrayList);
+                get_store().find_all_element_users(ALTCHUNK_QNAME, (global::java.util.@List)arrayList);
                 object[] result;
                 // Built by reflection with the element type so the returned object casts to that
                 // typed array; an empty match gives a zero-length array, not null.
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             {
                 base.check_orphaned();
                 object ctac;
-                ctac = (object)get_store().find_element_user(agxg, i);
+                ctac = (object)get_store().find_element_user(ALTCHUNK_QNAME, i);
                 if (ctac == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -471,7 +471,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // Counts only the imported content chunk elements, not the other child groups held
                 // by this object.
-                return get_store().count_elements(agxg);
+                return get_store().count_elements(ALTCHUNK_QNAME);
             }
         }
         
@@ -483,7 +483,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
                 base.check_orphaned();
                 // Replaces all imported content chunks with the given array in its order; the
                 // argument must cast to an XML object array.
-                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctacarr, agxg);
+                arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctacarr, ALTCHUNK_QNAME);
             }
         }
     }

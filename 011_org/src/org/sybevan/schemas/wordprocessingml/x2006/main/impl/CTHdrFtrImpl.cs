@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Throws if this element has been removed from its document, before any index or
 				// count is read from a detached store.
 				this.check_orphaned();
-				CTP cTP2 = (CTP)base.store.find_element_user(CTHdrFtrImpl.agwf, i);
+				CTP cTP2 = (CTP)base.store.find_element_user(CTHdrFtrImpl.P_QNAME, i);
 				// The store returns null for an index outside the current paragraphs, so a missing
 				// slot is reported as an index error rather than a null dereference.
 				if (cTP2 == null)
@@ -45,7 +45,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Inserts a new empty paragraph before index i and shifts the later ones up by
 				// one; with i equal to the count it appends.
-				CTP cTP = (CTP)base.store.insert_element_user(CTHdrFtrImpl.agwf, i);
+				CTP cTP = (CTP)base.store.insert_element_user(CTHdrFtrImpl.P_QNAME, i);
 				result = cTP;
 			}
 			finally
@@ -65,7 +65,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Appends an empty paragraph after the last one and returns it so the caller can
 				// fill it in.
-				CTP cTP = (CTP)base.store.add_element_user(CTHdrFtrImpl.agwf);
+				CTP cTP = (CTP)base.store.add_element_user(CTHdrFtrImpl.P_QNAME);
 				result = cTP;
 			}
 			finally
@@ -84,7 +84,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Removing shifts every later paragraph down one index, so callers removing
 				// several should go from the highest index down.
-				base.store.remove_element(CTHdrFtrImpl.agwf, i);
+				base.store.remove_element(CTHdrFtrImpl.P_QNAME, i);
 			}
 			finally
 			{
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Collects the tables into a snapshot; later edits to the header or footer do not
 				// change the returned array, and an element with no tables yields an empty array.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				base.store.find_all_element_users(CTHdrFtrImpl.agwg, arrayList);
+				base.store.find_all_element_users(CTHdrFtrImpl.TBL_QNAME, arrayList);
 				CTTbl[] array = new CTTbl[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTTbl cTTbl = (CTTbl)base.store.find_element_user(CTHdrFtrImpl.agwg, i);
+				CTTbl cTTbl = (CTTbl)base.store.find_element_user(CTHdrFtrImpl.TBL_QNAME, i);
 				if (cTTbl == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -171,7 +171,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Counts only the tables directly in this header or footer, not tables nested in
 				// paragraphs or other tables.
-				result = base.store.count_elements(CTHdrFtrImpl.agwg);
+				result = base.store.count_elements(CTHdrFtrImpl.TBL_QNAME);
 			}
 			finally
 			{
@@ -189,7 +189,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Replaces every table with the given ones, in order; the old tables are detached,
 				// so existing references to them become orphaned.
-				this.arraySetterHelper(cttarr, CTHdrFtrImpl.agwg);
+				this.arraySetterHelper(cttarr, CTHdrFtrImpl.TBL_QNAME);
 			}
 			finally
 			{
@@ -204,7 +204,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTTbl cTTbl2 = (CTTbl)base.store.find_element_user(CTHdrFtrImpl.agwg, i);
+				CTTbl cTTbl2 = (CTTbl)base.store.find_element_user(CTHdrFtrImpl.TBL_QNAME, i);
 				if (cTTbl2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -225,7 +225,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTTbl cTTbl = (CTTbl)base.store.insert_element_user(CTHdrFtrImpl.agwg, i);
+				CTTbl cTTbl = (CTTbl)base.store.insert_element_user(CTHdrFtrImpl.TBL_QNAME, i);
 				result = cTTbl;
 			}
 			finally
@@ -243,7 +243,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTTbl cTTbl = (CTTbl)base.store.add_element_user(CTHdrFtrImpl.agwg);
+				CTTbl cTTbl = (CTTbl)base.store.add_element_user(CTHdrFtrImpl.TBL_QNAME);
 				result = cTTbl;
 			}
 			finally
@@ -260,7 +260,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				base.store.remove_element(CTHdrFtrImpl.agwg, i);
+				base.store.remove_element(CTHdrFtrImpl.TBL_QNAME, i);
 			}
 			finally
 			{
@@ -297,7 +297,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				base.store.find_all_element_users(CTHdrFtrImpl.agwh, arrayList);
+				base.store.find_all_element_users(CTHdrFtrImpl.PROOFERR_QNAME, arrayList);
 				CTProofErr[] array = new CTProofErr[arrayList.size()];
 				arrayList.toArray(array);
 				result = array;
@@ -317,7 +317,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.find_element_user(CTHdrFtrImpl.agwh, i);
+				CTProofErr cTProofErr = (CTProofErr)base.store.find_element_user(CTHdrFtrImpl.PROOFERR_QNAME, i);
 				if (cTProofErr == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -339,7 +339,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				result = base.store.count_elements(CTHdrFtrImpl.agwh);
+				result = base.store.count_elements(CTHdrFtrImpl.PROOFERR_QNAME);
 			}
 			finally
 			{
@@ -355,7 +355,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(ctpearr, CTHdrFtrImpl.agwh);
+				this.arraySetterHelper(ctpearr, CTHdrFtrImpl.PROOFERR_QNAME);
 			}
 			finally
 			{
@@ -370,7 +370,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTProofErr cTProofErr2 = (CTProofErr)base.store.find_element_user(CTHdrFtrImpl.agwh, i);
+				CTProofErr cTProofErr2 = (CTProofErr)base.store.find_element_user(CTHdrFtrImpl.PROOFERR_QNAME, i);
 				if (cTProofErr2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -391,7 +391,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.insert_element_user(CTHdrFtrImpl.agwh, i);
+				CTProofErr cTProofErr = (CTProofErr)base.store.insert_element_user(CTHdrFtrImpl.PROOFERR_QNAME, i);
 				result = cTProofErr;
 			}
 			finally
@@ -409,7 +409,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTProofErr cTProofErr = (CTProofErr)base.store.add_element_user(CTHdrFtrImpl.agwh);
+				CTProofErr cTProofErr = (CTProofErr)base.store.add_element_user(CTHdrFtrImpl.PROOFERR_QNAME);
 				result = cTProofErr;
 			}
 			finally
@@ -426,7 +426,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				base.store.remove_element(CTHdrFtrImpl.agwh, i);
+				base.store.remove_element(CTHdrFtrImpl.PROOFERR_QNAME, i);
 			}
 			finally
 			{
@@ -463,7 +463,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				base.store.find_all_element_users(CTHdrFtrImpl.agwi, arrayList);
+				base.store.find_all_element_users(CTHdrFtrImpl.PERMSTART_QNAME, arrayList);
 				// The array is built with the element type loaded at run time so that the toArray
 				// copy can fill it; an empty result gives a zero-length array.
 				object obj = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(arrayList.size(), this.arls());
@@ -487,7 +487,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Looks up the marker at index i; a null here means i is past the end, which
 				// becomes an index error below.
-				object obj = base.store.find_element_user(CTHdrFtrImpl.agwi, i);
+				object obj = base.store.find_element_user(CTHdrFtrImpl.PERMSTART_QNAME, i);
 				if (obj != null)
 				{
 					// The found element is cast to the permission-start type so a node of another
@@ -516,7 +516,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				result = base.store.count_elements(CTHdrFtrImpl.agwi);
+				result = base.store.count_elements(CTHdrFtrImpl.PERMSTART_QNAME);
 			}
 			finally
 			{
@@ -542,7 +542,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Replaces all permission-start markers with the given array; existing marker
 				// references become detached.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctpsarr, CTHdrFtrImpl.agwi);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctpsarr, CTHdrFtrImpl.PERMSTART_QNAME);
 			}
 			finally
 			{
@@ -564,7 +564,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object obj2 = base.store.find_element_user(CTHdrFtrImpl.agwi, i);
+				object obj2 = base.store.find_element_user(CTHdrFtrImpl.PERMSTART_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj2, this.arls());
@@ -595,7 +595,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The new marker is inserted before index i and cast to the expected type before
 				// being returned.
-				object obj = base.store.insert_element_user(CTHdrFtrImpl.agwi, i);
+				object obj = base.store.insert_element_user(CTHdrFtrImpl.PERMSTART_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, this.arls());
@@ -617,7 +617,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object obj = base.store.add_element_user(CTHdrFtrImpl.agwi);
+				object obj = base.store.add_element_user(CTHdrFtrImpl.PERMSTART_QNAME);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, this.arls());
@@ -639,7 +639,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later permission-start markers move down by one index after the removal.
-				base.store.remove_element(CTHdrFtrImpl.agwi, i);
+				base.store.remove_element(CTHdrFtrImpl.PERMSTART_QNAME, i);
 			}
 			finally
 			{
@@ -676,7 +676,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				base.store.find_all_element_users(CTHdrFtrImpl.agwj, arrayList);
+				base.store.find_all_element_users(CTHdrFtrImpl.PERMEND_QNAME, arrayList);
 				// Built the same way as the permission-start array, with the element type resolved
 				// at run time.
 				object obj = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(arrayList.size(), this.arlv());
@@ -698,7 +698,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object obj = base.store.find_element_user(CTHdrFtrImpl.agwj, i);
+				object obj = base.store.find_element_user(CTHdrFtrImpl.PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, this.arlv());
@@ -725,7 +725,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				result = base.store.count_elements(CTHdrFtrImpl.agwj);
+				result = base.store.count_elements(CTHdrFtrImpl.PERMEND_QNAME);
 			}
 			finally
 			{
@@ -748,7 +748,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, CTHdrFtrImpl.agwj);
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, CTHdrFtrImpl.PERMEND_QNAME);
 			}
 			finally
 			{
@@ -770,7 +770,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object obj2 = base.store.find_element_user(CTHdrFtrImpl.agwj, i);
+				object obj2 = base.store.find_element_user(CTHdrFtrImpl.PERMEND_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj2, this.arlv());
@@ -799,7 +799,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Inserts a new end marker before index i and shifts the later ones up by one.
-				object obj = base.store.insert_element_user(CTHdrFtrImpl.agwj, i);
+				object obj = base.store.insert_element_user(CTHdrFtrImpl.PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, this.arlv());
@@ -822,7 +822,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Appends an end marker after the last one and returns it typed for the caller.
-				object obj = base.store.add_element_user(CTHdrFtrImpl.agwj);
+				object obj = base.store.add_element_user(CTHdrFtrImpl.PERMEND_QNAME);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, this.arlv());
