@@ -167,4 +167,17 @@ public class Part011Tests
         header.removeP(0);
         Assert.Empty(header.getPArray());
     }
+    [Fact]
+    public void BreakTypeAttributeBindsToItsEnumerationHolder()
+    {
+        // w:type of a break is an STBrType; with STBrTypeImpl in the build xgetType binds to it
+        // and the enumeration value reads through the holder.
+        CTR ctr = CTR.Factory.parse("<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:br w:type=\"page\"/></w:r>");
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTBrImpl br = (org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTBrImpl)((org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl)ctr).getBrArray(0);
+        Assert.Equal("page", br.getType().toString());
+        STBrType holder = br.xgetType();
+        Assert.Same(br.getType(), holder.enumValue());
+        br.setType(STBrType.Enum.forString("textWrapping"));
+        Assert.Equal("textWrapping", holder.getStringValue());
+    }
 }

@@ -9,5 +9,9 @@ namespace org.apache.xmlbeans.impl.values
         public JavaStringEnumerationHolderEx(SchemaType type, bool complex) : base(type, complex) { }
 
         protected JavaStringEnumerationHolderEx(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+
+        public StringEnumAbstractBase enumValue() => getEnumValue();
+
+        public void set(StringEnumAbstractBase value) => setEnumValue(value);
     }
 }
