@@ -180,4 +180,21 @@ public class Part011Tests
         br.setType(STBrType.Enum.forString("textWrapping"));
         Assert.Equal("textWrapping", holder.getStringValue());
     }
+    [Fact]
+    public void FieldCharactersAndSymbolsBindToTheirFilledImplementations()
+    {
+        // CTFldChar, STFldCharType, STOnOff and CTSym ship no implementation; the filled ones read
+        // and write the run's w:fldChar and w:sym attributes.
+        CTR ctr = CTR.Factory.parse("<w:r xmlns:w=\"http://schemas.sybevan.org/wordprocessingml/2006/main\"><w:fldChar w:fldCharType=\"begin\" w:dirty=\"true\"/><w:sym w:font=\"Wingdings\"/></w:r>");
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl run = (org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRImpl)ctr;
+        CTFldChar fld = run.getFldCharArray(0);
+        Assert.Equal("begin", fld.getFldCharType().toString());
+        Assert.Equal("true", fld.getDirty().toString());
+        Assert.False(fld.isSetFldLock());
+        fld.setFldLock(STOnOff.Enum.forString("on"));
+        Assert.Equal("on", fld.xgetFldLock().getStringValue());
+        CTSym sym = run.getSymArray(0);
+        Assert.Equal("Wingdings", sym.getFont());
+        Assert.IsAssignableFrom<STString>(sym.xgetFont());
+    }
 }
