@@ -197,4 +197,20 @@ public class Part011Tests
         Assert.Equal("Wingdings", sym.getFont());
         Assert.IsAssignableFrom<STString>(sym.xgetFont());
     }
+    [Fact]
+    public void MoveRangeStartKeepsAuthorDateAndId()
+    {
+        // CTMoveBookmarkImpl (filled) adds the author and date attributes to CTBookmarkImpl's.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentRunImpl content = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentRunImpl(null);
+        CTMoveBookmark move = content.addNewMoveFromRangeStart();
+        move.setAuthor("Ana");
+        move.setId(new java.math.BigInteger("9"));
+        java.util.Calendar when = java.util.Calendar.getInstance();
+        when.setTimeInMillis(1700000000000L);
+        move.setDate(when);
+        Assert.Equal("Ana", move.getAuthor());
+        Assert.Equal("9", move.getId().toString());
+        Assert.Equal(1700000000000L, move.getDate().getTimeInMillis());
+        Assert.Equal("2023-11-14T22:13:20Z", ((org.apache.xmlbeans.SimpleValue)move.xgetDate()).getStringValue());
+    }
 }

@@ -11,5 +11,7 @@ namespace org.apache.xmlbeans
         void setByteArrayValue(byte[] value);
         global::java.math.BigInteger getBigIntegerValue();
         void setBigIntegerValue(global::java.math.BigInteger value);
+        global::java.util.Calendar getCalendarValue();
+        void setCalendarValue(global::java.util.Calendar value);
     }
 }

@@ -267,5 +267,17 @@ namespace org.apache.xmlbeans.impl.values
         public global::java.math.BigInteger getBigIntegerValue() => new global::java.math.BigInteger(getStringValue().Trim());
 
         public void setBigIntegerValue(global::java.math.BigInteger value) => setStringValue(value?.toString());
+
+        // xs:dateTime text; a value without a zone is taken as UTC, and values are written in UTC.
+        public global::java.util.Calendar getCalendarValue()
+        {
+            DateTimeOffset when = DateTimeOffset.Parse(getStringValue().Trim(), global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.AssumeUniversal);
+            global::java.util.Calendar c = global::java.util.Calendar.getInstance();
+            c.setTimeInMillis(when.ToUnixTimeMilliseconds());
+            return c;
+        }
+
+        public void setCalendarValue(global::java.util.Calendar value)
+            => setStringValue(value == null ? null : DateTimeOffset.FromUnixTimeMilliseconds(value.getTimeInMillis()).UtcDateTime.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", global::System.Globalization.CultureInfo.InvariantCulture));
     }
 }
