@@ -213,4 +213,21 @@ public class Part011Tests
         Assert.Equal(1700000000000L, move.getDate().getTimeInMillis());
         Assert.Equal("2023-11-14T22:13:20Z", ((org.apache.xmlbeans.SimpleValue)move.xgetDate()).getStringValue());
     }
+    [Fact]
+    public void RunContentControlPropertiesBindToTheFilledImplementation()
+    {
+        // CTSdtRunImpl and CTSdtPrImpl are filled; a content control keeps its tag, alias and the
+        // property elements whose types the part does not ship (w:lock) as plain XmlObjects.
+        CTSdtRun sdt = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtRunImpl(null);
+        CTSdtPr pr = sdt.addNewSdtPr();
+        Assert.True(sdt.isSetSdtPr());
+        CTString tag = pr.addNewTag();
+        Assert.Same(tag, pr.getTagArray(0));
+        Assert.Equal(1, pr.getTagList().size());
+        pr.addNewAlias();
+        Assert.IsAssignableFrom<org.apache.xmlbeans.XmlObject>(pr.addNewLock());
+        Assert.Equal(1, pr.sizeOfLockArray());
+        Assert.Contains("<tag />", sdt.xmlText());
+        Assert.IsAssignableFrom<CTSdtContentRun>(sdt.addNewSdtContent());
+    }
 }
