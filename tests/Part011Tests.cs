@@ -230,4 +230,16 @@ public class Part011Tests
         Assert.Contains("<tag />", sdt.xmlText());
         Assert.IsAssignableFrom<CTSdtContentRun>(sdt.addNewSdtContent());
     }
+    [Fact]
+    public void SubDocumentReferenceKeepsItsRelationshipId()
+    {
+        // w:subDoc of a simple field is a CTRel; its r:id attribute binds to the filled
+        // STRelationshipId holder of the relationships namespace.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSimpleFieldImpl field = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSimpleFieldImpl(null);
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRelImpl rel = Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRelImpl>(field.addNewSubDoc());
+        rel.setId("rId5");
+        Assert.Equal("rId5", rel.getId());
+        Assert.Equal("rId5", rel.xgetId().getStringValue());
+        Assert.Contains("=\"http://schemas.sybevan.org/officeDocument/2006/relationships\"", rel.xmlText());
+    }
 }
