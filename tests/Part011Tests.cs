@@ -242,4 +242,18 @@ public class Part011Tests
         Assert.Equal("rId5", rel.xgetId().getStringValue());
         Assert.Contains("=\"http://schemas.sybevan.org/officeDocument/2006/relationships\"", rel.xmlText());
     }
+    [Fact]
+    public void InsertedRunsInAHyperlinkBindToTheTrackChangeWithItsMathContent()
+    {
+        // w:ins of a hyperlink binds to CTRunTrackChangeImpl; its math accessors (m:acc, m:d) use
+        // the office math namespace and the filled math types.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHyperlinkImpl link = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTHyperlinkImpl(null);
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl ins = Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl>(link.addNewIns());
+        Assert.Equal(1, link.getInsList().size());
+        Assert.IsAssignableFrom<org.sybevan.schemas.officeDocument.x2006.math.CTAcc>(ins.addNewAcc());
+        Assert.Equal(1, ins.getAccList().size());
+        Assert.IsAssignableFrom<org.sybevan.schemas.officeDocument.x2006.math.CTD>(ins.addNewD());
+        Assert.Equal(1, ins.getDList().size());
+        Assert.Contains("\"http://schemas.sybevan.org/officeDocument/2006/math\"", link.xmlText());
+    }
 }

@@ -17,7 +17,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			// still attached, so a removed element fails rather than touching a detached tree.
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMoveBookmark)get_store().insert_element_user(ailm, i);
+				return (CTMoveBookmark)get_store().insert_element_user(MOVETORANGESTART_QNAME, i);
 			}
 		}
 
@@ -25,7 +25,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMoveBookmark addNewMoveToRangeStart() {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMoveBookmark)get_store().add_element_user(ailm);
+				return (CTMoveBookmark)get_store().add_element_user(MOVETORANGESTART_QNAME);
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void removeMoveToRangeStart(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				get_store().remove_element(ailm, i);
+				get_store().remove_element(MOVETORANGESTART_QNAME, i);
 			}
 		}
 
@@ -60,7 +60,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock (monitor()) {
 				check_orphaned();
 				List targetList = new ArrayList();
-				get_store().find_all_element_users(ailn, targetList);
+				get_store().find_all_element_users(MOVETORANGEEND_QNAME, targetList);
 				// The array is sized to the found count first so toArray fills it in place instead
 				// of allocating another; with no matches the result is an empty array, never null.
 				CTMarkupRange[] array = new CTMarkupRange[targetList.size()];
@@ -73,7 +73,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange getMoveToRangeEndArray(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(ailn, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(MOVETORANGEEND_QNAME, i);
 				// The store returns null rather than throwing for a missing index, so this turns
 				// an out-of-range i into IndexOutOfBoundsException.
 				if (ctMarkupRange == null) {
@@ -91,7 +91,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfMoveToRangeEndArray() {
 			lock (monitor()) {
 				check_orphaned();
-				return get_store().count_elements(ailn);
+				return get_store().count_elements(MOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setMoveToRangeEndArray(CTMarkupRange[] ctmrarr) {
 			lock (monitor()) {
 				check_orphaned();
-				arraySetterHelper(ctmrarr, ailn);
+				arraySetterHelper(ctmrarr, MOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setMoveToRangeEndArray(int i, CTMarkupRange ctmr) {
 			lock (monitor()) {
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(ailn, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(MOVETORANGEEND_QNAME, i);
 				// Must fail before set is called, otherwise a missing index would give a
 				// NullPointerException instead of an index error.
 				if (ctMarkupRange == null) {
@@ -129,7 +129,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange insertNewMoveToRangeEnd(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMarkupRange)get_store().insert_element_user(ailn, i);
+				return (CTMarkupRange)get_store().insert_element_user(MOVETORANGEEND_QNAME, i);
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange addNewMoveToRangeEnd() {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMarkupRange)get_store().add_element_user(ailn);
+				return (CTMarkupRange)get_store().add_element_user(MOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void removeMoveToRangeEnd(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				get_store().remove_element(ailn, i);
+				get_store().remove_element(MOVETORANGEEND_QNAME, i);
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock (monitor()) {
 				check_orphaned();
 				List targetList = new ArrayList();
-				get_store().find_all_element_users(ailo, targetList);
+				get_store().find_all_element_users(COMMENTRANGESTART_QNAME, targetList);
 				CTMarkupRange[] array = new CTMarkupRange[targetList.size()];
 				targetList.toArray(array);
 				return array;
@@ -179,7 +179,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange getCommentRangeStartArray(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(ailo, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(COMMENTRANGESTART_QNAME, i);
 				if (ctMarkupRange == null) {
 					throw new IndexOutOfBoundsException();
 				}
@@ -191,7 +191,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfCommentRangeStartArray() {
 			lock (monitor()) {
 				check_orphaned();
-				return get_store().count_elements(ailo);
+				return get_store().count_elements(COMMENTRANGESTART_QNAME);
 			}
 		}
 
@@ -199,7 +199,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setCommentRangeStartArray(CTMarkupRange[] ctmrarr) {
 			lock (monitor()) {
 				check_orphaned();
-				arraySetterHelper(ctmrarr, ailo);
+				arraySetterHelper(ctmrarr, COMMENTRANGESTART_QNAME);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setCommentRangeStartArray(int i, CTMarkupRange ctmr) {
 			lock (monitor()) {
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(ailo, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(COMMENTRANGESTART_QNAME, i);
 				if (ctMarkupRange == null) {
 					throw new IndexOutOfBoundsException();
 				}
@@ -219,7 +219,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange insertNewCommentRangeStart(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMarkupRange)get_store().insert_element_user(ailo, i);
+				return (CTMarkupRange)get_store().insert_element_user(COMMENTRANGESTART_QNAME, i);
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange addNewCommentRangeStart() {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMarkupRange)get_store().add_element_user(ailo);
+				return (CTMarkupRange)get_store().add_element_user(COMMENTRANGESTART_QNAME);
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void removeCommentRangeStart(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				get_store().remove_element(ailo, i);
+				get_store().remove_element(COMMENTRANGESTART_QNAME, i);
 			}
 		}
 
@@ -257,7 +257,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock (monitor()) {
 				check_orphaned();
 				List targetList = new ArrayList();
-				get_store().find_all_element_users(ailp, targetList);
+				get_store().find_all_element_users(COMMENTRANGEEND_QNAME, targetList);
 				CTMarkupRange[] array = new CTMarkupRange[targetList.size()];
 				targetList.toArray(array);
 				return array;
@@ -268,7 +268,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange getCommentRangeEndArray(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(ailp, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(COMMENTRANGEEND_QNAME, i);
 				if (ctMarkupRange == null) {
 					throw new IndexOutOfBoundsException();
 				}
@@ -280,7 +280,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfCommentRangeEndArray() {
 			lock (monitor()) {
 				check_orphaned();
-				return get_store().count_elements(ailp);
+				return get_store().count_elements(COMMENTRANGEEND_QNAME);
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setCommentRangeEndArray(CTMarkupRange[] ctmrarr) {
 			lock (monitor()) {
 				check_orphaned();
-				arraySetterHelper(ctmrarr, ailp);
+				arraySetterHelper(ctmrarr, COMMENTRANGEEND_QNAME);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setCommentRangeEndArray(int i, CTMarkupRange ctmr) {
 			lock (monitor()) {
 				check_orphaned();
-				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(ailp, i);
+				CTMarkupRange ctMarkupRange = (CTMarkupRange)get_store().find_element_user(COMMENTRANGEEND_QNAME, i);
 				if (ctMarkupRange == null) {
 					throw new IndexOutOfBoundsException();
 				}
@@ -308,7 +308,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange insertNewCommentRangeEnd(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMarkupRange)get_store().insert_element_user(ailp, i);
+				return (CTMarkupRange)get_store().insert_element_user(COMMENTRANGEEND_QNAME, i);
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTMarkupRange addNewCommentRangeEnd() {
 			lock (monitor()) {
 				check_orphaned();
-				return (CTMarkupRange)get_store().add_element_user(ailp);
+				return (CTMarkupRange)get_store().add_element_user(COMMENTRANGEEND_QNAME);
 			}
 		}
 
@@ -324,7 +324,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void removeCommentRangeEnd(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				get_store().remove_element(ailp, i);
+				get_store().remove_element(COMMENTRANGEEND_QNAME, i);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 			lock (monitor()) {
 				check_orphaned();
 				List targetList = new ArrayList();
-				get_store().find_all_element_users(ailq, targetList);
+				get_store().find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, targetList);
 				CTTrackChange[] array = new CTTrackChange[targetList.size()];
 				targetList.toArray(array);
 				return array;
@@ -358,7 +358,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual CTTrackChange getCustomXmlInsRangeStartArray(int i) {
 			lock (monitor()) {
 				check_orphaned();
-				CTTrackChange ctTrackChange = (CTTrackChange)get_store().find_element_user(ailq, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)get_store().find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (ctTrackChange == null) {
 					throw new IndexOutOfBoundsException();
 				}
@@ -370,7 +370,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual int sizeOfCustomXmlInsRangeStartArray() {
 			lock (monitor()) {
 				check_orphaned();
-				return get_store().count_elements(ailq);
+				return get_store().count_elements(CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 		public virtual void setCustomXmlInsRangeStartArray(CTTrackChange[] cttcarr) {
 			lock (monitor()) {
 				check_orphaned();
-				arraySetterHelper(cttcarr, ailq);
+				arraySetterHelper(cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
 				check_orphaned();
 				// Index lookup and the null check work as for the other kinds; set copies cttc's
 				// content into the existing element.
-				CTTrackChange ctTrackChange = (CTTrackChange)get_store().find_element_user(ailq, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)get_store().find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (ctTrackChange == null) {
 					throw new IndexOutOfBoundsException();
 				}

@@ -22,7 +22,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index is a position among the children with this element name only, so 0
 				// places the new element before the first existing one of that name.
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.insert_element_user(ailq, i));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i));
 				return cTTrackChange;
 			}
 		}
@@ -35,7 +35,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appends after the last existing element of this name and returns the new, empty
 				// element for the caller to fill in.
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.add_element_user(ailq));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.add_element_user(CUSTOMXMLINSRANGESTART_QNAME));
 				return cTTrackChange;
 			}
 		}
@@ -48,7 +48,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index counts only elements of this name. Removing one shifts every later
 				// element of the same name down by one.
-				base.store.remove_element(ailq, i);
+				base.store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				ArrayList arrayList = new ArrayList();
 				// The store fills this list with a snapshot of the matching children. The array
 				// built from it does not follow later additions or removals.
-				base.store.find_all_element_users(ailr, (List)(object)arrayList);
+				base.store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, (List)(object)arrayList);
 				// The array is sized from the snapshot, so no matching children gives an empty
 				// array, never null.
 				CTMarkup[] array = new CTMarkup[((Collection)arrayList).size()];
@@ -96,7 +96,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(ailr, i));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i));
 				// A null from the store means no element exists at that position, and it is
 				// reported as an out-of-range index rather than returned.
 				if (cTMarkup == null)
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Counts only children with this element name, so the result is always the upper
 				// bound for the index-based calls on this list.
-				return base.store.count_elements(ailr);
+				return base.store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces the whole sequence of these elements with the given array, so elements
 				// beyond the array's length are dropped.
-				arraySetterHelper(ctmarr, ailr);
+				arraySetterHelper(ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Lookup must succeed before the copy. Setting a position that does not exist
 				// throws and never appends.
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(ailr, i));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i));
 				if (cTMarkup == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -156,7 +156,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Same positional insert as for the range starts, but it works on the end-marker
 				// list, which is indexed separately from the start markers.
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.insert_element_user(ailr, i));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i));
 				return cTMarkup;
 			}
 		}
@@ -167,7 +167,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.add_element_user(ailr));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME));
 				return cTMarkup;
 			}
 		}
@@ -178,7 +178,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				base.store.remove_element(ailr, i);
+				base.store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				ArrayList arrayList = new ArrayList();
 				// Deleted-range start markers are gathered under their own element name, so this
 				// snapshot never includes insertion or move markers.
-				base.store.find_all_element_users(ails, (List)(object)arrayList);
+				base.store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, (List)(object)arrayList);
 				CTTrackChange[] array = new CTTrackChange[((Collection)arrayList).size()];
 				((Collection)arrayList).toArray((object[])array);
 				return array;
@@ -219,7 +219,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(ails, i));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i));
 				if (cTTrackChange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -234,7 +234,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				return base.store.count_elements(ails);
+				return base.store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(cttcarr, ails);
+				arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// As with every indexed setter, a missing position throws before any content is
 				// copied.
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(ails, i));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i));
 				if (cTTrackChange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -271,7 +271,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.insert_element_user(ails, i));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i));
 				return cTTrackChange;
 			}
 		}
@@ -282,7 +282,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.add_element_user(ails));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME));
 				return cTTrackChange;
 			}
 		}
@@ -295,7 +295,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing a start marker does not remove the matching end marker, so the caller
 				// has to keep start and end lists paired.
-				base.store.remove_element(ails, i);
+				base.store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 		}
 
@@ -319,7 +319,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(ailt, (List)(object)arrayList);
+				base.store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, (List)(object)arrayList);
 				CTMarkup[] array = new CTMarkup[((Collection)arrayList).size()];
 				((Collection)arrayList).toArray((object[])array);
 				return array;
@@ -332,7 +332,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(ailt, i));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i));
 				if (cTMarkup == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -347,7 +347,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				return base.store.count_elements(ailt);
+				return base.store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 
@@ -357,7 +357,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctmarr, ailt);
+				arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(ailt, i));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i));
 				if (cTMarkup == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -382,7 +382,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.insert_element_user(ailt, i));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i));
 				return cTMarkup;
 			}
 		}
@@ -393,7 +393,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.add_element_user(ailt));
+				CTMarkup cTMarkup = (CTMarkup)((XmlObject)base.store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME));
 				return cTMarkup;
 			}
 		}
@@ -404,7 +404,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				base.store.remove_element(ailt, i);
+				base.store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 		}
 
@@ -430,7 +430,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				ArrayList arrayList = new ArrayList();
 				// A snapshot of the moved-from range starts, taken while the monitor is held so
 				// the count and contents match.
-				base.store.find_all_element_users(ailu, (List)(object)arrayList);
+				base.store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, (List)(object)arrayList);
 				CTTrackChange[] array = new CTTrackChange[((Collection)arrayList).size()];
 				((Collection)arrayList).toArray((object[])array);
 				return array;
@@ -443,7 +443,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(ailu, i));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i));
 				if (cTTrackChange == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -458,7 +458,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				return base.store.count_elements(ailu);
+				return base.store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Replaces every moved-from start marker at once. An empty array removes them all.
-				arraySetterHelper(cttcarr, ailu);
+				arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(ailu, i));
+				CTTrackChange cTTrackChange = (CTTrackChange)((XmlObject)base.store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i));
 				if (cTTrackChange == null)
 				{
 					throw new IndexOutOfBoundsException();

@@ -21,10 +21,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// fails at once instead of reading or changing a detached store.
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// insert_element_user places the new element at index i among the ailu elements.
+				// insert_element_user places the new element at index i among the CUSTOMXMLMOVEFROMRANGESTART_QNAME elements.
 				// Those previously at i and after shift up by one, so after inserting at 1 in a
 				// run of three, the old second element is at index 2.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailu, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -37,10 +37,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// add_element_user appends after the last existing ailu element and returns the
+				// add_element_user appends after the last existing CUSTOMXMLMOVEFROMRANGESTART_QNAME element and returns the
 				// new, empty element. The result is already part of the tree, so the caller fills
 				// it in place.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailu);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -52,10 +52,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Removing index i shifts every later ailu element down by one. A caller removing
+				// Removing index i shifts every later CUSTOMXMLMOVEFROMRANGESTART_QNAME element down by one. A caller removing
 				// several by index should go from the highest index down so earlier removals do
 				// not renumber the rest.
-				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailu, i);
+				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 			}
 		}
 		
@@ -84,9 +84,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List targetList = new global::java.util.ArrayList();
-				// find_all_element_users fills targetList in document order with every ailv child.
+				// find_all_element_users fills targetList in document order with every CUSTOMXMLMOVEFROMRANGEEND_QNAME child.
 				// An element with none gives an empty list and so an empty array, not null.
-				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv, targetList);
+				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, targetList);
 				// The array is sized from the list before copying, so toArray fills it in place
 				// and returns an array of the exact element type rather than Object[].
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
@@ -106,7 +106,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Valid indexes run from zero to one less than the count given by
 				// sizeOfCustomXmlMoveFromRangeEndArray. A negative or too-large index ends in the
 				// exception below.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -122,9 +122,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// count_elements counts only ailv children, so other child kinds do not affect
+				// count_elements counts only CUSTOMXMLMOVEFROMRANGEEND_QNAME children, so other child kinds do not affect
 				// this number. It is zero when there are none.
-				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv);
+				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -139,9 +139,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The cast to XmlObject[] is needed because arraySetterHelper works on the generic
-				// XML type. The whole run of elements stored under ailv is replaced by the given
+				// XML type. The whole run of elements stored under CUSTOMXMLMOVEFROMRANGEEND_QNAME is replaced by the given
 				// array, so a shorter array leaves fewer elements afterwards.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 		}
 		
@@ -156,7 +156,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// find_element_user returns null rather than throwing when no element sits at
 				// index i. The null check below turns that into the list-style
 				// IndexOutOfBoundsException callers expect.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -176,8 +176,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// As with the other inserts, index i may equal the current count to add at the
-				// end. Existing ailv elements from i onward move up by one.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv, i);
+				// end. Existing CUSTOMXMLMOVEFROMRANGEEND_QNAME elements from i onward move up by one.
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -190,7 +190,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -202,9 +202,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Later ailv elements renumber after this removal, so any index held from before
+				// Later CUSTOMXMLMOVEFROMRANGEEND_QNAME elements renumber after this removal, so any index held from before
 				// it may now point at a different element.
-				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailv, i);
+				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 		}
 		
@@ -234,7 +234,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.List targetList = new global::java.util.ArrayList();
 				// The array returned here is a separate container. Changing its slots does not
 				// change the document, but the elements in it are the live nodes of the tree.
-				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw, targetList);
+				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -249,9 +249,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// A null result means no ailw element exists at index i. It is reported as
+				// A null result means no CUSTOMXMLMOVETORANGESTART_QNAME element exists at index i. It is reported as
 				// IndexOutOfBoundsException so this getter behaves like list access.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -267,7 +267,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw);
+				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME);
 			}
 		}
 		
@@ -278,9 +278,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// The whole ailw run is replaced to match cttcarr. The summary's warning about
+				// The whole CUSTOMXMLMOVETORANGESTART_QNAME run is replaced to match cttcarr. The summary's warning about
 				// non-atomic replacement applies here too.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME);
 			}
 		}
 		
@@ -294,7 +294,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
 				// Setting by index needs an element already at i. This method never creates one,
 				// so it throws if i is not below the current count.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -313,8 +313,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// The new ailw element goes in at index i, and later ones shift up by one.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw, i);
+				// The new CUSTOMXMLMOVETORANGESTART_QNAME element goes in at index i, and later ones shift up by one.
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME, i);
 				return target;
 			}
 		}
@@ -327,8 +327,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// The appended element follows all existing ailw elements and starts empty.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw);
+				// The appended element follows all existing CUSTOMXMLMOVETORANGESTART_QNAME elements and starts empty.
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME);
 				return target;
 			}
 		}
@@ -340,8 +340,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Removing at i renumbers the later ailw elements down by one.
-				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailw, i);
+				// Removing at i renumbers the later CUSTOMXMLMOVETORANGESTART_QNAME elements down by one.
+				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGESTART_QNAME, i);
 			}
 		}
 		
@@ -369,7 +369,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::java.util.List targetList = new global::java.util.ArrayList();
 				// Results come in document order. An empty run gives a zero-length array.
-				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx, targetList);
+				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -385,7 +385,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// A null result from the store becomes IndexOutOfBoundsException.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -401,7 +401,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx);
+				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME);
 			}
 		}
 		
@@ -412,9 +412,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// The ailx run is replaced wholesale by ctmarr, with the same non-atomic warning
+				// The CUSTOMXMLMOVETORANGEEND_QNAME run is replaced wholesale by ctmarr, with the same non-atomic warning
 				// as the other array setters.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME);
 			}
 		}
 		
@@ -427,7 +427,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
 				// An element must already exist at i, otherwise the exception below is thrown.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -445,8 +445,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				// The new element is inserted at i, and later ailx elements shift up by one.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx, i);
+				// The new element is inserted at i, and later CUSTOMXMLMOVETORANGEEND_QNAME elements shift up by one.
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.insert_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME, i);
 				return target;
 			}
 		}
@@ -459,7 +459,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)store.add_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME);
 				return target;
 			}
 		}
@@ -471,8 +471,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Later ailx elements renumber after this removal.
-				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.ailx, i);
+				// Later CUSTOMXMLMOVETORANGEEND_QNAME elements renumber after this removal.
+				store.remove_element(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.CUSTOMXMLMOVETORANGEEND_QNAME, i);
 			}
 		}
 		
@@ -500,9 +500,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List targetList = new global::java.util.ArrayList();
-				// Only direct aily children are collected. Deeper nested ins elements are reached
+				// Only direct INS_QNAME children are collected. Deeper nested ins elements are reached
 				// through each child's own getters.
-				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.aily, targetList);
+				store.find_all_element_users(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.INS_QNAME, targetList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[] result = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange[targetList.size()];
 				targetList.toArray(result);
 				return result;
@@ -519,7 +519,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
 				// A null result from the store for index i is reported as
 				// IndexOutOfBoundsException.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.aily, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.INS_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -535,7 +535,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.aily);
+				return store.count_elements(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.INS_QNAME);
 			}
 		}
 		
@@ -546,8 +546,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// The aily run is replaced by ctrtcarr. This is not atomic, as the summary warns.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.aily);
+				// The INS_QNAME run is replaced by ctrtcarr. This is not atomic, as the summary warns.
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctrtcarr, org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.INS_QNAME);
 			}
 		}
 		
@@ -560,7 +560,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange target = null;
 				// Only an existing element can be overwritten, so i must be below sizeOfInsArray.
-				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.aily, i);
+				target = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTRunTrackChange)store.find_element_user(org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTRunTrackChangeImpl.INS_QNAME, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();

@@ -27,7 +27,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// An index with no element yields null here. That case throws below and leaves the
 				// store unchanged, so this setter replaces an existing element and never appends
 				// one.
-				object obj2 = store.find_element_user(aimc, i);
+				object obj2 = store.find_element_user(OMATHPARA_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj2, asei());
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new element goes in at position i of the elements with this name. Range
 				// handling for i is left to the store.
-				object obj = store.insert_element_user(aimc, i);
+				object obj = store.insert_element_user(OMATHPARA_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, asei());
@@ -100,7 +100,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The new element is appended after the existing elements with this name.
-				object obj = store.add_element_user(aimc);
+				object obj = store.add_element_user(OMATHPARA_QNAME);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, asei());
@@ -124,7 +124,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// No index check is made here. An index that is out of range is left to the store
 				// to handle.
-				store.remove_element(aimc, i);
+				store.remove_element(OMATHPARA_QNAME, i);
 			}
 			finally
 			{
@@ -179,7 +179,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(aimd, (global::java.util.List)arrayList);
+				store.find_all_element_users(OMATH_QNAME, (global::java.util.List)arrayList);
 				object obj = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)arrayList).size(), asel());
 				global::java.util.ArrayList arrayList2 = arrayList;
 				object obj2 = obj;
@@ -215,7 +215,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A missing index gives null, which is turned into IndexOutOfBoundsException below
 				// instead of being returned.
-				object obj = store.find_element_user(aimd, i);
+				object obj = store.find_element_user(OMATH_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, asel());
@@ -243,7 +243,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The count covers only children with this element name, so the valid indexes for
 				// the indexed methods are 0 to count minus 1.
-				return store.count_elements(aimd);
+				return store.count_elements(OMATH_QNAME);
 			}
 			finally
 			{
@@ -268,7 +268,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				CTRunTrackChangeImpl xmlObjectBase = this;
 				object obj2 = ctomarr;
-				global::javax.xml.@namespace.QName qName = aimd;
+				global::javax.xml.@namespace.QName qName = OMATH_QNAME;
 				global::org.apache.xmlbeans.XmlObject[] value;
 				if (obj2 != null)
 				{
@@ -309,7 +309,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// An index with no element yields null and throws below, so this setter never
 				// appends.
-				object obj2 = store.find_element_user(aimd, i);
+				object obj2 = store.find_element_user(OMATH_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj2, asel());
@@ -356,7 +356,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The new element goes in at position i of the elements with this name.
-				object obj = store.insert_element_user(aimd, i);
+				object obj = store.insert_element_user(OMATH_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, asel());
@@ -378,7 +378,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				object obj = store.add_element_user(aimd);
+				object obj = store.add_element_user(OMATH_QNAME);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, asel());
@@ -401,7 +401,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// No index check is made here. Range handling for i is left to the store.
-				store.remove_element(aimd, i);
+				store.remove_element(OMATH_QNAME, i);
 			}
 			finally
 			{
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(aime, (global::java.util.List)arrayList);
+				store.find_all_element_users(ACC_QNAME, (global::java.util.List)arrayList);
 				object obj = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)arrayList).size(), aseo());
 				global::java.util.ArrayList arrayList2 = arrayList;
 				object obj2 = obj;
@@ -490,7 +490,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A missing index gives null, which is turned into IndexOutOfBoundsException
 				// below.
-				object obj = store.find_element_user(aime, i);
+				object obj = store.find_element_user(ACC_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, aseo());
@@ -517,7 +517,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The valid indexes for the indexed accent methods are 0 to this count minus 1.
-				return store.count_elements(aime);
+				return store.count_elements(ACC_QNAME);
 			}
 			finally
 			{
@@ -542,7 +542,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				CTRunTrackChangeImpl xmlObjectBase = this;
 				object obj2 = ctaarr;
-				global::javax.xml.@namespace.QName qName = aime;
+				global::javax.xml.@namespace.QName qName = ACC_QNAME;
 				global::org.apache.xmlbeans.XmlObject[] value;
 				if (obj2 != null)
 				{
@@ -582,7 +582,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// An index with no element yields null and throws below, so this setter never
 				// appends.
-				object obj2 = store.find_element_user(aime, i);
+				object obj2 = store.find_element_user(ACC_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj2, aseo());
@@ -628,7 +628,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The new element goes in at position i of the elements with this name.
-				object obj = store.insert_element_user(aime, i);
+				object obj = store.insert_element_user(ACC_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, aseo());
@@ -650,7 +650,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				object obj = store.add_element_user(aime);
+				object obj = store.add_element_user(ACC_QNAME);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, aseo());
@@ -673,7 +673,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// No index check is made here. Range handling for i is left to the store.
-				store.remove_element(aime, i);
+				store.remove_element(ACC_QNAME, i);
 			}
 			finally
 			{
@@ -726,7 +726,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				store.find_all_element_users(aimf, (global::java.util.List)arrayList);
+				store.find_all_element_users(BAR_QNAME, (global::java.util.List)arrayList);
 				object obj = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)arrayList).size(), aser());
 				global::java.util.ArrayList arrayList2 = arrayList;
 				object obj2 = obj;
@@ -762,7 +762,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A missing index gives null, which is turned into IndexOutOfBoundsException
 				// below.
-				object obj = store.find_element_user(aimf, i);
+				object obj = store.find_element_user(BAR_QNAME, i);
 				if (obj != null)
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj, aser());
@@ -789,7 +789,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The valid indexes for the indexed bar methods are 0 to this count minus 1.
-				return store.count_elements(aimf);
+				return store.count_elements(BAR_QNAME);
 			}
 			finally
 			{
@@ -814,7 +814,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				CTRunTrackChangeImpl xmlObjectBase = this;
 				object obj2 = ctbarr;
-				global::javax.xml.@namespace.QName qName = aimf;
+				global::javax.xml.@namespace.QName qName = BAR_QNAME;
 				global::org.apache.xmlbeans.XmlObject[] value;
 				if (obj2 != null)
 				{
@@ -854,7 +854,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// An index with no element yields null and throws below, so this setter never
 				// appends.
-				object obj2 = store.find_element_user(aimf, i);
+				object obj2 = store.find_element_user(BAR_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(obj2, aser());

@@ -15,7 +15,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // Matching children are first gathered into a temporary list, so the array can be
                 // sized exactly to the number found before it is filled.
                 global::java.util.ArrayList dlist = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aimm, (global::java.util.List)dlist);
+                this.store.find_all_element_users(GROUPCHR_QNAME, (global::java.util.List)dlist);
                 // The array is created at run time with the element type that asfm() supplies, so
                 // callers get a typed array rather than a plain object array.
                 object objarr = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)dlist).size(), 
@@ -55,7 +55,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.find_element_user(aimm, i);
+                object element = this.store.find_element_user(GROUPCHR_QNAME, i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfm());
                 }
@@ -84,7 +84,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                return this.store.count_elements(aimm);
+                return this.store.count_elements(GROUPCHR_QNAME);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj);
@@ -120,7 +120,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 else {
                     sources = null;
                 }
-                this.arraySetterHelper(sources, aimm);
+                this.arraySetterHelper(sources, GROUPCHR_QNAME);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj1);
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // The target is looked up before the source is examined, so a bad index is
                 // reported even when ctgc is null.
-                object element = this.store.find_element_user(aimm, i);
+                object element = this.store.find_element_user(GROUPCHR_QNAME, i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfm());
                 }
@@ -186,7 +186,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.insert_element_user(aimm, 
+                object element = this.store.insert_element_user(GROUPCHR_QNAME, 
                     i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfm());
@@ -208,7 +208,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.add_element_user(aimm);
+                object element = this.store.add_element_user(GROUPCHR_QNAME);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfm());
                 }
@@ -229,7 +229,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                this.store.remove_element(aimm, i);
+                this.store.remove_element(GROUPCHR_QNAME, i);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj);
@@ -271,7 +271,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         
         /// <summary>
         /// Returns a new array snapshot of the lower-limit children; it follows the same steps as
-        /// getGroupChrArray, but for the element set named by aimn and the type from asfp().
+        /// getGroupChrArray, but for the element set named by LIMLOW_QNAME and the type from asfp().
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual object getLimLowArray() {
@@ -280,7 +280,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 global::java.util.ArrayList dlist = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aimn, (global::java.util.List)dlist);
+                this.store.find_all_element_users(LIMLOW_QNAME, (global::java.util.List)dlist);
                 object objarr = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)dlist).size(), 
                     asfp());
                 global::java.util.ArrayList list = dlist;
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.find_element_user(aimn, i);
+                object element = this.store.find_element_user(LIMLOW_QNAME, i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfp());
                 }
@@ -333,7 +333,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         }
         
         /// <summary>
-        /// Counts only the lower-limit children named by aimn; children of other kinds are not
+        /// Counts only the lower-limit children named by LIMLOW_QNAME; children of other kinds are not
         /// included.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                return this.store.count_elements(aimn);
+                return this.store.count_elements(LIMLOW_QNAME);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj);
@@ -373,7 +373,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 else {
                     sources = null;
                 }
-                this.arraySetterHelper(sources, aimn);
+                this.arraySetterHelper(sources, LIMLOW_QNAME);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj1);
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.find_element_user(aimn, i);
+                object element = this.store.find_element_user(LIMLOW_QNAME, i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfp());
                 }
@@ -433,7 +433,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.insert_element_user(aimn, 
+                object element = this.store.insert_element_user(LIMLOW_QNAME, 
                     i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfp());
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.add_element_user(aimn);
+                object element = this.store.add_element_user(LIMLOW_QNAME);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfp());
                 }
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                this.store.remove_element(aimn, i);
+                this.store.remove_element(LIMLOW_QNAME, i);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj);
@@ -513,7 +513,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         }
         
         /// <summary>
-        /// Returns a new array snapshot of the upper-limit children named by aimo, typed by asfs().
+        /// Returns a new array snapshot of the upper-limit children named by LIMUPP_QNAME, typed by asfs().
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public virtual object getLimUppArray() {
@@ -522,7 +522,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 global::java.util.ArrayList dlist = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aimo, (global::java.util.List)dlist);
+                this.store.find_all_element_users(LIMUPP_QNAME, (global::java.util.List)dlist);
                 object objarr = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)dlist).size(), 
                     asfs());
                 global::java.util.ArrayList list = dlist;
@@ -556,7 +556,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.find_element_user(aimo, i);
+                object element = this.store.find_element_user(LIMUPP_QNAME, i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfs());
                 }
@@ -581,7 +581,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                return this.store.count_elements(aimo);
+                return this.store.count_elements(LIMUPP_QNAME);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj);
@@ -612,7 +612,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 else {
                     sources = null;
                 }
-                this.arraySetterHelper(sources, aimo);
+                this.arraySetterHelper(sources, LIMUPP_QNAME);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj1);
@@ -633,7 +633,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.find_element_user(aimo, i);
+                object element = this.store.find_element_user(LIMUPP_QNAME, i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfs());
                 }
@@ -671,7 +671,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.insert_element_user(aimo, 
+                object element = this.store.insert_element_user(LIMUPP_QNAME, 
                     i);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfs());
@@ -692,7 +692,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                object element = this.store.add_element_user(aimo);
+                object element = this.store.add_element_user(LIMUPP_QNAME);
                 if (element != null) {
                     element = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(element, asfs());
                 }
@@ -712,7 +712,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             global::System.Threading.Monitor.Enter(obj = this.monitor());
             try {
                 this.check_orphaned();
-                this.store.remove_element(aimo, i);
+                this.store.remove_element(LIMUPP_QNAME, i);
             }
             finally {
                 global::System.Threading.Monitor.Exit(obj);
@@ -751,7 +751,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         }
         
         /// <summary>
-        /// Returns a new array snapshot of the matrix children named by aimp, typed by asfv(); with
+        /// Returns a new array snapshot of the matrix children named by M_QNAME, typed by asfv(); with
         /// no matrices the array is empty.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -761,7 +761,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 global::java.util.ArrayList dlist = new global::java.util.ArrayList();
-                this.store.find_all_element_users(aimp, (global::java.util.List)dlist);
+                this.store.find_all_element_users(M_QNAME, (global::java.util.List)dlist);
                 object objarr = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(((global::java.util.List)dlist).size(), 
                     asfv());
                 global::java.util.ArrayList list = dlist;

@@ -14,7 +14,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// find_element_user gives null when no math matrix exists at position i. That null
 				// becomes an IndexOutOfBoundsException, so a caller never receives null for a bad
 				// index.
-				global::System.Object target = store.find_element_user(aimp, i);
+				global::System.Object target = store.find_element_user(M_QNAME, i);
 				if (target != null)
 				{
 					// The runtime cast checks the stored element against the expected type. An
@@ -38,7 +38,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Valid indices for getMArray, setMArray and removeM run from 0 to this count
 				// minus one. A run with no matrices gives 0.
-				return store.count_elements(aimp);
+				return store.count_elements(M_QNAME);
 			}
 		}
 		
@@ -57,7 +57,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The whole sequence of matrix children is replaced by the array's contents, in
 				// array order.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, aimp);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, M_QNAME);
 			}
 		}
 		
@@ -76,7 +76,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replacing by index needs an element already at i. This method never appends, so
 				// i equal to the count throws, as any other index past the end does.
-				global::System.Object target = store.find_element_user(aimp, i);
+				global::System.Object target = store.find_element_user(M_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfv());
@@ -101,7 +101,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The new empty element goes in at position i, and those at i and after shift up
 				// by one. With three matrices, inserting at 1 moves the old 1 and 2 to positions 2
 				// and 3.
-				target = store.insert_element_user(aimp, i);
+				target = store.insert_element_user(M_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfv());
@@ -119,7 +119,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::System.Object target = null;
 				// Appending always places the new element last. Its index equals the count taken
 				// before the call.
-				target = store.add_element_user(aimp);
+				target = store.add_element_user(M_QNAME);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfv());
@@ -136,7 +136,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Elements after i shift down by one. Any index held for a later element is one
 				// too high afterwards.
-				store.remove_element(aimp, i);
+				store.remove_element(M_QNAME, i);
 			}
 		}
 		
@@ -161,7 +161,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// Every n-ary element is collected in document order into a temporary list.
-				store.find_all_element_users(aimq, targetList);
+				store.find_all_element_users(NARY_QNAME, targetList);
 				// The array is sized from the collected count, so its length matches the count at
 				// the moment of the call. With no n-ary elements it is a zero-length array, not
 				// null.
@@ -181,7 +181,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// An index out of range produces null here, which becomes an
 				// IndexOutOfBoundsException below.
-				global::System.Object target = store.find_element_user(aimq, i);
+				global::System.Object target = store.find_element_user(NARY_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfy());
@@ -200,7 +200,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(aimq);
+				return store.count_elements(NARY_QNAME);
 			}
 		}
 		
@@ -216,7 +216,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// All n-ary children are replaced by the array's contents.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctnarr, aimq);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctnarr, NARY_QNAME);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The target element must already exist. Setting past the end throws rather than
 				// appending.
-				global::System.Object target = store.find_element_user(aimq, i);
+				global::System.Object target = store.find_element_user(NARY_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfy());
@@ -256,7 +256,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::System.Object target = null;
 				// Inserting at i shifts the n-ary elements at i and after up by one.
-				target = store.insert_element_user(aimq, i);
+				target = store.insert_element_user(NARY_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfy());
@@ -272,7 +272,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::System.Object target = null;
-				target = store.add_element_user(aimq);
+				target = store.add_element_user(NARY_QNAME);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asfy());
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later n-ary elements move down one position.
-				store.remove_element(aimq, i);
+				store.remove_element(NARY_QNAME, i);
 			}
 		}
 		
@@ -312,7 +312,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// The phantom elements are gathered in document order. The resulting array is a
 				// snapshot, zero-length when none exist.
-				store.find_all_element_users(aimr, targetList);
+				store.find_all_element_users(PHANT_QNAME, targetList);
 				global::System.Object result = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(targetList.size(), asgb());
 				targetList.toArray((global::System.Object[])result);
 				return result;
@@ -326,7 +326,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// A missing phantom at i yields null, which is turned into an exception below.
-				global::System.Object target = store.find_element_user(aimr, i);
+				global::System.Object target = store.find_element_user(PHANT_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asgb());
@@ -345,7 +345,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(aimr);
+				return store.count_elements(PHANT_QNAME);
 			}
 		}
 		
@@ -361,7 +361,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The phantom children are replaced wholesale by the array's contents.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, aimr);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctparr, PHANT_QNAME);
 			}
 		}
 		
@@ -377,7 +377,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Only an existing phantom can be replaced. An index equal to the count throws.
-				global::System.Object target = store.find_element_user(aimr, i);
+				global::System.Object target = store.find_element_user(PHANT_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asgb());
@@ -398,7 +398,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::System.Object target = null;
 				// Phantoms from position i onward move up by one.
-				target = store.insert_element_user(aimr, i);
+				target = store.insert_element_user(PHANT_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asgb());
@@ -414,7 +414,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::System.Object target = null;
-				target = store.add_element_user(aimr);
+				target = store.add_element_user(PHANT_QNAME);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asgb());
@@ -430,7 +430,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Phantoms after i move down by one.
-				store.remove_element(aimr, i);
+				store.remove_element(PHANT_QNAME, i);
 			}
 		}
 		
@@ -454,7 +454,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// The radicals are copied in document order. The array is a snapshot whose length
 				// is the count at the time of the call.
-				store.find_all_element_users(aims, targetList);
+				store.find_all_element_users(RAD_QNAME, targetList);
 				global::System.Object result = global::IKVM.Runtime.ByteCodeHelper.DynamicNewarray(targetList.size(), asge());
 				targetList.toArray((global::System.Object[])result);
 				return result;
@@ -469,7 +469,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A radical index outside 0 to count minus one yields null here and then an
 				// IndexOutOfBoundsException.
-				global::System.Object target = store.find_element_user(aims, i);
+				global::System.Object target = store.find_element_user(RAD_QNAME, i);
 				if (target != null)
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(target, asge());
@@ -489,7 +489,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// A run with no radicals gives 0, and every index lookup then throws.
-				return store.count_elements(aims);
+				return store.count_elements(RAD_QNAME);
 			}
 		}
 	}

@@ -12,21 +12,21 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         /// a stale tree.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTBookmark insertNewBookmarkStart(int i) { lock (monitor()) { check_orphaned(); CTBookmark c = (CTBookmark)store.insert_element_user(aili, i); return c; } }
+        public virtual CTBookmark insertNewBookmarkStart(int i) { lock (monitor()) { check_orphaned(); CTBookmark c = (CTBookmark)store.insert_element_user(BOOKMARKSTART_QNAME, i); return c; } }
 
         /// <summary>
         /// Appends a new empty bookmark start after the existing ones and returns it live, so edits
         /// to the result change the document directly.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTBookmark addNewBookmarkStart() { lock (monitor()) { check_orphaned(); CTBookmark c = (CTBookmark)store.add_element_user(aili); return c; } }
+        public virtual CTBookmark addNewBookmarkStart() { lock (monitor()) { check_orphaned(); CTBookmark c = (CTBookmark)store.add_element_user(BOOKMARKSTART_QNAME); return c; } }
 
         /// <summary>
         /// Removes the bookmark start at position i; later starts shift down by one, so removing
         /// indices 0 and 1 in that order removes the original first and third.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void removeBookmarkStart(int i) { lock (monitor()) { check_orphaned(); store.remove_element(aili, i); } }
+        public virtual void removeBookmarkStart(int i) { lock (monitor()) { check_orphaned(); store.remove_element(BOOKMARKSTART_QNAME, i); } }
 
         /// <summary>
         /// Returns a list view built over this object rather than a snapshot, so it reflects later
@@ -42,24 +42,24 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         /// array, never null.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange[] getBookmarkEndArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(ailj, c); CTMarkupRange[] d = new CTMarkupRange[store.count_elements(ailj)]; c.toArray(d); return d; } }
+        public virtual CTMarkupRange[] getBookmarkEndArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(BOOKMARKEND_QNAME, c); CTMarkupRange[] d = new CTMarkupRange[store.count_elements(BOOKMARKEND_QNAME)]; c.toArray(d); return d; } }
 
         /// <summary>
         /// The store returns null for an index outside the bookmark ends, which is turned into
         /// IndexOutOfBoundsException, so callers never receive null here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange getBookmarkEndArray(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(ailj, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
+        public virtual CTMarkupRange getBookmarkEndArray(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual int sizeOfBookmarkEndArray() { lock (monitor()) { check_orphaned(); return store.count_elements(ailj); } }
+        public virtual int sizeOfBookmarkEndArray() { lock (monitor()) { check_orphaned(); return store.count_elements(BOOKMARKEND_QNAME); } }
 
         /// <summary>
         /// Replaces the whole set of bookmark ends with the given array, so ends left out of it are
         /// dropped.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setBookmarkEndArray(CTMarkupRange[] ctmrarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmrarr, ailj); } }
+        public virtual void setBookmarkEndArray(CTMarkupRange[] ctmrarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmrarr, BOOKMARKEND_QNAME); } }
 
         /// <summary>
         /// Copies the content of ctmr into the existing element at i instead of storing ctmr
@@ -67,19 +67,19 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         /// IndexOutOfBoundsException is thrown.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setBookmarkEndArray(int i, CTMarkupRange ctmr) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(ailj, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmr); } }
+        public virtual void setBookmarkEndArray(int i, CTMarkupRange ctmr) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(BOOKMARKEND_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmr); } }
 
         /// <summary>
         /// Position i is counted among bookmark ends only, not among all children of the change.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange insertNewBookmarkEnd(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.insert_element_user(ailj, i); return c; } }
+        public virtual CTMarkupRange insertNewBookmarkEnd(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.insert_element_user(BOOKMARKEND_QNAME, i); return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange addNewBookmarkEnd() { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.add_element_user(ailj); return c; } }
+        public virtual CTMarkupRange addNewBookmarkEnd() { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.add_element_user(BOOKMARKEND_QNAME); return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void removeBookmarkEnd(int i) { lock (monitor()) { check_orphaned(); store.remove_element(ailj, i); } }
+        public virtual void removeBookmarkEnd(int i) { lock (monitor()) { check_orphaned(); store.remove_element(BOOKMARKEND_QNAME, i); } }
 
         /// <summary>
         /// List view of move-from range starts; like the other list views it stays tied to this
@@ -93,32 +93,32 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         /// Same snapshot rule as the bookmark-end array: an empty result is a zero-length array.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMoveBookmark[] getMoveFromRangeStartArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(ailk, c); CTMoveBookmark[] d = new CTMoveBookmark[store.count_elements(ailk)]; c.toArray(d); return d; } }
+        public virtual CTMoveBookmark[] getMoveFromRangeStartArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(MOVEFROMRANGESTART_QNAME, c); CTMoveBookmark[] d = new CTMoveBookmark[store.count_elements(MOVEFROMRANGESTART_QNAME)]; c.toArray(d); return d; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMoveBookmark getMoveFromRangeStartArray(int i) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(ailk, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
+        public virtual CTMoveBookmark getMoveFromRangeStartArray(int i) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual int sizeOfMoveFromRangeStartArray() { lock (monitor()) { check_orphaned(); return store.count_elements(ailk); } }
+        public virtual int sizeOfMoveFromRangeStartArray() { lock (monitor()) { check_orphaned(); return store.count_elements(MOVEFROMRANGESTART_QNAME); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setMoveFromRangeStartArray(CTMoveBookmark[] ctmbarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmbarr, ailk); } }
+        public virtual void setMoveFromRangeStartArray(CTMoveBookmark[] ctmbarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmbarr, MOVEFROMRANGESTART_QNAME); } }
 
         /// <summary>
         /// Overwrites the content of the move-from range start at i with ctmb, keeping the element
         /// in place; a missing index throws rather than adding.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setMoveFromRangeStartArray(int i, CTMoveBookmark ctmb) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(ailk, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmb); } }
+        public virtual void setMoveFromRangeStartArray(int i, CTMoveBookmark ctmb) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(MOVEFROMRANGESTART_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmb); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMoveBookmark insertNewMoveFromRangeStart(int i) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.insert_element_user(ailk, i); return c; } }
+        public virtual CTMoveBookmark insertNewMoveFromRangeStart(int i) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.insert_element_user(MOVEFROMRANGESTART_QNAME, i); return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMoveBookmark addNewMoveFromRangeStart() { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.add_element_user(ailk); return c; } }
+        public virtual CTMoveBookmark addNewMoveFromRangeStart() { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.add_element_user(MOVEFROMRANGESTART_QNAME); return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void removeMoveFromRangeStart(int i) { lock (monitor()) { check_orphaned(); store.remove_element(ailk, i); } }
+        public virtual void removeMoveFromRangeStart(int i) { lock (monitor()) { check_orphaned(); store.remove_element(MOVEFROMRANGESTART_QNAME, i); } }
 
         /// <summary>
         /// List view of move-from range ends, typed as plain markup ranges like the bookmark ends.
@@ -128,38 +128,38 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         public virtual global::java.util.List getMoveFromRangeEndList() { lock (monitor()) { check_orphaned(); return (global::java.util.List)createMoveFromRangeEndList(this); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange[] getMoveFromRangeEndArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(aill, c); CTMarkupRange[] d = new CTMarkupRange[store.count_elements(aill)]; c.toArray(d); return d; } }
+        public virtual CTMarkupRange[] getMoveFromRangeEndArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(MOVEFROMRANGEEND_QNAME, c); CTMarkupRange[] d = new CTMarkupRange[store.count_elements(MOVEFROMRANGEEND_QNAME)]; c.toArray(d); return d; } }
 
         /// <summary>
         /// A missing index throws IndexOutOfBoundsException, the same as for the other kinds.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange getMoveFromRangeEndArray(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(aill, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
+        public virtual CTMarkupRange getMoveFromRangeEndArray(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual int sizeOfMoveFromRangeEndArray() { lock (monitor()) { check_orphaned(); return store.count_elements(aill); } }
+        public virtual int sizeOfMoveFromRangeEndArray() { lock (monitor()) { check_orphaned(); return store.count_elements(MOVEFROMRANGEEND_QNAME); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setMoveFromRangeEndArray(CTMarkupRange[] ctmrarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmrarr, aill); } }
+        public virtual void setMoveFromRangeEndArray(CTMarkupRange[] ctmrarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME); } }
 
         /// <summary>
         /// Copies ctmr into the existing move-from range end at i; it neither appends nor inserts.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setMoveFromRangeEndArray(int i, CTMarkupRange ctmr) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(aill, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmr); } }
+        public virtual void setMoveFromRangeEndArray(int i, CTMarkupRange ctmr) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.find_element_user(MOVEFROMRANGEEND_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmr); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange insertNewMoveFromRangeEnd(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.insert_element_user(aill, i); return c; } }
+        public virtual CTMarkupRange insertNewMoveFromRangeEnd(int i) { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.insert_element_user(MOVEFROMRANGEEND_QNAME, i); return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMarkupRange addNewMoveFromRangeEnd() { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.add_element_user(aill); return c; } }
+        public virtual CTMarkupRange addNewMoveFromRangeEnd() { lock (monitor()) { check_orphaned(); CTMarkupRange c = (CTMarkupRange)store.add_element_user(MOVEFROMRANGEEND_QNAME); return c; } }
 
         /// <summary>
         /// Later move-from range ends shift down after removal, so indices read before this call
         /// may be stale.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void removeMoveFromRangeEnd(int i) { lock (monitor()) { check_orphaned(); store.remove_element(aill, i); } }
+        public virtual void removeMoveFromRangeEnd(int i) { lock (monitor()) { check_orphaned(); store.remove_element(MOVEFROMRANGEEND_QNAME, i); } }
 
         /// <summary>
         /// List view of move-to range starts, live like the others.
@@ -169,23 +169,23 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
         public virtual global::java.util.List getMoveToRangeStartList() { lock (monitor()) { check_orphaned(); return (global::java.util.List)createMoveToRangeStartList(this); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMoveBookmark[] getMoveToRangeStartArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(ailm, c); CTMoveBookmark[] d = new CTMoveBookmark[store.count_elements(ailm)]; c.toArray(d); return d; } }
+        public virtual CTMoveBookmark[] getMoveToRangeStartArray() { lock (monitor()) { check_orphaned(); global::java.util.List c = new global::java.util.ArrayList(); store.find_all_element_users(MOVETORANGESTART_QNAME, c); CTMoveBookmark[] d = new CTMoveBookmark[store.count_elements(MOVETORANGESTART_QNAME)]; c.toArray(d); return d; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual CTMoveBookmark getMoveToRangeStartArray(int i) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(ailm, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
+        public virtual CTMoveBookmark getMoveToRangeStartArray(int i) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(MOVETORANGESTART_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } return c; } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual int sizeOfMoveToRangeStartArray() { lock (monitor()) { check_orphaned(); return store.count_elements(ailm); } }
+        public virtual int sizeOfMoveToRangeStartArray() { lock (monitor()) { check_orphaned(); return store.count_elements(MOVETORANGESTART_QNAME); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setMoveToRangeStartArray(CTMoveBookmark[] ctmbarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmbarr, ailm); } }
+        public virtual void setMoveToRangeStartArray(CTMoveBookmark[] ctmbarr) { lock (monitor()) { check_orphaned(); arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME); } }
 
         /// <summary>
         /// Copies ctmb into the existing move-to range start at i; an out-of-range i throws and
         /// nothing changes.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void setMoveToRangeStartArray(int i, CTMoveBookmark ctmb) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(ailm, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmb); } }
+        public virtual void setMoveToRangeStartArray(int i, CTMoveBookmark ctmb) { lock (monitor()) { check_orphaned(); CTMoveBookmark c = (CTMoveBookmark)store.find_element_user(MOVETORANGESTART_QNAME, i); if (c == null) { throw new global::java.lang.IndexOutOfBoundsException(); } c.set(ctmb); } }
 
     }
 }

@@ -17,7 +17,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The index counts only bar children; the new bar sits at position i among them,
 				// shifting later bars up by one.
-				return (CTBar)base.store.insert_element_user(aimf, i);
+				return (CTBar)base.store.insert_element_user(BAR_QNAME, i);
 			}
 		}
 
@@ -28,7 +28,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Appends after the last existing bar and returns the new empty element for the
 				// caller to fill in.
-				return (CTBar)base.store.add_element_user(aimf);
+				return (CTBar)base.store.add_element_user(BAR_QNAME);
 			}
 		}
 
@@ -39,7 +39,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// The index counts bar children only; removing shifts later bars down, so removing
 				// in a loop should run from the highest index.
-				base.store.remove_element(aimf, i);
+				base.store.remove_element(BAR_QNAME, i);
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				ArrayList arrayList = new ArrayList();
 				// Collects the children into a typed array under the lock, so the result is a
 				// consistent snapshot; it is empty, never null, when there are no boxes.
-				base.store.find_all_element_users(aimg, arrayList);
+				base.store.find_all_element_users(BOX_QNAME, arrayList);
 				CTBox[] result = new CTBox[arrayList.size()];
 				arrayList.toArray(result);
 				return result;
@@ -75,7 +75,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				CTBox target = (CTBox)base.store.find_element_user(aimg, i);
+				CTBox target = (CTBox)base.store.find_element_user(BOX_QNAME, i);
 				// The store returns null for an index with no matching child; this turns it into
 				// IndexOutOfBoundsException, matching the behaviour of the list accessors.
 				if (target == null)
@@ -91,7 +91,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return base.store.count_elements(aimg);
+				return base.store.count_elements(BOX_QNAME);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Replaces every box child with the given array as a whole; the element count
 				// afterwards equals the array length, and an empty array leaves no box children.
-				base.arraySetterHelper(boxes, aimg);
+				base.arraySetterHelper(boxes, BOX_QNAME);
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				base.check_orphaned();
 				// Same lookup rule as the single-index getter: an index not less than
 				// sizeOfBoxArray throws before anything is written.
-				CTBox target = (CTBox)base.store.find_element_user(aimg, i);
+				CTBox target = (CTBox)base.store.find_element_user(BOX_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -134,7 +134,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return (CTBox)base.store.insert_element_user(aimg, i);
+				return (CTBox)base.store.insert_element_user(BOX_QNAME, i);
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return (CTBox)base.store.add_element_user(aimg);
+				return (CTBox)base.store.add_element_user(BOX_QNAME);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				base.store.remove_element(aimg, i);
+				base.store.remove_element(BOX_QNAME, i);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(aimh, arrayList);
+				base.store.find_all_element_users(BORDERBOX_QNAME, arrayList);
 				CTBorderBox[] result = new CTBorderBox[arrayList.size()];
 				arrayList.toArray(result);
 				return result;
@@ -184,7 +184,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				CTBorderBox target = (CTBorderBox)base.store.find_element_user(aimh, i);
+				CTBorderBox target = (CTBorderBox)base.store.find_element_user(BORDERBOX_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -198,7 +198,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return base.store.count_elements(aimh);
+				return base.store.count_elements(BORDERBOX_QNAME);
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				base.arraySetterHelper(borderBoxes, aimh);
+				base.arraySetterHelper(borderBoxes, BORDERBOX_QNAME);
 			}
 		}
 
@@ -218,7 +218,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				CTBorderBox target = (CTBorderBox)base.store.find_element_user(aimh, i);
+				CTBorderBox target = (CTBorderBox)base.store.find_element_user(BORDERBOX_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -232,7 +232,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return (CTBorderBox)base.store.insert_element_user(aimh, i);
+				return (CTBorderBox)base.store.insert_element_user(BORDERBOX_QNAME, i);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return (CTBorderBox)base.store.add_element_user(aimh);
+				return (CTBorderBox)base.store.add_element_user(BORDERBOX_QNAME);
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				base.store.remove_element(aimh, i);
+				base.store.remove_element(BORDERBOX_QNAME, i);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				base.store.find_all_element_users(aimi, arrayList);
+				base.store.find_all_element_users(D_QNAME, arrayList);
 				CTD[] result = new CTD[arrayList.size()];
 				arrayList.toArray(result);
 				return result;
@@ -282,7 +282,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				CTD target = (CTD)base.store.find_element_user(aimi, i);
+				CTD target = (CTD)base.store.find_element_user(D_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -296,7 +296,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return base.store.count_elements(aimi);
+				return base.store.count_elements(D_QNAME);
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				base.arraySetterHelper(delimiters, aimi);
+				base.arraySetterHelper(delimiters, D_QNAME);
 			}
 		}
 
@@ -316,7 +316,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				CTD target = (CTD)base.store.find_element_user(aimi, i);
+				CTD target = (CTD)base.store.find_element_user(D_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -330,7 +330,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return (CTD)base.store.insert_element_user(aimi, i);
+				return (CTD)base.store.insert_element_user(D_QNAME, i);
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (base.monitor())
 			{
 				base.check_orphaned();
-				return (CTD)base.store.add_element_user(aimi);
+				return (CTD)base.store.add_element_user(D_QNAME);
 			}
 		}
 	}
