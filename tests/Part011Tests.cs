@@ -256,4 +256,15 @@ public class Part011Tests
         Assert.Equal(1, ins.getDList().size());
         Assert.Contains("\"http://schemas.sybevan.org/officeDocument/2006/math\"", link.xmlText());
     }
+    [Fact]
+    public void BlockContentControlHoldsParagraphsAndCustomXml()
+    {
+        // CTSdtContentBlockImpl: its paragraph and customXml lists go through the dynamic
+        // bindings whose helpers were filled (pListClass, customXmlListClass, invokeCustomXmlSet).
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentBlockImpl content = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentBlockImpl(null);
+        CTP p = content.addNewP();
+        Assert.Same(p, content.getPList().get(0));
+        Assert.IsAssignableFrom<CTCustomXmlBlock>(content.addNewCustomXml());
+        Assert.Equal(1, content.getCustomXmlList().size());
+    }
 }

@@ -22,7 +22,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// find_element_user returns null when index i is at or beyond the number of
 				// paragraphs. That null is turned into IndexOutOfBoundsException below.
-				CTP ctp2 = (CTP)store.find_element_user(aiue, i);
+				CTP ctp2 = (CTP)store.find_element_user(P_QNAME, i);
 				if (ctp2 == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -43,7 +43,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The new empty paragraph goes at index i, and the paragraphs from i onward move
 				// up by one. For example, inserting at 1 into three paragraphs leaves the old
 				// index 1 at index 2.
-				CTP ctp = (CTP)store.insert_element_user(aiue, i);
+				CTP ctp = (CTP)store.insert_element_user(P_QNAME, i);
 				return ctp;
 			}
 		}
@@ -57,7 +57,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new paragraph is appended after all existing paragraphs and returned, so the
 				// caller can fill it in.
-				CTP ctp = (CTP)store.add_element_user(aiue);
+				CTP ctp = (CTP)store.add_element_user(P_QNAME);
 				return ctp;
 			}
 		}
@@ -71,7 +71,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// After removal, later paragraphs shift down by one, so index-based loops that
 				// remove elements should run from the end.
-				store.remove_element(aiue, i);
+				store.remove_element(P_QNAME, i);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				store.find_all_element_users(aiuf, (java.util.List)arrayList);
+				store.find_all_element_users(TBL_QNAME, (java.util.List)arrayList);
 				// The array is sized from the count just found under the same lock, so it cannot
 				// be out of step with the store. No tables gives an empty array, not null.
 				CTTbl[] array = new CTTbl[((global::java.util.List)arrayList).size()];
@@ -113,7 +113,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTbl ctTbl = (CTTbl)store.find_element_user(aiuf, i);
+				CTTbl ctTbl = (CTTbl)store.find_element_user(TBL_QNAME, i);
 				if (ctTbl == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -131,7 +131,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The count is taken under the lock. It can change once the lock is released, so
 				// callers that pair it with index calls should hold a stable view.
-				return store.count_elements(aiuf);
+				return store.count_elements(TBL_QNAME);
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// All existing tables are replaced by the array contents, in array order.
-				arraySetterHelper(cttarr, aiuf);
+				arraySetterHelper(cttarr, TBL_QNAME);
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A missing table at index i is reported as IndexOutOfBoundsException, matching
 				// the paragraph setter.
-				CTTbl ctTbl = (CTTbl)store.find_element_user(aiuf, i);
+				CTTbl ctTbl = (CTTbl)store.find_element_user(TBL_QNAME, i);
 				if (ctTbl == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -173,7 +173,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Tables at index i and beyond move up by one to make room.
-				CTTbl ctTbl = (CTTbl)store.insert_element_user(aiuf, i);
+				CTTbl ctTbl = (CTTbl)store.insert_element_user(TBL_QNAME, i);
 				return ctTbl;
 			}
 		}
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTbl ctTbl = (CTTbl)store.add_element_user(aiuf);
+				CTTbl ctTbl = (CTTbl)store.add_element_user(TBL_QNAME);
 				return ctTbl;
 			}
 		}
@@ -197,7 +197,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(aiuf, i);
+				store.remove_element(TBL_QNAME, i);
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
 				// Only proofing-error elements are collected, in document order.
-				store.find_all_element_users(aiug, (java.util.List)arrayList);
+				store.find_all_element_users(PROOFERR_QNAME, (java.util.List)arrayList);
 				CTProofErr[] array = new CTProofErr[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray((object[])array);
 				return array;
@@ -238,7 +238,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// A null result means i is out of range for proofing-error marks.
-				CTProofErr ctProofErr = (CTProofErr)store.find_element_user(aiug, i);
+				CTProofErr ctProofErr = (CTProofErr)store.find_element_user(PROOFERR_QNAME, i);
 				if (ctProofErr == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -254,7 +254,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(aiug);
+				return store.count_elements(PROOFERR_QNAME);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctpearr, aiug);
+				arraySetterHelper(ctpearr, PROOFERR_QNAME);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTProofErr ctProofErr = (CTProofErr)store.find_element_user(aiug, i);
+				CTProofErr ctProofErr = (CTProofErr)store.find_element_user(PROOFERR_QNAME, i);
 				if (ctProofErr == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -292,7 +292,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTProofErr ctProofErr = (CTProofErr)store.insert_element_user(aiug, i);
+				CTProofErr ctProofErr = (CTProofErr)store.insert_element_user(PROOFERR_QNAME, i);
 				return ctProofErr;
 			}
 		}
@@ -304,7 +304,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTProofErr ctProofErr = (CTProofErr)store.add_element_user(aiug);
+				CTProofErr ctProofErr = (CTProofErr)store.add_element_user(PROOFERR_QNAME);
 				return ctProofErr;
 			}
 		}
@@ -317,7 +317,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later proofing-error marks shift down by one after the removal.
-				store.remove_element(aiug, i);
+				store.remove_element(PROOFERR_QNAME, i);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				store.find_all_element_users(aiuh, (java.util.List)arrayList);
+				store.find_all_element_users(PERMSTART_QNAME, (java.util.List)arrayList);
 				// The array takes its element type from asjw(), so toArray can fill it directly.
 				// It has exactly as many slots as elements found, and an empty control gives a
 				// zero-length array.
@@ -360,7 +360,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = store.find_element_user(aiuh, i);
+				object obj = store.find_element_user(PERMSTART_QNAME, i);
 				// Only a non-null result is cast. A null from the store means no element exists at
 				// index i, and that case is reported as IndexOutOfBoundsException rather than
 				// returned.
@@ -383,7 +383,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(aiuh);
+				return store.count_elements(PERMSTART_QNAME);
 			}
 		}
 
@@ -404,7 +404,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Every existing permission-start element is replaced by the contents of the
 				// argument array in a single step under the lock.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])obj, aiuh);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])obj, PERMSTART_QNAME);
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj2 = store.find_element_user(aiuh, i);
+				object obj2 = store.find_element_user(PERMSTART_QNAME, i);
 				if (obj2 != null)
 				{
 					// The element from the store is cast before the null check, so an out-of-range
@@ -443,7 +443,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = store.insert_element_user(aiuh, i);
+				object obj = store.insert_element_user(PERMSTART_QNAME, i);
 				// A null result from the store is returned unchanged, without the cast.
 				if (obj != null)
 				{
@@ -459,7 +459,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = store.add_element_user(aiuh);
+				object obj = store.add_element_user(PERMSTART_QNAME);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, asjw());
@@ -475,7 +475,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				store.remove_element(aiuh, i);
+				store.remove_element(PERMSTART_QNAME, i);
 			}
 		}
 
@@ -500,7 +500,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				store.find_all_element_users(aiui, (java.util.List)arrayList);
+				store.find_all_element_users(PERMEND_QNAME, (java.util.List)arrayList);
 				// The element type comes from asjz(), and an empty control gives a zero-length
 				// array.
 				object obj = ByteCodeHelper.DynamicNewarray(
@@ -518,7 +518,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = store.find_element_user(aiui, i);
+				object obj = store.find_element_user(PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, asjz());
@@ -538,7 +538,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return store.count_elements(aiui);
+				return store.count_elements(PERMEND_QNAME);
 			}
 		}
 
@@ -556,7 +556,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])obj, aiui);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])obj, PERMEND_QNAME);
 			}
 		}
 
@@ -572,7 +572,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj2 = store.find_element_user(aiui, i);
+				object obj2 = store.find_element_user(PERMEND_QNAME, i);
 				if (obj2 != null)
 				{
 					obj2 = ByteCodeHelper.DynamicCast(obj2, asjz());
@@ -593,7 +593,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = store.insert_element_user(aiui, i);
+				object obj = store.insert_element_user(PERMEND_QNAME, i);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, asjz());
@@ -608,7 +608,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				object obj = store.add_element_user(aiui);
+				object obj = store.add_element_user(PERMEND_QNAME);
 				if (obj != null)
 				{
 					obj = ByteCodeHelper.DynamicCast(obj, asjz());

@@ -18,7 +18,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Removing at index i shifts every later end marker of this kind down by one. For
 				// example, with three markers, removing index 0 leaves the former indices 1 and 2
 				// at 0 and 1.
-				this.store.remove_element(aiui, i);
+				this.store.remove_element(PERMEND_QNAME, i);
 			}
 			finally
 			{
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// not appear in it, but the elements it holds are the live objects. With no
 				// bookmark starts present, it is a zero-length array, never null.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(aiuj, arrayList);
+				this.store.find_all_element_users(BOOKMARKSTART_QNAME, arrayList);
 				// The array is sized from the list, so toArray fills it in place and no second
 				// allocation happens. For example, with 4 matches the array has length 4.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark[arrayList.size()];
@@ -100,7 +100,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The store returns null rather than throwing when no element exists at i. That
 				// covers i past the end: with 2 bookmark starts, i = 2 gives null.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark cTBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.find_element_user(aiuj, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark cTBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.find_element_user(BOOKMARKSTART_QNAME, i);
 				// A missing element becomes IndexOutOfBoundsException, so callers never receive
 				// null from an indexed getter.
 				if (cTBookmark == null)
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The count is read under the same lock as the other accessors. It can be stale
 				// once returned if another thread changes the block.
-				return this.store.count_elements(aiuj);
+				return this.store.count_elements(BOOKMARKSTART_QNAME);
 			}
 			finally
 			{
@@ -145,7 +145,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// This replaces the whole run of bookmark starts with the given array, all under
 				// one lock acquisition, so no other thread sees a partly replaced sequence.
-				this.arraySetterHelper(ctbarr, aiuj);
+				this.arraySetterHelper(ctbarr, BOOKMARKSTART_QNAME);
 			}
 			finally
 			{
@@ -163,7 +163,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The existing element must already exist at i. This setter never creates one; an
 				// index equal to the current count throws instead.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark cTBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.find_element_user(aiuj, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark cTBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.find_element_user(BOOKMARKSTART_QNAME, i);
 				if (cTBookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -191,7 +191,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Inserting at i pushes the element previously at i and all after it up by one.
 				// For example, inserting at 1 among three markers leaves four, with the old index
 				// 1 now at 2.
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.insert_element_user(aiuj, i);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.insert_element_user(BOOKMARKSTART_QNAME, i);
 			}
 			finally
 			{
@@ -209,7 +209,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The new element goes after the existing bookmark starts and is returned so the
 				// caller can fill it in.
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.add_element_user(aiuj);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTBookmark)(object)this.store.add_element_user(BOOKMARKSTART_QNAME);
 			}
 			finally
 			{
@@ -227,7 +227,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Indices of later bookmark starts drop by one after this call, so a loop removing
 				// several markers should run from the highest index down.
-				this.store.remove_element(aiuj, i);
+				this.store.remove_element(BOOKMARKSTART_QNAME, i);
 			}
 			finally
 			{
@@ -280,7 +280,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// This is a snapshot of the bookmark ends present at the time of the call. It is
 				// an empty array, not null, when there are none.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(aiuk, arrayList);
+				this.store.find_all_element_users(BOOKMARKEND_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -301,7 +301,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// An out-of-range index yields null from the store, which is turned into
 				// IndexOutOfBoundsException below.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(aiuk, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -323,7 +323,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(aiuk);
+				return this.store.count_elements(BOOKMARKEND_QNAME);
 			}
 			finally
 			{
@@ -340,7 +340,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// This replaces every bookmark end in one step while the monitor is held.
-				this.arraySetterHelper(ctmrarr, aiuk);
+				this.arraySetterHelper(ctmrarr, BOOKMARKEND_QNAME);
 			}
 			finally
 			{
@@ -358,7 +358,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The setter requires an existing element at i and copies ctmr's content into it
 				// rather than inserting ctmr itself.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(aiuk, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(BOOKMARKEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -381,7 +381,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later bookmark ends shift up by one index after the insert.
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.insert_element_user(aiuk, i);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.insert_element_user(BOOKMARKEND_QNAME, i);
 			}
 			finally
 			{
@@ -399,7 +399,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The new end marker is appended after the existing ones and returned empty for
 				// the caller to fill.
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.add_element_user(aiuk);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.add_element_user(BOOKMARKEND_QNAME);
 			}
 			finally
 			{
@@ -416,7 +416,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later bookmark ends shift down by one index after the removal.
-				this.store.remove_element(aiuk, i);
+				this.store.remove_element(BOOKMARKEND_QNAME, i);
 			}
 			finally
 			{
@@ -469,7 +469,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// This array is a snapshot of the move-from start markers present at the time of
 				// the call. It is zero-length when there are none.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(aiul, arrayList);
+				this.store.find_all_element_users(MOVEFROMRANGESTART_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -490,7 +490,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// A null from the store means no marker exists at i. It is reported as
 				// IndexOutOfBoundsException.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.find_element_user(aiul, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (cTMoveBookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -512,7 +512,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(aiul);
+				return this.store.count_elements(MOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -529,7 +529,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// This replaces all move-from start markers under a single lock acquisition.
-				this.arraySetterHelper(ctmbarr, aiul);
+				this.arraySetterHelper(ctmbarr, MOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -547,7 +547,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The element must already exist at i. Its content is overwritten in place, so its
 				// position is kept.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.find_element_user(aiul, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.find_element_user(MOVEFROMRANGESTART_QNAME, i);
 				if (cTMoveBookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -570,7 +570,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Inserting at i shifts existing move-from starts at i and beyond up by one.
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.insert_element_user(aiul, i);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.insert_element_user(MOVEFROMRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -586,7 +586,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.add_element_user(aiul);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.add_element_user(MOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -603,7 +603,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Removing at i shifts later move-from starts down by one.
-				this.store.remove_element(aiul, i);
+				this.store.remove_element(MOVEFROMRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -656,7 +656,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// This is a snapshot of the move-from end markers. It is zero-length when there
 				// are none.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(aium, arrayList);
+				this.store.find_all_element_users(MOVEFROMRANGEEND_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -677,7 +677,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// An index at or past the current count yields null here, which becomes
 				// IndexOutOfBoundsException.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(aium, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -699,7 +699,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(aium);
+				return this.store.count_elements(MOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -716,7 +716,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// This replaces all move-from end markers in one locked step.
-				this.arraySetterHelper(ctmrarr, aium);
+				this.arraySetterHelper(ctmrarr, MOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -733,7 +733,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// The element must already exist at i. ctmr's content is copied into it.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(aium, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange cTMarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.find_element_user(MOVEFROMRANGEEND_QNAME, i);
 				if (cTMarkupRange == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -756,7 +756,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later move-from ends shift up by one index after the insert.
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.insert_element_user(aium, i);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.insert_element_user(MOVEFROMRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -772,7 +772,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.add_element_user(aium);
+				return (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.store.add_element_user(MOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -789,7 +789,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// Later move-from ends shift down by one index after the removal.
-				this.store.remove_element(aium, i);
+				this.store.remove_element(MOVEFROMRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -842,7 +842,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// This is a snapshot of the move-to start markers. It is zero-length when there
 				// are none.
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				this.store.find_all_element_users(aiun, arrayList);
+				this.store.find_all_element_users(MOVETORANGESTART_QNAME, arrayList);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -863,7 +863,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// A missing element at i is reported as IndexOutOfBoundsException, never returned
 				// as null.
-				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.find_element_user(aiun, i);
+				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark cTMoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)(object)this.store.find_element_user(MOVETORANGESTART_QNAME, i);
 				if (cTMoveBookmark == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -885,7 +885,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(aiun);
+				return this.store.count_elements(MOVETORANGESTART_QNAME);
 			}
 			finally
 			{
@@ -902,7 +902,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				// This replaces all move-to start markers while the monitor is held.
-				this.arraySetterHelper(ctmbarr, aiun);
+				this.arraySetterHelper(ctmbarr, MOVETORANGESTART_QNAME);
 			}
 			finally
 			{

@@ -12,7 +12,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // to the count, or any i when there are none. It is reported as
                 // IndexOutOfBoundsException instead of returning null, so callers never receive a
                 // null marker.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(aius, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 if (ctmarkup == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -26,7 +26,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Counts only elements with this name. It returns zero when there are none, and
                 // the value is the exclusive upper bound for the indexed getters and setters.
-                return get_store().count_elements(aius);
+                return get_store().count_elements(CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
         
@@ -37,7 +37,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // Replaces the whole run of these elements with the contents of ctmarr. The result
                 // has as many of them as the array has entries, so an empty array removes them
                 // all.
-                arraySetterHelper(ctmarr, aius);
+                arraySetterHelper(ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
             }
         }
         
@@ -48,7 +48,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // The index counts only elements with this name, not all children of the content
                 // block. For example, index 1 is the second such end marker even when other
                 // elements come between.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup array = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(aius, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup array = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 if (array == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -66,7 +66,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // Inserts a new empty element so that it becomes index i among same-named
                 // siblings, and the ones from i onward move up by one. For example, with three
                 // present, inserting at 1 leaves the old index 1 at index 2.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().insert_element_user(aius, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
                 return ctmarkup;
             }
         }
@@ -77,7 +77,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Appends a new empty element after the last one of this name and returns it for
                 // the caller to fill in. With none present, it becomes index 0.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().add_element_user(aius);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
                 return ctmarkup;
             }
         }
@@ -88,7 +88,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The ones after index i shift down by one. An index that was cached before the
                 // call no longer points at the same marker.
-                get_store().remove_element(aius, i);
+                get_store().remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
             }
         }
         
@@ -113,7 +113,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // The store fills this list in document order. Its size then fixes the length of
                 // the returned array, so an empty run gives a zero-length array, never null.
                 global::java.util.ArrayList list = new global::java.util.ArrayList();
-                get_store().find_all_element_users(aiut, list);
+                get_store().find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, list);
                 // The array is sized exactly to the list, so toArray fills it in place and no
                 // extra trailing null slot is left.
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] ctTrackChangeArray = new org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[list.size()];
@@ -130,7 +130,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // This applies the same index rule as the other start and end runs: a missing
                 // element at i becomes IndexOutOfBoundsException, not a null return.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(aiut, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 if (ctTrackChange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -142,7 +142,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlDelRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(aiut);
+                return get_store().count_elements(CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
         
@@ -152,7 +152,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Replaces every element in this run at once. Those not present in cttcarr are
                 // dropped, and the order of the array becomes the document order.
-                arraySetterHelper(cttcarr, aiut);
+                arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
             }
         }
         
@@ -160,7 +160,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCustomXmlDelRangeStartArray(int i, org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc) {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(aiut, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 if (ctTrackChange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -176,7 +176,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // A start marker inserted here is not paired with an end marker automatically. The
                 // end run has its own index and must be changed separately.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().insert_element_user(aiut, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
                 return ctTrackChange;
             }
         }
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange addNewCustomXmlDelRangeStart() {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().add_element_user(aiut);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
                 return ctTrackChange;
             }
         }
@@ -196,7 +196,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // Removing a start marker leaves any end markers as they are, and the later starts
                 // move down one index.
-                get_store().remove_element(aiut, i);
+                get_store().remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
             }
         }
         
@@ -218,7 +218,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 global::java.util.ArrayList list = new global::java.util.ArrayList();
-                get_store().find_all_element_users(aiuu, list);
+                get_store().find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, list);
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] ctMarkupArray = new org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[list.size()];
                 // The array is filled in document order and sized to the count found, so it is
                 // zero-length when there are none.
@@ -233,7 +233,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // When no end marker exists at i, IndexOutOfBoundsException is thrown instead of
                 // returning null.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(aiuu, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 if (ctmarkup == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -245,7 +245,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlDelRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(aiuu);
+                return get_store().count_elements(CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
         
@@ -254,7 +254,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces the full set of these end markers with ctmarr, in array order.
-                arraySetterHelper(ctmarr, aiuu);
+                arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
             }
         }
         
@@ -262,7 +262,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCustomXmlDelRangeEndArray(int i, org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctm) {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup array = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(aiuu, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup array = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 if (array == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -277,7 +277,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Elements at i and above move up one index to make room for the new one.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().insert_element_user(aiuu, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
                 return ctmarkup;
             }
         }
@@ -286,7 +286,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup addNewCustomXmlDelRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().add_element_user(aiuu);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
                 return ctmarkup;
             }
         }
@@ -296,7 +296,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // The following end markers shift down one index after the removal.
-                get_store().remove_element(aiuu, i);
+                get_store().remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
             }
         }
         
@@ -320,7 +320,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.ArrayList list = new global::java.util.ArrayList();
                 // Collects every element of this name into the list in document order. The result
                 // is copied into a fresh array below.
-                get_store().find_all_element_users(aiuv, list);
+                get_store().find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, list);
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] ctTrackChangeArray = new org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[list.size()];
                 list.toArray((object[]) ctTrackChangeArray);
                 return ctTrackChangeArray;
@@ -333,7 +333,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // A missing element at i is turned into IndexOutOfBoundsException, never a null
                 // result.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(aiuv, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 if (ctTrackChange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -345,7 +345,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveFromRangeStartArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(aiuv);
+                return get_store().count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
         
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces this entire run with cttcarr, and an empty array clears it.
-                arraySetterHelper(cttcarr, aiuv);
+                arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
             }
         }
         
@@ -362,7 +362,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCustomXmlMoveFromRangeStartArray(int i, org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc) {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(aiuv, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 if (ctTrackChange == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -377,7 +377,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 check_orphaned();
                 // The new start marker takes index i, and later ones move up by one. No end marker
                 // is added with it.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().insert_element_user(aiuv, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
                 return ctTrackChange;
             }
         }
@@ -386,7 +386,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange addNewCustomXmlMoveFromRangeStart() {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().add_element_user(aiuv);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange ctTrackChange = (org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)get_store().add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
                 return ctTrackChange;
             }
         }
@@ -396,7 +396,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later start markers move down by one index, and the end markers are not touched.
-                get_store().remove_element(aiuv, i);
+                get_store().remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
             }
         }
         
@@ -419,7 +419,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 global::java.util.ArrayList list = new global::java.util.ArrayList();
                 // Finds all these end markers in document order, and the array below is sized to
                 // that count.
-                get_store().find_all_element_users(aiuw, list);
+                get_store().find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, list);
                 org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] ctMarkupArray = new org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[list.size()];
                 list.toArray((object[]) ctMarkupArray);
                 return ctMarkupArray;
@@ -431,7 +431,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // IndexOutOfBoundsException is thrown when nothing exists at i.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(aiuw, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 if (ctmarkup == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -443,7 +443,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveFromRangeEndArray() {
             lock (monitor()) {
                 check_orphaned();
-                return get_store().count_elements(aiuw);
+                return get_store().count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -452,7 +452,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Replaces all of these end markers with ctmarr.
-                arraySetterHelper(ctmarr, aiuw);
+                arraySetterHelper(ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
             }
         }
         
@@ -460,7 +460,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual void setCustomXmlMoveFromRangeEndArray(int i, org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctm) {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup array = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(aiuw, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup array = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 if (array == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -474,7 +474,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // The new marker becomes index i, and the following ones move up by one.
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().insert_element_user(aiuw, i);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
                 return ctmarkup;
             }
         }
@@ -483,7 +483,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup addNewCustomXmlMoveFromRangeEnd() {
             lock (monitor()) {
                 check_orphaned();
-                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().add_element_user(aiuw);
+                org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup ctmarkup = (org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup)get_store().add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
                 return ctmarkup;
             }
         }
@@ -493,7 +493,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (monitor()) {
                 check_orphaned();
                 // Later markers of this name shift down by one index.
-                get_store().remove_element(aiuw, i);
+                get_store().remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
             }
         }
     }
