@@ -267,4 +267,16 @@ public class Part011Tests
         Assert.IsAssignableFrom<CTCustomXmlBlock>(content.addNewCustomXml());
         Assert.Equal(1, content.getCustomXmlList().size());
     }
+    [Fact]
+    public void CommentKeepsItsIdAndCommentRanges()
+    {
+        // CTCommentImpl derives from CTTrackChangeImpl (the id of CTMarkupImpl) and keeps its own
+        // custom-XML range markers in live lists.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTCommentImpl comment = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTCommentImpl(null);
+        comment.setId(new java.math.BigInteger("3"));
+        Assert.Equal("3", comment.getId().toString());
+        CTTrackChange start = comment.addNewCustomXmlDelRangeStart();
+        Assert.Same(start, comment.getCustomXmlDelRangeStartList().get(0));
+        Assert.IsAssignableFrom<CTComment>(comment);
+    }
 }

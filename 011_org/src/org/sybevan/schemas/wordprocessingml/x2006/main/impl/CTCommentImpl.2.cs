@@ -19,7 +19,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				// A detached element must fail here, before the store is used.
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(aghw, i);
+				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				// A missing index is reported as out of bounds, not as null. For example, with 2
 				// markers, index 2 throws.
 				if (cTMarkup == null)
@@ -42,7 +42,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(aghw);
+				return store.count_elements(CUSTOMXMLINSRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -60,7 +60,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The whole sequence is replaced in one call while the lock is held, so other
 				// holders of the lock never see a half-replaced array.
-				arraySetterHelper(ctmarr, aghw);
+				arraySetterHelper(ctmarr, CUSTOMXMLINSRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -78,7 +78,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The marker must already exist at index i. This overload never appends; use the
 				// insert or add methods to grow the sequence.
-				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(aghw, i);
+				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -103,7 +103,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserting at i shifts the markers from i onward up by one. For example,
 				// inserting at 1 into [a, b] gives [a, new, b].
-				CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(aghw, i);
+				CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(CUSTOMXMLINSRANGEEND_QNAME, i);
 				return cTMarkup;
 			}
 			finally
@@ -122,7 +122,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new marker goes after any existing ones of this kind. It is returned so the
 				// caller can fill it in.
-				CTMarkup cTMarkup = (CTMarkup)store.add_element_user(aghw);
+				CTMarkup cTMarkup = (CTMarkup)store.add_element_user(CUSTOMXMLINSRANGEEND_QNAME);
 				return cTMarkup;
 			}
 			finally
@@ -141,7 +141,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing at i shifts later markers down by one, so indices taken before the call
 				// are stale afterwards.
-				store.remove_element(aghw, i);
+				store.remove_element(CUSTOMXMLINSRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -203,7 +203,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The snapshot array is built under the lock. It does not change when markers are
 				// later added or removed, although its elements are still live document elements.
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				store.find_all_element_users(aghx, arrayList);
+				store.find_all_element_users(CUSTOMXMLDELRANGESTART_QNAME, arrayList);
 				// Sizing the array exactly lets toArray fill it in place. With no markers, the
 				// result is an empty array, never null.
 				CTTrackChange[] array = new CTTrackChange[((global::java.util.List)arrayList).size()];
@@ -226,7 +226,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index is checked against the deletion-range start markers only, not against
 				// the other marker kinds.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(aghx, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -247,7 +247,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(aghx);
+				return store.count_elements(CUSTOMXMLDELRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -265,7 +265,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The whole sequence of deletion-range start markers is replaced while the lock is
 				// held.
-				arraySetterHelper(cttcarr, aghx);
+				arraySetterHelper(cttcarr, CUSTOMXMLDELRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -283,7 +283,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The element must already exist at index i, and its content is overwritten from
 				// cttc.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(aghx, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -305,7 +305,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move up by one index.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(aghx, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(CUSTOMXMLDELRANGESTART_QNAME, i);
 				return cTTrackChange;
 			}
 			finally
@@ -323,7 +323,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The new marker goes after the last existing one of this kind.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(aghx);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(CUSTOMXMLDELRANGESTART_QNAME);
 				return cTTrackChange;
 			}
 			finally
@@ -341,7 +341,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move down by one index.
-				store.remove_element(aghx, i);
+				store.remove_element(CUSTOMXMLDELRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -396,7 +396,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				java.util.ArrayList arrayList = new java.util.ArrayList();
 				// The snapshot is taken under the lock. With no markers, the result is an empty
 				// array.
-				store.find_all_element_users(aghy, arrayList);
+				store.find_all_element_users(CUSTOMXMLDELRANGEEND_QNAME, arrayList);
 				CTMarkup[] array = new CTMarkup[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray(array);
 				return array;
@@ -416,7 +416,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The index is checked against the deletion-range end markers only.
-				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(aghy, i);
+				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -437,7 +437,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(aghy);
+				return store.count_elements(CUSTOMXMLDELRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -453,7 +453,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper(ctmarr, aghy);
+				arraySetterHelper(ctmarr, CUSTOMXMLDELRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -471,7 +471,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The element must already exist at index i, and its content is overwritten from
 				// ctm.
-				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(aghy, i);
+				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -493,7 +493,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move up by one index.
-				CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(aghy, i);
+				CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(CUSTOMXMLDELRANGEEND_QNAME, i);
 				return cTMarkup;
 			}
 			finally
@@ -510,7 +510,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)store.add_element_user(aghy);
+				CTMarkup cTMarkup = (CTMarkup)store.add_element_user(CUSTOMXMLDELRANGEEND_QNAME);
 				return cTMarkup;
 			}
 			finally
@@ -528,7 +528,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move down by one index.
-				store.remove_element(aghy, i);
+				store.remove_element(CUSTOMXMLDELRANGEEND_QNAME, i);
 			}
 			finally
 			{
@@ -583,7 +583,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				java.util.ArrayList arrayList = new java.util.ArrayList();
 				// The snapshot is taken under the lock. With no markers, the result is an empty
 				// array.
-				store.find_all_element_users(aghz, arrayList);
+				store.find_all_element_users(CUSTOMXMLMOVEFROMRANGESTART_QNAME, arrayList);
 				CTTrackChange[] array = new CTTrackChange[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray(array);
 				return array;
@@ -603,7 +603,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The index is checked against the move-from-range start markers only.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(aghz, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -624,7 +624,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(aghz);
+				return store.count_elements(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -640,7 +640,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper(cttcarr, aghz);
+				arraySetterHelper(cttcarr, CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 			}
 			finally
 			{
@@ -658,7 +658,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The element must already exist at index i, and its content is overwritten from
 				// cttc.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(aghz, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.find_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				if (cTTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -680,7 +680,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move up by one index.
-				CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(aghz, i);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.insert_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 				return cTTrackChange;
 			}
 			finally
@@ -697,7 +697,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(aghz);
+				CTTrackChange cTTrackChange = (CTTrackChange)store.add_element_user(CUSTOMXMLMOVEFROMRANGESTART_QNAME);
 				return cTTrackChange;
 			}
 			finally
@@ -715,7 +715,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move down by one index.
-				store.remove_element(aghz, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGESTART_QNAME, i);
 			}
 			finally
 			{
@@ -770,7 +770,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				java.util.ArrayList arrayList = new java.util.ArrayList();
 				// The snapshot is taken under the lock. With no markers, the result is an empty
 				// array.
-				store.find_all_element_users(agia, arrayList);
+				store.find_all_element_users(CUSTOMXMLMOVEFROMRANGEEND_QNAME, arrayList);
 				CTMarkup[] array = new CTMarkup[((global::java.util.List)arrayList).size()];
 				((global::java.util.List)arrayList).toArray(array);
 				return array;
@@ -790,7 +790,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The index is checked against the move-from-range end markers only.
-				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agia, i);
+				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -811,7 +811,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				return store.count_elements(agia);
+				return store.count_elements(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -827,7 +827,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper(ctmarr, agia);
+				arraySetterHelper(ctmarr, CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 			}
 			finally
 			{
@@ -845,7 +845,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The element must already exist at index i, and its content is overwritten from
 				// ctm.
-				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(agia, i);
+				CTMarkup cTMarkup = (CTMarkup)store.find_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				if (cTMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -867,7 +867,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move up by one index.
-				CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(agia, i);
+				CTMarkup cTMarkup = (CTMarkup)store.insert_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 				return cTMarkup;
 			}
 			finally
@@ -884,7 +884,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				check_orphaned();
-				CTMarkup cTMarkup = (CTMarkup)store.add_element_user(agia);
+				CTMarkup cTMarkup = (CTMarkup)store.add_element_user(CUSTOMXMLMOVEFROMRANGEEND_QNAME);
 				return cTMarkup;
 			}
 			finally
@@ -902,7 +902,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later markers move down by one index.
-				store.remove_element(agia, i);
+				store.remove_element(CUSTOMXMLMOVEFROMRANGEEND_QNAME, i);
 			}
 			finally
 			{

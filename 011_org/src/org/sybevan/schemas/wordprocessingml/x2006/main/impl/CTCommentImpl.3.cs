@@ -2,8 +2,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
     public partial class CTCommentImpl : CTTrackChangeImpl, CTComment, CTTrackChange, CTMarkup, org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource {
         
         /// <summary>
-        /// insertNewMoveFrom, addNewMoveFrom and removeMoveFrom use the agif element name, while
-        /// every MoveTo accessor below uses agig. The two sets of moved-text revisions are kept
+        /// insertNewMoveFrom, addNewMoveFrom and removeMoveFrom use the MOVEFROM_QNAME element name, while
+        /// every MoveTo accessor below uses MOVETO_QNAME. The two sets of moved-text revisions are kept
         /// apart only by these names, so swapping one for the other would read or change the wrong
         /// revisions.
         /// </summary>
@@ -20,7 +20,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // The new empty element is placed at index i and the ones at i and after move up
                 // by one. An index of 0 puts it first.
-                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.insert_element_user(agif, i)));
+                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.insert_element_user(MOVEFROM_QNAME, i)));
                 return ctrtc_1;
             }
             finally {
@@ -38,7 +38,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // The element is appended after every existing element of this name, so its index
                 // is the count taken just before the call.
-                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.add_element_user(agif)));
+                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.add_element_user(MOVEFROM_QNAME)));
                 return ctrtc_1;
             }
             finally {
@@ -54,7 +54,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // Removing shifts the later elements down by one, so code that removes several in
                 // a loop has to go from the highest index to the lowest.
-                this.store.remove_element(agif, i);
+                this.store.remove_element(MOVEFROM_QNAME, i);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -88,7 +88,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 // afterwards does not change it, but its entries are still the live element
                 // objects.
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(agig, targetList);
+                this.store.find_all_element_users(MOVETO_QNAME, targetList);
                 // The array is sized from the list so toArray fills it in place. With no matches
                 // this gives a zero-length array, never null.
                 CTRunTrackChange[] result = new CTRunTrackChange[targetList.size()];
@@ -106,7 +106,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.find_element_user(agig, i)));
+                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.find_element_user(MOVETO_QNAME, i)));
                 // A null from the store means i is outside the current range, and it is turned
                 // into an exception so callers never get null back.
                 if ((ctrtc_1 == null)) {
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // The count is only good while the monitor is held. Another thread can change it
                 // before the caller uses it as an index.
-                return this.store.count_elements(agig);
+                return this.store.count_elements(MOVETO_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -142,7 +142,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // The whole set of MoveTo elements is replaced to match the array in order. An
                 // empty array leaves none.
-                this.arraySetterHelper(ctrtcarr, agig);
+                this.arraySetterHelper(ctrtcarr, MOVETO_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -157,7 +157,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // The slot has to exist already. This call replaces the contents of element i and
                 // never appends one.
-                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.find_element_user(agig, i)));
+                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.find_element_user(MOVETO_QNAME, i)));
                 if ((ctrtc_1 == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -176,7 +176,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                 this.check_orphaned();
                 // Unlike insertNewMoveFrom, this inserts among the MoveTo elements, so the index
                 // counts only those.
-                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.insert_element_user(agig, i)));
+                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.insert_element_user(MOVETO_QNAME, i)));
                 return ctrtc_1;
             }
             finally {
@@ -191,7 +191,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // The element is appended after the last existing MoveTo element.
-                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.add_element_user(agig)));
+                CTRunTrackChange ctrtc_1 = ((CTRunTrackChange)(this.store.add_element_user(MOVETO_QNAME)));
                 return ctrtc_1;
             }
             finally {
@@ -206,7 +206,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // Later MoveTo elements shift down by one after the removal.
-                this.store.remove_element(agig, i);
+                this.store.remove_element(MOVETO_QNAME, i);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -236,7 +236,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(agih, targetList);
+                this.store.find_all_element_users(OMATHPARA_QNAME, targetList);
                 // The typed array is built so that the cast in setOMathParaArray matches what this
                 // returns.
                 org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara[] result = new org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara[targetList.size()];
@@ -254,7 +254,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.find_element_user(agih, i)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.find_element_user(OMATHPARA_QNAME, i)));
                 // An index outside the current range throws here instead of returning null.
                 if ((result == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -273,7 +273,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // This counts only math paragraphs. Other child kinds are not included.
-                return this.store.count_elements(agih);
+                return this.store.count_elements(OMATHPARA_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -290,7 +290,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // This replaces every math paragraph with the array contents in order.
-                this.arraySetterHelper(values, agih);
+                this.arraySetterHelper(values, OMATHPARA_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -305,7 +305,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.find_element_user(agih, i)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara target = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.find_element_user(OMATHPARA_QNAME, i)));
                 if ((target == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -324,7 +324,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // The new empty paragraph goes in at i, and the later ones shift up by one.
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.insert_element_user(agih, i)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.insert_element_user(OMATHPARA_QNAME, i)));
                 return result;
             }
             finally {
@@ -339,7 +339,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // The paragraph is appended after the existing ones and returned as object.
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.add_element_user(agih)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMathPara)(this.store.add_element_user(OMATHPARA_QNAME)));
                 return result;
             }
             finally {
@@ -354,7 +354,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // Later math paragraphs shift down by one after the removal.
-                this.store.remove_element(agih, i);
+                this.store.remove_element(OMATHPARA_QNAME, i);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -384,7 +384,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(agii, targetList);
+                this.store.find_all_element_users(OMATH_QNAME, targetList);
                 // The result is an empty array when there are no math objects, never null.
                 org.sybevan.schemas.officeDocument.x2006.math.CTOMath[] result = new org.sybevan.schemas.officeDocument.x2006.math.CTOMath[targetList.size()];
                 targetList.toArray(result);
@@ -401,7 +401,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMath result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.find_element_user(agii, i)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMath result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.find_element_user(OMATH_QNAME, i)));
                 // An out-of-range index throws instead of returning null.
                 if ((result == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -419,7 +419,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                return this.store.count_elements(agii);
+                return this.store.count_elements(OMATH_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -435,7 +435,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                this.arraySetterHelper(values, agii);
+                this.arraySetterHelper(values, OMATH_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -450,7 +450,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMath target = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.find_element_user(agii, i)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMath target = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.find_element_user(OMATH_QNAME, i)));
                 if ((target == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -469,7 +469,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // Later math objects shift up by one when this one goes in at i.
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMath result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.insert_element_user(agii, i)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMath result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.insert_element_user(OMATH_QNAME, i)));
                 return result;
             }
             finally {
@@ -483,7 +483,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                org.sybevan.schemas.officeDocument.x2006.math.CTOMath result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.add_element_user(agii)));
+                org.sybevan.schemas.officeDocument.x2006.math.CTOMath result = ((org.sybevan.schemas.officeDocument.x2006.math.CTOMath)(this.store.add_element_user(OMATH_QNAME)));
                 return result;
             }
             finally {
@@ -498,7 +498,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // Math objects after i move down by one after the removal.
-                this.store.remove_element(agii, i);
+                this.store.remove_element(OMATH_QNAME, i);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -528,7 +528,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 java.util.ArrayList targetList = new java.util.ArrayList();
-                this.store.find_all_element_users(agij, targetList);
+                this.store.find_all_element_users(ALTCHUNK_QNAME, targetList);
                 // The array is zero-length when the comment has no chunks.
                 CTAltChunk[] result = new CTAltChunk[targetList.size()];
                 targetList.toArray(result);
@@ -545,7 +545,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                CTAltChunk result = ((CTAltChunk)(this.store.find_element_user(agij, i)));
+                CTAltChunk result = ((CTAltChunk)(this.store.find_element_user(ALTCHUNK_QNAME, i)));
                 // An out-of-range index throws instead of returning null.
                 if ((result == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -563,7 +563,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                return this.store.count_elements(agij);
+                return this.store.count_elements(ALTCHUNK_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -580,7 +580,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             try {
                 this.check_orphaned();
                 // All chunks are replaced with the array contents in order.
-                this.arraySetterHelper(values, agij);
+                this.arraySetterHelper(values, ALTCHUNK_QNAME);
             }
             finally {
                 System.Threading.Monitor.Exit(sync);
@@ -594,7 +594,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             System.Threading.Monitor.Enter(sync);
             try {
                 this.check_orphaned();
-                CTAltChunk target = ((CTAltChunk)(this.store.find_element_user(agij, i)));
+                CTAltChunk target = ((CTAltChunk)(this.store.find_element_user(ALTCHUNK_QNAME, i)));
                 if ((target == null)) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }

@@ -32,7 +32,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Only elements under this one element name are counted for i. An index of 2 means
 				// the third moved-text range start, whatever other children come before it.
 				CTMoveBookmark ctmoveBookmark = (CTMoveBookmark)store.
-					find_element_user(aghr, i);
+					find_element_user(MOVETORANGESTART_QNAME, i);
 				// The store returns null rather than throwing when no element sits at index i.
 				// This check turns that into an IndexOutOfBoundsException, so a bad index cannot
 				// pass silently as a no-op.
@@ -54,7 +54,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.
-					insert_element_user(aghr, i);
+					insert_element_user(MOVETORANGESTART_QNAME, i);
 				return ctmoveBookmark;
 			}
 		}
@@ -66,7 +66,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmoveBookmark = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)store.
-					add_element_user(aghr);
+					add_element_user(MOVETORANGESTART_QNAME);
 				return ctmoveBookmark;
 			}
 		}
@@ -79,7 +79,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Later elements of the same kind shift down by one, so removing several by index
 				// should go from the highest index down.
-				store.remove_element(aghr, i);
+				store.remove_element(MOVETORANGESTART_QNAME, i);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList list_Renamed = new global::java.util.ArrayList();
 				// Matches are collected in document order. Index k of the result is the same
 				// element that getMoveToRangeEndArray(k) returns.
-				store.find_all_element_users(aghs, (global::java.util.List)list_Renamed);
+				store.find_all_element_users(MOVETORANGEEND_QNAME, (global::java.util.List)list_Renamed);
 				// The array is sized from the list just filled under the same lock, so toArray
 				// fills it exactly and adds no null slots. With no matching children, the result
 				// is an empty array, not null.
@@ -109,7 +109,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					find_element_user(aghs, i);
+					find_element_user(MOVETORANGEEND_QNAME, i);
 				if (ctmarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Counts only this element kind. The result is the valid upper bound, exclusive,
 				// for the indexed getters and setters.
 				return store.
-					count_elements(aghs);
+					count_elements(MOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every moved-text range end with copies of ctmrarr, in order. An empty
 				// array leaves none. Other child kinds keep their positions.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, aghs);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, MOVETORANGEEND_QNAME);
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					find_element_user(aghs, i);
+					find_element_user(MOVETORANGEEND_QNAME, i);
 				if (ctmarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -168,7 +168,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					insert_element_user(aghs, i);
+					insert_element_user(MOVETORANGEEND_QNAME, i);
 				return ctmarkupRange;
 			}
 		}
@@ -180,7 +180,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					add_element_user(aghs);
+					add_element_user(MOVETORANGEEND_QNAME);
 				return ctmarkupRange;
 			}
 		}
@@ -193,7 +193,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removal follows the same index rules as the getters. An index at or past
 				// sizeOfMoveToRangeEndArray() does not refer to any element.
-				store.remove_element(aghs, i);
+				store.remove_element(MOVETORANGEEND_QNAME, i);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Comment range starts come back in document order. The array is a snapshot:
 				// elements added or removed later do not change it, though the elements in it are
 				// live.
-				store.find_all_element_users(aght, (global::java.util.List)list_Renamed);
+				store.find_all_element_users(COMMENTRANGESTART_QNAME, (global::java.util.List)list_Renamed);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)list_Renamed).size()];
 				((global::java.util.List)list_Renamed).toArray((object[])array);
 				return array;
@@ -221,7 +221,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					find_element_user(aght, i);
+					find_element_user(COMMENTRANGESTART_QNAME, i);
 				if (ctmarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -237,7 +237,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				return store.
-					count_elements(aght);
+					count_elements(COMMENTRANGESTART_QNAME);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces all comment range starts with copies of ctmrarr. Holding the lock keeps
 				// other threads from seeing a partly replaced list.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, aght);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, COMMENTRANGESTART_QNAME);
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					find_element_user(aght, i);
+					find_element_user(COMMENTRANGESTART_QNAME, i);
 				if (ctmarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					insert_element_user(aght, i);
+					insert_element_user(COMMENTRANGESTART_QNAME, i);
 				return ctmarkupRange;
 			}
 		}
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					add_element_user(aght);
+					add_element_user(COMMENTRANGESTART_QNAME);
 				return ctmarkupRange;
 			}
 		}
@@ -300,7 +300,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removes only the start element. Any matching comment range end stays in place.
-				store.remove_element(aght, i);
+				store.remove_element(COMMENTRANGESTART_QNAME, i);
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList list_Renamed = new global::java.util.ArrayList();
 				// Comment range ends are gathered separately from starts. A start at index k and
 				// an end at index k are not paired by this class.
-				store.find_all_element_users(aghu, (global::java.util.List)list_Renamed);
+				store.find_all_element_users(COMMENTRANGEEND_QNAME, (global::java.util.List)list_Renamed);
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[((global::java.util.List)list_Renamed).size()];
 				((global::java.util.List)list_Renamed).toArray((object[])array);
 				return array;
@@ -327,7 +327,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					find_element_user(aghu, i);
+					find_element_user(COMMENTRANGEEND_QNAME, i);
 				if (ctmarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -343,7 +343,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				return store.
-					count_elements(aghu);
+					count_elements(COMMENTRANGEEND_QNAME);
 			}
 		}
 
@@ -355,7 +355,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces all comment range ends. Starts are left untouched, so their counts can
 				// differ afterwards.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, aghu);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, COMMENTRANGEEND_QNAME);
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					find_element_user(aghu, i);
+					find_element_user(COMMENTRANGEEND_QNAME, i);
 				if (ctmarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -382,7 +382,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					insert_element_user(aghu, i);
+					insert_element_user(COMMENTRANGEEND_QNAME, i);
 				return ctmarkupRange;
 			}
 		}
@@ -394,7 +394,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmarkupRange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)store.
-					add_element_user(aghu);
+					add_element_user(COMMENTRANGEEND_QNAME);
 				return ctmarkupRange;
 			}
 		}
@@ -406,7 +406,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removes only the end element. Any matching start is left as it is.
-				store.remove_element(aghu, i);
+				store.remove_element(COMMENTRANGEEND_QNAME, i);
 			}
 		}
 
@@ -417,7 +417,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList list_Renamed = new global::java.util.ArrayList();
-				store.find_all_element_users(aghv, (global::java.util.List)list_Renamed);
+				store.find_all_element_users(CUSTOMXMLINSRANGESTART_QNAME, (global::java.util.List)list_Renamed);
 				// Custom-XML insertion range starts come back typed as CTTrackChange, the same
 				// type this comment element extends.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[((global::java.util.List)list_Renamed).size()];
@@ -433,7 +433,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.
-					find_element_user(aghv, i);
+					find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (cttrackChange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -449,7 +449,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				return store.
-					count_elements(aghv);
+					count_elements(CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 
@@ -461,7 +461,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every custom-XML insertion range start with copies of cttcarr. An empty
 				// array removes them all.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, aghv);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CUSTOMXMLINSRANGESTART_QNAME);
 			}
 		}
 
@@ -472,7 +472,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.
-					find_element_user(aghv, i);
+					find_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				if (cttrackChange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -488,7 +488,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.
-					insert_element_user(aghv, i);
+					insert_element_user(CUSTOMXMLINSRANGESTART_QNAME, i);
 				return cttrackChange;
 			}
 		}
@@ -500,7 +500,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttrackChange = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)store.
-					add_element_user(aghv);
+					add_element_user(CUSTOMXMLINSRANGESTART_QNAME);
 				return cttrackChange;
 			}
 		}
@@ -512,7 +512,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removes only the insertion range start. The matching end element, if any, stays.
-				store.remove_element(aghv, i);
+				store.remove_element(CUSTOMXMLINSRANGESTART_QNAME, i);
 			}
 		}
 
@@ -523,7 +523,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList list_Renamed = new global::java.util.ArrayList();
-				store.find_all_element_users(aghw, (global::java.util.List)list_Renamed);
+				store.find_all_element_users(CUSTOMXMLINSRANGEEND_QNAME, (global::java.util.List)list_Renamed);
 				// Custom-XML insertion range ends come back typed as CTMarkup. The array length
 				// equals the number of matches, and is zero when there are none.
 				global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[((global::java.util.List)list_Renamed).size()];
