@@ -1,7 +1,8 @@
 namespace org.sybevan.schemas.wordprocessingml.x2006.main
 {
     // Gap filled: this schema type was not shipped with the part; it holds only what the part's
-    // files call (the element type of the cell's altChunk accessors, named by their class literals), in the shape of its generated siblings.
+    // files call (the element type of the cell's altChunk accessors, named by their class
+    // literals), in the shape of its generated siblings.
     [global::IKVM.Attributes.Implements(new string[] {
         "org.apache.xmlbeans.XmlObject"})]
     [global::IKVM.Attributes.SourceFile(null)]

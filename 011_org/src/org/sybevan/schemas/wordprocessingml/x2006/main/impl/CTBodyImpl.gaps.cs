@@ -4,9 +4,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
     {
         // Gap filled: the part names the element and attribute names of this type only under
         // obfuscated identifiers and ships neither their declarations nor an initialiser; each is
-        // joined to the accessor group using it (its local name is the accessor name: getRList -> r,
-        // getInstr -> instr) in the namespace all wordprocessingml siblings use (oMath/oMathPara:
-        // office math).
+        // joined to the accessor group using it (its local name is the accessor name: getRList ->
+        // r, getInstr -> instr) in the namespace all wordprocessingml siblings use
+        // (oMath/oMathPara: office math).
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static global::javax.xml.@namespace.QName COMMENTRANGEEND_QNAME;
 
@@ -114,8 +114,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             MoveFromQName = new global::javax.xml.@namespace.QName("http://schemas.sybevan.org/wordprocessingml/2006/main", "moveFrom");
         }
 
-        // Gap filled: the caller identity the dynamic-binding helpers below pass, in the shape of its
-        // siblings (CTHyperlinkImpl.dgh).
+        // Gap filled: the caller identity the dynamic-binding helpers below pass, in the shape of
+        // its siblings (CTHyperlinkImpl.dgh).
         [global::IKVM.Attributes.SourceFile(null)]
         private sealed class CallerIdentity : global::ikvm.@internal.CallerID
         {
@@ -163,7 +163,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTCustomXmlBlock, the element type of the CustomXml accessors.
+        // Gap filled: the class literal of CTCustomXmlBlock, the element type of the CustomXml
+        // accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlElementClass;
 
@@ -176,7 +177,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlElementClass;
         }
 
-        // Gap filled: the class literal of CTCustomXmlBlock[], the argument type of setCustomXmlArray.
+        // Gap filled: the class literal of CTCustomXmlBlock[], the argument type of
+        // setCustomXmlArray.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlElementArrayClass;
 
@@ -332,7 +334,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return permStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTPermStart, the element type of the PermStart accessors.
+        // Gap filled: the class literal of CTPermStart, the element type of the PermStart
+        // accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class permStartElementClass;
 
@@ -462,7 +465,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return moveToRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CommentRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CommentRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class commentRangeStartListClass;
 
@@ -514,7 +518,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return commentRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlInsRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlInsRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlInsRangeStartListClass;
 
@@ -540,7 +545,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlInsRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlInsRangeEnd list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlInsRangeEnd list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlInsRangeEndListClass;
 
@@ -566,7 +572,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlInsRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlDelRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlDelRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlDelRangeStartListClass;
 
@@ -592,7 +599,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlDelRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlDelRangeEnd list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlDelRangeEnd list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlDelRangeEndListClass;
 
@@ -618,7 +626,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlDelRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlMoveFromRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlMoveFromRangeStart list, resolved by name
+        // at run time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveFromRangeStartListClass;
 
@@ -644,7 +653,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlMoveFromRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlMoveFromRangeEnd list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlMoveFromRangeEnd list, resolved by name at
+        // run time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveFromRangeEndListClass;
 
@@ -670,7 +680,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlMoveFromRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlMoveToRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlMoveToRangeStart list, resolved by name at
+        // run time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveToRangeStartListClass;
 
@@ -696,7 +707,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlMoveToRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlMoveToRangeEnd list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlMoveToRangeEnd list, resolved by name at
+        // run time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveToRangeEndListClass;
 
@@ -800,8 +812,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return moveFromListConstructor.Invoke(b);
         }
 
-        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -851,8 +863,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -902,8 +914,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -953,8 +965,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1004,8 +1016,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1055,8 +1067,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1106,8 +1118,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1157,8 +1169,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1208,8 +1220,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1259,8 +1271,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1310,8 +1322,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1463,8 +1475,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1500,8 +1512,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1645,8 +1657,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getPermStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getPermStartList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getPermStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1696,8 +1708,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getProofErrList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getProofErrList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTProofErr;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getProofErrList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]

@@ -4,9 +4,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
     {
         // Gap filled: the part names the element and attribute names of this type only under
         // obfuscated identifiers and ships neither their declarations nor an initialiser; each is
-        // joined to the accessor group using it (its local name is the accessor name: getRList -> r,
-        // getInstr -> instr) in the namespace all wordprocessingml siblings use (oMath, oMathPara and
-        // the other math elements: office math).
+        // joined to the accessor group using it (its local name is the accessor name: getRList ->
+        // r, getInstr -> instr) in the namespace all wordprocessingml siblings use (oMath,
+        // oMathPara and the other math elements: office math).
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static global::javax.xml.@namespace.QName ALTCHUNK_QNAME;
 
@@ -79,8 +79,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             OMATHPARA_QNAME = new global::javax.xml.@namespace.QName("http://schemas.sybevan.org/officeDocument/2006/math", "oMathPara");
         }
 
-        // Gap filled: the caller identity the dynamic-binding helpers below pass, in the shape of its
-        // siblings (CTHyperlinkImpl.dgh).
+        // Gap filled: the caller identity the dynamic-binding helpers below pass, in the shape of
+        // its siblings (CTHyperlinkImpl.dgh).
         [global::IKVM.Attributes.SourceFile(null)]
         private sealed class CallerIdentity : global::ikvm.@internal.CallerID
         {
@@ -102,7 +102,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return callerID;
         }
 
-        // Gap filled: the class literal of the CustomXmlDelRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlDelRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlDelRangeStartListClass;
 
@@ -128,7 +129,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlDelRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlDelRangeEnd list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlDelRangeEnd list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlDelRangeEndListClass;
 
@@ -154,7 +156,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlDelRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlMoveFromRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlMoveFromRangeStart list, resolved by name
+        // at run time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveFromRangeStartListClass;
 
@@ -180,7 +183,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlMoveFromRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlMoveFromRangeEnd list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlMoveFromRangeEnd list, resolved by name at
+        // run time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveFromRangeEndListClass;
 
@@ -206,8 +210,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlMoveFromRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the live list behind getAltChunkList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getAltChunkList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getAltChunkList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -243,8 +247,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -294,8 +298,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -345,8 +349,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -396,8 +400,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -549,8 +553,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getOMathParaList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getOMathParaList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getOMathParaList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]

@@ -1,7 +1,8 @@
 namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 {
     // Gap filled: this schema type's implementation was not shipped with the part; it holds only
-    // what the part's files call (the binding object of its elements), in the shape of its generated siblings.
+    // what the part's files call (the binding object of its elements), in the shape of its
+    // generated siblings.
     [global::IKVM.Attributes.SourceFile(null)]
     [global::IKVM.Attributes.Implements(new string[] { "org.sybevan.schemas.wordprocessingml.x2006.main.CTEmpty" })]
     [global::System.Serializable]

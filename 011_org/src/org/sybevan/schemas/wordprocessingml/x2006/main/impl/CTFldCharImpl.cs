@@ -1,8 +1,9 @@
 namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 {
     // Gap filled: this schema type's implementation was not shipped with the part; it holds the
-    // members its interface declares (the field data, form field data and numbering change of a field character, and its type, lock and dirty attributes), in the shape of its generated siblings
-    // (CTMarkupImpl, CTRImpl).
+    // members its interface declares (the field data, form field data and numbering change of a
+    // field character, and its type, lock and dirty attributes), in the shape of its generated
+    // siblings (CTMarkupImpl, CTRImpl).
     [global::IKVM.Attributes.SourceFile(null)]
     [global::IKVM.Attributes.Implements(new string[] { "org.sybevan.schemas.wordprocessingml.x2006.main.CTFldChar" })]
     [global::System.Serializable]

@@ -4,9 +4,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
     {
         // Gap filled: the part names the element and attribute names of this type only under
         // obfuscated identifiers and ships neither their declarations nor an initialiser; each is
-        // joined to the accessor group using it (its local name is the accessor name: getRList -> r,
-        // getInstr -> instr) in the namespace all wordprocessingml siblings use (oMath/oMathPara:
-        // office math).
+        // joined to the accessor group using it (its local name is the accessor name: getRList ->
+        // r, getInstr -> instr) in the namespace all wordprocessingml siblings use
+        // (oMath/oMathPara: office math).
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static global::javax.xml.@namespace.QName ALTCHUNK_QNAME;
 
@@ -347,7 +347,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return permStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTPermStart, the element type of the PermStart accessors.
+        // Gap filled: the class literal of CTPermStart, the element type of the PermStart
+        // accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class permStartElementClass;
 
@@ -503,7 +504,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return bookmarkEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the MoveFromRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the MoveFromRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class moveFromRangeStartListClass;
 
@@ -607,7 +609,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return moveToRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CommentRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CommentRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class commentRangeStartListClass;
 
@@ -659,7 +662,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return commentRangeEndListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of the CustomXmlInsRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the CustomXmlInsRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlInsRangeStartListClass;
 
@@ -696,8 +700,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return new CustomXmlMoveFromRangeEndList(owner);
         }
 
-        // Gap filled: the live list behind getAltChunkList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getAltChunkList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getAltChunkList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -747,8 +751,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getBookmarkEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getBookmarkEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getBookmarkEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -798,8 +802,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getBookmarkStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getBookmarkStartList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getBookmarkStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -849,8 +853,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -900,8 +904,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -951,8 +955,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1002,8 +1006,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1053,8 +1057,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1104,8 +1108,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1155,8 +1159,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1206,8 +1210,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1257,8 +1261,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1308,8 +1312,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1359,8 +1363,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1512,8 +1516,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1563,8 +1567,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1614,8 +1618,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromRangeStartList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1716,8 +1720,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1767,8 +1771,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeStartList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1869,8 +1873,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getOMathParaList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getOMathParaList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getOMathParaList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -2022,8 +2026,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getPermStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getPermStartList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getPermStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -2073,8 +2077,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getProofErrList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getProofErrList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTProofErr;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getProofErrList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]

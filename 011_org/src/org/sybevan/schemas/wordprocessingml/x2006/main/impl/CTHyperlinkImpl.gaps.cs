@@ -3,9 +3,10 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
     public partial class CTHyperlinkImpl
     {
         // Gap filled: the part names the element names of this type only under obfuscated
-        // identifiers and ships neither their declarations nor an initialiser; each is joined to the
-        // accessor group using it (its local name is the accessor name: getRList -> r, getInsArray
-        // -> ins) in the namespace all wordprocessingml siblings use (oMath/oMathPara: office math).
+        // identifiers and ships neither their declarations nor an initialiser; each is joined to
+        // the accessor group using it (its local name is the accessor name: getRList -> r,
+        // getInsArray -> ins) in the namespace all wordprocessingml siblings use (oMath/oMathPara:
+        // office math).
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static global::javax.xml.@namespace.QName COMMENTRANGEEND_QNAME;
 
@@ -114,9 +115,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             SDT_QNAME = new global::javax.xml.@namespace.QName("http://schemas.sybevan.org/wordprocessingml/2006/main", "sdt");
         }
 
-        // Gap filled: the caches of the dynamic-binding helpers of CTHyperlinkImpl.5 (arqx, arpp...),
-        // declared with the types those helpers assign, and the caller identity they pass (ahfr,
-        // an instance of the nested dgh).
+        // Gap filled: the caches of the dynamic-binding helpers of CTHyperlinkImpl.5 (arqx,
+        // arpp...), declared with the types those helpers assign, and the caller identity they pass
+        // (ahfr, an instance of the nested dgh).
         [global::IKVM.Attributes.HideFromJava]
         private static global::IKVM.Runtime.MH<CTHyperlinkImpl, object> ahfa;
 
@@ -175,7 +176,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return callerID;
         }
 
-        // Gap filled: the class literal of the run list, resolved by name at run time like the siblings in CTHyperlinkImpl.5 (arpr).
+        // Gap filled: the class literal of the run list, resolved by name at run time like the
+        // siblings in CTHyperlinkImpl.5 (arpr).
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class rListClass;
 
@@ -253,7 +255,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return permStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTPermStart, the element type of the permStart accessors.
+        // Gap filled: the class literal of CTPermStart, the element type of the permStart
+        // accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class permStartClass;
 
@@ -279,7 +282,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return permStartArrayClass;
         }
 
-        // Gap filled: the handle of CTPermStart.set (like arre), used by setPermStartArray(int, ...).
+        // Gap filled: the handle of CTPermStart.set (like arre), used by setPermStartArray(int,
+        // ...).
         [global::IKVM.Attributes.HideFromJava]
         private static global::IKVM.Runtime.MH<object, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlObject> permStartSet;
 
@@ -432,8 +436,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getProofErrList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getProofErrList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTProofErr;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getProofErrList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -483,8 +487,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getPermStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getPermStartList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Ljava/lang/Object;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getPermStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -563,8 +567,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -665,8 +669,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getOMathParaList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getOMathParaList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/officeDocument/x2006/math/CTOMathPara;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getOMathParaList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -753,8 +757,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeStartList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -804,8 +808,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -855,8 +859,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -906,8 +910,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -957,8 +961,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1008,8 +1012,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1059,8 +1063,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1110,8 +1114,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1161,8 +1165,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1212,8 +1216,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1263,8 +1267,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1314,8 +1318,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]

@@ -1,8 +1,9 @@
 namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 {
     // Gap filled: this schema type's implementation was not shipped with the part; it holds the
-    // members its interface declares (the author and date attributes of a move range start; the rest comes from CTBookmarkImpl), in the shape of its generated siblings
-    // (CTMarkupImpl, CTRImpl).
+    // members its interface declares (the author and date attributes of a move range start; the
+    // rest comes from CTBookmarkImpl), in the shape of its generated siblings (CTMarkupImpl,
+    // CTRImpl).
     [global::IKVM.Attributes.SourceFile(null)]
     [global::IKVM.Attributes.Implements(new string[] { "org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark" })]
     [global::System.Serializable]

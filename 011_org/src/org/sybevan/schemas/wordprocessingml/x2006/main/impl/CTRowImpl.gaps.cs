@@ -4,9 +4,9 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
     {
         // Gap filled: the part names the element and attribute names of this type only under
         // obfuscated identifiers and ships neither their declarations nor an initialiser; each is
-        // joined to the accessor group using it (its local name is the accessor name: getRList -> r,
-        // getInstr -> instr) in the namespace all wordprocessingml siblings use (oMath/oMathPara:
-        // office math).
+        // joined to the accessor group using it (its local name is the accessor name: getRList ->
+        // r, getInstr -> instr) in the namespace all wordprocessingml siblings use
+        // (oMath/oMathPara: office math).
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static global::javax.xml.@namespace.QName BOOKMARKEND_QNAME;
 
@@ -99,8 +99,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             MOVETORANGESTART_QNAME = new global::javax.xml.@namespace.QName("http://schemas.sybevan.org/wordprocessingml/2006/main", "moveToRangeStart");
         }
 
-        // Gap filled: the caller identity the dynamic-binding helpers below pass, in the shape of its
-        // siblings (CTHyperlinkImpl.dgh).
+        // Gap filled: the caller identity the dynamic-binding helpers below pass, in the shape of
+        // its siblings (CTHyperlinkImpl.dgh).
         [global::IKVM.Attributes.SourceFile(null)]
         private sealed class CallerIdentity : global::ikvm.@internal.CallerID
         {
@@ -187,7 +187,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return customXmlMoveToRangeStartListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTMarkup, the element type of the CustomXmlMoveToRangeEnd accessors.
+        // Gap filled: the class literal of CTMarkup, the element type of the
+        // CustomXmlMoveToRangeEnd accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class customXmlMoveToRangeEndElementClass;
 
@@ -265,7 +266,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return delListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTRunTrackChange, the element type of the MoveFrom accessors.
+        // Gap filled: the class literal of CTRunTrackChange, the element type of the MoveFrom
+        // accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class moveFromElementClass;
 
@@ -291,7 +293,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return moveFromListConstructor.Invoke(b);
         }
 
-        // Gap filled: the class literal of CTRunTrackChange, the element type of the MoveTo accessors.
+        // Gap filled: the class literal of CTRunTrackChange, the element type of the MoveTo
+        // accessors.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class moveToElementClass;
 
@@ -343,7 +346,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return bookmarkEndListClass;
         }
 
-        // Gap filled: the class literal of the MoveFromRangeStart list, resolved by name at run time.
+        // Gap filled: the class literal of the MoveFromRangeStart list, resolved by name at run
+        // time.
         [global::IKVM.Attributes.HideFromJava]
         private static global::java.lang.Class moveFromRangeStartListClass;
 
@@ -412,8 +416,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             return new MoveToRangeStartList(owner);
         }
 
-        // Gap filled: the live list behind getBookmarkEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getBookmarkEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getBookmarkEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -463,8 +467,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getBookmarkStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getBookmarkStartList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getBookmarkStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -514,8 +518,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -565,8 +569,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCommentRangeStartList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCommentRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -616,8 +620,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -667,8 +671,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlDelRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlDelRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -718,8 +722,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeEndList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -769,8 +773,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlInsRangeStartList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlInsRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -820,8 +824,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeEndList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -871,8 +875,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveFromRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -922,8 +926,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeEndList(), missing from the part,
+        // in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkup;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -973,8 +977,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getCustomXmlMoveToRangeStartList(), missing from the
+        // part, in the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getCustomXmlMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1126,8 +1130,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromList(), missing from the part, in the shape
+        // of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTRunTrackChange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1177,8 +1181,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1228,8 +1232,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveFromRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveFromRangeStartList(), missing from the part, in
+        // the shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveFromRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1308,8 +1312,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeEndList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMarkupRange;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeEndList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]
@@ -1359,8 +1363,8 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
             }
         }
 
-        // Gap filled: the live list behind getMoveToRangeStartList(), missing from the part, in the shape of
-        // its siblings (CTPImpl.BookmarkStartList).
+        // Gap filled: the live list behind getMoveToRangeStartList(), missing from the part, in the
+        // shape of its siblings (CTPImpl.BookmarkStartList).
         [global::IKVM.Attributes.Signature("Ljava/util/AbstractList<Lorg/sybevan/schemas/wordprocessingml/x2006/main/CTMoveBookmark;>;")]
         [global::IKVM.Attributes.EnclosingMethod(null, "getMoveToRangeStartList", "()Ljava.util.List;")]
         [global::IKVM.Attributes.SourceFile(null)]

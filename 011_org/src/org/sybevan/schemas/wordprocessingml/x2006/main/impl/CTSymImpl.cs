@@ -1,8 +1,8 @@
 namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 {
     // Gap filled: this schema type's implementation was not shipped with the part; it holds the
-    // members its interface declares (the font and char attributes of a symbol), in the shape of its generated siblings
-    // (CTMarkupImpl, CTRImpl).
+    // members its interface declares (the font and char attributes of a symbol), in the shape of
+    // its generated siblings (CTMarkupImpl, CTRImpl).
     [global::IKVM.Attributes.SourceFile(null)]
     [global::IKVM.Attributes.Implements(new string[] { "org.sybevan.schemas.wordprocessingml.x2006.main.CTSym" })]
     [global::System.Serializable]
