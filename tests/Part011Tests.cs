@@ -279,4 +279,13 @@ public class Part011Tests
         Assert.Same(start, comment.getCustomXmlDelRangeStartList().get(0));
         Assert.IsAssignableFrom<CTComment>(comment);
     }
+    [Fact]
+    public void TextBoxContentHoldsTables()
+    {
+        // CTTxbxContentImpl binds w:tbl to CTTblImpl and keeps its tables in a live list.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl content = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl(null);
+        CTTbl table = content.addNewTbl();
+        Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTblImpl>(table);
+        Assert.Same(table, content.getTblList().get(0));
+    }
 }

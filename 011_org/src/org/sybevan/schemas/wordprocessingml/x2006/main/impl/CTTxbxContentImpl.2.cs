@@ -31,7 +31,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// find_element_user returns null when i is out of range. The null check below
 				// turns that into IndexOutOfBoundsException, so no element is ever created here.
-				CTP target = (CTP)this.store.find_element_user(CTTxbxContentImpl.akxn, i);
+				CTP target = (CTP)this.store.find_element_user(CTTxbxContentImpl.P_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -57,7 +57,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (CTP)(object)this.store.insert_element_user(CTTxbxContentImpl.akxn, i);
+				return (CTP)(object)this.store.insert_element_user(CTTxbxContentImpl.P_QNAME, i);
 			}
 			finally
 			{
@@ -76,7 +76,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (CTP)(object)this.store.add_element_user(CTTxbxContentImpl.akxn);
+				return (CTP)(object)this.store.add_element_user(CTTxbxContentImpl.P_QNAME);
 			}
 			finally
 			{
@@ -96,7 +96,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.store.remove_element(CTTxbxContentImpl.akxn, i);
+				this.store.remove_element(CTTxbxContentImpl.P_QNAME, i);
 			}
 			finally
 			{
@@ -137,7 +137,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// The matches are gathered into a temporary list first, because the result size is
 				// not known until the search has finished.
 				ArrayList arrayList = new ArrayList();
-				this.store.find_all_element_users(CTTxbxContentImpl.akxo, (List)(object)arrayList);
+				this.store.find_all_element_users(CTTxbxContentImpl.TBL_QNAME, (List)(object)arrayList);
 				// The array is sized exactly to the match count, so toArray fills it in place.
 				// With no tables this returns an empty array, not null.
 				CTTbl[] array = new CTTbl[arrayList.size()];
@@ -158,7 +158,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTTbl tbl = (CTTbl)this.store.find_element_user(CTTxbxContentImpl.akxo, i);
+				CTTbl tbl = (CTTbl)this.store.find_element_user(CTTxbxContentImpl.TBL_QNAME, i);
 				if (tbl == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -179,7 +179,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTxbxContentImpl.akxo);
+				return this.store.count_elements(CTTxbxContentImpl.TBL_QNAME);
 			}
 			finally
 			{
@@ -199,7 +199,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.arraySetterHelper((XmlObject[])cttarr, CTTxbxContentImpl.akxo);
+				this.arraySetterHelper((XmlObject[])cttarr, CTTxbxContentImpl.TBL_QNAME);
 			}
 			finally
 			{
@@ -215,7 +215,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTTbl target = (CTTbl)this.store.find_element_user(CTTxbxContentImpl.akxo, i);
+				CTTbl target = (CTTbl)this.store.find_element_user(CTTxbxContentImpl.TBL_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -236,7 +236,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (CTTbl)(object)this.store.insert_element_user(CTTxbxContentImpl.akxo, i);
+				return (CTTbl)(object)this.store.insert_element_user(CTTxbxContentImpl.TBL_QNAME, i);
 			}
 			finally
 			{
@@ -252,7 +252,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (CTTbl)(object)this.store.add_element_user(CTTxbxContentImpl.akxo);
+				return (CTTbl)(object)this.store.add_element_user(CTTxbxContentImpl.TBL_QNAME);
 			}
 			finally
 			{
@@ -268,7 +268,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.store.remove_element(CTTxbxContentImpl.akxo, i);
+				this.store.remove_element(CTTxbxContentImpl.TBL_QNAME, i);
 			}
 			finally
 			{
@@ -303,7 +303,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				this.store.find_all_element_users(CTTxbxContentImpl.akxp, (List)(object)arrayList);
+				this.store.find_all_element_users(CTTxbxContentImpl.PROOFERR_QNAME, (List)(object)arrayList);
 				CTProofErr[] array = new CTProofErr[arrayList.size()];
 				((List)(object)arrayList).toArray((object[])(object)array);
 				return array;
@@ -322,7 +322,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTProofErr proofErr = (CTProofErr)this.store.find_element_user(CTTxbxContentImpl.akxp, i);
+				CTProofErr proofErr = (CTProofErr)this.store.find_element_user(CTTxbxContentImpl.PROOFERR_QNAME, i);
 				if (proofErr == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -343,7 +343,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTxbxContentImpl.akxp);
+				return this.store.count_elements(CTTxbxContentImpl.PROOFERR_QNAME);
 			}
 			finally
 			{
@@ -359,7 +359,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.arraySetterHelper((XmlObject[])ctpearr, CTTxbxContentImpl.akxp);
+				this.arraySetterHelper((XmlObject[])ctpearr, CTTxbxContentImpl.PROOFERR_QNAME);
 			}
 			finally
 			{
@@ -375,7 +375,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				CTProofErr target = (CTProofErr)this.store.find_element_user(CTTxbxContentImpl.akxp, i);
+				CTProofErr target = (CTProofErr)this.store.find_element_user(CTTxbxContentImpl.PROOFERR_QNAME, i);
 				if (target == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -396,7 +396,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (CTProofErr)(object)this.store.insert_element_user(CTTxbxContentImpl.akxp, i);
+				return (CTProofErr)(object)this.store.insert_element_user(CTTxbxContentImpl.PROOFERR_QNAME, i);
 			}
 			finally
 			{
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (CTProofErr)(object)this.store.add_element_user(CTTxbxContentImpl.akxp);
+				return (CTProofErr)(object)this.store.add_element_user(CTTxbxContentImpl.PROOFERR_QNAME);
 			}
 			finally
 			{
@@ -428,7 +428,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.store.remove_element(CTTxbxContentImpl.akxp, i);
+				this.store.remove_element(CTTxbxContentImpl.PROOFERR_QNAME, i);
 			}
 			finally
 			{
@@ -463,7 +463,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				this.store.find_all_element_users(CTTxbxContentImpl.akxq, (List)(object)arrayList);
+				this.store.find_all_element_users(CTTxbxContentImpl.PERMSTART_QNAME, (List)(object)arrayList);
 				// The permission start element type is resolved only at run time, so the array is
 				// created by reflection instead of with new. With no matches the length is 0 and
 				// an empty array is returned.
@@ -487,7 +487,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// The element found is null when i is past the last match. That case is turned
 				// into IndexOutOfBoundsException below rather than a null return.
-				object element = this.store.find_element_user(CTTxbxContentImpl.akxq, i);
+				object element = this.store.find_element_user(CTTxbxContentImpl.PERMSTART_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, CTTxbxContentImpl.atkq());
@@ -512,7 +512,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTxbxContentImpl.akxq);
+				return this.store.count_elements(CTTxbxContentImpl.PERMSTART_QNAME);
 			}
 			finally
 			{
@@ -537,7 +537,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.arraySetterHelper((XmlObject[])ctpsarr, CTTxbxContentImpl.akxq);
+				this.arraySetterHelper((XmlObject[])ctpsarr, CTTxbxContentImpl.PERMSTART_QNAME);
 			}
 			finally
 			{
@@ -561,7 +561,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object target = this.store.find_element_user(CTTxbxContentImpl.akxq, i);
+				object target = this.store.find_element_user(CTTxbxContentImpl.PERMSTART_QNAME, i);
 				if (target != null)
 				{
 					target = ByteCodeHelper.DynamicCast(target, CTTxbxContentImpl.atkq());
@@ -602,7 +602,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// Unlike the get and set methods, a null result here is returned as null and not
 				// turned into an exception.
-				object element = this.store.insert_element_user(CTTxbxContentImpl.akxq, i);
+				object element = this.store.insert_element_user(CTTxbxContentImpl.PERMSTART_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, CTTxbxContentImpl.atkq());
@@ -623,7 +623,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object element = this.store.add_element_user(CTTxbxContentImpl.akxq);
+				object element = this.store.add_element_user(CTTxbxContentImpl.PERMSTART_QNAME);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, CTTxbxContentImpl.atkq());
@@ -644,7 +644,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.store.remove_element(CTTxbxContentImpl.akxq, i);
+				this.store.remove_element(CTTxbxContentImpl.PERMSTART_QNAME, i);
 			}
 			finally
 			{
@@ -679,7 +679,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			{
 				this.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				this.store.find_all_element_users(CTTxbxContentImpl.akxr, (List)(object)arrayList);
+				this.store.find_all_element_users(CTTxbxContentImpl.PERMEND_QNAME, (List)(object)arrayList);
 				// This works the same way as getPermStartArray, but it uses the permission end
 				// element type.
 				object array = ByteCodeHelper.DynamicNewarray(arrayList.size(), CTTxbxContentImpl.atkt());
@@ -700,7 +700,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object element = this.store.find_element_user(CTTxbxContentImpl.akxr, i);
+				object element = this.store.find_element_user(CTTxbxContentImpl.PERMEND_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, CTTxbxContentImpl.atkt());
@@ -725,7 +725,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return this.store.count_elements(CTTxbxContentImpl.akxr);
+				return this.store.count_elements(CTTxbxContentImpl.PERMEND_QNAME);
 			}
 			finally
 			{
@@ -749,7 +749,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.arraySetterHelper((XmlObject[])ctparr, CTTxbxContentImpl.akxr);
+				this.arraySetterHelper((XmlObject[])ctparr, CTTxbxContentImpl.PERMEND_QNAME);
 			}
 			finally
 			{
@@ -773,7 +773,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object target = this.store.find_element_user(CTTxbxContentImpl.akxr, i);
+				object target = this.store.find_element_user(CTTxbxContentImpl.PERMEND_QNAME, i);
 				if (target != null)
 				{
 					target = ByteCodeHelper.DynamicCast(target, CTTxbxContentImpl.atkt());
@@ -807,7 +807,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object element = this.store.insert_element_user(CTTxbxContentImpl.akxr, i);
+				object element = this.store.insert_element_user(CTTxbxContentImpl.PERMEND_QNAME, i);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, CTTxbxContentImpl.atkt());
@@ -828,7 +828,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				object element = this.store.add_element_user(CTTxbxContentImpl.akxr);
+				object element = this.store.add_element_user(CTTxbxContentImpl.PERMEND_QNAME);
 				if (element != null)
 				{
 					element = ByteCodeHelper.DynamicCast(element, CTTxbxContentImpl.atkt());

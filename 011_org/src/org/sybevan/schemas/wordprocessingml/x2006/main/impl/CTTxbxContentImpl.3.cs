@@ -14,7 +14,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// The store gives back null, not an exception, when fewer than i+1 elements of
 					// this kind exist, so the null check below is the only bounds check here.
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxw, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGESTART_QNAME, i);
 					if (ctmb2 == null)
 					{
 					    // This throws the Java exception type rather than
@@ -38,7 +38,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					// The new element goes before the element now at index i of this kind, and the
 					// later ones shift up by one. With 3 elements, inserting at 1 gives 4, and the
 					// old index 1 moves to 2.
-					ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxw, i);
+					ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGESTART_QNAME, i);
 					return ctmb;
 				}
 			}
@@ -52,7 +52,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctmb;
 					// The new element is added after the last element of this kind. Elements of
 					// other kinds are not reordered.
-					ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxw);
+					ctmb = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMoveBookmark)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGESTART_QNAME);
 					return ctmb;
 				}
 			}
@@ -66,7 +66,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					// Later elements of this kind shift down by one, so removing in a loop from
 					// low to high index skips elements. Removing from the highest index down
 					// avoids that.
-					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxw, i);
+					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGESTART_QNAME, i);
 				}
 			}
 
@@ -115,7 +115,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					// The elements are collected into a fresh list while the lock is held, so the
 					// returned array is a snapshot and later store changes do not change it.
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx, arrayList);
+					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME, arrayList);
 					// The array is sized from the list, so no element of this kind gives a
 					// zero-length array, never null.
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
@@ -134,7 +134,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// Same contract as the indexed setter: a missing index comes back as null and
 					// is turned into IndexOutOfBoundsException.
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME, i);
 					if (ctmr == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -151,7 +151,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// The count covers only elements with this name, not all child elements of the
 					// text box content.
-					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx);
+					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME);
 				}
 			}
 
@@ -164,7 +164,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					// This replaces every element of this kind with the given array, so a shorter
 					// array removes the extra elements at the end. The cast to XmlObject[] uses
 					// array covariance and makes no copy.
-					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])ctmrarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx);
+					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])ctmrarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME);
 				}
 			}
 
@@ -174,7 +174,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME, i);
 					if (ctmr2 == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -194,7 +194,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr;
 					// The new element goes before the one now at index i. An index equal to the
 					// current count inserts after the last one.
-					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx, i);
+					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME, i);
 					return ctmr;
 				}
 			}
@@ -208,7 +208,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr;
 					// The new element is added after the last move-to range end and returned, so
 					// the caller can fill it in while it is in place.
-					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx);
+					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME);
 					return ctmr;
 				}
 			}
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					// Indexes after i shift down by one once this returns.
-					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxx, i);
+					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.MOVETORANGEEND_QNAME, i);
 				}
 			}
 
@@ -261,7 +261,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy, arrayList);
+					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME, arrayList);
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 					arrayList.toArray(array);
 					return array;
@@ -276,7 +276,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// A missing index comes back as null, which is reported as
 					// IndexOutOfBoundsException.
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME, i);
 					if (ctmr == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -291,7 +291,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy);
+					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME);
 				}
 			}
 
@@ -303,7 +303,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// This replaces every comment range start at once. An empty array removes them
 					// all.
-					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])ctmrarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy);
+					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])ctmrarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME);
 				}
 			}
 
@@ -313,7 +313,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME, i);
 					if (ctmr2 == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -331,7 +331,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr;
 					// Elements at index i and beyond shift up by one.
-					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy, i);
+					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME, i);
 					return ctmr;
 				}
 			}
@@ -344,7 +344,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr;
 					// The new element is added after the last comment range start.
-					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy);
+					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME);
 					return ctmr;
 				}
 			}
@@ -356,7 +356,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					// Indexes after i shift down by one.
-					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxy, i);
+					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGESTART_QNAME, i);
 				}
 			}
 
@@ -396,7 +396,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz, arrayList);
+					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME, arrayList);
 					// With no comment range ends, this returns a zero-length array.
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 					arrayList.toArray(array);
@@ -412,7 +412,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// A missing index comes back as null, which is reported as
 					// IndexOutOfBoundsException.
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME, i);
 					if (ctmr == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -427,7 +427,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz);
+					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME);
 				}
 			}
 
@@ -439,7 +439,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// This replaces every comment range end at once. An empty array removes them
 					// all.
-					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])ctmrarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz);
+					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])ctmrarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME);
 				}
 			}
 
@@ -449,7 +449,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME, i);
 					if (ctmr2 == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -467,7 +467,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr;
 					// Elements at index i and beyond shift up by one.
-					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz, i);
+					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME, i);
 					return ctmr;
 				}
 			}
@@ -480,7 +480,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange ctmr;
 					// The new element is added after the last comment range end.
-					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz);
+					ctmr = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkupRange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME);
 					return ctmr;
 				}
 			}
@@ -492,7 +492,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					// Indexes after i shift down by one.
-					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akxz, i);
+					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.COMMENTRANGEEND_QNAME, i);
 				}
 			}
 
@@ -533,7 +533,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya, arrayList);
+					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME, arrayList);
 					// These elements are typed CTTrackChange, not CTMarkupRange, so the array is
 					// typed the same way.
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange[arrayList.size()];
@@ -550,7 +550,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// A missing index comes back as null, which is reported as
 					// IndexOutOfBoundsException.
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME, i);
 					if (cttc == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -565,7 +565,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya);
+					return this.store.count_elements(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME);
 				}
 			}
 
@@ -577,7 +577,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					// This replaces every custom XML insertion range start at once. An empty array
 					// removes them all.
-					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])cttcarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya);
+					this.arraySetterHelper(((global::org.apache.xmlbeans.XmlObject[])cttcarr), global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME);
 				}
 			}
 
@@ -587,7 +587,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				lock (this.monitor())
 				{
 					this.check_orphaned();
-					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya, i);
+					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc2 = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.find_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME, i);
 					if (cttc2 == null)
 					{
 					    throw new global::java.lang.IndexOutOfBoundsException();
@@ -605,7 +605,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc;
 					// Elements at index i and beyond shift up by one.
-					cttc = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya, i);
+					cttc = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.insert_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME, i);
 					return cttc;
 				}
 			}
@@ -618,7 +618,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 					this.check_orphaned();
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange cttc;
 					// The new element is added after the last element of this kind.
-					cttc = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya);
+					cttc = (global::org.sybevan.schemas.wordprocessingml.x2006.main.CTTrackChange)this.store.add_element_user(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME);
 					return cttc;
 				}
 			}
@@ -630,7 +630,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					// Indexes after i shift down by one.
-					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akya, i);
+					this.store.remove_element(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGESTART_QNAME, i);
 				}
 			}
 
@@ -670,7 +670,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				{
 					this.check_orphaned();
 					global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.akyb, arrayList);
+					this.store.find_all_element_users(global::org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTxbxContentImpl.CUSTOMXMLINSRANGEEND_QNAME, arrayList);
 					// These ends are typed CTMarkup, a different type from the CTTrackChange range
 					// starts, so arrays of the two kinds cannot be mixed.
 					global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[] array = new global::org.sybevan.schemas.wordprocessingml.x2006.main.CTMarkup[arrayList.size()];

@@ -28,7 +28,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     ArrayList arraylist = new ArrayList();
-                    this.store.find_all_element_users(akyg, arraylist);
+                    this.store.find_all_element_users(CUSTOMXMLMOVETORANGESTART_QNAME, arraylist);
                     // The array is sized from the collected list while the lock is still held, so
                     // no element can be added or removed between counting and copying.
                     CTTrackChange[] actttrackchange = new CTTrackChange[arraylist.size()];
@@ -44,7 +44,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // released between calls.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTTrackChange ctttrackchange = (CTTrackChange)this.store.find_element_user(akyg, i);
+                    CTTrackChange ctttrackchange = (CTTrackChange)this.store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                     // A null result from the store means no element exists at that index. It is
                     // reported as IndexOutOfBoundsException, so callers never receive null from
                     // the indexed getter.
@@ -66,7 +66,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveToRangeStartArray() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    return this.store.count_elements(akyg);
+                    return this.store.count_elements(CUSTOMXMLMOVETORANGESTART_QNAME);
                 }
         }
 
@@ -76,7 +76,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // the given array, so any existing marker not in the array is gone afterwards.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.arraySetterHelper((XmlObject[])cttcarr, akyg);
+                    this.arraySetterHelper((XmlObject[])cttcarr, CUSTOMXMLMOVETORANGESTART_QNAME);
                 }
         }
 
@@ -86,7 +86,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // already at index i, so the element keeps its position among its siblings.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTTrackChange ctttrackchange1 = (CTTrackChange)this.store.find_element_user(akyg, i);
+                    CTTrackChange ctttrackchange1 = (CTTrackChange)this.store.find_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                     // If there is no element at i, nothing is written and
                     // IndexOutOfBoundsException is thrown. Use insertNew or addNew to grow the
                     // group.
@@ -105,7 +105,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // returned object is live, so fill it in after this call.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTTrackChange ctttrackchange = (CTTrackChange)this.store.insert_element_user(akyg, i);
+                    CTTrackChange ctttrackchange = (CTTrackChange)this.store.insert_element_user(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                     return ctttrackchange;
                 }
         }
@@ -116,7 +116,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // which places it at a chosen index.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTTrackChange ctttrackchange = (CTTrackChange)this.store.add_element_user(akyg);
+                    CTTrackChange ctttrackchange = (CTTrackChange)this.store.add_element_user(CUSTOMXMLMOVETORANGESTART_QNAME);
                     return ctttrackchange;
                 }
         }
@@ -127,7 +127,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // markers in a loop should go from the highest index down.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.store.remove_element(akyg, i);
+                    this.store.remove_element(CUSTOMXMLMOVETORANGESTART_QNAME, i);
                 }
         }
 
@@ -147,7 +147,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     ArrayList arraylist = new ArrayList();
-                    this.store.find_all_element_users(akyh, arraylist);
+                    this.store.find_all_element_users(CUSTOMXMLMOVETORANGEEND_QNAME, arraylist);
                     CTMarkup[] actmarkup = new CTMarkup[arraylist.size()];
                     arraylist.toArray(actmarkup);
                     return actmarkup;
@@ -160,7 +160,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                     this.check_orphaned();
                     // A missing element at i becomes IndexOutOfBoundsException rather than a null
                     // return.
-                    CTMarkup ctmarkup = (CTMarkup)this.store.find_element_user(akyh, i);
+                    CTMarkup ctmarkup = (CTMarkup)this.store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                     if (ctmarkup == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -174,7 +174,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfCustomXmlMoveToRangeEndArray() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    return this.store.count_elements(akyh);
+                    return this.store.count_elements(CUSTOMXMLMOVETORANGEEND_QNAME);
                 }
         }
 
@@ -185,7 +185,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // untouched.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.arraySetterHelper((XmlObject[])ctmarr, akyh);
+                    this.arraySetterHelper((XmlObject[])ctmarr, CUSTOMXMLMOVETORANGEEND_QNAME);
                 }
         }
 
@@ -195,7 +195,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // the same.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTMarkup ctmarkup1 = (CTMarkup)this.store.find_element_user(akyh, i);
+                    CTMarkup ctmarkup1 = (CTMarkup)this.store.find_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                     if (ctmarkup1 == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -211,7 +211,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // to the start markers is not set here.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTMarkup ctmarkup = (CTMarkup)this.store.insert_element_user(akyh, i);
+                    CTMarkup ctmarkup = (CTMarkup)this.store.insert_element_user(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                     return ctmarkup;
                 }
         }
@@ -220,7 +220,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTMarkup addNewCustomXmlMoveToRangeEnd() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTMarkup ctmarkup = (CTMarkup)this.store.add_element_user(akyh);
+                    CTMarkup ctmarkup = (CTMarkup)this.store.add_element_user(CUSTOMXMLMOVETORANGEEND_QNAME);
                     return ctmarkup;
                 }
         }
@@ -231,7 +231,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // edited on its own.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.store.remove_element(akyh, i);
+                    this.store.remove_element(CUSTOMXMLMOVETORANGEEND_QNAME, i);
                 }
         }
 
@@ -252,7 +252,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     ArrayList arraylist = new ArrayList();
-                    this.store.find_all_element_users(akyi, arraylist);
+                    this.store.find_all_element_users(INS_QNAME, arraylist);
                     CTRunTrackChange[] actruntrackchange = new CTRunTrackChange[arraylist.size()];
                     arraylist.toArray(actruntrackchange);
                     return actruntrackchange;
@@ -265,7 +265,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
                     this.check_orphaned();
                     // Indexes count insertion runs only, not deletions or moved-from runs, because
                     // each kind is looked up under its own name.
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.find_element_user(akyi, i);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.find_element_user(INS_QNAME, i);
                     if (ctruntrackchange == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -279,7 +279,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfInsArray() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    return this.store.count_elements(akyi);
+                    return this.store.count_elements(INS_QNAME);
                 }
         }
 
@@ -288,7 +288,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // The whole set of insertion runs is replaced by the array.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.arraySetterHelper((XmlObject[])ctrtcarr, akyi);
+                    this.arraySetterHelper((XmlObject[])ctrtcarr, INS_QNAME);
                 }
         }
 
@@ -298,7 +298,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // adds nothing.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange1 = (CTRunTrackChange)this.store.find_element_user(akyi, i);
+                    CTRunTrackChange ctruntrackchange1 = (CTRunTrackChange)this.store.find_element_user(INS_QNAME, i);
                     if (ctruntrackchange1 == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -312,7 +312,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTRunTrackChange insertNewIns(int i) {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.insert_element_user(akyi, i);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.insert_element_user(INS_QNAME, i);
                     return ctruntrackchange;
                 }
         }
@@ -321,7 +321,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTRunTrackChange addNewIns() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.add_element_user(akyi);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.add_element_user(INS_QNAME);
                     return ctruntrackchange;
                 }
         }
@@ -332,7 +332,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // shift down by one.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.store.remove_element(akyi, i);
+                    this.store.remove_element(INS_QNAME, i);
                 }
         }
 
@@ -353,7 +353,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     ArrayList arraylist = new ArrayList();
-                    this.store.find_all_element_users(akyj, arraylist);
+                    this.store.find_all_element_users(DEL_QNAME, arraylist);
                     CTRunTrackChange[] actruntrackchange = new CTRunTrackChange[arraylist.size()];
                     arraylist.toArray(actruntrackchange);
                     return actruntrackchange;
@@ -365,7 +365,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     // A missing deletion at i becomes IndexOutOfBoundsException.
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.find_element_user(akyj, i);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.find_element_user(DEL_QNAME, i);
                     if (ctruntrackchange == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -379,7 +379,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfDelArray() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    return this.store.count_elements(akyj);
+                    return this.store.count_elements(DEL_QNAME);
                 }
         }
 
@@ -388,7 +388,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // The whole set of deletion runs is replaced by the array.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.arraySetterHelper((XmlObject[])ctrtcarr, akyj);
+                    this.arraySetterHelper((XmlObject[])ctrtcarr, DEL_QNAME);
                 }
         }
 
@@ -397,7 +397,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // The value is copied into the existing deletion at i, and its position is unchanged.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange1 = (CTRunTrackChange)this.store.find_element_user(akyj, i);
+                    CTRunTrackChange ctruntrackchange1 = (CTRunTrackChange)this.store.find_element_user(DEL_QNAME, i);
                     if (ctruntrackchange1 == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -411,7 +411,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTRunTrackChange insertNewDel(int i) {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.insert_element_user(akyj, i);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.insert_element_user(DEL_QNAME, i);
                     return ctruntrackchange;
                 }
         }
@@ -420,7 +420,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual CTRunTrackChange addNewDel() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.add_element_user(akyj);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.add_element_user(DEL_QNAME);
                     return ctruntrackchange;
                 }
         }
@@ -430,7 +430,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // Only the deletions after i shift down by one.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.store.remove_element(akyj, i);
+                    this.store.remove_element(DEL_QNAME, i);
                 }
         }
 
@@ -451,7 +451,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     ArrayList arraylist = new ArrayList();
-                    this.store.find_all_element_users(akyk, arraylist);
+                    this.store.find_all_element_users(MOVEFROM_QNAME, arraylist);
                     CTRunTrackChange[] actruntrackchange = new CTRunTrackChange[arraylist.size()];
                     arraylist.toArray(actruntrackchange);
                     return actruntrackchange;
@@ -463,7 +463,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             lock (this.monitor()) {
                     this.check_orphaned();
                     // A missing moved-from run at i becomes IndexOutOfBoundsException.
-                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.find_element_user(akyk, i);
+                    CTRunTrackChange ctruntrackchange = (CTRunTrackChange)this.store.find_element_user(MOVEFROM_QNAME, i);
                     if (ctruntrackchange == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
@@ -477,7 +477,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
         public virtual int sizeOfMoveFromArray() {
             lock (this.monitor()) {
                     this.check_orphaned();
-                    return this.store.count_elements(akyk);
+                    return this.store.count_elements(MOVEFROM_QNAME);
                 }
         }
 
@@ -486,7 +486,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // The whole set of moved-from runs is replaced by the array.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    this.arraySetterHelper((XmlObject[])ctrtcarr, akyk);
+                    this.arraySetterHelper((XmlObject[])ctrtcarr, MOVEFROM_QNAME);
                 }
         }
 
@@ -496,7 +496,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl {
             // writes nothing, when there is no run at that index.
             lock (this.monitor()) {
                     this.check_orphaned();
-                    CTRunTrackChange ctruntrackchange1 = (CTRunTrackChange)this.store.find_element_user(akyk, i);
+                    CTRunTrackChange ctruntrackchange1 = (CTRunTrackChange)this.store.find_element_user(MOVEFROM_QNAME, i);
                     if (ctruntrackchange1 == null) {
                         throw new global::java.lang.IndexOutOfBoundsException();
                     }
