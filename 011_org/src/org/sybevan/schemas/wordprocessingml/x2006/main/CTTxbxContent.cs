@@ -1,7 +1,7 @@
 namespace org.sybevan.schemas.wordprocessingml.x2006.main
 {
-    // Gap filled: this schema type was not shipped with the part; it holds only what the part's files
-    // call (the text box content), in the shape of its generated siblings.
+    // Gap filled: this schema type was not shipped with the part; it holds only what the part's
+    // files call (the text box content), in the shape of its generated siblings.
     [global::IKVM.Attributes.Implements(new string[] {
         "org.apache.xmlbeans.XmlObject"})]
     [global::IKVM.Attributes.SourceFile(null)]
