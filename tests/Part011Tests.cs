@@ -288,4 +288,13 @@ public class Part011Tests
         Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTblImpl>(table);
         Assert.Same(table, content.getTblList().get(0));
     }
+    [Fact]
+    public void CellContentControlHoldsCells()
+    {
+        // CTSdtContentCellImpl binds w:tc to CTTcImpl and keeps the cells in a live list.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentCellImpl content = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentCellImpl(null);
+        CTTc cell = content.addNewTc();
+        Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl>(cell);
+        Assert.Same(cell, content.getTcList().get(0));
+    }
 }

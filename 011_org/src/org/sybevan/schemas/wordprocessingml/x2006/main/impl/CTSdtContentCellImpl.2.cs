@@ -25,7 +25,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				// Lock the shared monitor before checking for orphaning or touching the store, so
 				// the check and the edit see the same tree; each method releases it in its finally
 				// block, even when the store throws.
-				CTSdtCell ctSdtCell = (CTSdtCell)this.get_store().insert_element_user(CTSdtContentCellImpl.aiyh, i);
+				CTSdtCell ctSdtCell = (CTSdtCell)this.get_store().insert_element_user(CTSdtContentCellImpl.SDT_QNAME, i);
 				return ctSdtCell;
 			}
 			finally
@@ -44,7 +44,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// add_element_user appends, so the new nested tag becomes the last one, at index
 				// sizeOf minus one.
-				CTSdtCell ctSdtCell = (CTSdtCell)this.get_store().add_element_user(CTSdtContentCellImpl.aiyh);
+				CTSdtCell ctSdtCell = (CTSdtCell)this.get_store().add_element_user(CTSdtContentCellImpl.SDT_QNAME);
 				return ctSdtCell;
 			}
 			finally
@@ -63,7 +63,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 				this.check_orphaned();
 				// After removal, later nested tags shift down by one, so indexes taken earlier
 				// become stale.
-				this.get_store().remove_element(CTSdtContentCellImpl.aiyh, i);
+				this.get_store().remove_element(CTSdtContentCellImpl.SDT_QNAME, i);
 			}
 			finally
 			{

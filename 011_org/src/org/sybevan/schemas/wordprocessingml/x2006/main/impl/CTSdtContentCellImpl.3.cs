@@ -13,10 +13,7 @@ namespace org.sybevan.schemas.wordprocessingml.x2006.main.impl
 	// touches the store. That order makes the read or write happen under the same lock as other
 	// users of this document. It also stops the work early if this object no longer belongs to a
 	// live tree.
-	[global::System.Serializable]
-	[SourceFile(null)]
 #pragma warning disable 1591
-	[Implements(new string[] { "org.sybevan.schemas.wordprocessingml.x2006.main.CTSdtContentCell" })]
 	[IKVM.Attributes.NonNestedInnerClass("org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentCellImpl$1CustomXmlInsRangeStartList")]
 	[IKVM.Attributes.NonNestedInnerClass("org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentCellImpl$1CommentRangeEndList")]
 	[IKVM.Attributes.NonNestedInnerClass("org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentCellImpl$1PermEndList")]

@@ -1,0 +1,12 @@
+namespace org.sybevan.schemas.wordprocessingml.x2006.main
+{
+    // Gap filled: this schema type was not shipped with the part; it holds only what the part's
+    // files call (the cell-level content control content), in the shape of its generated siblings.
+    [global::IKVM.Attributes.Implements(new string[] {
+        "org.apache.xmlbeans.XmlObject"})]
+    [global::IKVM.Attributes.SourceFile(null)]
+    public interface CTSdtCell : org.apache.xmlbeans.XmlObject, org.apache.xmlbeans.XmlTokenSource
+    {
+        public static readonly org.apache.xmlbeans.SchemaType type;
+    }
+}
