@@ -297,4 +297,13 @@ public class Part011Tests
         Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTTcImpl>(cell);
         Assert.Same(cell, content.getTcList().get(0));
     }
+    [Fact]
+    public void CellContentControlHasPropertiesAndContent()
+    {
+        // CTSdtCellImpl (shipped as one file) binds its properties and content to the filled
+        // CTSdtPrImpl and the brought-in CTSdtContentCellImpl.
+        org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtCellImpl sdt = new org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtCellImpl(null);
+        Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtPrImpl>(sdt.addNewSdtPr());
+        Assert.IsType<org.sybevan.schemas.wordprocessingml.x2006.main.impl.CTSdtContentCellImpl>(sdt.addNewSdtContent());
+    }
 }
