@@ -141,7 +141,7 @@ namespace org.apache.xmlbeans.impl.values
         const BindingFlags PublicInstance = BindingFlags.Public | BindingFlags.Instance;
 
         /// <summary>The interface an accessor of the parent's class gives for a child element or attribute.</summary>
-        internal static Type ChildInterface(Type parent, string localName, bool attribute)
+        internal static Type ChildInterface(Type parent, string localName, bool attribute, bool askSiblings = true)
         {
             string[] names = attribute
                 ? new[] { "xget" + localName }
@@ -155,8 +155,43 @@ namespace org.apache.xmlbeans.impl.values
                     Type r = m.ReturnType;
                     if (r.IsInterface && typeof(XmlObject).IsAssignableFrom(r)) return r;
                 }
+            // Where the element type was missing when the jar was compiled, the accessors return
+            // object and only the Java signature of the list getter names it: List<LCTPermStart;>.
+            if (!attribute)
+                foreach (MethodInfo m in parent.GetMethods(PublicInstance))
+                {
+                    if (!string.Equals(m.Name, "get" + localName + "List", StringComparison.OrdinalIgnoreCase) || m.GetParameters().Length != 0) continue;
+                    global::IKVM.Attributes.SignatureAttribute sig = (global::IKVM.Attributes.SignatureAttribute)Attribute.GetCustomAttribute(m, typeof(global::IKVM.Attributes.SignatureAttribute));
+                    if (sig == null) continue;
+                    int start = sig.Signature.IndexOf("<L", StringComparison.Ordinal), end = sig.Signature.IndexOf(";>", StringComparison.Ordinal);
+                    if (start < 0 || end < start) continue;
+                    Type r = global::java.lang.Class.Resolve(sig.Signature.Substring(start + 2, end - start - 2).Replace('/', '.'));
+                    if (r == null) continue;
+                    if (r.IsInterface && typeof(XmlObject).IsAssignableFrom(r)) return r;
+                }
+            // With neither, the element has the type the other generated classes of the package give
+            // it, when they all agree (w:permEnd is a CTPerm wherever it occurs; w:customXml is not
+            // the same type in a body and in a row, so it is left unbound).
+            if (!attribute && askSiblings)
+                return siblingAnswers.GetOrAdd(parent.Namespace + "|" + localName, key =>
+                {
+                    Type[] types;
+                    try { types = parent.Assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
+                    Type agreed = null;
+                    foreach (Type sibling in types)
+                    {
+                        if (sibling == null || sibling == parent || sibling.IsInterface || sibling.Namespace != parent.Namespace || !typeof(XmlObjectBase).IsAssignableFrom(sibling)) continue;
+                        Type r = ChildInterface(sibling, localName, false, false);
+                        if (r == null) continue;
+                        if (agreed != null && agreed != r) return null;
+                        agreed = r;
+                    }
+                    return agreed;
+                });
             return null;
         }
+
+        static readonly global::System.Collections.Concurrent.ConcurrentDictionary<string, Type> siblingAnswers = new global::System.Collections.Concurrent.ConcurrentDictionary<string, Type>();
 
         /// <summary>The generated class that implements a binding interface: package.impl.NameImpl.</summary>
         internal static Type ImplOf(Type iface)
@@ -176,6 +211,10 @@ namespace org.apache.xmlbeans.impl.values
             }
             if (simple || (iface != null && typeof(XmlAnySimpleType).IsAssignableFrom(iface)))
                 return new JavaStringHolder(new BoundSchemaType(iface));
+            // A plain object cannot stand for a known binding interface: the generated accessor would
+            // fail later on its cast, far from the cause, so the missing class is named here.
+            if (iface != null)
+                throw new global::java.lang.IllegalStateException("no implementation class " + iface.Namespace + ".impl." + iface.Name + "Impl (with a SchemaType constructor) for the binding interface " + iface.FullName);
             return new XmlAnyTypeImpl(new BoundSchemaType(iface));
         }
 
