@@ -5,14 +5,14 @@ namespace com.google.protobuf
     {
         static readonly ExtensionRegistry Empty = new ExtensionRegistry();
 
+        readonly global::System.Collections.Generic.List<Extension> extensions = new global::System.Collections.Generic.List<Extension>();
+
         ExtensionRegistry() { }
 
         public static new ExtensionRegistry newInstance() => new ExtensionRegistry();
         public static new ExtensionRegistry getEmptyRegistry() => Empty;
 
-        /// <summary>Options are not interpreted here (see Descriptors.FileDescriptor.internalUpdateFileDescriptor), so nothing is kept.</summary>
-        public void add(Extension extension)
-        {
-        }
+        /// <summary>Keeps the extension; options are not interpreted here (see Descriptors.FileDescriptor.internalUpdateFileDescriptor).</summary>
+        public void add(Extension extension) => extensions.Add(extension);
     }
 }
